@@ -1,0 +1,10 @@
+using System;
+
+namespace Common.Interfaces
+{
+   public interface IDate
+    {
+
+        DateTime? FechaModificacion { get; set; }
+    }
+}

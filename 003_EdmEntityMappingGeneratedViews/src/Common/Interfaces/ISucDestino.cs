@@ -1,0 +1,8 @@
+namespace Common.Interfaces
+{
+    public interface ISucDestino
+    {
+        int IDSucursal { get; set; }
+        int IDEncuesta { get; set; }
+    }
+}

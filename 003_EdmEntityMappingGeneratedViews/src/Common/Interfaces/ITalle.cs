@@ -1,0 +1,7 @@
+namespace Common.Interfaces
+{
+    public interface ITalle
+    {
+        bool EsMinimo { get; set; }
+    }
+}

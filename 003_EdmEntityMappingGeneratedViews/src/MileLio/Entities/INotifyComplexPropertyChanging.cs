@@ -1,0 +1,11 @@
+using System;
+
+namespace MileLio.Entities
+{
+    public interface INotifyComplexPropertyChanging
+    {
+        // Events
+        event EventHandler ComplexPropertyChanging;
+    }
+
+}

@@ -1,0 +1,12 @@
+using MileLio.Commons.SecurityDataObjects;
+using MileLio.Commons.Utility;
+using MileLio.Entities.RestorableEntities;
+
+namespace MileLio.Entities.PresentationModelDefinitions
+{
+    public class ImporteMoneda
+    {
+        public decimal Importe { get; set; }
+        public long IDMoneda { get; set; }
+    }
+}

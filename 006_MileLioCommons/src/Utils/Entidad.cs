@@ -1,0 +1,11 @@
+namespace MileLio.Commons.Utils
+{
+    public enum Entidad
+    {
+        GRUPO_COMERCIAL,
+        EMPRESA,
+        SUCURSAL,
+        DEPOSITO,
+        POS
+    }
+}

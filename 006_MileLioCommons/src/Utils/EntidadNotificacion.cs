@@ -1,0 +1,10 @@
+namespace MileLio.Commons.Utils
+{
+    public enum EntidadNotificacion
+    {
+        MANUAL,
+        PEDIDO,
+        REMITO,
+        ARQUEO_CAJA
+    }
+}

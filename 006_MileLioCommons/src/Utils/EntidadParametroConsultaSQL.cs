@@ -1,0 +1,13 @@
+namespace MileLio.Commons.Utils
+{
+    public enum EntidadParametroConsultaSQL
+    {
+        SUCURSAL,
+        USUARIO,
+        CLIENTE,
+        PRODUCTO,
+        TEMPORADA,
+        LISTA_PRECIOS,
+        DEPOSITO
+    }
+}

@@ -1,0 +1,14 @@
+namespace MileLio.Commons.Utils
+{
+	public enum EstadoPedido
+	{
+		NUEVO,
+		CONFIRMADO_SOLICITANTE,
+		PENDIENTE,
+		REMITIDO,
+		CANCELADO,
+		CERRADO,
+        PENDIENTE_BACKORDER,
+        PENDIENTE_SERVIDO
+    }
+}

@@ -1,0 +1,7 @@
+namespace MileLio.Commons.Utils
+{
+    public interface IObserver
+    {
+        void Update(object anObject, bool isCreation);
+    }
+}

@@ -1,0 +1,10 @@
+namespace MileLio.Commons.Utils
+{
+    /// <summary>
+    /// Tipos de impuesto adicional
+    /// </summary>
+    public enum ImpuestoAdicional
+    {
+        PERCEPCION
+    }
+}

@@ -1,0 +1,9 @@
+namespace MileLio.Commons.Utils
+{
+	public enum ModoPrestamo
+	{
+		FACTURAR,
+		PRESTAR,
+		DEVOLVER
+	}
+}
