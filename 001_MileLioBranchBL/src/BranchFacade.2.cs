@@ -45,7 +45,7 @@ namespace MileLio.Branch.BL
                     ReporteLayout layout = context.EmptyReporteLayoutSet.Where(x => x.IDReporteLayout == (idreporte ?? 0)).FirstOrDefault();
                     if (layout == null)
                     {
-                        throw new BusinessException("El reporte de impresión para OMS no está correctamente configurado", ExceptionType.Error);
+                        throw new BusinessException("El reporte de impresión para OMS no está correctamente configurado", ExceptionType.ERROR);
                     }
 
 
@@ -187,7 +187,7 @@ namespace MileLio.Branch.BL
             {
                 IImpuesto interfaz = null;
 
-                if (impuesto.Equals(ImpuestoAdicional.PERCECPCION.ToString()))
+                if (impuesto.Equals(ImpuestoAdicional.PERCEPCION.ToString()))
                 {
                     var mapeos = GetAllMapeosSistemaExterno("TELDANEX");
                     InterfaceImpuestoParams parametros = new InterfaceImpuestoParams();
@@ -197,12 +197,12 @@ namespace MileLio.Branch.BL
                     string PASS_WS = GetValorParametro(Pos, ParametrosCodes.PERCEPCIONES_CONTRASEÑA_WS).GetString();
                     int TIME_OUT = GetValorParametro(Pos, ParametrosCodes.PERCEPCIONES_TIMEOUT).GetInt();
                     string COD_ESTADO_SUCURSAL = Sucursal.Direccion.Direccion_Estado?.CodigoEstado;
-                    string COD_PROVINCIA = GetMapeoSistemaExterno(mapeos, MapeCodigosSistemaTipoEntidad.Direccion_Estado, COD_ESTADO_SUCURSAL);
+                    string COD_PROVINCIA = GetMapeoSistemaExterno(mapeos, MapeCodigosSistemaTipoEntidad.PROVINCIA, COD_ESTADO_SUCURSAL);
                     long? ID_IMPUESTO = GetValorParametro(Pos, ParametrosCodes.PERCEPCIONES_IMPUESTO).GetIDEntidad();
 
                     if (new object[] { mapeos, URL_WS, USER_WS, PASS_WS, COD_ESTADO_SUCURSAL, COD_PROVINCIA, ID_IMPUESTO }.Any(x => x == null))
                     {
-                        throw new BusinessException("No se configuraron todos los parámetros necesarios para el cálculo de percepciones. Por favor, verifique en MileLio Manager.", ExceptionType.Warning);
+                        throw new BusinessException("No se configuraron todos los parámetros necesarios para el cálculo de percepciones. Por favor, verifique en MileLio Manager.", ExceptionType.WARNING);
                     }
                     var Impuesto = GetObjectByID<Entities.Impuesto>(ID_IMPUESTO.Value);
 

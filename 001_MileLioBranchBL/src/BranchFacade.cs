@@ -473,7 +473,7 @@ namespace MileLio.Branch.BL
                 OrdenEntregaParcial ordenParcial = ctx.EmptyOrdenEntregaParcialSet.Where(x => x.IDOrdenEntregaParcial == ordenParcialID).FirstOrDefault();
 
                 if (ordenParcial == null)
-                    throw new BusinessException($"No se encontro la orden entrega parcial con referencia: {ordenParcialID}", ExceptionType.ApplicationError);
+                    throw new BusinessException($"No se encontro la orden entrega parcial con referencia: {ordenParcialID}", ExceptionType.ERROR);
 
                 ordenParcial.IDFacturaCompraTerceros = idFactura;
                 ctx.SaveChanges();

@@ -62,10 +62,10 @@ namespace MileLio.Branch.BL
             mensajeEnFactura += Sucursal.MensajeImpresion;
 
             if (tipoDocFacturaID == null)
-                throw new BusinessException(string.Format("Error al Generar la Factura. No se definió el Tipo de documento de Facturación para el Pedido del Remito ref: {0}", remitoID), ExceptionType.Aplicacion);
+                throw new BusinessException(string.Format("Error al Generar la Factura. No se definió el Tipo de documento de Facturación para el Pedido del Remito ref: {0}", remitoID), ExceptionType.ERROR);
 
             if (monedaID == null)
-                throw new BusinessException(string.Format("Error al Generar la Factura. No se definió la Moneda de Facturación para el Pedido del Remito ref: {0}", remitoID), ExceptionType.Aplicacion);
+                throw new BusinessException(string.Format("Error al Generar la Factura. No se definió la Moneda de Facturación para el Pedido del Remito ref: {0}", remitoID), ExceptionType.ERROR);
             
             #region Obtengo los parametros necesarios
 
@@ -75,7 +75,7 @@ namespace MileLio.Branch.BL
             var productCmgr = new ProductoCommonMgr(Context, CallerUser, Empresa, Sucursal);
 
             if (param == null)
-                throw new BusinessException(ExceptionsMsgs.TXT_LIN_FACTURA_NotDefinedException, ExceptionType.Validacion);
+                throw new BusinessException(ExceptionsMsgs.TXT_LIN_FACTURA_NotDefinedException, ExceptionType.VALIDATION);
 
             string textoFactura = param.GetString();
 
@@ -86,7 +86,7 @@ namespace MileLio.Branch.BL
 
             if (docTipoFactura.EsContado && medioPago == null)
             {
-                throw new BusinessException($"No es posible Facturar el Remito ID:{remitoID} debido a que es una Factura CONTADO ({docTipoFactura}) y no se ingresó el MEDIO de PAGO. Realice una Factura CREDITO o seleccione el Medio de PAGO al FACTURAR REMITOS", ExceptionType.Aplicacion);
+                throw new BusinessException($"No es posible Facturar el Remito ID:{remitoID} debido a que es una Factura CONTADO ({docTipoFactura}) y no se ingresó el MEDIO de PAGO. Realice una Factura CREDITO o seleccione el Medio de PAGO al FACTURAR REMITOS", ExceptionType.ERROR);
             }
             if (docTipoFactura.EsCredito && medioPago != null)
             {
@@ -111,10 +111,10 @@ namespace MileLio.Branch.BL
                 throw new EntityNotFoundException(typeof(Remito), remitoID.ID);
 
             if (remitoOriginal.IDFactura != null)
-                throw new BusinessException(StringUtils.FormatString(Messages.FacturarRemito_RemitoYaFacturado, remitoOriginal.SerieYNroInterno), ExceptionType.Validacion);
+                throw new BusinessException(StringUtils.FormatString(Messages.FacturarRemito_RemitoYaFacturado, remitoOriginal.SerieYNroInterno), ExceptionType.VALIDATION);
 
             if (remitoOriginal.Cliente != null && remitoOriginal.Cliente.Suspendido)
-                throw new BusinessException(StringUtils.FormatString(Messages.FacturarRemito_ClienteSuspendido, remitoOriginal.SerieYNroInterno, remitoOriginal.Cliente.FullNombre), ExceptionType.Validacion);
+                throw new BusinessException(StringUtils.FormatString(Messages.FacturarRemito_ClienteSuspendido, remitoOriginal.SerieYNroInterno, remitoOriginal.Cliente.FullNombre), ExceptionType.VALIDATION);
 
             if (remitoOriginal.ClienteMayorista != null)
                 Context.LoadPropertiesIfNull(remitoOriginal.ClienteMayorista, x => x.ListaPrecios, x => x.TerminoPagoDefault);
@@ -128,7 +128,7 @@ namespace MileLio.Branch.BL
                     terminoPago = remitoOriginal.Empresa.GetReferenceEntityID(x => x.TerminoPagoDefault);
 
                 if (terminoPago == null)
-                    throw new BusinessException(Messages.FacturacionRemitos_ClienteOEmpresaSinTerminoPagoDef + StringUtils.FormatString(" Cliente {0}", remitoOriginal.Cliente), ExceptionType.Validacion);
+                    throw new BusinessException(Messages.FacturacionRemitos_ClienteOEmpresaSinTerminoPagoDef + StringUtils.FormatString(" Cliente {0}", remitoOriginal.Cliente), ExceptionType.VALIDATION);
             }
 
             Context.LoadCollectionPropertiesIfNull<RemitoLinea>(remitoOriginal.Lineas, 
@@ -364,7 +364,7 @@ namespace MileLio.Branch.BL
             remitoOriginal.Factura = entidad;
 
             if (!dejarFacturaSuspendida)
-                CreateFactura(entidad, null, null, 0, 0, false, null);
+                CreateFactura(entidad, null, null, 0, 0, false, null, null);
             else
                 SuspenderFactura(entidad, docTipoFactura);
 

@@ -26,26 +26,26 @@ namespace MileLio.Branch.BL
                 deposito = Context.EmptyDepositoSet.Where(x => x.IDDeposito == idDepositoFacturacion.ID).First();
                 if (deposito.IDUbicacionDefault == null)
                 {
-                    throw new BusinessException(StringUtils.FormatString(ExceptionsMsgs.Facturacion_DepositoVentasSucursal_MalConfigurado, Sucursal.Nombre), ExceptionType.Business);
+                    throw new BusinessException(StringUtils.FormatString(ExceptionsMsgs.Facturacion_DepositoVentasSucursal_MalConfigurado, Sucursal.Nombre), ExceptionType.BUSINESS);
                 }
             }
             else
             {
                 if (Sucursal.DepositoVentas == null || Sucursal.DepositoVentas.IDUbicacionDefault == null)
                 {
-                    throw new BusinessException(StringUtils.FormatString(ExceptionsMsgs.Facturacion_DepositoVentasSucursal_MalConfigurado, Sucursal.Nombre), ExceptionType.Business);
+                    throw new BusinessException(StringUtils.FormatString(ExceptionsMsgs.Facturacion_DepositoVentasSucursal_MalConfigurado, Sucursal.Nombre), ExceptionType.BUSINESS);
                 }
                 deposito = Sucursal.DepositoVentas;
                 idDepositoFacturacion = deposito.GetEntityID();
             }
 
             if (deposito == null)
-                throw new BusinessException(Messages.Facturacion_DepositoVentasNoConfigurado, ExceptionType.Business);
+                throw new BusinessException(Messages.Facturacion_DepositoVentasNoConfigurado, ExceptionType.BUSINESS);
 
             TipoDocumento tipoDoc = Context.EmptyTipoDocumentoSet.Single(x => x.IDTipoDocumento == factura.IDTipoDocumento);
 
             if (tipoDoc.EsCredito && factura.Cliente == null && factura.IDCliente == null)
-                throw new BusinessException(ExceptionsMsgs.Facturacion_SelectClienteFacturaCredito, ExceptionType.Business);
+                throw new BusinessException(ExceptionsMsgs.Facturacion_SelectClienteFacturaCredito, ExceptionType.BUSINESS);
 
             if (tipoDoc.Manual) //Si es manual, validación de serie y numerador
             {
@@ -56,26 +56,28 @@ namespace MileLio.Branch.BL
                 if (idFacturaExistente != null)
                 {
                     string tipoDocNombre = (factura.TipoDocumento != null ? factura.TipoDocumento.Nombre : Context.EmptyTipoDocumentoSet.Where(x => x.IDTipoDocumento == factura.IDTipoDocumento).Select(x => x.Nombre).First());
-                    throw new BusinessException(StringUtils.FormatString(Messages.DocumentoManual_ExisteSerieNumero, tipoDocNombre, factura.SerieInterna, factura.NumeroInterno, (long)idFacturaExistente), ExceptionType.Business);
+                    throw new BusinessException(StringUtils.FormatString(Messages.DocumentoManual_ExisteSerieNumero, tipoDocNombre, factura.SerieInterna, factura.NumeroInterno, (long)idFacturaExistente), ExceptionType.BUSINESS);
                 }
                 this.CheckFacturaManualSerieNumeroFecha(factura);
             }
             else
             {
                 factura.FechaDocumento = DateTime.Now;
+                if (factura.NumeroInterno == null)
+                    this.NumerarDocumento(factura, tipoDoc);
             }
 
             if (tipoDoc.CantLineasFormulario != 0 && factura.CantLineas > tipoDoc.CantLineasFormulario)
-                throw new BusinessException(String.Format(Messages.Facturacion_LimiteLineas, tipoDoc.Nombre, tipoDoc.CantLineasFormulario), ExceptionType.Business); //Valida la cantidad de Lineas
+                throw new BusinessException(String.Format(Messages.Facturacion_LimiteLineas, tipoDoc.Nombre, tipoDoc.CantLineasFormulario), ExceptionType.BUSINESS); //Valida la cantidad de Lineas
 
             //Validacion de CUIT correspondiente al software
-            if (tipoDoc.Modo == ModoTipoDocumento.Fiscal
+            if (tipoDoc.Modo == ModoTipoDocumento.FISCAL
                 && !StringUtils.IsNullOrWhiteSpace(factura.NumRegImpositivo)
                 )
             {
                 NumRegImpositivoResult validacionNumRegImp = NumRegImpositivoUtils.ValidarCUIT(factura.NumRegImpositivo);
                 if (!validacionNumRegImp.IsValid)
-                    throw new BusinessException(validacionNumRegImp.Message, ExceptionType.Business);
+                    throw new BusinessException(validacionNumRegImp.Message, ExceptionType.BUSINESS);
             }
 
             List<long?> idsTiposMP = factura.MediosPago.Select(x => x.IDTipoMedioPago).ToList();
@@ -107,7 +109,7 @@ namespace MileLio.Branch.BL
             }
 
             if (totalMP < factura.TotalFinalIVAIncl)
-                throw new BusinessException(Messages.Facturacion_TotalNoPago, ExceptionType.Business);
+                throw new BusinessException(Messages.Facturacion_TotalNoPago, ExceptionType.BUSINESS);
 
             if (factura.MediosPago.Count == 0 && factura.TerminosPago.Any())
             {
@@ -132,16 +134,16 @@ namespace MileLio.Branch.BL
                     if (montoIVAIncl < new ProductoCommonMgr(Context, this.CallerUser, this.Empresa, this.Sucursal).ConvertPrecio(
                         factura.TotalFinalIVAIncl, factura.GetReferenceEntityID<Factura, Entities.Moneda>(x => x.Moneda), Empresa.Moneda.GetEntityID())) //se paso a la moneda de la empresa
                         if (!tipoDoc.EsDevolucion)
-                            throw new BusinessException(String.Format("{0}  {1} ({2})", Messages.Facturacion_LimiteEmpleadoMes_MonedaLocal, empl.NombreApellido, empl.NumeroEmpleado), ExceptionType.Business);
+                            throw new BusinessException(String.Format("{0}  {1} ({2})", Messages.Facturacion_LimiteEmpleadoMes_MonedaLocal, empl.NombreApellido, empl.NumeroEmpleado), ExceptionType.BUSINESS);
 
                     if (empl.UnidadesRestantesMes < factura.TotalArticulos)
-                        throw new BusinessException(String.Format("{0}  {1} ({2})", Messages.Facturacion_LimiteEmpleadoMes_Unidades, empl.NombreApellido, empl.NumeroEmpleado), ExceptionType.Business);
+                        throw new BusinessException(String.Format("{0}  {1} ({2})", Messages.Facturacion_LimiteEmpleadoMes_Unidades, empl.NombreApellido, empl.NumeroEmpleado), ExceptionType.BUSINESS);
                 }
             }
             
 
             //Valida que si la factura es de condicion IVA Inscripto, el Cliente tenga los datos requeridos
-            if (tipoDoc.CondicionIVA == CondicionIVA.Inscripto)
+            if (tipoDoc.CondicionIVA == CondicionIVA.INSCRIPTO)
             {
                 if (!StringUtils.IsNullOrWhiteSpace(factura.NumRegImpositivo)
                     && !StringUtils.IsNullOrWhiteSpace(factura.EmpresaCliente)
@@ -151,7 +153,7 @@ namespace MileLio.Branch.BL
                 }
                 else
                 {
-                    throw new BusinessException(Messages.Facturacion_ConvicionIVA_Inscriptio_RUT_Empresa_Direccion_Empty, ExceptionType.Business);
+                    throw new BusinessException(Messages.Facturacion_ConvicionIVA_Inscriptio_RUT_Empresa_Direccion_Empty, ExceptionType.BUSINESS);
                 }
             }
 
@@ -166,7 +168,7 @@ namespace MileLio.Branch.BL
 
             if (factura.IDSucursalVenta == null)
                 factura.IDSucursalVenta = Sucursal.ID;
-            factura.TipoFactura = (tipoDoc.EsContado) ? TipoFactura.Contado : TipoFactura.Credito;
+            factura.TipoFactura = (tipoDoc.EsContado) ? TipoFactura.CONTADO : TipoFactura.Credito;
             
             if (idTarjetaFidelizacion != null)
                 factura.IDFidelizacionCliente = idTarjetaFidelizacion.ID;
@@ -177,7 +179,7 @@ namespace MileLio.Branch.BL
             foreach (FacturaMedioPago fmp in factura.MediosPago)
             {
                 var currenMP = tiposMP.Single(x => x.IDTipoMedioPago == fmp.IDTipoMedioPago);
-                if (currenMP.TipoMPago == TipoMPago.Vale)
+                if (currenMP.TipoMPago == TipoMPago.VALE)
                 {
                     //Valida que el tipo de Medio Pago es Vale para el cobro del vale
                     if (!isAnulacion)
@@ -198,7 +200,7 @@ namespace MileLio.Branch.BL
                         {
                             bool canUseVale = new DocumentoMgr(Context, this.CallerUser, this.Sucursal, Pos).CanUseValeVencidoAutomaticamente(mpVale);
                             if (!canUseVale)
-                                throw new BusinessException(StringUtils.FormatString(Messages.Facturacion_ValeVencidoNoAutorizado, mpVale.ToString()), ExceptionType.Business);
+                                throw new BusinessException(StringUtils.FormatString(Messages.Facturacion_ValeVencidoNoAutorizado, mpVale.ToString()), ExceptionType.BUSINESS);
                         }
 
                         if (fmp.IsValeViaConsulta)
@@ -221,7 +223,7 @@ namespace MileLio.Branch.BL
             foreach (FacturaMedioPago fmp in factura.MediosPago)
             {
                 var currenMP = tiposMP.Single(x => x.IDTipoMedioPago == fmp.IDTipoMedioPago);
-                if (currenMP.TipoMPago == TipoMPago.Vale)
+                if (currenMP.TipoMPago == TipoMPago.VALE)
                 {
                     //Valida que el tipo de Medio Pago es Vale para el cobro del vale
                     if (!isAnulacion)
@@ -247,7 +249,7 @@ namespace MileLio.Branch.BL
             if (factura.ValeVendido != null)
             {
                 if (factura.ValeVendido.MontoIVAInc == 0)
-                    throw new BusinessException(Messages.Facturacion_ValeVendidoMontoCero, ExceptionType.Business);
+                    throw new BusinessException(Messages.Facturacion_ValeVendidoMontoCero, ExceptionType.BUSINESS);
                 if (factura.IDCliente != null) //Si se cargo el cliente en la factura, se lo setea al Vale que se esta creando
                     factura.ValeVendido.IDCliente = (long)factura.IDCliente;
                 factura.ValeVendido.TipoDocumento = Context.EmptyTipoDocumentoSet.Single(x => x.IDTipoDocumento == factura.ValeVendido.IDTipoDocumento);
@@ -275,10 +277,10 @@ namespace MileLio.Branch.BL
                 if (ret.VueltoValeEnMonedaFactura > 0) //Si existe vuelto en vale, lo crea
                 {
                     if (factura.IDCliente == null)
-                        throw new BusinessException(Messages.CreacionVale_ClienteNotSetted, ExceptionType.Business);
+                        throw new BusinessException(Messages.CreacionVale_ClienteNotSetted, ExceptionType.BUSINESS);
                     TipoDocumento tipoDocVale = this.GetTipoDocumentoValeAutoGenerado(tipoDoc);
                     if (tipoDocVale == null)
-                        throw new BusinessException(Messages.CreacionVale_TipoDocVale_NoDefinido, ExceptionType.Business);
+                        throw new BusinessException(Messages.CreacionVale_TipoDocVale_NoDefinido, ExceptionType.BUSINESS);
                     Vale valeGenerado = null;
                     if(valeManual!=null)
                     {
@@ -325,7 +327,7 @@ namespace MileLio.Branch.BL
                 foreach (FacturaMedioPago fmp in factura.MediosPago)
                 {
                     var currenMP = tiposMP.Single(x => x.IDTipoMedioPago == fmp.IDTipoMedioPago);
-                    if (currenMP.TipoMPago == TipoMPago.Vale)
+                    if (currenMP.TipoMPago == TipoMPago.VALE)
                     {
                         //Settea el monto a cero, ya que si es negativo, no se contabiliza
                         fmp.Monto = 0;
@@ -340,7 +342,7 @@ namespace MileLio.Branch.BL
 
             Tuple<EntityID<ArqueoCaja>, DateTime> tupleAperturaActual = new FacturacionMgr(Context, this.CallerUser, this.Sucursal, Pos).GetAperturaCajaActual();
             if (tupleAperturaActual == null)
-                throw new BusinessException(ExceptionsMsgs.Caja_Cerrada, ExceptionType.Business);
+                throw new BusinessException(ExceptionsMsgs.Caja_Cerrada, ExceptionType.BUSINESS);
             
             factura.IDArqueoApertura = tupleAperturaActual.Item1.ID;
             Context.ApplyChanges(factura);
@@ -613,13 +615,13 @@ namespace MileLio.Branch.BL
                     facturaTemp.DescuentoTotalPuntosIVAInc = 0;
                     if (factura.TipoDocumento.IDTipoDocContraDoc == null)
                     { //Si no hay, SI O SI lo ponemos, con exception, pues sería lo más 'natural' también para un CFE
-                        throw new BusinessException(StringUtils.FormatString("No se configuró el Contradocumento de {0} para poder hacer la N/C sobre los items negativos y vales cobrados", factura.TipoDocumento), ExceptionType.Business);
+                        throw new BusinessException(StringUtils.FormatString("No se configuró el Contradocumento de {0} para poder hacer la N/C sobre los items negativos y vales cobrados", factura.TipoDocumento), ExceptionType.BUSINESS);
                     }
                     
                     facturaTemp.TipoDocumento = Context.EmptyTipoDocumentoSet.Single(x => x.IDTipoDocumento == factura.TipoDocumento.IDTipoDocContraDoc.Value);
                     if (factura.TipoDocumento.EsContado != facturaTemp.TipoDocumento.EsContado)
-                        throw new BusinessException(StringUtils.FormatString("Para poder generar una N/C automática, el tipo de pago (CONTADO / CREDITO) debe ser igual en {0}  y en {1} ", factura.TipoDocumento, facturaTemp.TipoDocumento), ExceptionType.Business);
-                    bool hayVtasConVale = (factura.MediosPago.Where(x => x.TipoMPago == TipoMPago.Vale).Any() || (factura.ValeAutoGenerado != null)) && factura.DescuentoUsuarioYPromoReglas != 0; //Si hay vta con vale hay q generar voucher por Monto Cobrado
+                        throw new BusinessException(StringUtils.FormatString("Para poder generar una N/C automática, el tipo de pago (CONTADO / CREDITO) debe ser igual en {0}  y en {1} ", factura.TipoDocumento, facturaTemp.TipoDocumento), ExceptionType.BUSINESS);
+                    bool hayVtasConVale = (factura.MediosPago.Where(x => x.TipoMPago == TipoMPago.VALE).Any() || (factura.ValeAutoGenerado != null)) && factura.DescuentoUsuarioYPromoReglas != 0; //Si hay vta con vale hay q generar voucher por Monto Cobrado
 
                     foreach (var det in factura.Lineas.ToList())
                     {
@@ -637,7 +639,7 @@ namespace MileLio.Branch.BL
                             Context.ApplyChanges(linNueva);
                         }
                     }
-                    foreach (FacturaMedioPago fmp in factura.MediosPago.Where(x => x.TipoMPago == TipoMPago.Vale).ToList())
+                    foreach (FacturaMedioPago fmp in factura.MediosPago.Where(x => x.TipoMPago == TipoMPago.VALE).ToList())
                     {
                         factura.MediosPago.Remove(fmp);
                         facturaTemp.MediosPago.Add(fmp);
@@ -652,7 +654,7 @@ namespace MileLio.Branch.BL
                     }
                     mgrFacturacion.CalculateFacturaTotals(factura, true);
                     mgrFacturacion.CalculateFacturaTotals(facturaTemp, true);
-                    if (factura.LineasReales.Count == 0) throw new BusinessException("No hay ítems para generar la Factura. Debe generar una Nota de Crédito; no una Factura. Cancele este documento.", ExceptionType.Business);
+                    if (factura.LineasReales.Count == 0) throw new BusinessException("No hay ítems para generar la Factura. Debe generar una Nota de Crédito; no una Factura. Cancele este documento.", ExceptionType.BUSINESS);
 
                     if (factura.TipoDocumento.EsContado)
                     {
@@ -711,8 +713,8 @@ namespace MileLio.Branch.BL
             }
 
             //Valida IVA Negativo
-            if (tipoDoc.Modo == ModoTipoDocumento.Fiscal && HayIvaNegativo(factura))
-                throw new BusinessException(ExceptionsMsgs.Facturacion_Fiscal_IVA_Negativo, ExceptionType.Business);
+            if (tipoDoc.Modo == ModoTipoDocumento.FISCAL && HayIvaNegativo(factura))
+                throw new BusinessException(ExceptionsMsgs.Facturacion_Fiscal_IVA_Negativo, ExceptionType.BUSINESS);
 
             if (factura.Remitos.Count == 0)
                 this.GenerateMovimientosStockFactura(factura, tipoDoc, deposito);

@@ -11,13 +11,11 @@ using MileLio.AsientosCommon;
 using MileLio.Commons.Exceptions;
 using MileLio.Commons.Utils;
 using MileLio.Entities;
-using MileLio.Entities.Utils;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using MileLio.Commons;
-using MileLio.Common.DL;
 
 namespace MileLio.Common.BL
 {

@@ -61,20 +61,20 @@ namespace MileLio.Common.BL
                 linea.Cotizacion = linea.CalcularCotizacionImporteMLImporteMO;
                 if (valorArqueo.TipoValorArqueo == TipoValorArqueo.ValorCobroComprobante)
                 {
-                    if (valorArqueo.TipoMedioPago.TipoMPago == TipoMPago.TarjetaCredito)
+                    if (valorArqueo.TipoMedioPago.TipoMPago == TipoMPago.TARJETA)
                     {
                         if (valorArqueo.PlanPagos == null)
-                            throw new BusinessException(StringUtils.FormatString("El valor arqueo [{0}] no tiene IDPlanPagos", valorArqueo.ID), ExceptionType.Negocio);
+                            throw new BusinessException(StringUtils.FormatString("El valor arqueo [{0}] no tiene IDPlanPagos", valorArqueo.ID), ExceptionType.BUSINESS);
                         ConfiguracionContableTarjetaCredito confourlCobroCorporativo = confContTC.Where(x => x.IDTarjetaCredito == valorArqueo.PlanPagos.IDTarjetaCredito && x.IDMoneda == valorArqueo.IDMoneda).FirstOrDefault();
                         if (confourlCobroCorporativo == null || confourlCobroCorporativo.CuentaContable == null)
-                            throw new BusinessException(StringUtils.FormatString("No se definió la cuenta contable para la Tarjeta de Crédito {0} en Moneda {1}", valorArqueo.PlanPagos.TarjetaCredito.Nombre, valorArqueo.Moneda), ExceptionType.Negocio);
+                            throw new BusinessException(StringUtils.FormatString("No se definió la cuenta contable para la Tarjeta de Crédito {0} en Moneda {1}", valorArqueo.PlanPagos.TarjetaCredito.Nombre, valorArqueo.Moneda), ExceptionType.BUSINESS);
                         SetCuentaToAsientoLinea(linea, cierreCaja.Caja.Sucursal, confourlCobroCorporativo.CuentaContable, confContEmpresa.NombreAuxiliarSucursales);
                     }
-                    else if (valorArqueo.TipoMedioPago.TipoMPago == TipoMPago.Vales)
+                    else if (valorArqueo.TipoMedioPago.TipoMPago == TipoMPago.VALE)
                     {
                         ConfiguracionContableVale confVale = configContVale.Where(x => x.IDTipoDocumento == valorArqueo.IDTipoDocVale && x.IDMoneda == valorArqueo.IDMoneda).FirstOrDefault();
                         if (confVale == null || confVale.CuentaCobro == null)
-                            throw new BusinessException(StringUtils.FormatString("No se definió  la cuenta contable de cobro para el Tipo de Documento {0} en Moneda {1}", valorArqueo.TipoMedioPago, valorArqueo.Moneda), ExceptionType.Negocio);
+                            throw new BusinessException(StringUtils.FormatString("No se definió  la cuenta contable de cobro para el Tipo de Documento {0} en Moneda {1}", valorArqueo.TipoMedioPago, valorArqueo.Moneda), ExceptionType.BUSINESS);
                         SetCuentaToAsientoLinea(linea, cierreCaja.Caja.Sucursal, confVale.CuentaCobro, confContEmpresa.NombreAuxiliarSucursales);
                         ImpuestoEmpresa confIva = confContImpuesto.FirstOrDefault(x => x.IDMoneda == valorArqueo.IDMoneda && x.IDImpuesto == ImpuestoIvaLocal.ID);
                         //Ajusto el valor , saco el iva del total
@@ -93,14 +93,14 @@ namespace MileLio.Common.BL
                         linea.Cotizacion = linea.CalcularCotizacionImporteMLImporteMO;
 
                         if (confIva == null)
-                            throw new BusinessException(StringUtils.FormatString("No se definió la cuenta contable para el impuesto {0} y la moneda {1}", "IVA URUGUAY", valorArqueo.Moneda.Nombre), ExceptionType.Negocio);
+                            throw new BusinessException(StringUtils.FormatString("No se definió la cuenta contable para el impuesto {0} y la moneda {1}", "IVA URUGUAY", valorArqueo.Moneda.Nombre), ExceptionType.BUSINESS);
                         SetCuentaToAsientoLinea(Lineaiva, cierreCaja.Caja.Sucursal, confIva.CuentaContable, confContEmpresa.NombreAuxiliarSucursales);
                     }
                     else
                     {
                         TipoMedioPagoEmpresa confCobroCorporativo = confContTipoMedioPago.Where(x => x.IDTipoMedioPago == valorArqueo.IDTipoMedioPago && x.IDMoneda == valorArqueo.IDMoneda).FirstOrDefault();
                         if (confCobroCorporativo == null || confCobroCorporativo.CuentaContable == null)
-                            throw new BusinessException(StringUtils.FormatString("No se definió  la cuenta contable para el Medio de Pago {0} en Moneda {1}", valorArqueo.TipoMedioPago, valorArqueo.Moneda), ExceptionType.Negocio);
+                            throw new BusinessException(StringUtils.FormatString("No se definió  la cuenta contable para el Medio de Pago {0} en Moneda {1}", valorArqueo.TipoMedioPago, valorArqueo.Moneda), ExceptionType.BUSINESS);
                         SetCuentaToAsientoLinea(linea, cierreCaja.Caja.Sucursal, confCobroCorporativo.CuentaContable, confContEmpresa.NombreAuxiliarSucursales);
                     }
 
@@ -109,9 +109,9 @@ namespace MileLio.Common.BL
                 {
                     TipoMovimientoCajaEmpresa confMovCaja = confContMovCaja.Where(x => x.IDTipoMovimientoCaja == valorArqueo.IDTipoMovCajaManual && x.IDMoneda == valorArqueo.IDMoneda).FirstOrDefault();
                     if (valorArqueo.TipoMovCajaManual == null)
-                        throw new BusinessException("Error en los datos: El valor arqueo ID [" + valorArqueo.ID.ToString() + "] " + valorArqueo.Nombre + " no tiene seteado el tipo de movimiento de caja", ExceptionType.Negocio);
+                        throw new BusinessException("Error en los datos: El valor arqueo ID [" + valorArqueo.ID.ToString() + "] " + valorArqueo.Nombre + " no tiene seteado el tipo de movimiento de caja", ExceptionType.BUSINESS);
                     if (confMovCaja == null || confMovCaja.CuentaContable == null)
-                        throw new BusinessException("No se encontró la cuenta contable para el Tipo de Movimiento de Caja " + valorArqueo.TipoMovCajaManual?.ToString(), ExceptionType.Negocio);
+                        throw new BusinessException("No se encontró la cuenta contable para el Tipo de Movimiento de Caja " + valorArqueo.TipoMovCajaManual?.ToString(), ExceptionType.BUSINESS);
                     SetCuentaToAsientoLinea(linea, cierreCaja.Caja.Sucursal, confMovCaja.CuentaContable, confContEmpresa.NombreAuxiliarSucursales);
                 }
             }

@@ -14,10 +14,8 @@ using MileLio.Commons.Utils;
 using MileLio.Entities;
 using System.IO;
 using MileLio.Commons.Exceptions;
-using MileLio.AsientosCommon.Rubros;
 using MileLio.Commons;
 using MileLio.AsientosCommon;
-using MileLio.Commons.ExceptionHandling;
 
 namespace MileLio.Common.BL
 {

@@ -197,7 +197,7 @@ namespace MileLio.Common.BL
 
                 switch (mov.TipoMedioPago.TipoMPago)
                 {
-                    case TipoMPago.TarjetaCredito:
+                    case TipoMPago.TARJETA:
                         if (mov.PlanPagos == null)
                             throw new BusinessException(StringUtils.FormatString("El movimiento [{0}] no tiene IDPlanPagos", mov.ID), ExceptionType.ConfigFaltante);
 
@@ -212,7 +212,7 @@ namespace MileLio.Common.BL
 
                         break;
 
-                    case TipoMPago.Vale:
+                    case TipoMPago.VALE:
 
                         ConfiguracionContableVale confContTipoDocVale = confContVale.Where(x => x.IDTipoDocumento == mov.IDTipoDocVale && x.IDMoneda == mov.IDMoneda).FirstOrDefault();
 

@@ -5,14 +5,10 @@ namespace MileLio.Common.BL {
 using MileLio.Common.BL.Model;
 using MileLio.Commons;
 using MileLio.Commons.Exceptions;
-using MileLio.Commons.Forms.Printing;
 using MileLio.Commons.Interfaces;
-using MileLio.Commons.Messages;
 using MileLio.Commons.Properties;
 using MileLio.Commons.Utils;
 using MileLio.Entities;
-using MileLio.Facturacion.Electronica;
-using MileLio.Promociones.Commons;
 using MileLio.Reports;
 using System;
 using System.Collections.Generic;
@@ -23,14 +19,9 @@ using System.Net.Mail;
 using System.Security.Cryptography;
 using System.Xml.Linq;
 
-using Promo = MileLio.Promociones.Commons;
 using SpParam = MileLio.Entities.ParametroInst;
 using SpParamColl = System.Collections.Generic.List<MileLio.Entities.ParametroInst>;
-using Loc = System.Tuple<MileLio.Entities.Localidad, MileLio.Entities.Pais, MileLio.Entities.Partido>;
-using FirmaDigital = MileLio.Facturacion.Electronica.FirmaDigital;
 using DevExpress.XtraReports.UI;
-using MileLio.Common.Utils;
-using DevExpress.Drawing;
 
 #endregion
 

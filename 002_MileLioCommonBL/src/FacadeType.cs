@@ -5,7 +5,6 @@ using DORVEFEN.BlobStorage;
 using MileLio.Common.BL.ParamObjects;
 using Azure.Storage.Blobs.Models;
 using MileLio.Common.BL.Interfaces;
-using MileLio.Entities.Sistema;
 using MileLio.Common.BL.Model;
 using System.Text.Json;
 

@@ -6,23 +6,11 @@
  * list too large for that parameter is applied afterwards in memory with a join. The history
  * variant also fills in currency name and symbol from the currency set.
  */
-using AsientosBL.Properties;
-using AsientosCommon.Configuration;
-using Facturante.ComprobantesFiscales.Services.Modelos.Contratos;
 using MileLio.Commons.Exceptions;
-using MileLio.Commons.Extensions;
-using MileLio.Commons.Helpers;
-using MileLio.Commons.Model.FacturacionElectronica;
 using MileLio.Commons.Properties;
 using MileLio.Commons.Utils;
-using MileLio.Commons.Validadores;
 using MileLio.Entities;
-using MileLio.Entities.Bases;
-using MileLio.Entities.Utils;
 using MileLio.Server.BL.Model.ReportsDTO;
-using RZ.Afip.Terminal.Result;
-using RZ.Afip.Terminal.Solicitud;
-using RZ.Afip.Terminal.Traductor;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -8,19 +8,11 @@
  */
 #region
 
-using Entities;
-using Enums;
-using MileLio.Common.BL.Contracts;
-using MileLio.Common.Exceptions;
-using MileLio.Common.Mgr;
-using MileLio.Commons.Enums;
 using MileLio.Commons.Exceptions;
 using MileLio.Commons.Interfaces;
 using MileLio.Commons.Utils;
 using MileLio.Entities;
-using MileLio.Entities.Helpers;
 using MileLio.Server.BL.Model.ReportsDTO;
-using MileLio.Server.BL.Model.ReportsDTO.Filters;
 using System;
 using System.Collections.Generic;
 using System.Data.Objects;

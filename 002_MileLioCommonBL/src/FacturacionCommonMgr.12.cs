@@ -16,16 +16,10 @@ using MileLio.Commons;
 using MileLio.Commons.Utils;
 using MileLio.Commons.Interfaces;
 using System.Data;
-using MileLio.Common.Utils;
 using MileLio.Commons.Exceptions;
 using MileLio.Commons.Properties;
 using System.Net.Mail;
-using MileLio.Commons.Reports;
 using MileLio.Common;
-using MileLio.Common.Resources;
-using MileLio.Commons.Services;
-using MileLio.Commons.Utils.FormatValidator;
-using MileLio.Common.Utils.Reports;
 
 namespace MileLio.Common.BL
 {

@@ -9,13 +9,10 @@
  */
 using MileLio.Commons.Exceptions;
 using MileLio.Commons.Utils;
-using MileLio.Commons.BL;
 using MileLio.Entities;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using MileLio.Commons.Security;
-using MileLio.Entities.Utils;
 using System.IO;
 using System.Xml.Serialization;
 using System.Data.Objects.SqlClient;
@@ -24,18 +21,11 @@ using System.Data;
 using System.Data.Objects;
 using System.Linq.Expressions;
 using MileLio.Commons;
-using MileLio.Commons.Cultura;
-using MileLio.Commons.Utils.Impresion;
-using MileLio.Entities.FE;
 using Azure.Storage.Blobs;
 using System.Net.Http;
 using Azure.Storage.Blobs.Models;
 using MileLio.Common.BL;
 using Microsoft.Extensions.Logging;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Serialization;
-using FacturacionElectronica_Facturante.OperacionEntites.ComprobanteEntities;
-using FacturacionElectronica_Teldanex.OperacionEntites.ComprobanteEntities;
 
 namespace MileLio.Common.BL
 {

@@ -23,7 +23,7 @@ namespace MileLio.Common.BL
     /// Uses Context and Empresa without declaring them here; both are reached through the BLManager
     /// base.
     /// </summary>
-    public class FacturacionCommonMgr : BLManager
+    public partial class FacturacionCommonMgr : BLManager
     {
         /// <summary>
         /// Returns one ReciboSelectionData per matching receipt. The modes are checked in a fixed
@@ -187,7 +187,7 @@ namespace MileLio.Common.BL
             var idsAperturas = resultado.Select(x => x.IDArqueoApertura).Distinct().ToList();
             // The dictionary key is IDAperturaCaja and the value's IDCierre is that row's own
             // IDArqueoCaja. ToDictionary requires one such row per opening id.
-            var arqueos = Context.EmptyArqueoCajaSet.Where(x => x.tTipoArqueo == (int)TipoArqueo.APERTURA && idsAperturas.Contains(x.IDAperturaCaja.Value)).Select(x => new { IDApertura = x.IDAperturaCaja, IDCierre = x.IDArqueoCaja }).ToDictionary(x => x.IDApertura);
+            var arqueos = Context.EmptyArqueoCajaSet.Where(x => x.tTipoArqueo == (int)TipoArqueo.Inicial && idsAperturas.Contains(x.IDAperturaCaja.Value)).Select(x => new { IDApertura = x.IDAperturaCaja, IDCierre = x.IDArqueoCaja }).ToDictionary(x => x.IDApertura);
 
             // Gathers the distinct credit-card payment plan ids used by the receipts' payment
             // methods, then loads those plans with their card.

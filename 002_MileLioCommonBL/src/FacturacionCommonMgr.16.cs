@@ -1,6 +1,5 @@
 using MileLio.Commons.Exceptions;
 using MileLio.Entities;
-using MileLio.Entities.EntityLog;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -33,7 +32,7 @@ namespace MileLio.Common.BL
                     .FirstOrDefault(x => x.IDCarpetaImportacion == carpeta.IDCarpetaImportacion);
 
                 if (carpetaExistente == null)
-                    throw new BusinessException("No se encontró la carpeta a actualizar.", ExceptionType.Exception);
+                    throw new BusinessException("No se encontró la carpeta a actualizar.", ExceptionType.ERROR);
 
                 ActualizarCarpetaImportacionDesdeEntidad(carpetaExistente, carpeta);
                 Context.ApplyChanges(carpetaExistente);
@@ -46,7 +45,7 @@ namespace MileLio.Common.BL
 
         public void AbrirCarpetaImportacion(CarpetaImportacion carpeta)
         {
-            if (carpeta == null) throw new BusinessException("Carpeta de importación no encontrada.", ExceptionType.Exception);
+            if (carpeta == null) throw new BusinessException("Carpeta de importación no encontrada.", ExceptionType.ERROR);
 
             var carpetaLimpia = ObtenerCarpetaLimpiaDelContexto(carpeta.IDCarpetaImportacion);
 
@@ -108,7 +107,7 @@ namespace MileLio.Common.BL
         {
             var carpeta = ObtenerCarpetaLimpiaDelContexto(idCarpeta);
 
-            if (carpeta == null) throw new BusinessException("Carpeta de importación no encontrada.", ExceptionType.Exception);
+            if (carpeta == null) throw new BusinessException("Carpeta de importación no encontrada.", ExceptionType.ERROR);
 
             var tieneLineas = Context.CarpetaImportacionLineaSet.Any(l => l.IDCarpetaImportacion == idCarpeta);
 

@@ -17,7 +17,7 @@ using MileLio.Entities;
 
 namespace MileLio.Common.BL
 {
-    public class FacturacionCommonMgr : BLManager
+    public partial class FacturacionCommonMgr : BLManager
     {
         public Dictionary<Tuple<SucursalSelectionData, MonedaSelectionData>, decimal> GetSaldoClientePorSucursal(
             EntityID<Cliente> idCliente)

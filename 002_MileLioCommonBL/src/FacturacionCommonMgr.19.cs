@@ -5,10 +5,7 @@ using System.Linq;
 using MileLio.Commons.Utils;
 using MileLio.Entities;
 using System.Net.Http;
-using MileLio.Entities.FacturacionElectronica;
 using System.Net.NetworkInformation;
-using System.Web.Script.Serialization;
-using Newtonsoft.Json;
 using MileLio.Common;
 using MileLio.Entities.PresentationModelDefinitions;
 

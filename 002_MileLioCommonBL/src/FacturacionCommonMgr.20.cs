@@ -1,12 +1,9 @@
-using MileLio.Entities.Exceptions;
 using MileLio.Entities.PresentationModelDefinitions;
-using MileLio.Commons.ExceptionManagement;
 using MileLio.Entities;
 using MileLio.Commons.Utils;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using MileLio.Commons.BL;
 
 namespace MileLio.Common.BL
 {

@@ -13,13 +13,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Net.Http;
-using MileLio.Commons.Helpers;
 using MileLio.Commons.Exceptions;
 using MileLio.Commons.Utils;
 using MileLio.Entities;
 using MileLio.Commons.Interfaces;
 using MileLio.Common.BL.ParamObjects;
-using MileLio.Commons.DataHelpers;
 
 namespace MileLio.Common.BL
 {
@@ -180,11 +178,11 @@ namespace MileLio.Common.BL
             // opening count whose IDAperturaCaja equals this count's ID is searched for, and
             // nothing more is changed when none exists.
             ArqueoCaja arqueo = null;
-            if (arqueoValor.ArqueoCaja.TipoArqueo == TipoArqueo.Apertura)            
+            if (arqueoValor.ArqueoCaja.TipoArqueo == TipoArqueo.Inicial)            
                 arqueo = arqueoValor.ArqueoCaja;                                  
             else
             {
-                arqueo = Context.EmptyArqueoCajaSet.Where(x => x.tTipoArqueo == (int)TipoArqueo.Apertura && x.IDAperturaCaja == arqueoValor.IDArqueoCaja).FirstOrDefault();
+                arqueo = Context.EmptyArqueoCajaSet.Where(x => x.tTipoArqueo == (int)TipoArqueo.Inicial && x.IDAperturaCaja == arqueoValor.IDArqueoCaja).FirstOrDefault();
             }
             if (arqueo != null)
             {

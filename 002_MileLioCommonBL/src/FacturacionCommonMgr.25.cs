@@ -10,7 +10,6 @@ using MileLio.Entities;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.Objects;
-using AsientosCommon;
 
 namespace MileLio.Common.BL
 {

@@ -5,7 +5,7 @@ using MileLio.Commons.Utils;
 using MileLio.Entities;
 
 namespace MileLio.Common.BL;
-public class FacturacionCommonMgr : BLManager
+public partial class FacturacionCommonMgr : BLManager
 {
    
     /// <summary>
@@ -22,19 +22,19 @@ public class FacturacionCommonMgr : BLManager
         switch (nuevoEstado)
         {
             // Cuando se termina la auditoria, el estado nuevo de un arqueo de caja en estado Pendiente solo puede ser Auditado,
-            case EstadoAuditoria.Auditada: if (estadoAnterior != EstadoAuditoria.Pendiente) throw new BusinessException("Estado Inválido", ExceptionType.ProcessError); break;
+            case EstadoAuditoria.AUDITADO: if (estadoAnterior != EstadoAuditoria.PENDIENTE_AUDITAR) throw new BusinessException("Estado Inválido", ExceptionType.ProcessError); break;
 
             // El estado nuevo de un arqueo de caja en estado Aguardando solo puede ser Diferencia,
-            case EstadoAuditoria.Difierencias: if (estadoAnterior != EstadoAuditoria.Aguardando)
+            case EstadoAuditoria.PENDIENTE_CON_DIF: if (estadoAnterior != EstadoAuditoria.Aguardando)
                     throw new BusinessException("Estado Inválido", ExceptionType.ProcessError); break;
 
-            case EstadoAuditoria.Pendiente:
-                if (estadoAnterior != EstadoAuditoria.Aguardando && estadoAnterior != EstadoAuditoria.Auditada)
+            case EstadoAuditoria.PENDIENTE_AUDITAR:
+                if (estadoAnterior != EstadoAuditoria.Aguardando && estadoAnterior != EstadoAuditoria.AUDITADO)
                     throw new BusinessException("Estado Inválido", ExceptionType.ProcessError);
                 break;
 
             case EstadoAuditoria.Aguardando:
-                if (estadoAnterior != EstadoAuditoria.Pendiente && estadoAnterior != EstadoAuditoria.Difierencias)
+                if (estadoAnterior != EstadoAuditoria.PENDIENTE_AUDITAR && estadoAnterior != EstadoAuditoria.PENDIENTE_CON_DIF)
                     throw new BusinessException("Estado Inválido", ExceptionType.ProcessError);
                 break;
         }
@@ -47,7 +47,7 @@ public class FacturacionCommonMgr : BLManager
         Context.ApplyChanges(arqueo);
 
         //Si lo Audito El usuario, y hubo diferencias, hay que Notifcar con los datos del Arqueo de Caja.
-        if (estadoAnterior == EstadoAuditoria.Difierencias)
+        if (estadoAnterior == EstadoAuditoria.PENDIENTE_CON_DIF)
         {
             NotificacionesCommonMgr mgrNotificaciones = new NotificacionesCommonMgr(Context, CallerUser, Empresa, Sucursal);
             mgrNotificaciones.CerrarNotificacionAperturaCierreCajaconDiferencias(arqueo, comentarios);
@@ -64,7 +64,7 @@ public class FacturacionCommonMgr : BLManager
 
         arqueo.StartTracking();
         arqueo.IDUsuarioAuditoria = CallerUser.ID;
-        arqueo.EstadoAuditoria = EstadoAuditoria.Auditada;
+        arqueo.EstadoAuditoria = EstadoAuditoria.AUDITADO;
 
         Context.ApplyChanges(arqueo);
     }
@@ -74,7 +74,7 @@ public class FacturacionCommonMgr : BLManager
         if (arqueo == null) throw new EntityNotFoundException(typeof(ArqueoCaja), arqueoID.ID);
 
         arqueo.StartTracking();
-        arqueo.EstadoAuditoria = EstadoAuditoria.Pendiente;
+        arqueo.EstadoAuditoria = EstadoAuditoria.PENDIENTE_AUDITAR;
         Context.ApplyChanges(arqueo);
     }
 
@@ -90,13 +90,13 @@ public class FacturacionCommonMgr : BLManager
         //Verificar que se utilice Caja
         if (pos.IDCajaAcumula == null) throw new ErrorDeProgramacionException("El POS no utiliza CAJA");
 
-        var queryArqueos = Context.EmptyArqueoCajaSet.Where(x => x.IDCaja == pos.IDCajaAcumula && (x.tTipoArqueo == (int)TipoArqueoCaja.Apertura || x.tTipoArqueo == (int)TipoArqueoCaja.Salida));
+        var queryArqueos = Context.EmptyArqueoCajaSet.Where(x => x.IDCaja == pos.IDCajaAcumula && (x.tTipoArqueo == (int)TipoArqueo.Inicial || x.tTipoArqueo == (int)TipoArqueo.Cierre));
         if (!queryArqueos.Any())
             return null;
 
         var lastApertura = queryArqueos.OrderByDescending(x => x.Fecha).Select(x => new { tTipoArqueo=x.tTipoArqueo, x.IDArqueoCaja, x.Fecha }).First();
 
-        if (lastApertura.tTipoArqueo == (int)TipoArqueoCaja.Apertura)
+        if (lastApertura.tTipoArqueo == (int)TipoArqueo.Inicial)
             return new Tuple<EntityID<ArqueoCaja>, DateTime>(new EntityID<ArqueoCaja>(lastApertura.IDArqueoCaja), lastApertura.Fecha);
         else
             return null;
@@ -118,7 +118,7 @@ public class FacturacionCommonMgr : BLManager
         //Verificar que se utilice Caja
         if (pos.IDCajaAcumula == null) throw new ErrorDeProgramacionException("El POS no utiliza CAJA");
 
-        var queryArqueos = Context.EmptyArqueoCajaSet.Where(x => x.IDCaja == pos.IDCajaAcumula && x.tTipoArqueo==(int)TipoArqueoCaja.Apertura).OrderByDescending(x => x.Fecha);
+        var queryArqueos = Context.EmptyArqueoCajaSet.Where(x => x.IDCaja == pos.IDCajaAcumula && x.tTipoArqueo==(int)TipoArqueo.Inicial).OrderByDescending(x => x.Fecha);
 
         var lastApertura = queryArqueos.Select(x => new { x.IDArqueoCaja, x.Fecha }).FirstOrDefault();
         if (lastApertura == null) return null;

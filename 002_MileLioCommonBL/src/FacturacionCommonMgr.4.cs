@@ -104,10 +104,10 @@ namespace MileLio.Common.BL
             if (caja == null) throw new ArgumentNullException("caja");
 
             fechaDesde = MileLio.Commons.Utils.DateTimeUtil.GetDateFloorOrMinDate(fechaDesde);
-            MileLio.Entities.ArqueoCaja last = this.GetUltimoArqueoCajaAntesDeFecha(TipoArqueo.Apertura, caja.GetEntityID(), fechaDesde.Value);
+            MileLio.Entities.ArqueoCaja last = this.GetUltimoArqueoCajaAntesDeFecha(TipoArqueo.Inicial, caja.GetEntityID(), fechaDesde.Value);
             if (last == null) return new Tuple<decimal, DateTime>(0m, new DateTime(1900, 1, 1));
            
-            var valoresArqueoApertura = last.Valores.Where(x => x.TipoValorArqueo == TipoValorArqueo.MedioPago && (tipoMedioPago == null || x.IDTipoMedioPago == tipoMedioPago.ID) && (moneda == null || x.IDMoneda == moneda.ID)).ToList();
+            var valoresArqueoApertura = last.Valores.Where(x => x.TipoValorArqueo == TipoValorArqueo.TIPO_MEDIO_PAGO && (tipoMedioPago == null || x.IDTipoMedioPago == tipoMedioPago.ID) && (moneda == null || x.IDMoneda == moneda.ID)).ToList();
 
             List<MileLio.Entities.Moneda> todasMonedas = valoresArqueoApertura.Select(x => x.Moneda).Distinct().ToList();
 

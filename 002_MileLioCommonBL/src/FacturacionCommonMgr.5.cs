@@ -352,7 +352,7 @@ namespace MileLio.Common.BL
                         if (factura.DescuentoTotalPorcentaje > 100)
                         {
                             Debugger.Break();
-                            BusinessException bex = new BusinessException(StringUtils.FormatString("Error en calculo de descuentos: Descuento total = {0}", factura.DescuentoTotalPorcentaje), ExceptionType.BUSSINESS_ERROR);
+                            BusinessException bex = new BusinessException(StringUtils.FormatString("Error en calculo de descuentos: Descuento total = {0}", factura.DescuentoTotalPorcentaje), ExceptionType.BUSINESS);
                             ErrorReporter.ReportError(StringUtils.FormatString("Factura.DescuentoTotalPorcentaje > 100 en línea 868 FacturacionCommonMgr. Descuento{0} ", factura.DescuentoTotalPorcentaje) + bex.StackTrace,
                                 StringUtils.FormatString("Descuento > 100 en {0}", Sucursal.Nombre));
                             throw bex;
@@ -447,7 +447,7 @@ namespace MileLio.Common.BL
 
                 ParametroInst pFormatoNombreProd = cfgMgr.GetValorParametroInDatabase(sucursalFactura, ParametrosCodes.TXT_LIN_FACTURA, true);
                 if (pFormatoNombreProd == null)
-                    throw new BusinessException(ExceptionsMsgs.TXT_LIN_FACTURA_NotDefinedException, ExceptionType.BUSSINESS_WARNING);
+                    throw new BusinessException(ExceptionsMsgs.TXT_LIN_FACTURA_NotDefinedException, ExceptionType.WARNING);
 
 
                 formatoTextoFacturaLinea = pFormatoNombreProd.GetString();

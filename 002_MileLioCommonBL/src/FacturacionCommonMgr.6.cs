@@ -165,7 +165,7 @@ namespace MileLio.Common.BL
 
          if (factura.FechaDocumento == DateTime.MinValue)
          {
-            throw new BusinessException("! Debe indicar una fecha de creacion del documento", ExceptionType.Funcional);
+            throw new BusinessException("! Debe indicar una fecha de creacion del documento", ExceptionType.BUSINESS);
          }
 
          decimal sumMonto = 0;
@@ -214,7 +214,7 @@ namespace MileLio.Common.BL
 
          if (factura.FechaDocumento == DateTime.MinValue)
          {
-            throw new BusinessException("! Debe indicar una fecha de creacion del documento", ExceptionType.Funcional);
+            throw new BusinessException("! Debe indicar una fecha de creacion del documento", ExceptionType.BUSINESS);
          }
 
          decimal sumMonto = 0;

@@ -184,21 +184,21 @@ namespace MileLio.Common.BL
                 {
                     switch (mp.TipoMPago)
                     {
-                        case TipoMPago.Cheque:
+                        case TipoMPago.CHEQUE:
                             this.Context.LoadPropertiesIfNull(mp,
                                     x => x.ChequeBanco);
                             break;
-                        case TipoMPago.TarjetaCredito:
+                        case TipoMPago.TARJETA:
                             this.Context.LoadPropertiesIfNull(mp,
                                     x => x.TarjetaCreditoBanco,
                                     x => x.TarjetaCreditoPlanPagos,
                                     x => x.TarjetaCreditoPromocionFinanciera);
                             break;
-                        case TipoMPago.FidelizacionCliente:
+                        case TipoMPago.TARJETA_FIDELIZACION:
                             this.Context.LoadPropertiesIfNull(mp,
                                     x => x.TarjetaFidFidelizacionCliente);
                             break;
-                        case TipoMPago.Vale:
+                        case TipoMPago.VALE:
                             this.Context.LoadPropertiesIfNull(mp,
                                     x => x.Vale.Cliente);
                             this.Context.LoadPropertiesIfNull(mp,

@@ -14,7 +14,7 @@ using System.Linq;
 
 namespace MileLio.Common.BL
 {
-    public class FacturacionCommonMgr : BLManager
+    public partial class FacturacionCommonMgr : BLManager
     {
         public List<RptResumenVentas> GetResumenVentas(List<long> idsEmpresa,DateTime fechaDesde, DateTime? fechaHasta, bool convertToMonedaLocal, EntityID<Sucursal> sucursal = null)
         {

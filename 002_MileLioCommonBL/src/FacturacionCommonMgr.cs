@@ -19,10 +19,6 @@ using MileLio.Commons.Exceptions;
 using MileLio.Commons.Interfaces;
 using MileLio.Commons.Utils;
 using MileLio.Entities;
-using MileLio.Reports.Common;
-using MileLio.Reports.ListadosOperativos;
-using MileLio.Reports.ListadosOperativos.Adapters;
-using MileLio.Reports.ListadosOperativos.Ejecutables;
 
 #endregion
 
@@ -143,9 +139,9 @@ namespace MileLio.Common.BL
             if (cotizacion == null && throwExceptionOnNotFound)
             {
                 string nombreMoneda = Context.EmptyMonedaSet.Where(x => x.IDMoneda == moneda.ID).Select(x => x.Nombre).FirstOrDefault();
-                // The exception is raised with ExceptionType.Warning and the currency name; the
+                // The exception is raised with ExceptionType.WARNING and the currency name; the
                 // name may be null if the currency row is absent.
-                throw new BusinessException(StringUtils.FormatString("No se encontró la Cotización Interbancaria para la moneda {0}",nombreMoneda), ExceptionType.Warning);
+                throw new BusinessException(StringUtils.FormatString("No se encontró la Cotización Interbancaria para la moneda {0}",nombreMoneda), ExceptionType.WARNING);
             }
 
             return cotizacion;
@@ -158,7 +154,7 @@ namespace MileLio.Common.BL
             // Valores is eagerly loaded with the count. Only counts of type Parcial linked to this
             // opening match. The query has no ordering, so if several match, which one is returned
             // is not fixed. It returns null when none match.
-            ArqueoCaja presenteActual = Context.ArqueoCajaSet.Include(x=>x.Valores).Where(x => x.IDAperturaCaja == arqueoID.ID &&x.tTipoArqueo== (int)TipoArqueoCaja.Parcial ).FirstOrDefault();
+            ArqueoCaja presenteActual = Context.ArqueoCajaSet.Include(x=>x.Valores).Where(x => x.IDAperturaCaja == arqueoID.ID &&x.tTipoArqueo== (int)TipoArqueo.Corte ).FirstOrDefault();
             
             return presenteActual;
         }

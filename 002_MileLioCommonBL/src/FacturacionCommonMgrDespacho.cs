@@ -197,7 +197,7 @@ namespace MileLio.Common.BL
         {
             var carpeta = Context.CarpetaImportacionSet.FirstOrDefault(c => c.IDCarpetaImportacion == idCarpeta);
             if (carpeta == null)
-                throw new BusinessException("Carpeta de importación no encontrada.", ExceptionType.Application);
+                throw new BusinessException("Carpeta de importación no encontrada.", ExceptionType.ERROR);
             return carpeta;
         }
 

@@ -14,17 +14,7 @@ using MileLio.Commons.Exceptions;
 using System.Data.Entity;
 using MileLio.Entities;
 using System.Linq.Expressions;
-using MileLio.Commons.Linq;
-using MileLio.Commons.Linq.Expressions;
-using MileLio.Commons.Forms;
-using MileLio.Commons.Exceptions.BLValidation;
-using MileLio.Entities.RestValueObjects;
-using MileLio.Entities.ViewEntities;
-using MileLio.Common.Helpers.WorkItems;
 using System.Transactions;
-using MileLio.Entities.ValueObjects;
-using MileLio.Entities.ViewEntities.BI;
-using MileLio.FacturacionElectronica.Commons;
 
 namespace MileLio.Common.BL
 {
@@ -131,7 +121,7 @@ namespace MileLio.Common.BL
                 {
                     // When the caller supplies the opening, only its type is checked, and only if
                     // the entity is loaded.
-                    if (e.ArqueoApertura != null && e.ArqueoApertura.TipoArqueo != TipoArqueo.APERTURA)
+                    if (e.ArqueoApertura != null && e.ArqueoApertura.TipoArqueo != TipoArqueo.Inicial)
                         throw new Commons.Exceptions.ErrorDeProgramacionException("El arqueo de apertura para los movimientos de caja debe ser de Tipo APERTURA");
                 }
                 // A zero reference means no register was set, so the POS's accumulating register

@@ -1,4 +1,3 @@
-using MileLio.Common.BL.Mappers;
 using MileLio.Commons.Exceptions;
 using MileLio.Commons.Properties;
 using MileLio.Commons.Utils;
@@ -8,8 +7,6 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using System.Data;
-using MileLio.Commons.Utils.DBManagers;
-using MileLio.Commons.Utils.CommandQueries.Queries;
 
 namespace MileLio.Common.BL
 {
@@ -122,7 +119,7 @@ namespace MileLio.Common.BL
             //Obtener id e Instancia de la Moneda
             var idMoneda = Context.EmptyMonedaSet.Where(x => x.Codigo.Equals(eFactura.FETOTTpoMoneda, StringComparison.OrdinalIgnoreCase)).Select(x => x.IDMoneda).FirstOrDefault();
             var unidades = Context.EmptyUnidadSet.ToList();
-            if (idMoneda == 0) throw new BusinessException("No se encontró la moneda " + eFactura.FETOTTpoMoneda, ExceptionType.Error);
+            if (idMoneda == 0) throw new BusinessException("No se encontró la moneda " + eFactura.FETOTTpoMoneda, ExceptionType.ERROR);
 
             FacturaCompra compra = new FacturaCompra
             {
@@ -205,7 +202,7 @@ namespace MileLio.Common.BL
 
             foreach (var detalle in eFactura.EFacturaDetalles)
             {
-                if (detalle.SKUEmpresaMilelio == null) throw new BusinessException("No se realizó el mapeo de la línea:  " + detalle.DETNomItem, ExceptionType.Error);
+                if (detalle.SKUEmpresaMilelio == null) throw new BusinessException("No se realizó el mapeo de la línea:  " + detalle.DETNomItem, ExceptionType.ERROR);
 
                 var li = new FacturaCompraLinea
                 {
@@ -294,7 +291,7 @@ namespace MileLio.Common.BL
         {
             var parametrosFE = new ConfiguracionCommonMgr(Context, CallerUser, Empresa, Sucursal).GetParametrosFacturacionElectronica(null);
             int.TryParse(parametrosFE[ParametrosCodes.FE_ID_EMPRESA]?.ToString() ?? "", out int value);
-            if (value == 0) throw new BusinessException("No se pudo obtener el parámetro IDEmpresaFE", ExceptionType.Error);
+            if (value == 0) throw new BusinessException("No se pudo obtener el parámetro IDEmpresaFE", ExceptionType.ERROR);
             return value;
         }
         public Dictionary<decimal, long> GetEFacturasImportadas(List<decimal> feCabIds)

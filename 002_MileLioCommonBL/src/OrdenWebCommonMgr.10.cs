@@ -1,13 +1,10 @@
 using System.Collections.Generic;
 using System.Linq;
 using MileLio.Commons;
-using MileLio.Commons.CFIs;
 using MileLio.Commons.Utils;
 using MileLio.Entities;
-using MileLio.Entities.DTO;
 using System;
 using System.Data.Objects.SqlClient;
-using MileLio.Commons.Parametrizacion;
 using System.Net.Http;
 
 namespace MileLio.Common.BL

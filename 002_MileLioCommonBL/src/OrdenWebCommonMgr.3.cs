@@ -47,7 +47,7 @@ namespace MileLio.Common.BL
             }).FirstOrDefault();
 
             if (orden == null)
-                throw new BusinessException($"No se encontró la Orden ID {idordenweb}", ExceptionType.NotFound);
+                throw new BusinessException($"No se encontró la Orden ID {idordenweb}", ExceptionType.ENTITY_NOT_FOUND);
 
             return orden.MueveStock;
         }

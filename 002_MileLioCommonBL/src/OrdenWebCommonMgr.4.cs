@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data;
-using MileLio.Entities.Tables;
 using MileLio.Common.BL.Model;
 using System.Data.SqlClient;
 

@@ -7,17 +7,11 @@ using MileLio.Commons.Utils;
 using MileLio.Commons.Exceptions;
 using System.Linq.Expressions;
 using MileLio.Common.BL;
-using System.Data.Entity.Validation;
 using System.Net.Http;
 using Azure.Storage.Blobs;
 using Azure.Storage.Blobs.Models;
 using DevExpress.XtraReports.UI;
 using MileLio.Reports;
-using DevExpress.XtraPrinting.BarCode;
-using System.Web.Script.Serialization;
-using MileLio.AsientosCommon.BL;
-using MileLio.Entities.Enums;
-using MileLio.Entities.Extents;
 using System.IO.Compression;
 
 namespace MileLio.Common.BL
@@ -53,7 +47,7 @@ namespace MileLio.Common.BL
                 estado = OrdenWebEstado.RequiereAtencion;
 
             if (ordenWeb.Estado == 3 && (estado == OrdenWebEstado.ConfirmadaConReserva || estado == OrdenWebEstado.TransferenciaEnProceso))
-                throw new BusinessException("La orden ya se encuentra en estado de retiro, no se puede quitar la reserva del articulo", ExceptionType.Info);
+                throw new BusinessException("La orden ya se encuentra en estado de retiro, no se puede quitar la reserva del articulo", ExceptionType.INFORMATION);
 
             if (ordenWeb.Estado == 2 && estado == OrdenWebEstado.ConfirmadaConReserva)
                 // Ya esta completamente reservada, no vuelvo para atrás mi estado

@@ -31,12 +31,12 @@ namespace MileLio.Common.BL
             System.Collections.Generic.List<SKUEmpresa> skusEmpresa;
 
             if (ordenWeb.IDRemitoFinal != null)
-                throw new BusinessException(string.Format("Ya se generó el remito con ID {0} para la orden ID: {1}", ordenWeb.IDRemitoFinal, ordenWeb.ID), ExceptionType.validacion);
+                throw new BusinessException(string.Format("Ya se generó el remito con ID {0} para la orden ID: {1}", ordenWeb.IDRemitoFinal, ordenWeb.ID), ExceptionType.VALIDATION);
             remito.IDTipoDocumento = tipoDocRemito.ID;
             if (ordenWeb.Factura == null) throw new ErrorDeProgramacionException("La Factura de la orden no esta asociada o no se cargo correctamente");
             remito.IDFactura = ordenWeb.Factura.IDDocumento;
             if (ordenWeb.Factura.Cliente == null) throw new ErrorDeProgramacionException("El Cliente de la orden no esta asociado o no se cargo correctamente");
-            if (idDir == null) throw new BusinessException("El cliente no tiene una dirección asociada", ExceptionType.negocio);
+            if (idDir == null) throw new BusinessException("El cliente no tiene una dirección asociada", ExceptionType.BUSINESS);
             remito.IDDepositoOrigen = (long)idRetiro.IDDepositoVentas;
             remito.IDDepositoDestino = null;
             remito.IDDireccionDestino = idDir.ID;

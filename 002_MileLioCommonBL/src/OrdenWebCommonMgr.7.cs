@@ -174,7 +174,7 @@ namespace MileLio.Common.BL
             var ordenweb=Context.EmptyOrdenWebSet.Include(x => x.Factura).Include(x => x.Factura.Cliente).Where(x => x.IDOrdenWeb == ordenid).FirstOrDefault();
             int estadoAnterior = ordenweb.Estado;
 
-            if(remitos.All(y=> y.tEstado == (int)EstadoRemito.Recibido))
+            if(remitos.All(y=> y.tEstado == (int)EstadoRemito.RECEPCIONADO_SIN_DIF))
             {
                 if (OrderWebComplete(new EntityID<OrdenWeb>(ordenweb.IDOrdenWeb)))
                 {
@@ -186,7 +186,7 @@ namespace MileLio.Common.BL
                         mailYPronto = new Tuple<string, bool, bool>("", true, ordenweb.TipoPickup == (int)TipoPickup.Normal);
                 }
             }
-            else if (remitos.Any(z=> z.tEstado != (int)EstadoRemito.Abierto))
+            else if (remitos.Any(z=> z.tEstado != (int)EstadoRemito.NUEVO))
             {
                 ordenweb.Estado = (int)EstadoFacturaOrdenWeb.Parcial;
             }

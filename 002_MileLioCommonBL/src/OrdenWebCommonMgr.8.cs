@@ -23,11 +23,11 @@ namespace MileLio.Common.BL
                 .Where(x => x.Sucursal != null)
                 .Where(x => (x.Remito == null && x.Reservado != true && x.IDSucursalOrigen == x.OrdenWeb.IDSucursalRetiro)
                             || (x.Remito == null && x.IDSucursalOrigen != x.OrdenWeb.IDSucursalRetiro)
-                            || (x.Remito != null && x.Remito.EstadoRemito != EstadoRemito.Recibido && x.Remito.EstadoRemito != EstadoRemito.Enviado)
+                            || (x.Remito != null && x.Remito.EstadoRemito != EstadoRemito.RECEPCIONADO_SIN_DIF && x.Remito.EstadoRemito != EstadoRemito.ENVIADO)
                 ).Select(x => new { Nombre = x.Sucursal.Nombre, IDOrdenWeb = x.IDOrdenWeb });
             var orderEnviados = lineas
                 .Where(x => x.Sucursal != null)
-                .Where(x => x.Remito != null && x.Remito.EstadoRemito == EstadoRemito.Enviado)
+                .Where(x => x.Remito != null && x.Remito.EstadoRemito == EstadoRemito.ENVIADO)
                 .Select(x => new { Nombre = x.OrdenWeb.SucursalRetiro.Nombre, IDOrdenWeb = x.IDOrdenWeb });
 
             var esperanListaGrouped = orderEnviados.Concat(esperandoListForIDOrdenWeb).GroupBy(y => y.IDOrdenWeb).ToDictionary(x => x.Key, x => string.Join(",", x.ToList().Select(y => y.Nombre).Distinct()));
@@ -66,10 +66,10 @@ namespace MileLio.Common.BL
                     {
                         case EstadoRemito.PreRemito:
                         case EstadoRemito.PreRemitoDesdePuntoDeRetiro:
-                        case EstadoRemito.Confirmado:
+                        case EstadoRemito.CONFIRMADO:
                             esperaState += nombreSucursalOrigen + ",";
                             break;
-                        case EstadoRemito.Enviado:
+                        case EstadoRemito.ENVIADO:
                             esperaState += nombreSucursalDestino + ",";
                             break;
                     }
@@ -191,32 +191,32 @@ namespace MileLio.Common.BL
                         return "El remito con el articulo " + codigoInterno + " - " + nombre + ", se encuentra en estado de pre-remito, debe ser confirmado y enviado por la sucursal. " +
                                "Última modificación: " + fechaModificacion + " a las " + horaModificacion;
                     }
-                case EstadoRemito.Confirmado:
+                case EstadoRemito.CONFIRMADO:
                     {
                         return "El remito con el articulo " + codigoInterno + " - " + nombre + ", está confirmado pero debe ser enviado por la sucursal. " +
                                "Última modificación: " + fechaModificacion + " a las " + horaModificacion;
                     }
-                case EstadoRemito.ConDiferencias:
+                case EstadoRemito.RECEPCIONADO_CON_DIF:
                     {
                         return "El remito con el articulo " + codigoInterno + " - " + nombre + ", fue recepcionado con diferencias en la sucursal enviada. " +
                                "Última modificación: " + fechaModificacion + " a las " + horaModificacion;
                     }
-                case EstadoRemito.Recibido:
+                case EstadoRemito.RECEPCIONADO_SIN_DIF:
                     {
                         return "El remito con el articulo " + codigoInterno + " - " + nombre + ", ya fue recepcionado completamente por la sucursal de retiro. " +
                                "Última modificación: " + fechaModificacion + " a las " + horaModificacion;
                     }
-                case EstadoRemito.AnulacionPorDiferencias:
+                case EstadoRemito.RESUELTO:
                     {
                         return "El remito con el articulo " + codigoInterno + " - " + nombre + ", fue resuelto por la sucursal. " +
                                "Última modificación: " + fechaModificacion + " a las " + horaModificacion;
                     }
-                case EstadoRemito.Enviado:
+                case EstadoRemito.ENVIADO:
                     {
                         return "El remito con el articulo " + codigoInterno + " - " + nombre + ", fue enviado pero aún no ha sido recepcionado por la sucursal de retiro. " +
                                "Última modificación: " + fechaModificacion + " a las " + horaModificacion;
                     }
-                case EstadoRemito.Surtido:
+                case EstadoRemito.SURTIDO:
                     {
                         return "El remito con el articulo " + codigoInterno + " - " + nombre + ", fue surtido, debe ser confirmado y enviado. " +
                                "Última modificación: " + fechaModificacion + " a las " + horaModificacion;

@@ -1,5 +1,4 @@
 using MileLio.Commons;
-using MileLio.Commons.Enumerations;
 using MileLio.Commons.Exceptions;
 using MileLio.Commons.Utils;
 using MileLio.Entities;
@@ -7,14 +6,12 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Data.Entity;
-using System.Data.Entity.Infrastructure;
 using System.Data.Objects.SqlClient;
 using System.Threading.Tasks;
 using MileLio.Common.BL.Model;
 using MileLio.Common.BL.Interfaces;
 using System.Net.Http;
 using MileLio.Entities.PresentationModelDefinitions.RMA;
-using Newtonsoft.Json;
 using System.Transactions;
 
 namespace MileLio.Common.BL

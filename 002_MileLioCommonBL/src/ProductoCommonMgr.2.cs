@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using MileLio.Common.BL.Exceptions;
 using MileLio.Common.BL.ParamObjects;
 using MileLio.Commons;
 using MileLio.Commons.Exceptions;

@@ -149,10 +149,10 @@ namespace MileLio.Common.BL
                 {
                     // Solo para IPChannel no para MileLio Desktop
                     Context.ExecuteStoreCommand("EXEC FIX_PRODUCTO_IMAGEN_NRO_IMAGEN_AND_IMG_PRINCIPAL", new object[] { });
-                    throw new BusinessException($@"Habían varias imágenes con Orden 1 para el mismo producto / color. Fueron solucioandos. Por favor reintente.", Commons.Exceptions.ExceptionType.Warning);
+                    throw new BusinessException($@"Habían varias imágenes con Orden 1 para el mismo producto / color. Fueron solucioandos. Por favor reintente.", Commons.Exceptions.ExceptionType.WARNING);
                 }
                 else
-                    throw new BusinessException($@"Existen varias imágenes con Orden 1 para el mismo producto. Conéctese a mileLio Manager y ejecute esta misma búsqueda para que sea solucioando automáticamente.", Commons.Exceptions.ExceptionType.Warning);
+                    throw new BusinessException($@"Existen varias imágenes con Orden 1 para el mismo producto. Conéctese a mileLio Manager y ejecute esta misma búsqueda para que sea solucioando automáticamente.", Commons.Exceptions.ExceptionType.WARNING);
             }
 
             imagenesConVariante = null;

@@ -11,7 +11,7 @@ using MileLio.Entities.PresentationModelDefinitions.RMA;
 
 namespace MileLio.Common.BL
 {
-    public class RMACommonMgr : BLManager
+    public partial class RMACommonMgr : BLManager
     {
         public RMACommonMgr(MileLioEntities context, Usuario callerUser, Empresa empresa, Sucursal sucursal): base(context, callerUser, empresa, sucursal)
         {

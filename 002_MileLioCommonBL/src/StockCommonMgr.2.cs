@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
 using MileLio.Entities;
-using MileLio.Entities.Reports;
 using MileLio.Common.BL.ParamObjects;
 using System.Data;
-using MileLio.Common.BL.Expressions;
 using MileLio.Common.BL.Model;
 using MileLio.Commons.Utils;
 using MileLio.Common.BL.Utils;
-using MileLio.Entities.Utils;
 using MileLio.Common.BL.Interfaces;
 
 namespace MileLio.Common.BL

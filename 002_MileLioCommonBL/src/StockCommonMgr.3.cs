@@ -1,16 +1,8 @@
-using MileLio.Common.BL.Consts;
-using MileLio.Common.BL.Entities;
 using MileLio.Common.BL.Interfaces;
 using MileLio.Common.BL.Model;
-using MileLio.Commons.Attributes.DataAccess;
 using MileLio.Commons.Exceptions;
-using MileLio.Commons.Logging;
 using MileLio.Commons.Utils;
 using MileLio.Entities;
-using MileLio.Entities.ModelAux.AjusteStockFromExcel;
-using MileLio.Entities.StockConfigurationRestriction;
-using MileLio.Services;
-using MileLio.Translate;
 using System;
 using System.Collections.Generic;
 using System.Data;

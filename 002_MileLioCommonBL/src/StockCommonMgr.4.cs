@@ -7,11 +7,9 @@ using System.Linq;
 using MileLio.Common.BL.Interfaces;
 using MileLio.Common.BL.Model;
 using MileLio.Common.BL.ParamObjects;
-using MileLio.Commons.Configuration;
 using MileLio.Commons.Exceptions;
 using MileLio.Commons.Interfaces;
 using MileLio.Commons.Properties;
-using MileLio.Commons.StockHelper;
 using MileLio.Commons.Utils;
 using MileLio.Entities;
 
@@ -92,7 +90,7 @@ namespace MileLio.Common.BL
             if (pedido.EstadoPedido != EstadoPedido.Aceptada)
                 throw new BusinessException(
                     string.Format(Messages.Pedido_CrearRemito_InvalidEstado, pedido.EstadoPedido,
-                        EstadoPedido.Aceptada), ExceptionType.Information);
+                        EstadoPedido.Aceptada), ExceptionType.INFORMATION);
 
 
             var result = new Remito
@@ -244,7 +242,7 @@ namespace MileLio.Common.BL
         {
             var result =
                 Context.EmptyRemitoSet.Include(x => x.TipoDocumento).Where(x => x.IDPedido == idPedido
-                                                                                && x.tEstado == (int) EstadoRemito.Abierto
+                                                                                && x.tEstado == (int) EstadoRemito.NUEVO
                                                                                 &&
                                                                                 (x.TipoDocumento.CantLineasFormulario == 0 ||
                                                                                  x.Lineas.Count() <
@@ -272,22 +270,22 @@ namespace MileLio.Common.BL
             }
             else
             {
-                tEstadoRemito = (int) EstadoRemito.Abierto;
+                tEstadoRemito = (int) EstadoRemito.NUEVO;
             }
-            if (remito.EstadoRemito != EstadoRemito.Abierto || tEstadoRemito != (int)EstadoRemito.Abierto)
-                throw new BusinessException(Messages.Remito_Confirmacion_RemitoAlreadyConfmirado, ExceptionType.Information);
+            if (remito.EstadoRemito != EstadoRemito.NUEVO || tEstadoRemito != (int)EstadoRemito.NUEVO)
+                throw new BusinessException(Messages.Remito_Confirmacion_RemitoAlreadyConfmirado, ExceptionType.INFORMATION);
 
             if (!remito.IDDireccionDestino.HasValue)
-                throw new BusinessException("!!! No se puede Confirmar un Remito sin Dirección de Destino.", ExceptionType.Information);
+                throw new BusinessException("!!! No se puede Confirmar un Remito sin Dirección de Destino.", ExceptionType.INFORMATION);
 
             if (remito.Cliente is Empleado)
             {
                 var empleado = new GenericCommonMgr(Context, CallerUser, Empresa, Sucursal).GetEmpleadoByID(remito.Cliente.IDCliente);
                 if (empleado.MontoRestanteMes < new ProductoCommonMgr(Context, CallerUser, Empresa, Sucursal).ConvertPrecio(remito.TotalIvaInc,
                     remito.GetReferenceEntityID(x => x.Moneda), Empresa.Moneda.GetEntityID(),false,null,null))
-                    throw new BusinessException(Messages.Facturacion_LimiteEmpleadoMes_MonedaLocal, ExceptionType.Information);
+                    throw new BusinessException(Messages.Facturacion_LimiteEmpleadoMes_MonedaLocal, ExceptionType.INFORMATION);
                 if (empleado.UnidadesRestantesMes < remito.TotalArticulosEnviar)
-                    throw new BusinessException(Messages.Facturacion_LimiteEmpleadoMes_Unidades, ExceptionType.Information);
+                    throw new BusinessException(Messages.Facturacion_LimiteEmpleadoMes_Unidades, ExceptionType.INFORMATION);
                 empleado.UnidadesRestantesMes -= remito.TotalArticulosEnviar;
                 empleado.MontoRestanteMes -= new ProductoCommonMgr(Context, CallerUser, Empresa, Sucursal).ConvertPrecio(remito.TotalIvaInc,
                     remito.GetReferenceEntityID(x => x.Moneda), Empresa.Moneda.GetEntityID(),false, null, null);
@@ -308,7 +306,7 @@ namespace MileLio.Common.BL
                 Context.ApplyChanges(empleado);
             }
 
-            remito.EstadoRemito = EstadoRemito.Cerrado;
+            remito.EstadoRemito = EstadoRemito.CONFIRMADO;
             remito.IDUsuarioConfirmacion = CallerUser.IDUsuario;
             remito.FechaConfirmado = CommonFacade.FechaActual();
 

@@ -1,4 +1,3 @@
-using MileLio.Commons.Extensions;
 using MileLio.Commons.Interfaces;
 using MileLio.Commons.Utils;
 using MileLio.Common.BL.Interfaces;
@@ -8,7 +7,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
-using static MileLio.Common.BL.SingletonContext;
 
 namespace MileLio.Common.BL
 {
@@ -18,10 +16,10 @@ namespace MileLio.Common.BL
 
         public List<SKUsARecibirSelectionData> GetSKUsPendientesRecibir(long? idSucursalOrigen, long? idSucursalDestio, DateTime? fechaDesde, bool includeConfirmado)
         {
-            List<int> estadosRemito = new List<int>{(int)(EstadoRemito.Enviado), (int)(EstadoRemito.Confirmado_Parcialmente)};
+            List<int> estadosRemito = new List<int>{(int)(EstadoRemito.ENVIADO), (int)(EstadoRemito.Confirmado_Parcialmente)};
 
             //se incluye confirmado
-            if(includeConfirmado) estadosRemito.Add((int)(EstadoRemito.Confirmado));
+            if(includeConfirmado) estadosRemito.Add((int)(EstadoRemito.CONFIRMADO));
 
             long idSucursalOrigenAConsultar = idSucursalOrigen ?? -1;
             long idSucursalDestinoAConsultar = idSucursalDestio ?? -1;

@@ -2,20 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using MileLio.Commons.BL;
 using MileLio.Commons.Utils;
 using MileLio.Entities;
-using MileLio.Entities.Utils;
 using MileLio.Common.BL.Interfaces;
 using MileLio.Common.BL.ParamObjects;
 using MileLio.Commons.Interfaces;
-using MileLio.Common.BL.Exceptions;
 #if NETCOREAPP
 using System.Text.Json;
 #else
-using System.Web.Script.Serialization;
 using System.Data.SqlClient;
-using MileLio.Entities.Utils.FacturaElectronica.Vold;
 #endif
 namespace MileLio.Common.BL
 {

@@ -35,14 +35,14 @@ namespace ZaltaRio
 
             // Patrón de pesos para validar dígito verificador
             Func<int, int> weight;
-            if (len == 8 || len == 12)
+            if (len == 8 || len == 12 || len == 14)
             {
-                // GTIN-8 y GTIN-12: pesos 3,1,3,1...
+                // GTIN-8, GTIN-12 y GTIN-14: pesos 3,1,3,1...
                 weight = index => (index % 2 == 0) ? 3 : 1;
             }
             else
             {
-                // GTIN-13 y GTIN-14: pesos 1,3,1,3...
+                // GTIN-13: pesos 1,3,1,3...
                 weight = index => (index % 2 == 0) ? 1 : 3;
             }
 

@@ -89,7 +89,7 @@ namespace FacturacionElectronica_Teldanex
             catch (Exception ex)
             {
                 LogHelper.LogFacturacionMessage("FE Teldanex: ERROR GENERAL FirmarFactura EX: " + ex.Message);
-                throw new BusinessException($"No se pudo firmar el documento {documento.ID}{Environment.NewLine}{ex.Message}", ex, ExceptionType.Error);
+                throw new BusinessException($"No se pudo firmar el documento {documento.ID}{Environment.NewLine}{ex.Message}", ex, ExceptionType.ERROR);
             }
         }
 
@@ -123,7 +123,7 @@ namespace FacturacionElectronica_Teldanex
                     Mensaje = docYaExistente ? "El Documento ya existe" : "Grabado",
                     Request = response.XMLRequest,
                     Response = response.XMLResponse
-                });
+                }, false);
             }
             catch (Exception ex)
             {
@@ -135,7 +135,7 @@ namespace FacturacionElectronica_Teldanex
                     Mensaje = ex.Message,
                     Request = response?.XMLRequest,
                     Response = response?.XMLResponse
-                });
+                }, false);
                 throw;
             }
         }
@@ -244,7 +244,7 @@ namespace FacturacionElectronica_Teldanex
             if (string.IsNullOrWhiteSpace(_paramTimeoutWS)) informacionFaltante.Add("TimeOutWS");
 
             if (informacionFaltante.Any())
-                throw new BusinessException("No están configurados los siguientes parámetros: " + String.Join(", ", informacionFaltante), ExceptionType.InvalidData);
+                throw new BusinessException("No están configurados los siguientes parámetros: " + String.Join(", ", informacionFaltante), ExceptionType.INCORRECTDATA);
         }
 
         private Dictionary<string, string> GetMapeosExternosForEntidad(MapeCodigosSistemaTipoEntidad entidad, List<string> codigos)

@@ -671,7 +671,7 @@ namespace MileLio.CreditValidation.PosNet
                 var code = mapeo.CodigoMileLio.Trim();
                 var icode = mapeo.CodigoExterno.Trim();
 
-                if (mapeo.Entidad == MapeCodigosSistemaTipoEntidad.TARJETA)
+                if (mapeo.Entidad == MapeCodigosSistemaTipoEntidad.TARJETA_CREDITO)
                 {
                     AddExtCard(code, icode);
 

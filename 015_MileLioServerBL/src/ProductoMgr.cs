@@ -3,19 +3,12 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using MileLio.Entities;
-using MileLio.Commons.Utils.Linq;
-using MileLio.Commons.Utils.ServiceLocator;
 using MileLio.Commons.Utils;
 using MileLio.Commons.Exceptions;
-using MileLio.Entities.AppSettings;
-using MileLio.Server.BL.Gestores;
-using MileLio.Commons.BL;
 using MileLio.Common.BL;
-using MileLio.Entities.EntitiesExtensions;
 using Entities = MileLio.Entities;
 using MileLio.Commons.Interfaces;
 using MileLio.Common.BL.ParamObjects;
-using MileLio.Commons.Reflection;
 
 namespace MileLio.Server.BL
 {
@@ -136,7 +129,7 @@ namespace MileLio.Server.BL
             {
                 if (e.SKUs.Where(x => x.Talle == null && x.IDTalle == null).Any())
                 {
-                    throw new BusinessException(ResourceHelper.GetExceptionMsg("Producto_SKUSinTalle", e.CodigoInterno), ExceptionType.Warning);
+                    throw new BusinessException(ResourceHelper.GetExceptionMsg("Producto_SKUSinTalle", e.CodigoInterno), ExceptionType.WARNING);
                 }
             }
             else
@@ -158,7 +151,7 @@ namespace MileLio.Server.BL
             }
 
             if (e.CodigoInterno.Length > e.UnidadGestion.LargoMaxCodProd)
-                throw new BusinessException(ResourceHelper.GetExceptionMsg("productoEmpresa_CodigoTooLong", e.UnidadGestion.LargoMaxCodProd), ExceptionType.Warning);
+                throw new BusinessException(ResourceHelper.GetExceptionMsg("productoEmpresa_CodigoTooLong", e.UnidadGestion.LargoMaxCodProd), ExceptionType.WARNING);
 
             // Actualiza la temporada de los skues
             foreach (var skuEmp in e.SKUs) {
@@ -190,7 +183,7 @@ namespace MileLio.Server.BL
             Context.ApplyChanges<Producto>(e);
         }
 
-        internal void CreateSKUsEmpresaFaltantes(EntityID<ProductoEmpresa> idProductoProductoEmpresa, bool esSaldo, decimal? costoSKUsAdded)
+        internal void CreateSKUsEmpresaFaltantes(EntityID<ProductoEmpresa> idProductoProductoEmpresa, bool esSaldo, decimal? costoSKUsAdded = null)
         {
             ProductoEmpresa productoEmpresa = Context.EmptyProductoEmpresaSet.Include(x => x.Producto).Where(x => x.IDProductoEmpresa == idProductoProductoEmpresa.ID).First();
             // Levanta todos los skus del producto con sus SKUEmpresa.

@@ -28,7 +28,7 @@ namespace MileLio.Server.BL
                     if (invalidCodesSkus.Any())
                     {
                         throw new BusinessException($"Los siguientes códigos de producto no fueron encontrados: {StringUtils.Flatten(invalidCodesSkus, ";")}", 
-                            ExceptionType.Business
+                            ExceptionType.BUSINESS
                         );
                     }
 

@@ -64,7 +64,7 @@ namespace MileLio.Server.BL
                 {
                     FacturacionCommonMgr mgr = new FacturacionCommonMgr(ctx, this.CallerUser, this.Empresa, this.Sucursal);
 
-                    return mgr.GetResumenVentas(fechaDesde, fechaHasta, convertToMonedaLocal);
+                    return mgr.GetResumenVentas(Empresa != null ? new List<long> { Empresa.IDEmpresa } : ctx.EmptyEmpresaSet.Select(x => x.IDEmpresa).ToList(), fechaDesde, fechaHasta, convertToMonedaLocal);
                 }
             }
             catch (Exception ex)

@@ -231,7 +231,7 @@ namespace MileLio.Server.BL
 
 
                         docValores[0] = doc.FechaDocumento; // Fecha de comprobante
-                        docValores[1] = GetMapeoSistemaExterno(mapeosCodigosSistema, MapeCodigosSistemaTipoEntidad.TipoDocumento, doc.TipoDocumentoCodigo, true); // Tipo de comprobante
+                        docValores[1] = GetMapeoSistemaExterno(mapeosCodigosSistema, MapeCodigosSistemaTipoEntidad.TIPO_DOCUMENTO, doc.TipoDocumentoCodigo, true); // Tipo de comprobante
                         // int.Parse throws for a series that isn't numeric. That exception ends
                         // the whole export through the outer catch, so no files are written.
                         docValores[2] = int.Parse(doc.SerieInterna); // Punto de Venta 
@@ -287,7 +287,7 @@ namespace MileLio.Server.BL
                         docValores[13] = 0; // Importe de Impuestos Provinciales (Ingresos Brutos).
                         docValores[14] = 0; // Importe de Impuestos de la Tasa Municipal.
                         docValores[15] = 0; // Importe de Impuestos Internos.
-                        docValores[16] = GetMapeoSistemaExterno(mapeosCodigosSistema, MapeCodigosSistemaTipoEntidad.Moneda, doc.MonedaCodigo, true);
+                        docValores[16] = GetMapeoSistemaExterno(mapeosCodigosSistema, MapeCodigosSistemaTipoEntidad.MONEDA, doc.MonedaCodigo, true);
                         docValores[17] = StringUtils.ToExportStringFormat(doc.ValorCotizacion, 10, 6, culture: culturaStandart);
                         // This is the number of distinct tax rates on the invoice. An invoice with
                         // no lines would report 0, so it is raised to 1 to match the single main
@@ -440,7 +440,7 @@ namespace MileLio.Server.BL
                         var fecha = new DateTime(queryFacturaNoRetailGrouped.Year, queryFacturaNoRetailGrouped.Month, queryFacturaNoRetailGrouped.Day);
 
                         docValores[0] = fecha;
-                        docValores[1] = GetMapeoSistemaExterno(mapeosCodigosSistema, MapeCodigosSistemaTipoEntidad.TipoDocumento, queryFacturaNoRetailGrouped.TipoDocumentoCodigo, true); // Tipo de comprobante del grupo
+                        docValores[1] = GetMapeoSistemaExterno(mapeosCodigosSistema, MapeCodigosSistemaTipoEntidad.TIPO_DOCUMENTO, queryFacturaNoRetailGrouped.TipoDocumentoCodigo, true); // Tipo de comprobante del grupo
                         docValores[2] = int.Parse(queryFacturaNoRetailGrouped.SerieInterna);// Serie inrtena del grupo identidica unívocamente un punto de venta
                         // The record covers the whole range of numbers from the group's lowest to
                         // its highest; it does not list each number.
@@ -468,7 +468,7 @@ namespace MileLio.Server.BL
                         docValores[13] = 0;
                         docValores[14] = 0;
                         docValores[15] = 0;
-                        docValores[16] = GetMapeoSistemaExterno(mapeosCodigosSistema, MapeCodigosSistemaTipoEntidad.Moneda, queryFacturaNoRetailGrouped.MonedaCodigo, true);
+                        docValores[16] = GetMapeoSistemaExterno(mapeosCodigosSistema, MapeCodigosSistemaTipoEntidad.MONEDA, queryFacturaNoRetailGrouped.MonedaCodigo, true);
                         // A group may mix invoices with different exchange rates; the lowest one
                         // is the rate reported.
                         docValores[17] = StringUtils.ToExportStringFormat(queryFacturaNoRetailGrouped.MinCotizacion, 10, 6, culture: culturaStandart);

@@ -179,7 +179,7 @@ namespace MileLio.Server.BL
                     if (producto == null)
                         throw new EntityNotFoundException(typeof(Producto), p.ID);
                     if(producto.Borrado)
-                        throw new BusinessException("El producto " + producto.CodigoInterno + " está con un \"borrado lógico\". Vuelva a Activarlo para generar SKUs", ExceptionType.Validation);
+                        throw new BusinessException("El producto " + producto.CodigoInterno + " está con un \"borrado lógico\". Vuelva a Activarlo para generar SKUs", ExceptionType.VALIDATION);
                     var pm = new ProductoMgr(context, this.CallerUser, this.Empresa, this.Sucursal);
                     var result = pm.GenerateCodigosInternosSKUs(skus, producto);
                     return result;
@@ -279,7 +279,7 @@ namespace MileLio.Server.BL
                             throw new BusinessException("No es posible mover el SKU ya que el Producto " + producto.CodigoInterno
                                 + " no está asignado a la Empresa " + context.EmpresaSet.FirstOrDefault(x => x.IDEmpresa == skuEmp.IDEmpresa).Nombre
                                 + ". Realice la Asignación siguiendo este instructivo: https://support.vendor.example/tiki-index.php?page=Asignar+producto+a+empresa"
-                                , ExceptionType.Validation);
+                                , ExceptionType.VALIDATION);
                         }
                         skuEmp.ProductoEmpresa = prodEmp;
                         context.ApplyChanges(skuEmp);
@@ -383,7 +383,7 @@ namespace MileLio.Server.BL
 
 
                 if (idUbicacionDestino.ID == idUubicacionOrigen.ID)
-                    throw new BusinessException(ExceptionsMsgs.StockTransfer_SameUbicaciones, ExceptionType.Validation);
+                    throw new BusinessException(ExceptionsMsgs.StockTransfer_SameUbicaciones, ExceptionType.VALIDATION);
 
 
                 using (MileLioEntities context = CreateNewContext())
@@ -393,7 +393,7 @@ namespace MileLio.Server.BL
                     if (tipoMov == null)
                         throw new EntityNotFoundException(typeof(TipoMovimientoStock), idTipoMovimientoStock.ID);
                     if (tipoMov.Signo != Signo.Salida)
-                        throw new BusinessException(ExceptionsMsgs.StockTransfer_SameUbicaciones, ExceptionType.Validation);
+                        throw new BusinessException(ExceptionsMsgs.StockTransfer_SameUbicaciones, ExceptionType.VALIDATION);
 
 
                     foreach (long key in movimientosARealizar.Keys)

@@ -30,7 +30,7 @@ namespace MileLio.Server.BL
     /// One of the three constructors must finish before any instance method is called, because they
     /// set CallerUser, Empresa, Sucursal and GrupoComercial, which every manager below receives.
     /// </summary>
-    public class ServerFacade : CommonFacade
+    public partial class ServerFacade : CommonFacade
     {
         #region Constructors
 

@@ -1,4 +1,3 @@
-using MileLio.Commons.DAO;
 using MileLio.Commons.Utils;
 using MileLio.Entities;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using Azure.Core;
-using CommisionsEngine.Model;
 using MileLio.Commons.Utils;
 using MileLio.Entities;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using MileLio.Entities;
-using MileLio.AsientosCommon.OperacionComercial;
 
 namespace MileLio.Common.BL.ParamObjects
 {

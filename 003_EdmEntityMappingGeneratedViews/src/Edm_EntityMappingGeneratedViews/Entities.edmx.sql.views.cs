@@ -15,7 +15,7 @@ namespace Edm_EntityMappingGeneratedViews
     /// <summary>
     /// Implements a compile-time precomputed view map.
     /// </summary>
-    public sealed class ViewsForBaseEntitySets505D99511EB203029F784968FF97A71B972072D2E01593D04478986882569F75 : EntityViewContainer
+    public sealed partial class ViewsForBaseEntitySets505D99511EB203029F784968FF97A71B972072D2E01593D04478986882569F75 : EntityViewContainer
     {
         /// <summary>
         /// Returns the view that rebuilds each store-side row from the conceptual

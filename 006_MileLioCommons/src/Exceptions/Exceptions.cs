@@ -53,6 +53,10 @@ namespace MileLio.Commons.Exceptions
     {
         public ExceptionType ExceptionType { get; set; }
 
+        public BusinessException(string message) : this(message, ExceptionType.BUSINESS)
+        {
+        }
+
         protected BusinessException(ExceptionType type)
         {
             this.ExceptionType = type;
@@ -88,6 +92,25 @@ namespace MileLio.Commons.Exceptions
         ERROR = 15,
         OP_DEVOLUCION_ANULADA = 16,
         TIPO_PRECIO_NOT_FOUND = 17,
-        MUNICIPIO_NOT_FOUND = 18
+        MUNICIPIO_NOT_FOUND = 18,
+        BUSINESS = 19,
+        WARNING = 20,
+        INFORMATION = 21,
+        INCORRECTDATA = 22,
+        UserRecoverable = 23,
+        ConfigFaltante = 24,
+        ProcessError = 25,
+        InvalidOperation = 26,
+        MilelioImplementacion = 27,
+        UnManaged = 28,
+        Managed = 29,
+        Critial = 30,
+        ProgramationException = 31,
+        Showed_Information = 32,
+        Conflict = 33,
+        MethodNotImplemented = 34,
+        BD_Inexistente = 35,
+        UserReadableException = 36,
+        Normal = 37
     }
 }

@@ -1023,6 +1023,36 @@ namespace MileLio.Commons.Properties {
             }
         }
         
+        public static string PERCEPCIONES_CONTRASEÑA_WS {
+            get {
+                return ResourceManager.GetString("PERCEPCIONES_CONTRASEÑA_WS", resourceCulture);
+            }
+        }
+        
+        public static string PERCEPCIONES_IMPUESTO {
+            get {
+                return ResourceManager.GetString("PERCEPCIONES_IMPUESTO", resourceCulture);
+            }
+        }
+        
+        public static string PERCEPCIONES_TIMEOUT {
+            get {
+                return ResourceManager.GetString("PERCEPCIONES_TIMEOUT", resourceCulture);
+            }
+        }
+        
+        public static string PERCEPCIONES_URL_WEB_SERVICE {
+            get {
+                return ResourceManager.GetString("PERCEPCIONES_URL_WEB_SERVICE", resourceCulture);
+            }
+        }
+        
+        public static string PERCEPCIONES_USUARIO_WS {
+            get {
+                return ResourceManager.GetString("PERCEPCIONES_USUARIO_WS", resourceCulture);
+            }
+        }
+        
         public static string PERMITIR_FACTURAR_CON_STOCK_NEGATIVO {
             get {
                 return ResourceManager.GetString("PERMITIR_FACTURAR_CON_STOCK_NEGATIVO", resourceCulture);

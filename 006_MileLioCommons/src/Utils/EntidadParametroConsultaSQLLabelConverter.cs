@@ -17,7 +17,7 @@ namespace MileLio.Commons.Utils
 		/// entities elsewhere.
 		/// </summary>
 		static readonly String[] labels = { EntitiesFields.Entity_Sucursal, EntitiesFields.Entity_Deposito, EntitiesFields.Entity_Usuario, 
-			EntitiesFields.Entity_Cliente, EntitiesFields.Entity_Temporada, EntitiesFields.Entity_ListaPrecio };
+			EntitiesFields.Entity_Cliente, EntitiesFields.Entity_Producto, EntitiesFields.Entity_Temporada, EntitiesFields.Entity_ListaPrecio };
 		public override String[] Labels
 		{
 			get { return labels; }

@@ -5,6 +5,7 @@ namespace MileLio.Commons.Utils
         OK,
         PENDIENTE_AUDITAR,
         AUDITADO,
-        PENDIENTE_CON_DIF
+        PENDIENTE_CON_DIF,
+        Aguardando
     }
 }

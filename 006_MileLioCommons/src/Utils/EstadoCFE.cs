@@ -6,6 +6,8 @@ namespace MileLio.Commons.Utils
         ESPERANDO_RESULTADO,
         ACEPTADO,
         OBSERVADO,
-        RECHAZADO
+        RECHAZADO,
+        CAE_ADQUIRIDO,
+        SIN_CAE
     }
 }

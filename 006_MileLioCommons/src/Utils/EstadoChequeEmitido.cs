@@ -6,5 +6,7 @@ namespace MileLio.Commons.Utils
         DEPOSITADO,
         CUSTODIA,
         COBRADO,
+        Borrador,
+        PISO
     }
 }

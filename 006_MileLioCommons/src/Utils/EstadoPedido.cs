@@ -9,6 +9,7 @@ namespace MileLio.Commons.Utils
 		CANCELADO,
 		CERRADO,
         PENDIENTE_BACKORDER,
-        PENDIENTE_SERVIDO
+        PENDIENTE_SERVIDO,
+        Aceptada
     }
 }

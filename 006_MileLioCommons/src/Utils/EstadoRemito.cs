@@ -8,6 +8,9 @@ namespace MileLio.Commons.Utils
 		ENVIADO,
 		RECEPCIONADO_SIN_DIF,
 		RECEPCIONADO_CON_DIF,
-		RESUELTO
+		RESUELTO,
+		PreRemito,
+		Confirmado_Parcialmente,
+		PreRemitoDesdePuntoDeRetiro
 	}
 }

@@ -1,8 +1,6 @@
-using MileLio.Commons.Cryptography;
 using MileLio.Commons.Exceptions;
 using MileLio.Commons.Interfaces;
 using MileLio.Commons.Properties;
-using DevExpress.Xpf.Core;
 using System;
 using System.Diagnostics;
 using System.Linq;

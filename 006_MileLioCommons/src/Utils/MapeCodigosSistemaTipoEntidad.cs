@@ -14,6 +14,7 @@ namespace MileLio.Commons.Utils
         DEPOSITO,
         PROVINCIA,
         TIPO_DOCUMENTO_CLIENTE,
-        IMPUESTO
+        IMPUESTO,
+        PUNTO_DE_VENTA_Y_TIPO_DOCUMENTO
     }
 }

@@ -44,7 +44,7 @@ namespace MileLio.Commons.Utils
             return (r == MessageConfirmationResult.YES);
         }
 
-        public static void ShowErrorMessage(Window owner, string msg, WaitCursorHelper waitCursor,
+        public static void ShowErrorMessage(Window owner, string msg, WaitCursorHelper waitCursor = null,
             string additionalInfo = null)
         {
             if (owner == null)

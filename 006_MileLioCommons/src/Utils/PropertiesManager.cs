@@ -103,7 +103,7 @@ namespace MileLio.Commons.Utils
                         System.IO.File.Move(myException.Filename, myException.Filename + "OLD");
                     }                    
 
-                    MessageBox.Show("Error al Leer el archivo de Conexión. Reiniciar la aplicación para solucionar el error", "Error", MessageBoxButton.OK);
+                    ShowMessage("Error al Leer el archivo de Conexión. Reiniciar la aplicación para solucionar el error", "Error");
                 }
 
                 return null;
@@ -338,12 +338,21 @@ namespace MileLio.Commons.Utils
                     return StringUtils.FormatString(@"metadata=res://*/EFModel.csdl|res://*/EFModel.ssdl|res://*/EFModel.msl;provider=System.Data.SqlClient;provider connection string=""Persist Security Info=True;Data Source={0};Initial Catalog={1};Integrated Security={2};User id={3};Password={4};Connection Timeout=15;MultipleActiveResultSets=True""",
                                                     dataSource, initialCatalog, integratedSecurity, userID, password);
                 } catch (Exception e) {
-                    MessageBox.Show("Error al Leer el archivo de Conexión. Linea: " + line + ". Error: " + e.Message  + ". Se utilizará el app.config");
+                    ShowMessage("Error al Leer el archivo de Conexión. Linea: " + line + ". Error: " + e.Message  + ". Se utilizará el app.config", "");
                     return GetApplicationProperty(PropertiesManager.CONNECTION_STRING);
                 } finally {
                     try { if (file != null) file.Close(); } catch { }
                 }
             }           
+        }
+
+        /// <summary>
+        /// El MessageBox (WPF) va en su propio método: así los métodos que leen la configuración no necesitan WPF
+        /// (p.ej. en el servidor) salvo cuando hay que mostrar el error.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private static void ShowMessage(string msg, string caption) {
+            MessageBox.Show(msg, caption, MessageBoxButton.OK);
         }
 
         private static bool IsAutoConfigConnectionFile(string filename) {

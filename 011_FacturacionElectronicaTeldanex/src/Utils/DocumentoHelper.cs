@@ -38,7 +38,7 @@ namespace FacturacionElectronica_Teldanex.Utils
             }
             catch (Exception ex)
             {
-                throw new BusinessException("No se pudo obtener Tipo Documento " + Environment.NewLine + ex.Message, ExceptionType.Error);
+                throw new BusinessException("No se pudo obtener Tipo Documento " + Environment.NewLine + ex.Message, ExceptionType.ERROR);
             }
         }
 
@@ -66,7 +66,7 @@ namespace FacturacionElectronica_Teldanex.Utils
             }
             catch (Exception ex)
             {
-                throw new BusinessException("No se pudo obtener la CondicionIVAReceptor" + Environment.NewLine + ex.Message, ExceptionType.Error);
+                throw new BusinessException("No se pudo obtener la CondicionIVAReceptor" + Environment.NewLine + ex.Message, ExceptionType.ERROR);
             }
         }
 
@@ -90,7 +90,7 @@ namespace FacturacionElectronica_Teldanex.Utils
             }
             catch (Exception ex)
             {
-                throw new BusinessException("No se pudo obtener el código de documento del cliente" + Environment.NewLine + ex.Message, ExceptionType.Error);
+                throw new BusinessException("No se pudo obtener el código de documento del cliente" + Environment.NewLine + ex.Message, ExceptionType.ERROR);
             }
         }
 
@@ -122,12 +122,12 @@ namespace FacturacionElectronica_Teldanex.Utils
                 }
                 catch (Exception ex)
                 {
-                    throw new BusinessException($"No se pudo obtener los datos del documento asociado al doc. ID {cfeDataFactura.ID} : {ex.Message}", ExceptionType.Error);
+                    throw new BusinessException($"No se pudo obtener los datos del documento asociado al doc. ID {cfeDataFactura.ID} : {ex.Message}", ExceptionType.ERROR);
                 }
             }
             catch (Exception ex)
             {
-                throw new BusinessException(ex.Message, ExceptionType.Error);
+                throw new BusinessException(ex.Message, ExceptionType.ERROR);
             }
         }
 
@@ -149,7 +149,7 @@ namespace FacturacionElectronica_Teldanex.Utils
             }
             catch (Exception ex)
             {
-                throw new BusinessException(ex.Message, ExceptionType.Error);
+                throw new BusinessException(ex.Message, ExceptionType.ERROR);
             }
         }
 
@@ -222,7 +222,7 @@ namespace FacturacionElectronica_Teldanex.Utils
             }
             catch (Exception ex)
             {
-                throw new BusinessException(ex.Message, ExceptionType.Error);
+                throw new BusinessException(ex.Message, ExceptionType.ERROR);
             }
         }
 

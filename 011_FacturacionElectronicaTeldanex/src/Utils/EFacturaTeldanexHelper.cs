@@ -27,7 +27,7 @@ namespace FacturacionElectronica_Teldanex.Utils
                 var periodoAsociado = factura.TipoDocumentoEsDevolucion && !comprobantesAsociados.Any() ? DocumentoHelper.GetPeriodoAsociado(factura) : new List<entradaTvntSolFactIpS5>();
 
                 var impuestos = factura.LineasReales.Select(x => x.CodigoImpuesto).Distinct().Union(new List<string> { _codigoImpuestoEmpresa }).ToList();
-                var impuestosTeldanex = MapeoSistemaHelper.GetMapeoSistemaExterno(listaMapeosSistema, MapeCodigosSistemaTipoEntidad.IMPUESTOS, impuestos, true);
+                var impuestosTeldanex = MapeoSistemaHelper.GetMapeoSistemaExterno(listaMapeosSistema, MapeCodigosSistemaTipoEntidad.IMPUESTO, impuestos, true);
 
                 var codigoTipoDocumento = MapeoSistemaHelper.GetMapeoSistemaExterno(listaMapeosSistema, MapeCodigosSistemaTipoEntidad.TIPO_DOCUMENTO_CLIENTE, DocumentoHelper.GetCodigoDocumentoCliente(factura), true);
                 var tipoDocumento = MapeoSistemaHelper.GetMapeoSistemaExterno(listaMapeosSistema, MapeCodigosSistemaTipoEntidad.PUNTO_DE_VENTA_Y_TIPO_DOCUMENTO, DocumentoHelper.GetTipoDocumento(factura), true);

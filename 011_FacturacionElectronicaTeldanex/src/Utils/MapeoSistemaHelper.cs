@@ -62,7 +62,7 @@ namespace FacturacionElectronica_Teldanex.Utils
             {
                 var joined = string.Join(", ", notFoundCodes);
                 throw new BusinessException($"No se encontraron mapeos de sistema para los siguientes códigos mileLio: {joined}",
-                    ExceptionType.Validation);
+                    ExceptionType.VALIDATION);
             }
 
             return result;
@@ -83,7 +83,7 @@ namespace FacturacionElectronica_Teldanex.Utils
             {
                 if(throwExceptionOnNotFound)
                     throw new BusinessException(StringUtils.FormatString("No se encontró el mapeo de sistema para el código mileLio {0}", milelioCode),
-                        ExceptionType.Validation);
+                        ExceptionType.VALIDATION);
                 
                 return null;
             }
@@ -95,7 +95,7 @@ namespace FacturacionElectronica_Teldanex.Utils
             if (mapeoGenerico == null && throwExceptionOnNotFound)
             {
                 throw new BusinessException(StringUtils.FormatString("No se encontró el mapeo de sistema para el código mileLio {0}", milelioCode),
-                    ExceptionType.Validation);
+                    ExceptionType.VALIDATION);
             }
 
             return mapeoGenerico == null ? null : mapeoGenerico.CodigoExterno;

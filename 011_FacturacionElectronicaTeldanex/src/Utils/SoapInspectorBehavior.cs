@@ -22,7 +22,7 @@ namespace FacturacionElectronica_Teldanex.Utils
     public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime)
     {
         // Agrega el inspector a la colección de inspectores
-        clientRuntime.ClientMessageInspectors.Add(this.Logger);
+        clientRuntime.MessageInspectors.Add(this.Logger);
     }
 
     // Los demás métodos de la interfaz se requieren, pero aquí no los implementamos

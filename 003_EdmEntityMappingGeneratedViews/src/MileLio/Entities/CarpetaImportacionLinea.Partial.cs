@@ -8,8 +8,6 @@ using System;
 using System.Collections.Generic;
 using MileLio.Commons.Interfaces;
 using MileLio.Commons.Utils;
-using Commons.Exceptions;
-using Commons.Resources;
 
 namespace MileLio.Entities
 {

@@ -9,7 +9,6 @@ namespace MileLio.Entities
     using System.Text.Json.Serialization;
 
     using Commons.Interfaces;
-    using Commons.Entities;
     using Commons.Utils;
     using Commons.Exceptions;
 

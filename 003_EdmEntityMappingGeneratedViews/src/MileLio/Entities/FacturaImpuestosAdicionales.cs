@@ -5,7 +5,6 @@ using MileLio.Commons.Utils;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
 using System.Linq;
 using System.Runtime.Serialization;
 

@@ -1,4 +1,3 @@
-using MileLio.Entities.Helpers;
 using System.Data.Objects;
 
 namespace MileLio.Entities

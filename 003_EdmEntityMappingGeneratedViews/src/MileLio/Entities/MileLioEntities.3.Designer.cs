@@ -10,7 +10,6 @@ namespace MileLio.Entities
         #region ObjectSet Properties
 
 
-        private ObjectQuery<FallaMercaderia> _All_fallaMercaderiaSet = null;
 
         public ObjectQuery<FallaMercaderia> _FallaMercaderiaSet
         {
@@ -25,7 +24,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<FallaMercaderia> _EmptyAll_fallaMercaderiaSet = null;
 
         public ObjectQuery<FallaMercaderia> _EmptyFallaMercaderiaSet
         {
@@ -40,7 +38,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<FidelizacionCliente> _empty_fidelizacionClienteSet = null;
 
         public ObjectQuery<FidelizacionCliente> EmptyFidelizacionClienteSet
         {
@@ -55,7 +52,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<FidelizacionCliente> _fidelizacionClienteSet = null;
 
         public ObjectQuery<FidelizacionCliente> FidelizacionClienteSet
         {
@@ -70,7 +66,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<FidelizacionCliente> _All_fidelizacionClienteSet = null;
 
         public ObjectQuery<FidelizacionCliente> _FidelizacionClienteSet
         {
@@ -85,7 +80,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<FidelizacionCliente> _EmptyAll_fidelizacionClienteSet = null;
 
         public ObjectQuery<FidelizacionCliente> _EmptyFidelizacionClienteSet
         {
@@ -100,7 +94,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<Financiera> _empty_financieraSet = null;
 
         public ObjectQuery<Financiera> EmptyFinancieraSet
         {
@@ -114,7 +107,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<Financiera> _financieraSet = null;
 
         public ObjectQuery<Financiera> FinancieraSet
         {
@@ -129,7 +121,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<Funcion> _empty_funcionSet = null;
 
         public ObjectQuery<Funcion> EmptyFuncionSet
         {
@@ -143,7 +134,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<Funcion> _funcionSet = null;
 
         public ObjectQuery<Funcion> FuncionSet
         {
@@ -158,7 +148,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<FuncionAgrupador> _empty_funcionAgrupadorSet = null;
 
         public ObjectQuery<FuncionAgrupador> EmptyFuncionAgrupadorSet
         {
@@ -172,7 +161,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<FuncionAgrupador> _funcionAgrupadorSet = null;
 
         public ObjectQuery<FuncionAgrupador> FuncionAgrupadorSet
         {
@@ -187,7 +175,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<GadgetUsuario> _empty_gadgetUsuarioSet = null;
 
         public ObjectQuery<GadgetUsuario> EmptyGadgetUsuarioSet
         {
@@ -201,7 +188,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<GadgetUsuario> _gadgetUsuarioSet = null;
 
         public ObjectQuery<GadgetUsuario> GadgetUsuarioSet
         {
@@ -216,7 +202,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<GadgetWindowUsuario> _empty_gadgetWindowUsuarioSet = null;
 
         public ObjectQuery<GadgetWindowUsuario> EmptyGadgetWindowUsuarioSet
         {
@@ -230,7 +215,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<GadgetWindowUsuario> _gadgetWindowUsuarioSet = null;
 
         public ObjectQuery<GadgetWindowUsuario> GadgetWindowUsuarioSet
         {
@@ -245,7 +229,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<GrupoComercial> _empty_grupoComercialSet = null;
 
         public ObjectQuery<GrupoComercial> EmptyGrupoComercialSet
         {
@@ -259,7 +242,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<GrupoComercial> _grupoComercialSet = null;
 
         public ObjectQuery<GrupoComercial> GrupoComercialSet
         {
@@ -274,7 +256,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<GrupoSucursales> _empty_grupoSucursalesSet = null;
 
         public ObjectQuery<GrupoSucursales> EmptyGrupoSucursalesSet
         {
@@ -288,7 +269,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<GrupoSucursales> _grupoSucursalesSet = null;
 
         public ObjectQuery<GrupoSucursales> GrupoSucursalesSet
         {
@@ -303,7 +283,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<Imagen> _empty_imagenSet = null;
 
         public ObjectQuery<Imagen> EmptyImagenSet
         {
@@ -317,7 +296,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<Imagen> _imagenSet = null;
 
         public ObjectQuery<Imagen> ImagenSet
         {
@@ -332,7 +310,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<FormularioNumerador> _empty_formularioNumeradorSet = null;
 
         public ObjectQuery<FormularioNumerador> EmptyFormularioNumeradorSet
         {
@@ -346,7 +323,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<FormularioNumerador> _formularioNumeradorSet = null;
 
         public ObjectQuery<FormularioNumerador> FormularioNumeradorSet
         {
@@ -361,7 +337,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<Impuesto> _empty_impuestoSet = null;
 
         public ObjectQuery<Impuesto> EmptyImpuestoSet
         {
@@ -376,7 +351,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<Impuesto> _impuestoSet = null;
 
         public ObjectQuery<Impuesto> ImpuestoSet
         {
@@ -391,7 +365,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<Impuesto> _All_impuestoSet = null;
 
         public ObjectQuery<Impuesto> _ImpuestoSet
         {
@@ -406,7 +379,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<Impuesto> _EmptyAll_impuestoSet = null;
 
         public ObjectQuery<Impuesto> _EmptyImpuestoSet
         {
@@ -421,7 +393,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<Indice> _empty_indiceSet = null;
 
         public ObjectQuery<Indice> EmptyIndiceSet
         {
@@ -435,7 +406,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<Indice> _indiceSet = null;
 
         public ObjectQuery<Indice> IndiceSet
         {
@@ -450,7 +420,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<IndiceValor> _empty_indiceValorSet = null;
 
         public ObjectQuery<IndiceValor> EmptyIndiceValorSet
         {
@@ -464,7 +433,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<IndiceValor> _indiceValorSet = null;
 
         public ObjectQuery<IndiceValor> IndiceValorSet
         {
@@ -479,7 +447,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<Inventario> _empty_inventarioSet = null;
 
         public ObjectQuery<Inventario> EmptyInventarioSet
         {
@@ -493,7 +460,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<Inventario> _inventarioSet = null;
 
         public ObjectQuery<Inventario> InventarioSet
         {
@@ -508,7 +474,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<InventarioSKU> _empty_inventarioSKUSet = null;
 
         public ObjectQuery<InventarioSKU> EmptyInventarioSKUSet
         {
@@ -522,7 +487,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<InventarioSKU> _inventarioSKUSet = null;
 
         public ObjectQuery<InventarioSKU> InventarioSKUSet
         {
@@ -537,7 +501,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<InventarioSKUUnidadFisica> _empty_inventarioSKUUnidadFisicaSet = null;
 
         public ObjectQuery<InventarioSKUUnidadFisica> EmptyInventarioSKUUnidadFisicaSet
         {
@@ -551,7 +514,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<InventarioSKUUnidadFisica> _inventarioSKUUnidadFisicaSet = null;
 
         public ObjectQuery<InventarioSKUUnidadFisica> InventarioSKUUnidadFisicaSet
         {
@@ -566,7 +528,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<Liquidacion> _empty_liquidacionSet = null;
 
         public ObjectQuery<Liquidacion> EmptyLiquidacionSet
         {
@@ -580,7 +541,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<Liquidacion> _liquidacionSet = null;
 
         public ObjectQuery<Liquidacion> LiquidacionSet
         {
@@ -595,7 +555,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<LiquidacionProducto> _empty_liquidacionProductoSet = null;
 
         public ObjectQuery<LiquidacionProducto> EmptyLiquidacionProductoSet
         {
@@ -609,7 +568,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<LiquidacionProducto> _liquidacionProductoSet = null;
 
         public ObjectQuery<LiquidacionProducto> LiquidacionProductoSet
         {
@@ -624,7 +582,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<LiquidacionSKU> _empty_liquidacionSKUSet = null;
 
         public ObjectQuery<LiquidacionSKU> EmptyLiquidacionSKUSet
         {
@@ -638,7 +595,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<LiquidacionSKU> _liquidacionSKUSet = null;
 
         public ObjectQuery<LiquidacionSKU> LiquidacionSKUSet
         {
@@ -653,7 +609,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<ListaPrecio> _empty_listaPrecioSet = null;
 
         public ObjectQuery<ListaPrecio> EmptyListaPrecioSet
         {
@@ -668,7 +623,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<ListaPrecio> _listaPrecioSet = null;
 
         public ObjectQuery<ListaPrecio> ListaPrecioSet
         {
@@ -683,7 +637,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<ListaPrecio> _All_listaPrecioSet = null;
 
         public ObjectQuery<ListaPrecio> _ListaPrecioSet
         {
@@ -698,7 +651,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<ListaPrecio> _EmptyAll_listaPrecioSet = null;
 
         public ObjectQuery<ListaPrecio> _EmptyListaPrecioSet
         {
@@ -713,7 +665,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<ListaPrecioBase> _empty_listaPrecioBaseSet = null;
 
         public ObjectQuery<ListaPrecioBase> EmptyListaPrecioBaseSet
         {
@@ -727,7 +678,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<ListaPrecioBase> _listaPrecioBaseSet = null;
 
         public ObjectQuery<ListaPrecioBase> ListaPrecioBaseSet
         {
@@ -742,7 +692,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<ListaPrecioSucursal> _empty_listaPrecioSucursalSet = null;
 
         public ObjectQuery<ListaPrecioSucursal> EmptyListaPrecioSucursalSet
         {
@@ -756,7 +705,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<ListaPrecioSucursal> _listaPrecioSucursalSet = null;
 
         public ObjectQuery<ListaPrecioSucursal> ListaPrecioSucursalSet
         {
@@ -771,7 +719,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<ListaPrecioUsrsAut> _empty_listaPrecioUsrsAutSet = null;
 
         public ObjectQuery<ListaPrecioUsrsAut> EmptyListaPrecioUsrsAutSet
         {
@@ -785,7 +732,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<ListaPrecioUsrsAut> _listaPrecioUsrsAutSet = null;
 
         public ObjectQuery<ListaPrecioUsrsAut> ListaPrecioUsrsAutSet
         {
@@ -800,7 +746,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<Lote> _empty_loteSet = null;
 
         public ObjectQuery<Lote> EmptyLoteSet
         {
@@ -814,7 +759,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<Lote> _loteSet = null;
 
         public ObjectQuery<Lote> LoteSet
         {
@@ -829,7 +773,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<LugarExhibicion> _empty_lugarExhibicionSet = null;
 
         public ObjectQuery<LugarExhibicion> EmptyLugarExhibicionSet
         {
@@ -844,7 +787,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<LugarExhibicion> _lugarExhibicionSet = null;
 
         public ObjectQuery<LugarExhibicion> LugarExhibicionSet
         {
@@ -859,7 +801,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<LugarExhibicion> _All_lugarExhibicionSet = null;
 
         public ObjectQuery<LugarExhibicion> _LugarExhibicionSet
         {
@@ -874,7 +815,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<LugarExhibicion> _EmptyAll_lugarExhibicionSet = null;
 
         public ObjectQuery<LugarExhibicion> _EmptyLugarExhibicionSet
         {
@@ -889,7 +829,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<Mailing> _empty_mailingSet = null;
 
         public ObjectQuery<Mailing> EmptyMailingSet
         {
@@ -903,7 +842,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<Mailing> _mailingSet = null;
 
         public ObjectQuery<Mailing> MailingSet
         {
@@ -918,7 +856,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<ModificacionPrecioSKU> _empty_modificacionPrecioSKUSet = null;
 
         public ObjectQuery<ModificacionPrecioSKU> EmptyModificacionPrecioSKUSet
         {
@@ -932,7 +869,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<ModificacionPrecioSKU> _modificacionPrecioSKUSet = null;
 
         public ObjectQuery<ModificacionPrecioSKU> ModificacionPrecioSKUSet
         {
@@ -947,7 +883,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<Moneda> _empty_monedaSet = null;
 
         public ObjectQuery<Moneda> EmptyMonedaSet
         {
@@ -962,7 +897,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<Moneda> _monedaSet = null;
 
         public ObjectQuery<Moneda> MonedaSet
         {
@@ -977,7 +911,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<Moneda> _All_monedaSet = null;
 
         public ObjectQuery<Moneda> _MonedaSet
         {
@@ -992,7 +925,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<Moneda> _EmptyAll_monedaSet = null;
 
         public ObjectQuery<Moneda> _EmptyMonedaSet
         {
@@ -1007,7 +939,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<MonedaCotizacion> _empty_monedaCotizacionSet = null;
 
         public ObjectQuery<MonedaCotizacion> EmptyMonedaCotizacionSet
         {
@@ -1021,7 +952,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<MonedaCotizacion> _monedaCotizacionSet = null;
 
         public ObjectQuery<MonedaCotizacion> MonedaCotizacionSet
         {
@@ -1036,7 +966,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<MotivoReimpresionDocumento> _empty_motivoReimpresionDocumentoSet = null;
 
         public ObjectQuery<MotivoReimpresionDocumento> EmptyMotivoReimpresionDocumentoSet
         {
@@ -1051,7 +980,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<MotivoReimpresionDocumento> _motivoReimpresionDocumentoSet = null;
 
         public ObjectQuery<MotivoReimpresionDocumento> MotivoReimpresionDocumentoSet
         {
@@ -1066,7 +994,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<MotivoReimpresionDocumento> _All_motivoReimpresionDocumentoSet = null;
 
         public ObjectQuery<MotivoReimpresionDocumento> _MotivoReimpresionDocumentoSet
         {
@@ -1081,7 +1008,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<MotivoReimpresionDocumento> _EmptyAll_motivoReimpresionDocumentoSet = null;
 
         public ObjectQuery<MotivoReimpresionDocumento> _EmptyMotivoReimpresionDocumentoSet
         {
@@ -1096,7 +1022,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<MovimientoCaja> _empty_movimientoCajaSet = null;
 
         public ObjectQuery<MovimientoCaja> EmptyMovimientoCajaSet
         {
@@ -1110,7 +1035,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<MovimientoCaja> _movimientoCajaSet = null;
 
         public ObjectQuery<MovimientoCaja> MovimientoCajaSet
         {
@@ -1125,7 +1049,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<MovimientoStock> _empty_movimientoStockSet = null;
 
         public ObjectQuery<MovimientoStock> EmptyMovimientoStockSet
         {
@@ -1139,7 +1062,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<MovimientoStock> _movimientoStockSet = null;
 
         public ObjectQuery<MovimientoStock> MovimientoStockSet
         {
@@ -1154,7 +1076,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<MoviminetoStockUF> _empty_moviminetoStockUFSet = null;
 
         public ObjectQuery<MoviminetoStockUF> EmptyMoviminetoStockUFSet
         {
@@ -1168,7 +1089,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<MoviminetoStockUF> _moviminetoStockUFSet = null;
 
         public ObjectQuery<MoviminetoStockUF> MoviminetoStockUFSet
         {
@@ -1183,7 +1103,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<Notificacion> _empty_notificacionSet = null;
 
         public ObjectQuery<Notificacion> EmptyNotificacionSet
         {
@@ -1197,7 +1116,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<Notificacion> _notificacionSet = null;
 
         public ObjectQuery<Notificacion> NotificacionSet
         {
@@ -1212,7 +1130,6 @@ namespace MileLio.Entities
         }
 
 
-        private ObjectQuery<NotificacionAccion> _empty_notificacionAccionSet = null;
 
         public ObjectQuery<NotificacionAccion> EmptyNotificacionAccionSet
         {
@@ -1226,7 +1143,6 @@ namespace MileLio.Entities
             }
         }
 
-        private ObjectQuery<NotificacionAccion> _notificacionAccionSet = null;
 
         public ObjectQuery<NotificacionAccion> NotificacionAccionSet
         {

@@ -16,7 +16,6 @@ namespace MileLio.Entities
                 return _empty_planVentaDiariaConfigSet;
             }
         }
-        private ObjectQuery<PlanVentaDiariaConfig> _empty_planVentaDiariaConfigSet;
     
         public ObjectQuery<PlanVentaDiariaConfig> PlanVentaDiariaConfigSet
         {
@@ -29,7 +28,6 @@ namespace MileLio.Entities
                 return _planVentaDiariaConfigSet;
             }
         }
-        private ObjectQuery<PlanVentaDiariaConfig> _planVentaDiariaConfigSet;
         public ObjectQuery<ChequeEmitido> EmptyChequeEmitidoSet
         {
         	get
@@ -41,7 +39,6 @@ namespace MileLio.Entities
                 return _empty_chequeEmitidoSet;
         	}
         }
-        private ObjectQuery<ChequeEmitido> _empty_chequeEmitidoSet;
 
         public ObjectQuery<ChequeEmitido> ChequeEmitidoSet
         {
@@ -54,7 +51,6 @@ namespace MileLio.Entities
                 return _chequeEmitidoSet;
             }
         }
-        private ObjectQuery<ChequeEmitido> _chequeEmitidoSet;
 
         public ObjectQuery<ConfContableEmpresaGen> EmptyConfContableEmpresaGenSet
         {
@@ -67,7 +63,6 @@ namespace MileLio.Entities
                 return _empty_confContableEmpresaGenSet;
             }
         }
-        private ObjectQuery<ConfContableEmpresaGen> _empty_confContableEmpresaGenSet;
 
         public ObjectQuery<ConfContableEmpresaGen> ConfContableEmpresaGenSet
         {
@@ -80,7 +75,6 @@ namespace MileLio.Entities
                 return _confContableEmpresaGenSet;
             }
         }
-        private ObjectQuery<ConfContableEmpresaGen> _confContableEmpresaGenSet;
         public ObjectQuery<ReciboMedioPago> EmptyReciboMedioPagoSet
         {
         	get
@@ -92,7 +86,6 @@ namespace MileLio.Entities
                 return _empty_reciboMedioPagoSet;
         	}
         }
-        private ObjectQuery<ReciboMedioPago> _empty_reciboMedioPagoSet;
         public ObjectQuery<ReciboMedioPago> ReciboMedioPagoSet
         {
             get
@@ -104,7 +97,6 @@ namespace MileLio.Entities
                 return _reciboMedioPagoSet;
             }
         }
-        private ObjectQuery<ReciboMedioPago> _reciboMedioPagoSet;
 
         public ObjectQuery<FacturaVencimiento> EmptyFacturaVencimientoSet
         {
@@ -117,7 +109,6 @@ namespace MileLio.Entities
                 return _empty_facturaVencimientoSet;
             }
         }
-        private ObjectQuery<FacturaVencimiento> _empty_facturaVencimientoSet;
 
         public ObjectQuery<FacturaVencimiento> FacturaVencimientoSet
         {
@@ -130,7 +121,6 @@ namespace MileLio.Entities
                 return _facturaVencimientoSet;
             }
         }
-        private ObjectQuery<FacturaVencimiento> _facturaVencimientoSet;
         public ObjectQuery<ReciboVencimientoPago> EmptyReciboVencimientoPagoSet
         {
         	get
@@ -142,7 +132,6 @@ namespace MileLio.Entities
                 return _empty_reciboVencimientoPagoSet;
         	}
         }
-        private ObjectQuery<ReciboVencimientoPago> _empty_reciboVencimientoPagoSet;
         public ObjectQuery<ReciboVencimientoPago> ReciboVencimientoPagoSet
         {
             get
@@ -154,7 +143,6 @@ namespace MileLio.Entities
                 return _reciboVencimientoPagoSet;
             }
         }
-        private ObjectQuery<ReciboVencimientoPago> _reciboVencimientoPagoSet;
 
         
         public ObjectQuery<CuponPromo> EmptyCUPON_PROMO
@@ -168,7 +156,6 @@ namespace MileLio.Entities
                 return _empty_cUPON_PROMO;
             }
         }
-        private ObjectQuery<CuponPromo> _empty_cUPON_PROMO;
 
         public ObjectQuery<CuponPromo> CUPON_PROMO
         {
@@ -181,7 +168,6 @@ namespace MileLio.Entities
                 return _cUPON_PROMO;
             }
         }
-        private ObjectQuery<CuponPromo> _cUPON_PROMO;
         
         
         
@@ -196,7 +182,6 @@ namespace MileLio.Entities
                 return _empty_facturaCompraLineaSet;
             }
         }
-        private ObjectQuery<FacturaCompraLinea> _empty_facturaCompraLineaSet;
     
         public ObjectQuery<FacturaCompraLinea> FacturaCompraLineaSet
         {
@@ -209,7 +194,6 @@ namespace MileLio.Entities
                 return _facturaCompraLineaSet;
             }
         }
-        private ObjectQuery<FacturaCompraLinea> _facturaCompraLineaSet;
         public ObjectQuery<FacturaCompraMedioPago> EmptyFacturaCompraMedioPagoSet
         {
         	get
@@ -221,7 +205,6 @@ namespace MileLio.Entities
                 return _empty_facturaCompraMedioPagoSet;
         	}
         }
-        private ObjectQuery<FacturaCompraMedioPago> _empty_facturaCompraMedioPagoSet;
         public ObjectQuery<FacturaCompraMedioPago> FacturaCompraMedioPagoSet
         {
             get
@@ -233,7 +216,6 @@ namespace MileLio.Entities
                 return _facturaCompraMedioPagoSet;
             }
         }
-        private ObjectQuery<FacturaCompraMedioPago> _facturaCompraMedioPagoSet;
 
         public ObjectQuery<FacturaCompraVencimiento> EmptyFacturaCompraVencimientoSet
         {
@@ -246,7 +228,6 @@ namespace MileLio.Entities
                 return _empty_facturaCompraVencimientoSet;
             }
         }
-        private ObjectQuery<FacturaCompraVencimiento> _empty_facturaCompraVencimientoSet;
     
         public ObjectQuery<FacturaCompraVencimiento> FacturaCompraVencimientoSet
         {
@@ -259,7 +240,6 @@ namespace MileLio.Entities
                 return _facturaCompraVencimientoSet;
             }
         }
-        private ObjectQuery<FacturaCompraVencimiento> _facturaCompraVencimientoSet;
         
         public ObjectQuery<VWFacturasCompra> EmptyVWFacturasCompra
         {
@@ -272,7 +252,6 @@ namespace MileLio.Entities
                 return _empty_vWFacturasCompra;
         	}
         }
-        private ObjectQuery<VWFacturasCompra> _empty_vWFacturasCompra;
         
         public ObjectQuery<VWFacturasCompra> VWFacturasCompra
         {
@@ -285,7 +264,6 @@ namespace MileLio.Entities
                 return _vWFacturasCompra;
             }
         }
-        private ObjectQuery<VWFacturasCompra> _vWFacturasCompra;
 
         public ObjectQuery<DocumentoDatosSecundarios> EmptyDocumentoDatosSecundariosSet
         {
@@ -298,7 +276,6 @@ namespace MileLio.Entities
                 return _empty_documentoDatosSecundariosSet;
             }
         }
-        private ObjectQuery<DocumentoDatosSecundarios> _empty_documentoDatosSecundariosSet;
     
         public ObjectQuery<DocumentoDatosSecundarios> DocumentoDatosSecundariosSet
         {
@@ -311,7 +288,6 @@ namespace MileLio.Entities
                 return _documentoDatosSecundariosSet;
             }
         }
-        private ObjectQuery<DocumentoDatosSecundarios> _documentoDatosSecundariosSet;
         
         public ObjectQuery<VWDescripcionMovimientosStock> EmptyVWDescripcionMovimientosStockSet
         {
@@ -324,7 +300,6 @@ namespace MileLio.Entities
                 return _empty_vWDescripcionMovimientosStockSet;
         	}
         }
-        private ObjectQuery<VWDescripcionMovimientosStock> _empty_vWDescripcionMovimientosStockSet;
         
         public ObjectQuery<VWDescripcionMovimientosStock> VWDescripcionMovimientosStockSet
         {
@@ -337,7 +312,6 @@ namespace MileLio.Entities
                 return _vWDescripcionMovimientosStockSet;
             }
         }
-        private ObjectQuery<VWDescripcionMovimientosStock> _vWDescripcionMovimientosStockSet;
         
         public ObjectQuery<SaldosCalculado> EmptySaldosCalculadosSet
         {
@@ -350,7 +324,6 @@ namespace MileLio.Entities
                 return _empty_saldosCalculadosSet;
         	}
         }
-        private ObjectQuery<SaldosCalculado> _empty_saldosCalculadosSet;
         
         public ObjectQuery<SaldosCalculado> SaldosCalculadosSet
         {
@@ -363,7 +336,6 @@ namespace MileLio.Entities
                 return _saldosCalculadosSet;
             }
         }
-        private ObjectQuery<SaldosCalculado> _saldosCalculadosSet;
 
         public ObjectQuery<MovimientoFidelizacion> EmptyMovimientoFidelizacionSet
         {
@@ -376,7 +348,6 @@ namespace MileLio.Entities
                 return _empty_movimientoFidelizacionSet;
             }
         }
-        private ObjectQuery<MovimientoFidelizacion> _empty_movimientoFidelizacionSet;
     
         public ObjectQuery<MovimientoFidelizacion> MovimientoFidelizacionSet
         {
@@ -389,7 +360,6 @@ namespace MileLio.Entities
                 return _movimientoFidelizacionSet;
             }
         }
-        private ObjectQuery<MovimientoFidelizacion> _movimientoFidelizacionSet;
 
         public ObjectQuery<ProductoImagen> EmptyProductoImagenesSet
         {
@@ -402,7 +372,6 @@ namespace MileLio.Entities
                 return _empty_productoImagenesSet;
             }
         }
-        private ObjectQuery<ProductoImagen> _empty_productoImagenesSet;
     
         public ObjectQuery<ProductoImagen> ProductoImagenesSet
         {
@@ -415,7 +384,6 @@ namespace MileLio.Entities
                 return _productoImagenesSet;
             }
         }
-        private ObjectQuery<ProductoImagen> _productoImagenesSet;
         
         public ObjectQuery<CanalVenta> EmptyCanalesVentaSet
         {
@@ -428,7 +396,6 @@ namespace MileLio.Entities
                 return _empty_canalesVentaSet;
         	}
         }
-        private ObjectQuery<CanalVenta> _empty_canalesVentaSet;
         
         public ObjectQuery<CanalVenta> CanalesVentaSet
         {
@@ -441,7 +408,6 @@ namespace MileLio.Entities
                 return _canalesVentaSet;
             }
         }
-        private ObjectQuery<CanalVenta> _canalesVentaSet;
         
         public ObjectQuery<ChequeRecibido> EmptyChequesRecibidosSet
         {
@@ -454,7 +420,6 @@ namespace MileLio.Entities
                 return _empty_chequesRecibidosSet;
         	}
         }
-        private ObjectQuery<ChequeRecibido> _empty_chequesRecibidosSet;
         
         public ObjectQuery<ChequeRecibido> ChequesRecibidosSet
         {
@@ -467,7 +432,6 @@ namespace MileLio.Entities
                 return _chequesRecibidosSet;
             }
         }
-        private ObjectQuery<ChequeRecibido> _chequesRecibidosSet;
 
 		
 		public ObjectQuery<VW_VENTAS_POR_DOCUMENTO> EmptyVW_VENTAS_POR_DOCUMENTO
@@ -481,7 +445,6 @@ namespace MileLio.Entities
                 return _empty_vW_VENTAS_POR_DOCUMENTO;
             }
         }
-        private ObjectQuery<VW_VENTAS_POR_DOCUMENTO> _empty_vW_VENTAS_POR_DOCUMENTO;
         
         public ObjectQuery<VW_VENTAS_POR_DOCUMENTO> VW_VENTAS_POR_DOCUMENTO
         {
@@ -494,7 +457,6 @@ namespace MileLio.Entities
                 return _vW_VENTAS_POR_DOCUMENTO;
             }
         }
-        private ObjectQuery<VW_VENTAS_POR_DOCUMENTO> _vW_VENTAS_POR_DOCUMENTO;
 
         public ObjectQuery<Archivo> EmptyArchivoSet
         {
@@ -508,7 +470,6 @@ namespace MileLio.Entities
                 return _empty_archivoSet;
             }
         }
-        private ObjectQuery<Archivo> _empty_archivoSet;
     
         public ObjectQuery<Archivo> ArchivoSet
         {
@@ -522,7 +483,6 @@ namespace MileLio.Entities
                 return _archivoSet;
             }
         }
-        private ObjectQuery<Archivo> _archivoSet;
 
         public ObjectQuery<Archivo> _ArchivoSet
         {
@@ -535,7 +495,6 @@ namespace MileLio.Entities
                 return _All_archivoSet;
             }
         }
-        private ObjectQuery<Archivo> _All_archivoSet;
 
         public ObjectQuery<Archivo> _EmptyArchivoSet
         {
@@ -548,7 +507,6 @@ namespace MileLio.Entities
                 return _EmptyAll_archivoSet;
             }
         }
-        private ObjectQuery<Archivo> _EmptyAll_archivoSet;
 
         public ObjectQuery<EntidadArchivoAdjunto> EmptyEntidadArchivoAdjuntoSet
         {
@@ -561,7 +519,6 @@ namespace MileLio.Entities
                 return _empty_entidadArchivoAdjuntoSet;
             }
         }
-        private ObjectQuery<EntidadArchivoAdjunto> _empty_entidadArchivoAdjuntoSet;
     
         public ObjectQuery<EntidadArchivoAdjunto> EntidadArchivoAdjuntoSet
         {
@@ -574,7 +531,6 @@ namespace MileLio.Entities
                 return _entidadArchivoAdjuntoSet;
             }
         }
-        private ObjectQuery<EntidadArchivoAdjunto> _entidadArchivoAdjuntoSet;
 
         public ObjectQuery<TipoEntidad> EmptyTipoEntidadSet
         {
@@ -587,7 +543,6 @@ namespace MileLio.Entities
                 return _empty_tipoEntidadSet;
             }
         }
-        private ObjectQuery<TipoEntidad> _empty_tipoEntidadSet;
     
         public ObjectQuery<TipoEntidad> TipoEntidadSet
         {
@@ -600,7 +555,6 @@ namespace MileLio.Entities
                 return _tipoEntidadSet;
             }
         }
-        private ObjectQuery<TipoEntidad> _tipoEntidadSet;
         
          public ObjectQuery<EmpleadoLimitesUG> EmptyEmpleadoLimitesUGSet
         {
@@ -613,7 +567,6 @@ namespace MileLio.Entities
                 return _empty_empleadoLimitesUGSet;
             }
         }
-        private ObjectQuery<EmpleadoLimitesUG> _empty_empleadoLimitesUGSet;
     
         public ObjectQuery<EmpleadoLimitesUG> EmpleadoLimitesUGSet
         {
@@ -626,7 +579,6 @@ namespace MileLio.Entities
                 return _empleadoLimitesUGSet;
             }
         }
-        private ObjectQuery<EmpleadoLimitesUG> _empleadoLimitesUGSet;
         
         public ObjectQuery<OrdenWeb> EmptyOrdenWebSet
         {
@@ -639,7 +591,6 @@ namespace MileLio.Entities
                 return _empty_ordenWebSet;
         	}
         }
-        private ObjectQuery<OrdenWeb> _empty_ordenWebSet;
         
         public ObjectQuery<OrdenWeb> OrdenWebSet
         {
@@ -652,7 +603,6 @@ namespace MileLio.Entities
                 return _ordenWebSet;
             }
         }
-        private ObjectQuery<OrdenWeb> _ordenWebSet;
         
         public ObjectQuery<OrdenWebLinea> EmptyOrdenWebLineaSet
         {
@@ -665,7 +615,6 @@ namespace MileLio.Entities
                 return _empty_ordenWebLineaSet;
         	}
         }
-        private ObjectQuery<OrdenWebLinea> _empty_ordenWebLineaSet;
         
         public ObjectQuery<OrdenWebLinea> OrdenWebLineaSet
         {
@@ -678,7 +627,6 @@ namespace MileLio.Entities
                 return _ordenWebLineaSet;
             }
         }
-        private ObjectQuery<OrdenWebLinea> _ordenWebLineaSet;
         
         public ObjectQuery<VWLogOrdenesEcommercePanel> EmptyVWLogOrdenesEcommercePanelSet
         {
@@ -691,7 +639,6 @@ namespace MileLio.Entities
                 return _empty_vWLogOrdenesEcommercePanelSet;
         	}
         }
-        private ObjectQuery<VWLogOrdenesEcommercePanel> _empty_vWLogOrdenesEcommercePanelSet;
         
         public ObjectQuery<VWLogOrdenesEcommercePanel> VWLogOrdenesEcommercePanelSet
         {
@@ -704,7 +651,6 @@ namespace MileLio.Entities
                 return _vWLogOrdenesEcommercePanelSet;
             }
         }
-        private ObjectQuery<VWLogOrdenesEcommercePanel> _vWLogOrdenesEcommercePanelSet;
         
         public ObjectQuery<PrioridadesOMS> EmptyPrioridadesOMSSet
         {
@@ -717,7 +663,6 @@ namespace MileLio.Entities
                 return _empty_prioridadesOMSSet;
         	}
         }
-        private ObjectQuery<PrioridadesOMS> _empty_prioridadesOMSSet;
         
         public ObjectQuery<PrioridadesOMS> PrioridadesOMSSet
         {
@@ -730,7 +675,6 @@ namespace MileLio.Entities
                 return _prioridadesOMSSet;
             }
         }
-        private ObjectQuery<PrioridadesOMS> _prioridadesOMSSet;
         
         public ObjectQuery<MovimientoReserva> EmptyMovimientoReservaSet
         {
@@ -743,7 +687,6 @@ namespace MileLio.Entities
                 return _empty_movimientoReservaSet;
         	}
         }
-        private ObjectQuery<MovimientoReserva> _empty_movimientoReservaSet;
         
         public ObjectQuery<MovimientoReserva> MovimientoReservaSet
         {
@@ -756,7 +699,6 @@ namespace MileLio.Entities
                 return _movimientoReservaSet;
             }
         }
-        private ObjectQuery<MovimientoReserva> _movimientoReservaSet;
         
         public ObjectQuery<ResumenStockActualDeposito> EmptyResumenStockActualDepositoSet
         {
@@ -769,7 +711,6 @@ namespace MileLio.Entities
                 return _empty_resumenStockActualDepositoSet;
         	}
         }
-        private ObjectQuery<ResumenStockActualDeposito> _empty_resumenStockActualDepositoSet;
         
         public ObjectQuery<ResumenStockActualDeposito> ResumenStockActualDepositoSet
         {
@@ -782,7 +723,6 @@ namespace MileLio.Entities
                 return _resumenStockActualDepositoSet;
             }
         }
-        private ObjectQuery<ResumenStockActualDeposito> _resumenStockActualDepositoSet;
         
         public ObjectQuery<VW_EFACTURA> EmptyVW_EFACTURA
         {
@@ -795,7 +735,6 @@ namespace MileLio.Entities
                 return _empty_vW_EFACTURA;
         	}
         }
-        private ObjectQuery<VW_EFACTURA> _empty_vW_EFACTURA;
         
         public ObjectQuery<VW_EFACTURA> VW_EFACTURA
         {
@@ -808,7 +747,6 @@ namespace MileLio.Entities
                 return _vW_EFACTURA;
             }
         }
-        private ObjectQuery<VW_EFACTURA> _vW_EFACTURA;
         
         public ObjectQuery<VW_EFACTURA_Detalle> EmptyVW_EFACTURA_Detalle
         {
@@ -821,7 +759,6 @@ namespace MileLio.Entities
                 return _empty_vW_EFACTURA_Detalle;
         	}
         }
-        private ObjectQuery<VW_EFACTURA_Detalle> _empty_vW_EFACTURA_Detalle;
         
         public ObjectQuery<VW_EFACTURA_Detalle> VW_EFACTURA_Detalle
         {
@@ -834,7 +771,6 @@ namespace MileLio.Entities
                 return _vW_EFACTURA_Detalle;
             }
         }
-        private ObjectQuery<VW_EFACTURA_Detalle> _vW_EFACTURA_Detalle;
         
         public ObjectQuery<CodigoArticuloProveedor> EmptyCodigoArticuloProveedorSet
         {
@@ -847,7 +783,6 @@ namespace MileLio.Entities
                 return _empty_codigoArticuloProveedorSet;
         	}
         }
-        private ObjectQuery<CodigoArticuloProveedor> _empty_codigoArticuloProveedorSet;
         
         public ObjectQuery<CodigoArticuloProveedor> CodigoArticuloProveedorSet
         {
@@ -860,7 +795,6 @@ namespace MileLio.Entities
                 return _codigoArticuloProveedorSet;
             }
         }
-        private ObjectQuery<CodigoArticuloProveedor> _codigoArticuloProveedorSet;
 
         public ObjectQuery<CarpetaImportacion> EmptyCarpetaImportacionSet
         {
@@ -873,7 +807,6 @@ namespace MileLio.Entities
                 return _empty_carpetaImportacionSet;
             }
         }
-        private ObjectQuery<CarpetaImportacion> _empty_carpetaImportacionSet;
         
         public ObjectQuery<CarpetaImportacion> CarpetaImportacionSet
         {
@@ -886,7 +819,6 @@ namespace MileLio.Entities
                 return _carpetaImportacionSet;
             }
         }
-        private ObjectQuery<CarpetaImportacion> _carpetaImportacionSet;
 
 		public ObjectQuery<CarpetaImportacionLinea> EmptyCarpetaImportacionLineaSet
 		{
@@ -899,7 +831,6 @@ namespace MileLio.Entities
 				return _empty_carpetaImportacionLineaSet;
 			}
 		}
-		private ObjectQuery<CarpetaImportacionLinea> _empty_carpetaImportacionLineaSet;
 		
 		public ObjectQuery<CarpetaImportacionLinea> CarpetaImportacionLineaSet
 		{
@@ -912,7 +843,6 @@ namespace MileLio.Entities
 				return _carpetaImportacionLineaSet;
 			}
 		}
-		private ObjectQuery<CarpetaImportacionLinea> _carpetaImportacionLineaSet;
 
 		public ObjectQuery<TipoGastoCarpetaImportacion> EmptyTipoGastoCarpetaImportacionSet
 		{
@@ -925,7 +855,6 @@ namespace MileLio.Entities
 				return _empty_tipoGastoCarpetaImportacionSet;
 			}
 		}
-		private ObjectQuery<TipoGastoCarpetaImportacion> _empty_tipoGastoCarpetaImportacionSet;
 		
 		public ObjectQuery<TipoGastoCarpetaImportacion> TipoGastoCarpetaImportacionSet
 		{
@@ -938,7 +867,6 @@ namespace MileLio.Entities
 				return _tipoGastoCarpetaImportacionSet;
 			}
 		}
-		private ObjectQuery<TipoGastoCarpetaImportacion> _tipoGastoCarpetaImportacionSet;
 
 		public ObjectQuery<ClienteFinalRetail> EmptyClienteFinalRetailSet
         {
@@ -952,7 +880,6 @@ namespace MileLio.Entities
                 return _emptyClienteFinalRetail;
             }
         }
-        private ObjectQuery<ClienteFinalRetail> _emptyClienteFinalRetail;
         
         /// <summary>
         ///   Get all non-Deleted ClienteFinalRetail objects (singular form of 'ClienteFinalesRetail')
@@ -969,7 +896,6 @@ namespace MileLio.Entities
                 return _ClienteFinalRetailSet;
             }
         }
-        private ObjectQuery<ClienteFinalRetail> _ClienteFinalRetailSet;
         
         /// <summary>
         ///   Get all ClienteFinalRetail objects, with Deleted ones, too (singular form of 'ClienteFinalesRetail')
@@ -985,7 +911,6 @@ namespace MileLio.Entities
                 return _BorradosClienteFinalRetail;
             }
         }
-        private ObjectQuery<ClienteFinalRetail> _BorradosClienteFinalRetail;
         
         public ObjectQuery<ClienteFinalRetail> _EmptyClienteFinalRetail
         {
@@ -998,7 +923,6 @@ namespace MileLio.Entities
                 return _EmptyBorradosClienteFinalRetail;
             }
         }
-        private ObjectQuery<ClienteFinalRetail> _EmptyBorradosClienteFinalRetail;
 
         public ObjectQuery<ClienteMayorista> EmptyClienteMayoristaSet
         {
@@ -1012,7 +936,6 @@ namespace MileLio.Entities
                 return _emptyClienteMayorista;
             }
         }
-        private ObjectQuery<ClienteMayorista> _emptyClienteMayorista;
         
     }
 }

@@ -5,7 +5,6 @@ namespace MileLio.Entities
     
     public partial class MileLioEntities : ObjectContext, IContext
     {
-        private System.Data.Objects.ObjectQuery<ConfiguracionMenuPOS> _empty_configuracionMenuPOSSet;
         public System.Data.Objects.ObjectQuery<ConfiguracionMenuPOS> EmptyConfiguracionMenuPOSSet
         {
           get
@@ -18,7 +17,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<ConfiguracionMenuPOS> _configuracionMenuPOSSet;
         public System.Data.Objects.ObjectQuery<ConfiguracionMenuPOS> ConfiguracionMenuPOSSet
         {
           get
@@ -31,9 +29,7 @@ namespace MileLio.Entities
           }
         }
         
-        private ObjectQuery<TipoEmpleado> _tipoEmpleadoSet;
         
-        private ObjectQuery<TipoEmpleado> _empty_tipoEmpleadoSet;
         public System.Data.Objects.ObjectQuery<TipoEmpleado> EmptyTipoEmpleadoSet
         {
           get
@@ -60,7 +56,6 @@ namespace MileLio.Entities
           }
         }
         
-        private ObjectQuery<TipoEmpleado> _All_tipoEmpleadoSet;
         public System.Data.Objects.ObjectQuery<TipoEmpleado> _TipoEmpleadoSet
         {
           get
@@ -73,7 +68,6 @@ namespace MileLio.Entities
           }
         }
         
-        private ObjectQuery<TipoEmpleado> _EmptyAll_tipoEmpleadoSet;
         public System.Data.Objects.ObjectQuery<TipoEmpleado> _EmptyTipoEmpleadoSet
         {
           get
@@ -86,9 +80,7 @@ namespace MileLio.Entities
           }
         }
         
-        private ObjectQuery<TipoFalla> _tipoFallaSet;
         
-        private ObjectQuery<TipoFalla> _empty_tipoFallaSet;
         public System.Data.Objects.ObjectQuery<TipoFalla> EmptyTipoFallaSet
         {
           get
@@ -115,7 +107,6 @@ namespace MileLio.Entities
           }
         }
         
-        private ObjectQuery<TipoFalla> _All_tipoFallaSet;
         public System.Data.Objects.ObjectQuery<TipoFalla> _TipoFallaSet
         {
           get
@@ -128,7 +119,6 @@ namespace MileLio.Entities
           }
         }
         
-        private ObjectQuery<TipoFalla> _EmptyAll_tipoFallaSet;
         public System.Data.Objects.ObjectQuery<TipoFalla> _EmptyTipoFallaSet
         {
           get
@@ -141,7 +131,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<TipoMedioPago> _empty_tipoMedioPagoSet;
         public System.Data.Objects.ObjectQuery<TipoMedioPago> EmptyTipoMedioPagoSet
         {
           get
@@ -155,7 +144,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<TipoMedioPago> _tipoMedioPagoSet;
         public System.Data.Objects.ObjectQuery<TipoMedioPago> TipoMedioPagoSet
         {
           get
@@ -169,7 +157,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<TipoMedioPago> _All_tipoMedioPagoSet;
         public System.Data.Objects.ObjectQuery<TipoMedioPago> _TipoMedioPagoSet
         {
           get
@@ -182,7 +169,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<TipoMedioPago> _EmptyAll_tipoMedioPagoSet;
         public System.Data.Objects.ObjectQuery<TipoMedioPago> _EmptyTipoMedioPagoSet
         {
           get
@@ -195,7 +181,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<TipoMovimientoCaja> _empty_tipoMovimientoCajaSet;
         public System.Data.Objects.ObjectQuery<TipoMovimientoCaja> EmptyTipoMovimientoCajaSet
         {
           get
@@ -209,7 +194,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<TipoMovimientoCaja> _tipoMovimientoCajaSet;
         public System.Data.Objects.ObjectQuery<TipoMovimientoCaja> TipoMovimientoCajaSet
         {
           get
@@ -223,7 +207,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<TipoMovimientoCaja> _All_tipoMovimientoCajaSet;
         public System.Data.Objects.ObjectQuery<TipoMovimientoCaja> _TipoMovimientoCajaSet
         {
           get
@@ -236,7 +219,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<TipoMovimientoCaja> _EmptyAll_tipoMovimientoCajaSet;
         public System.Data.Objects.ObjectQuery<TipoMovimientoCaja> _EmptyTipoMovimientoCajaSet
         {
           get
@@ -249,7 +231,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<TipoMovimientoStock> _empty_tipoMovimientoStockSet;
         public System.Data.Objects.ObjectQuery<TipoMovimientoStock> EmptyTipoMovimientoStockSet
         {
           get
@@ -263,7 +244,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<TipoMovimientoStock> _tipoMovimientoStockSet;
         public System.Data.Objects.ObjectQuery<TipoMovimientoStock> TipoMovimientoStockSet
         {
           get
@@ -277,7 +257,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<TipoMovimientoStock> _All_tipoMovimientoStockSet;
         public System.Data.Objects.ObjectQuery<TipoMovimientoStock> _TipoMovimientoStockSet
         {
           get
@@ -290,7 +269,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<TipoMovimientoStock> _EmptyAll_tipoMovimientoStockSet;
         public System.Data.Objects.ObjectQuery<TipoMovimientoStock> _EmptyTipoMovimientoStockSet
         {
           get
@@ -303,7 +281,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<TipoProducto> _empty_tipoProductoSet;
         public System.Data.Objects.ObjectQuery<TipoProducto> EmptyTipoProductoSet
         {
           get
@@ -317,7 +294,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<TipoProducto> _tipoProductoSet;
         public System.Data.Objects.ObjectQuery<TipoProducto> TipoProductoSet
         {
           get
@@ -331,7 +307,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<TipoProducto> _All_tipoProductoSet;
         public System.Data.Objects.ObjectQuery<TipoProducto> _TipoProductoSet
         {
           get
@@ -344,7 +319,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<TipoProducto> _EmptyAll_tipoProductoSet;
         public System.Data.Objects.ObjectQuery<TipoProducto> _EmptyTipoProductoSet
         {
           get
@@ -357,7 +331,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<Transporte> _empty_transporteSet;
         public System.Data.Objects.ObjectQuery<Transporte> EmptyTransporteSet
         {
           get
@@ -371,7 +344,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<Transporte> _transporteSet;
         public System.Data.Objects.ObjectQuery<Transporte> TransporteSet
         {
           get
@@ -385,7 +357,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<Transporte> _All_transporteSet;
         public System.Data.Objects.ObjectQuery<Transporte> _TransporteSet
         {
           get
@@ -398,7 +369,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<Transporte> _EmptyAll_transporteSet;
         public System.Data.Objects.ObjectQuery<Transporte> _EmptyTransporteSet
         {
           get
@@ -411,7 +381,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<Unidad> _empty_unidadSet;
         public System.Data.Objects.ObjectQuery<Unidad> EmptyUnidadSet
         {
           get
@@ -424,7 +393,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<Unidad> _unidadSet;
         public System.Data.Objects.ObjectQuery<Unidad> UnidadSet
         {
           get
@@ -437,7 +405,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<UnidadFisica> _empty_unidadFisicaSet;
         public System.Data.Objects.ObjectQuery<UnidadFisica> EmptyUnidadFisicaSet
         {
           get
@@ -451,7 +418,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<UnidadFisica> _unidadFisicaSet;
         public System.Data.Objects.ObjectQuery<UnidadFisica> UnidadFisicaSet
         {
           get
@@ -465,7 +431,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<UnidadFisica> _All_unidadFisicaSet;
         public System.Data.Objects.ObjectQuery<UnidadFisica> _UnidadFisicaSet
         {
           get
@@ -478,7 +443,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<UnidadFisica> _EmptyAll_unidadFisicaSet;
         public System.Data.Objects.ObjectQuery<UnidadFisica> _EmptyUnidadFisicaSet
         {
           get
@@ -491,7 +455,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<UnidadGestion> _empty_unidadGestionSet;
         public System.Data.Objects.ObjectQuery<UnidadGestion> EmptyUnidadGestionSet
         {
           get
@@ -504,7 +467,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<UnidadGestion> _unidadGestionSet;
         public System.Data.Objects.ObjectQuery<UnidadGestion> UnidadGestionSet
         {
           get
@@ -517,7 +479,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<Usuario> _empty_usuarioSet;
         public System.Data.Objects.ObjectQuery<Usuario> EmptyUsuarioSet
         {
           get
@@ -531,7 +492,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<Usuario> _usuarioSet;
         public System.Data.Objects.ObjectQuery<Usuario> UsuarioSet
         {
           get
@@ -545,7 +505,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<Usuario> _All_usuarioSet;
         public System.Data.Objects.ObjectQuery<Usuario> _UsuarioSet
         {
           get
@@ -558,7 +517,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<Usuario> _EmptyAll_usuarioSet;
         public System.Data.Objects.ObjectQuery<Usuario> _EmptyUsuarioSet
         {
           get
@@ -571,7 +529,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<UsuarioMinutiae> _empty_usuarioMinutiaeSet;
         public System.Data.Objects.ObjectQuery<UsuarioMinutiae> EmptyUsuarioMinutiaeSet
         {
           get
@@ -584,7 +541,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<UsuarioMinutiae> _usuarioMinutiaeSet;
         public System.Data.Objects.ObjectQuery<UsuarioMinutiae> UsuarioMinutiaeSet
         {
           get
@@ -597,7 +553,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<ValorCategoria> _empty_valorCategoriaSet;
         public System.Data.Objects.ObjectQuery<ValorCategoria> EmptyValorCategoriaSet
         {
           get
@@ -611,7 +566,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<ValorCategoria> _valorCategoriaSet;
         public System.Data.Objects.ObjectQuery<ValorCategoria> ValorCategoriaSet
         {
           get
@@ -625,7 +579,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<ValorCategoria> _All_valorCategoriaSet;
         public System.Data.Objects.ObjectQuery<ValorCategoria> _ValorCategoriaSet
         {
           get
@@ -638,7 +591,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<ValorCategoria> _EmptyAll_valorCategoriaSet;
         public System.Data.Objects.ObjectQuery<ValorCategoria> _EmptyValorCategoriaSet
         {
           get
@@ -651,7 +603,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<VariableNegocio> _empty_variableNegocioSet;
         public System.Data.Objects.ObjectQuery<VariableNegocio> EmptyVariableNegocioSet
         {
           get
@@ -665,7 +616,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<VariableNegocio> _variableNegocioSet;
         public System.Data.Objects.ObjectQuery<VariableNegocio> VariableNegocioSet
         {
           get
@@ -679,7 +629,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<VariableNegocio> _All_variableNegocioSet;
         public System.Data.Objects.ObjectQuery<VariableNegocio> _VariableNegocioSet
         {
           get
@@ -692,7 +641,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<VariableNegocio> _EmptyAll_variableNegocioSet;
         public System.Data.Objects.ObjectQuery<VariableNegocio> _EmptyVariableNegocioSet
         {
           get
@@ -705,7 +653,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<VendedorMayorista> _empty_vendedorMayoristaSet;
         public System.Data.Objects.ObjectQuery<VendedorMayorista> EmptyVendedorMayoristaSet
         {
           get
@@ -719,7 +666,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<VendedorMayorista> _vendedorMayoristaSet;
         public System.Data.Objects.ObjectQuery<VendedorMayorista> VendedorMayoristaSet
         {
           get
@@ -733,7 +679,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<VendedorMayorista> _All_vendedorMayoristaSet;
         public System.Data.Objects.ObjectQuery<VendedorMayorista> _VendedorMayoristaSet
         {
           get
@@ -746,7 +691,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<VendedorMayorista> _EmptyAll_vendedorMayoristaSet;
         public System.Data.Objects.ObjectQuery<VendedorMayorista> _EmptyVendedorMayoristaSet
         {
           get
@@ -759,7 +703,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<Zona> _empty_zonaSet;
         public System.Data.Objects.ObjectQuery<Zona> EmptyZonaSet
         {
           get
@@ -773,7 +716,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<Zona> _zonaSet;
         public System.Data.Objects.ObjectQuery<Zona> ZonaSet
         {
           get
@@ -787,7 +729,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<Zona> _All_zonaSet;
         public System.Data.Objects.ObjectQuery<Zona> _ZonaSet
         {
           get
@@ -800,7 +741,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<Zona> _EmptyAll_zonaSet;
         public System.Data.Objects.ObjectQuery<Zona> _EmptyZonaSet
         {
           get
@@ -813,7 +753,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<ALL_SKU_INFO> _empty_aLL_SKU_INFO;
         public System.Data.Objects.ObjectQuery<ALL_SKU_INFO> EmptyALL_SKU_INFO
         {
           get
@@ -826,7 +765,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<ALL_SKU_INFO> _aLL_SKU_INFO;
         public System.Data.Objects.ObjectQuery<ALL_SKU_INFO> ALL_SKU_INFO
         {
           get
@@ -839,7 +777,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<ALL_SKU_INFO_CON_CATEGORIAS> _empty_aLL_SKU_INFO_CON_CATEGORIAS;
         public System.Data.Objects.ObjectQuery<ALL_SKU_INFO_CON_CATEGORIAS> EmptyALL_SKU_INFO_CON_CATEGORIAS
         {
           get
@@ -852,7 +789,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<ALL_SKU_INFO_CON_CATEGORIAS> _aLL_SKU_INFO_CON_CATEGORIAS;
         public System.Data.Objects.ObjectQuery<ALL_SKU_INFO_CON_CATEGORIAS> ALL_SKU_INFO_CON_CATEGORIAS
         {
           get
@@ -865,7 +801,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<VW_Movimientos_Caja> _empty_vW_Movimientos_Caja;
         public System.Data.Objects.ObjectQuery<VW_Movimientos_Caja> EmptyVW_Movimientos_Caja
         {
           get
@@ -878,7 +813,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<VW_Movimientos_Caja> _vW_Movimientos_Caja;
         public System.Data.Objects.ObjectQuery<VW_Movimientos_Caja> VW_Movimientos_Caja
         {
           get
@@ -891,7 +825,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<Autorizacion> _empty_autorizacion;
         public System.Data.Objects.ObjectQuery<Autorizacion> EmptyAutorizacion
         {
           get
@@ -904,7 +837,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<Autorizacion> _autorizacion;
         public System.Data.Objects.ObjectQuery<Autorizacion> Autorizacion
         {
           get
@@ -917,7 +849,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<DataImportFormat> _empty_dataImportFormatSet;
         public System.Data.Objects.ObjectQuery<DataImportFormat> EmptyDataImportFormatSet
         {
           get
@@ -930,7 +861,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<DataImportFormat> _dataImportFormatSet;
         public System.Data.Objects.ObjectQuery<DataImportFormat> DataImportFormatSet
         {
           get
@@ -943,7 +873,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<ConfiguracionContableEmpresa> _empty_configuracionContableEmpresaSet;
         public System.Data.Objects.ObjectQuery<ConfiguracionContableEmpresa> EmptyConfiguracionContableEmpresaSet
         {
           get
@@ -956,7 +885,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<ConfiguracionContableEmpresa> _configuracionContableEmpresaSet;
         public System.Data.Objects.ObjectQuery<ConfiguracionContableEmpresa> ConfiguracionContableEmpresaSet
         {
           get
@@ -969,7 +897,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<ConfiguracionContableTarjetaCredito> _empty_configuracionContableTarjetaCreditoSet;
         public System.Data.Objects.ObjectQuery<ConfiguracionContableTarjetaCredito> EmptyConfiguracionContableTarjetaCreditoSet
         {
           get
@@ -982,7 +909,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<ConfiguracionContableTarjetaCredito> _configuracionContableTarjetaCreditoSet;
         public System.Data.Objects.ObjectQuery<ConfiguracionContableTarjetaCredito> ConfiguracionContableTarjetaCreditoSet
         {
           get
@@ -995,7 +921,6 @@ namespace MileLio.Entities
           }
         }
         
-        private System.Data.Objects.ObjectQuery<ConfiguracionContableUnidadGestion> _empty_configuracionContableUnidadGestionSet;
         public System.Data.Objects.ObjectQuery<ConfiguracionContableUnidadGestion> EmptyConfiguracionContableUnidadGestionSet
         {
           get

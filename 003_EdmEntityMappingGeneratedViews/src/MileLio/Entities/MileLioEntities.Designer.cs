@@ -4,47 +4,6 @@ namespace MileLio.Entities
     
     public partial class MileLioEntities : global::System.Data.Objects.ObjectContext, IContext
     {
-        #region Constructors
-    
-        /// <summary>
-        /// Inicializa una nueva instancia de la clase MileLioEntities en la base de datos utilizando la cadena de conexión del contexto.
-        /// </summary>
-        public MileLioEntities()
-            : base(ConnectionString, ContainerName)
-        {
-            this.ContextOptions.LazyLoadingEnabled = true;
-            OnContextCreated();
-        }
-    
-        /// <summary>
-        /// Inicializa una nueva instancia de la clase MileLioEntities utilizando la cadena de conexión proporcionada.
-        /// </summary>
-        /// <param name="connectionString">Cadena de conexión en la que se va a basar el contexto.</param>
-        public MileLioEntities(string connectionString)
-            : base(connectionString, ContainerName)
-        {
-            this.ContextOptions.LazyLoadingEnabled = true;
-            OnContextCreated();
-        }
-    
-        /// <summary>
-        /// Inicializa una nueva instancia de la clase MileLioEntities utilizando el objeto EntityConnection proporcionado.
-        /// </summary>
-        /// <param name="connection">Objeto de conexión en el que se va a basar el contexto.</param>
-        public MileLioEntities(global::System.Data.EntityClient.EntityConnection connection)
-            : base(connection, ContainerName)
-        {
-            this.ContextOptions.LazyLoadingEnabled = true;
-            OnContextCreated();
-        }
-            #endregion
-    
-        #region Partial Methods
-        
-        partial void OnContextCreated();
-
-        #endregion
-    
         #region ObjectSet Properties
         /// <summary>
         /// Constante que almacena la cadena de conexi&#243;n para la base de datos a la que est&#225; conectado este contexto. Este valor se almacena en la secci&#243;n Aplicaci&#243;n o Web del archivo de configuraci&#243;n de la aplicaci&#243;n (App.Config o Web.Config).

@@ -10,7 +10,6 @@
 using System.Data.Objects.DataClasses;
 using System.Data.Objects;
 using System.Linq;
-using MileLio.Entities.Entity;
 
 namespace MileLio.Entities
 {

@@ -16,9 +16,7 @@ using System.Data.Objects;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using MileLio.Commons.Entities;
 using MileLio.Commons.Exceptions.Validation;
-using MileLio.Commons.Attributes;
 using MileLio.Commons.Utils;
 using MileLio.Commons.Interfaces;
 

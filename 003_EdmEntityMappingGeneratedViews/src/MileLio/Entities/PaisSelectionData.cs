@@ -1,4 +1,3 @@
-using MileLio.Commons.Extensions;
 using System;
 
 namespace MileLio.Entities

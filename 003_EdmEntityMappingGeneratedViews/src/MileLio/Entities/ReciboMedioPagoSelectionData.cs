@@ -21,8 +21,8 @@ namespace MileLio.Entities
         public bool IsValeMedioPago { get { return this.ValeID >0; } }
         public long ValeID { get; set; }
         public string Descripcion { get { return this.Detalle; } }
-        public bool EsTarjetaCredito { get { return this.TipoMedioPago == TipoMPago.TarjetaCredito; } }
-        public bool EsTarjetaFidelizacion { get { return this.TipoMedioPago == TipoMPago.TarjetaFidelizacion; } }
+        public bool EsTarjetaCredito { get { return this.TipoMedioPago == TipoMPago.TARJETA; } }
+        public bool EsTarjetaFidelizacion { get { return this.TipoMedioPago == TipoMPago.TARJETA_FIDELIZACION; } }
         public decimal ValorCotizacion { get; set; }
         public double? Dato3 { get; set; }
 
@@ -39,7 +39,7 @@ namespace MileLio.Entities
         {
             get
             {
-                if (this.TipoMedioPago == TipoMPago.TarjetaCredito)
+                if (this.TipoMedioPago == TipoMPago.TARJETA)
                     return FacturaMedioPago.GetTipoVoucherTC(this.TarjetaCreditoAutorizacionExterna, this.TarjetaCreditoAutorizacionManual);
                 else return "";
             }

@@ -6,7 +6,6 @@
  * flips the meaning of the name list.
  */
 using MileLio.Commons.Exceptions;
-using MileLio.Commons.Helpers;
 using MileLio.Commons.Interfaces;
 using System;
 using System.Collections;

@@ -9,18 +9,14 @@
        */
       using System;
 using System.Data.Entity;
-using System.Data.Entity.ModelConfiguration.Conventions;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Linq.Expressions;
 using System.Xml.Serialization;
 using MileLio.Commons.Interfaces;
-using MileLio.Commons.Helpers;
 using MileLio.Entities;
 using MileLio.Commons;
 using MileLio.Commons.Exceptions;
-using MileLio.Commons.Mappers;
-using MileLio.Entities.AC.Extended;
 
 namespace MileLio.Entities
 {

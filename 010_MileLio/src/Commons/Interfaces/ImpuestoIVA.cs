@@ -1,4 +1,5 @@
 using System;
+using MileLio.Entities;
 
 namespace MileLio.Commons.Interfaces {
     public class ImpuestoIVA : IImpuesto, IExtension {

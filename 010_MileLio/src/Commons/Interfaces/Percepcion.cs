@@ -30,7 +30,7 @@ namespace MileLio.Commons.Interfaces {
                 var response = GetPercepcionFromTeldanex(request);
                 if (response.R_PIBR.R_PIBR_1 == null || !response.R_PIBR.R_PIBR_1.Any()) {
                     impuestoResult = new ImpuestoResult {
-                        Codigo = CodeResponsePercepcion.TAX_FROM_TELDANEX.ToString()
+                        Codigo = CodeResponsePercepcion.OK.ToString()
                     };
                     return impuestoResult;
                 }
@@ -41,7 +41,7 @@ namespace MileLio.Commons.Interfaces {
                 if (monto_percepcion <= 0 && response.R_PIBR.R_PIBR_1.Any()) throw new Exception("Error al calcular las Percepciones");
 
                 impuestoResult = new ImpuestoResult {
-                    Codigo = CodeResponsePercepcion.TAX_FROM_TELDANEX.ToString(),
+                    Codigo = CodeResponsePercepcion.OK.ToString(),
                     Data = new DataImpuesto {
                         Monto = monto_percepcion,
                         MontoImponible = Convert.ToDecimal(response.R_PIBR.R_Cliente.R_ImporteNeto),
@@ -54,13 +54,13 @@ namespace MileLio.Commons.Interfaces {
 
             } catch (TimeoutException ex) {
                 impuestoResult = new ImpuestoResult {
-                    Codigo = CodeResponsePercepcion.NO_CONNECTION_SERVICE.ToString(),
+                    Codigo = CodeResponsePercepcion.NO_CONNECTION.ToString(),
                     ResultInfo = ex.Message
                 };
 
             } catch (Exception ex) {
                 impuestoResult = new ImpuestoResult {
-                    Codigo = CodeResponsePercepcion.ERROR_TO_GET_TAX.ToString(),
+                    Codigo = CodeResponsePercepcion.ERROR.ToString(),
                     ResultInfo = ex.Message
                 };
             }

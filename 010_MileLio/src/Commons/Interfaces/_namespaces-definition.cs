@@ -3,7 +3,6 @@ namespace MileLio.Commons.Interfaces {
     using MileLio.Common.BL;
     using MileLio.Entities;
     using Newtonsoft.Json;
-    using MileLio.Commons.Enumeradores;
     using MileLio.Commons.Exceptions;
     using System.Timers;
 }

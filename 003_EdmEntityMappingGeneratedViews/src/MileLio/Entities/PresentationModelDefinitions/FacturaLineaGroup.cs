@@ -1,7 +1,5 @@
 using MileLio.Commons.Exceptions;
 using MileLio.Commons.Interfaces;
-using MileLio.Entities.Utility;
-using MileLio.Entities.Utility.FacturaSpecific;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,6 +1,3 @@
-using MileLio.Commons.SecurityDataObjects;
-using MileLio.Commons.Utility;
-using MileLio.Entities.RestorableEntities;
 
 namespace MileLio.Entities.PresentationModelDefinitions
 {

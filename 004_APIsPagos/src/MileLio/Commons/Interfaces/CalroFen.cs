@@ -346,7 +346,7 @@ namespace MileLio.Commons.Interfaces
                 LogData(StringUtils.FormatString("El estado del pago es {0}", result.state));
                 if (result.state == 5)
                 {
-                    e.Result = IdOrden;
+                    e.Result = result?.links?.sale?.href.Split('/')?.LastOrDefault();
                     return;
                 }
                 if (result.state == 3)

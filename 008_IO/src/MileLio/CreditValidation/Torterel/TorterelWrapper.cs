@@ -568,11 +568,11 @@ namespace MileLio.CreditValidation.Torterel
                 String codMilelio = mapeo.CodigoMileLio.Trim();
                 String codExterno = mapeo.CodigoExterno.Trim();
 
-                if (mapeo.Entidad == MapeCodigosSistemaTipoEntidad.TipoTarjeta)
+                if (mapeo.Entidad == MapeCodigosSistemaTipoEntidad.TARJETA_CREDITO)
                 {
                     ExternalCardMapping.Add(codMilelio, codExterno);
                 }
-                else if (mapeo.Entidad == MapeCodigosSistemaTipoEntidad.Moneda)
+                else if (mapeo.Entidad == MapeCodigosSistemaTipoEntidad.MONEDA)
                 {
                     ExternalCurrencyMapping.Add(codMilelio, codExterno);
                 }
@@ -627,7 +627,7 @@ namespace MileLio.CreditValidation.Torterel
 
             if (CardOperationMethod == "EMPTY")
             {
-                throw new BusinessException("Se cancelo el pago", ExceptionType.Info);
+                throw new BusinessException("Se cancelo el pago", ExceptionType.INFORMATION);
             }
 
         }

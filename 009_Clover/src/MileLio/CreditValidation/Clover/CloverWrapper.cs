@@ -189,7 +189,7 @@ namespace MileLio.CreditValidation.Clover
                     bool esValido2 = validatorParams.MileLioMonedaCode.Equals("USD");
                     if (!esValido && !esValido2)
                     {
-                        throw new BusinessException($"Los pagos deben ser en ARS o en USD", ExceptionType.Information);
+                        throw new BusinessException($"Los pagos deben ser en ARS o en USD", ExceptionType.INFORMATION);
                     }
 
                     // Kept in a field so the finally block can show the wait cursor on the same

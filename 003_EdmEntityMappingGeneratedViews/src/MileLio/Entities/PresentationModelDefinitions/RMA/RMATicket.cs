@@ -1,4 +1,3 @@
-using MileLio.Entities.Customizacion.Fenretra;
 using System.Collections.Generic;
 
 namespace MileLio.Entities.PresentationModelDefinitions.RMA

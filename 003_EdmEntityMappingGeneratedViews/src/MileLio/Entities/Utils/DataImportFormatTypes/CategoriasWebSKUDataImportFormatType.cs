@@ -90,7 +90,7 @@ namespace MileLio.Entities.Utils.DataImportFormatTypes
             }
             catch (Exception ex)
             {
-                throw new BusinessException("Error en línea " + lineNumber + "\n" + ex.Message, ExceptionType.BusinessException);
+                throw new BusinessException("Error en línea " + lineNumber + "\n" + ex.Message, ExceptionType.BUSINESS);
             }
         }
 

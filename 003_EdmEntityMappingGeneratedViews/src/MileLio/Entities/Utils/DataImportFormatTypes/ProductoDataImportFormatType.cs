@@ -1,5 +1,4 @@
 using MileLio.Commons.Exceptions;
-using MileLio.Commons.Localization;
 using MileLio.Commons.Utils;
 using MileLio.Entities.PresentationModelDefinitions;
 using MileLio.Entities.Utils.DataImportFormatTypes;

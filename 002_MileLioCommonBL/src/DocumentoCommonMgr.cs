@@ -1,0 +1,104 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using DevExpress.XtraReports.UI;
+using MileLio.Commons.Exceptions;
+using MileLio.Commons.Utils;
+using MileLio.Entities;
+
+namespace MileLio.Common.BL
+{
+    /// <summary>
+    /// Documentos en común: numeración interna por sucursal y tipo de documento, numeración de
+    /// formularios preimpresos, remitos y su impresión.
+    /// </summary>
+    public class DocumentoCommonMgr : BLManager
+    {
+        public DocumentoCommonMgr(MileLioEntities context, Usuario callerUser, Empresa empresa, Sucursal sucursal)
+            : base(context, callerUser, empresa, sucursal) { }
+
+        /// <summary>
+        /// Guarda el remito; uno nuevo sin número toma la serie y el siguiente número del numerador de
+        /// su sucursal y tipo de documento.
+        /// </summary>
+        public void SaveRemito(Remito remito)
+        {
+            if (remito.IDDocumento == 0 && remito.NumeroInterno == null)
+            {
+                long idSucursal = (long)remito.IDSucursal;
+                long idTipoDoc = (long)remito.IDTipoDocumento;
+                SucursalNumeradorDoc numerador = Context.SucursalNumeradorDocSet
+                    .FirstOrDefault(x => x.IDSucursal == idSucursal && x.IDTipoDocumento == idTipoDoc && !x.EsTemporal);
+                if (numerador == null)
+                    throw new BusinessException(StringUtils.FormatString("La sucursal no tiene numerador para el tipo de documento {0}", idTipoDoc), ExceptionType.ConfigFaltante);
+
+                long numero = Convert.ToInt64(numerador.NumeroInt) + 1;
+                numerador.StartTracking();
+                numerador.NumeroInt = numero;
+                Context.ApplyChanges(numerador);
+                remito.SerieInterna = numerador.SerieInt;
+                remito.NumeroInterno = numero;
+            }
+            Context.ApplyChanges(remito);
+        }
+
+        /// <summary>
+        /// Remitos sin factura asociada (de la sucursal de origen indicada, o de todas).
+        /// </summary>
+        public int GetCantidadRemitosNoFacturados(EntityID<Sucursal> idSucursalOrigen = null)
+        {
+            var remitos = Context.EmptyRemitoSet.Where(x => x.IDFactura == null);
+            if (idSucursalOrigen != null)
+                remitos = remitos.Where(x => x.DepositoOrigen.IDSucursal == idSucursalOrigen.ID);
+            return remitos.Count();
+        }
+
+        /// <summary>
+        /// ID de la factura manual ya ingresada con el mismo tipo de documento, serie y número; null si no hay.
+        /// </summary>
+        public long? CheckDocumentoManualExistente(Factura factura)
+        {
+            long idTipoDoc = factura.IDTipoDocumento;
+            string serie = factura.SerieInterna;
+            long? numero = factura.NumeroInterno;
+            long idFactura = factura.IDDocumento;
+            return Context.EmptyFacturaSet
+                .Where(x => x.IDTipoDocumento == idTipoDoc && x.SerieInterna == serie && x.NumeroInterno == numero && x.IDDocumento != idFactura)
+                .Select(x => (long?)x.IDDocumento).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// Siguiente número del formulario preimpreso; con actualizar, queda como el último impreso.
+        /// </summary>
+        public long GetSiguienteNumeroPreimpreso(EntityID<FormularioNumerador> idFormulario, bool soloConsultar, bool actualizar)
+        {
+            FormularioNumerador formulario = Context.EmptyFormularioNumeradorSet.FirstOrDefault(x => x.IDImpresora == idFormulario.ID);
+            if (formulario == null)
+                throw new EntityNotFoundException(typeof(FormularioNumerador), idFormulario.ID);
+
+            long siguiente = Convert.ToInt64(formulario.UltimoNumeroImpreso) + 1;
+            if (actualizar && !soloConsultar)
+            {
+                formulario.StartTracking();
+                formulario.UltimoNumeroImpreso = (int)siguiente;
+                Context.ApplyChanges(formulario);
+            }
+            return siguiente;
+        }
+
+        /// <summary>
+        /// Reporte del documento con el diseño guardado, ya generado.
+        /// </summary>
+        public XtraReport CreateDocumentReport(ReporteLayout layout, Factura factura)
+        {
+            XtraReport report = new XtraReport();
+            using (var stream = new MemoryStream(Encoding.UTF8.GetBytes(layout.Layout ?? "")))
+                report.LoadLayout(stream);
+            report.DataSource = new List<Factura>() { factura };
+            report.CreateDocument();
+            return report;
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+
+namespace MileLio.Entities
+{
+    public class PropiedadProductoLOV
+    {
+        public string Nombre { get; set; }
+        public string ValoresActuales { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+
+namespace MileLio.Entities
+{
+    public class SKUsARecibirSelectionData
+    {
+        public double Cantidad { get; set; }
+        public bool EstadoRemito { get; set; }
+        public DateTime FechaEntrega { get; set; }
+        public DateTime FechaEnvio { get; set; }
+        public DateTime FechaEstimadaArriboRemito { get; set; }
+        public long IDOrdenWEb { get; set; }
+        public long IDRemito { get; set; }
+        public string RemitoDescripcion { get; set; }
+        public string RemitoNumeroInterno { get; set; }
+        public string RemitoSerieInterna { get; set; }
+        public string SKUEmpresa { get; set; }
+        public string SucursalDestinoNombre { get; set; }
+        public string SucursalOrigenNombre { get; set; }
+    }
+}

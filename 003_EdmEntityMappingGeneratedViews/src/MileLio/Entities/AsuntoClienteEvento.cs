@@ -1,0 +1,94 @@
+// AsuntoClienteEvento: entidad del modelo MileLioEntities (tabla Asunto_Cliente_Evento), autoseguimiento como AdelantoSueldo (generada de las vistas de EF).
+namespace MileLio.Entities
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Collections.Specialized;
+    using System.ComponentModel;
+    using System.Runtime.Serialization;
+    using MileLio.Commons.Interfaces;
+    using MileLio.Commons.Utils;
+
+
+    [DataContract(IsReference = true)]
+    public partial class AsuntoClienteEvento : IObjectWithChangeTracker, INotifyPropertyChanged, ISTEntity, ISTAuditableEntity
+    {
+        public long ID { get { return _iDAsuntoClienteEvento; } }
+        public static string StaticIDPropertyName { get { return "IDAsuntoClienteEvento"; } }
+        public string IDPropertyName { get { return "IDAsuntoClienteEvento"; } }
+        public static bool StaticHasOnePropertyID { get { return true; } }
+        public bool HasOnePropertyID { get { return true; } }
+
+        private long _iDAsuntoClienteEvento;
+        [DataMember] public long IDAsuntoClienteEvento { get { return _iDAsuntoClienteEvento; } set { SetKey(ref _iDAsuntoClienteEvento, value, "IDAsuntoClienteEvento"); } }
+        private long _iDUsuario;
+        [DataMember] public long IDUsuario { get { return _iDUsuario; } set { if (_iDUsuario != value) { ChangeTracker.RecordOriginalValue("IDUsuario", _iDUsuario); if (!IsDeserializing && Usuario != null && Usuario.IDUsuario != value) Usuario = null; _iDUsuario = value; OnPropertyChanged("IDUsuario"); } } }
+        private long _iDAsuntoCliente;
+        [DataMember] public long IDAsuntoCliente { get { return _iDAsuntoCliente; } set { if (_iDAsuntoCliente != value) { ChangeTracker.RecordOriginalValue("IDAsuntoCliente", _iDAsuntoCliente); if (!IsDeserializing && AsuntoCliente != null && AsuntoCliente.IDAsuntoCliente != value) AsuntoCliente = null; _iDAsuntoCliente = value; OnPropertyChanged("IDAsuntoCliente"); } } }
+        private long _usrCreacion;
+        [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
+        private DateTime _fechaCreacion;
+        [DataMember] public DateTime FechaCreacion { get { return _fechaCreacion; } set { SetProperty(ref _fechaCreacion, value, "FechaCreacion"); } }
+        private long? _usrModificacion;
+        [DataMember] public long? UsrModificacion { get { return _usrModificacion; } set { SetProperty(ref _usrModificacion, value, "UsrModificacion"); } }
+        private DateTime? _fechaModificacion;
+        [DataMember] public DateTime? FechaModificacion { get { return _fechaModificacion; } set { SetProperty(ref _fechaModificacion, value, "FechaModificacion"); } }
+        private byte[] _rowVersion;
+        [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
+        private AsuntoCliente _asuntoCliente;
+        [DataMember] public AsuntoCliente AsuntoCliente { get { return _asuntoCliente; } set { if (!ReferenceEquals(_asuntoCliente, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _asuntoCliente; _asuntoCliente = value; if (!ChangeTracker.ManualPropertySet) { FixupAsuntoCliente(previousValue); OnNavigationPropertyChanged("AsuntoCliente"); } } } }
+        private Usuario _usuario;
+        [DataMember] public Usuario Usuario { get { return _usuario; } set { if (!ReferenceEquals(_usuario, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _usuario; _usuario = value; if (!ChangeTracker.ManualPropertySet) { FixupUsuario(previousValue); OnNavigationPropertyChanged("Usuario"); } } } }
+
+        protected virtual void OnPropertyChanged(String propertyName)
+        {
+            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
+            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+        }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName)
+        {
+            if (EqualityComparer<T>.Default.Equals(field, value)) return;
+            ChangeTracker.RecordOriginalValue(propertyName, field);
+            field = value;
+            OnPropertyChanged(propertyName);
+        }
+        protected void SetKey<T>(ref T field, T value, string propertyName)
+        {
+            if (EqualityComparer<T>.Default.Equals(field, value)) return;
+            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
+            field = value;
+            OnPropertyChanged(propertyName);
+        }
+        event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
+        private event PropertyChangedEventHandler _propertyChanged;
+        private ObjectChangeTracker _changeTracker;
+        [DataMember]
+        public ObjectChangeTracker ChangeTracker
+        {
+            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
+        }
+        private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
+        protected bool IsDeserializing { get; private set; }
+        [OnDeserializing] public void OnDeserializingMethod(StreamingContext context) { IsDeserializing = true; }
+        [OnDeserialized] public void OnDeserializedMethod(StreamingContext context) { IsDeserializing = false; ChangeTracker.ChangeTrackingEnabled = true; }
+        public virtual void Validate() { }
+        public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
+        public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
+        public override bool Equals(object o) { return this.IsEntityEqual(o); }
+        protected virtual void ClearNavigationProperties() { AsuntoCliente = null; Usuario = null; }
+        private void FixupAsuntoCliente(AsuntoCliente previousValue)
+        {
+            if (IsDeserializing) return;
+            if (AsuntoCliente != null) { if (IDAsuntoCliente != AsuntoCliente.IDAsuntoCliente) IDAsuntoCliente = AsuntoCliente.IDAsuntoCliente; }
+            this.RecordReferenceChange("AsuntoCliente", previousValue, AsuntoCliente);
+        }
+        private void FixupUsuario(Usuario previousValue)
+        {
+            if (IsDeserializing) return;
+            if (Usuario != null) { if (IDUsuario != Usuario.IDUsuario) IDUsuario = Usuario.IDUsuario; }
+            this.RecordReferenceChange("Usuario", previousValue, Usuario);
+        }
+    }
+}

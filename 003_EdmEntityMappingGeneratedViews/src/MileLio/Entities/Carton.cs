@@ -1,0 +1,105 @@
+// Carton: entidad del modelo MileLioEntities (tabla Carton), autoseguimiento como AdelantoSueldo (generada de las vistas de EF).
+namespace MileLio.Entities
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Collections.Specialized;
+    using System.ComponentModel;
+    using System.Runtime.Serialization;
+    using MileLio.Commons.Interfaces;
+    using MileLio.Commons.Utils;
+
+
+    [DataContract(IsReference = true)]
+    public partial class Carton : IObjectWithChangeTracker, INotifyPropertyChanged, ISTEntity, ISTAuditableEntity
+    {
+        public long ID { get { return _iDCarton; } }
+        public static string StaticIDPropertyName { get { return "IDCarton"; } }
+        public string IDPropertyName { get { return "IDCarton"; } }
+        public static bool StaticHasOnePropertyID { get { return true; } }
+        public bool HasOnePropertyID { get { return true; } }
+
+        private long _iDCarton;
+        [DataMember] public long IDCarton { get { return _iDCarton; } set { SetKey(ref _iDCarton, value, "IDCarton"); } }
+        private long? _iDRemito;
+        [DataMember] public long? IDRemito { get { return _iDRemito; } set { if (_iDRemito != value) { ChangeTracker.RecordOriginalValue("IDRemito", _iDRemito); if (!IsDeserializing && Remito != null && Remito.IDDocumento != value) Remito = null; _iDRemito = value; OnPropertyChanged("IDRemito"); } } }
+        private long _iDDepositoUbicacion;
+        [DataMember] public long IDDepositoUbicacion { get { return _iDDepositoUbicacion; } set { if (_iDDepositoUbicacion != value) { ChangeTracker.RecordOriginalValue("IDDepositoUbicacion", _iDDepositoUbicacion); if (!IsDeserializing && DepositoUbicacion != null && DepositoUbicacion.IDDepositoUbicacion != value) DepositoUbicacion = null; _iDDepositoUbicacion = value; OnPropertyChanged("IDDepositoUbicacion"); } } }
+        private long _iDTipoCarton;
+        [DataMember] public long IDTipoCarton { get { return _iDTipoCarton; } set { if (_iDTipoCarton != value) { ChangeTracker.RecordOriginalValue("IDTipoCarton", _iDTipoCarton); if (!IsDeserializing && TipoCarton != null && TipoCarton.IDTipoCarton != value) TipoCarton = null; _iDTipoCarton = value; OnPropertyChanged("IDTipoCarton"); } } }
+        private long _usrCreacion;
+        [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
+        private DateTime _fechaCreacion;
+        [DataMember] public DateTime FechaCreacion { get { return _fechaCreacion; } set { SetProperty(ref _fechaCreacion, value, "FechaCreacion"); } }
+        private long? _usrModificacion;
+        [DataMember] public long? UsrModificacion { get { return _usrModificacion; } set { SetProperty(ref _usrModificacion, value, "UsrModificacion"); } }
+        private DateTime? _fechaModificacion;
+        [DataMember] public DateTime? FechaModificacion { get { return _fechaModificacion; } set { SetProperty(ref _fechaModificacion, value, "FechaModificacion"); } }
+        private byte[] _rowVersion;
+        [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
+        private DepositoUbicacion _depositoUbicacion;
+        [DataMember] public DepositoUbicacion DepositoUbicacion { get { return _depositoUbicacion; } set { if (!ReferenceEquals(_depositoUbicacion, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _depositoUbicacion; _depositoUbicacion = value; if (!ChangeTracker.ManualPropertySet) { FixupDepositoUbicacion(previousValue); OnNavigationPropertyChanged("DepositoUbicacion"); } } } }
+        private Remito _remito;
+        [DataMember] public Remito Remito { get { return _remito; } set { if (!ReferenceEquals(_remito, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _remito; _remito = value; if (!ChangeTracker.ManualPropertySet) { FixupRemito(previousValue); OnNavigationPropertyChanged("Remito"); } } } }
+        private TipoCarton _tipoCarton;
+        [DataMember] public TipoCarton TipoCarton { get { return _tipoCarton; } set { if (!ReferenceEquals(_tipoCarton, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tipoCarton; _tipoCarton = value; if (!ChangeTracker.ManualPropertySet) { FixupTipoCarton(previousValue); OnNavigationPropertyChanged("TipoCarton"); } } } }
+
+        protected virtual void OnPropertyChanged(String propertyName)
+        {
+            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
+            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+        }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName)
+        {
+            if (EqualityComparer<T>.Default.Equals(field, value)) return;
+            ChangeTracker.RecordOriginalValue(propertyName, field);
+            field = value;
+            OnPropertyChanged(propertyName);
+        }
+        protected void SetKey<T>(ref T field, T value, string propertyName)
+        {
+            if (EqualityComparer<T>.Default.Equals(field, value)) return;
+            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
+            field = value;
+            OnPropertyChanged(propertyName);
+        }
+        event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
+        private event PropertyChangedEventHandler _propertyChanged;
+        private ObjectChangeTracker _changeTracker;
+        [DataMember]
+        public ObjectChangeTracker ChangeTracker
+        {
+            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
+        }
+        private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
+        protected bool IsDeserializing { get; private set; }
+        [OnDeserializing] public void OnDeserializingMethod(StreamingContext context) { IsDeserializing = true; }
+        [OnDeserialized] public void OnDeserializedMethod(StreamingContext context) { IsDeserializing = false; ChangeTracker.ChangeTrackingEnabled = true; }
+        public virtual void Validate() { }
+        public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
+        public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
+        public override bool Equals(object o) { return this.IsEntityEqual(o); }
+        protected virtual void ClearNavigationProperties() { DepositoUbicacion = null; Remito = null; TipoCarton = null; }
+        private void FixupDepositoUbicacion(DepositoUbicacion previousValue)
+        {
+            if (IsDeserializing) return;
+            if (DepositoUbicacion != null) { if (IDDepositoUbicacion != DepositoUbicacion.IDDepositoUbicacion) IDDepositoUbicacion = DepositoUbicacion.IDDepositoUbicacion; }
+            this.RecordReferenceChange("DepositoUbicacion", previousValue, DepositoUbicacion);
+        }
+        private void FixupRemito(Remito previousValue)
+        {
+            if (IsDeserializing) return;
+            if (Remito != null) { if (IDRemito != Remito.IDDocumento) IDRemito = Remito.IDDocumento; }
+            else if (IDRemito != null) IDRemito = null;
+            this.RecordReferenceChange("Remito", previousValue, Remito);
+        }
+        private void FixupTipoCarton(TipoCarton previousValue)
+        {
+            if (IsDeserializing) return;
+            if (TipoCarton != null) { if (IDTipoCarton != TipoCarton.IDTipoCarton) IDTipoCarton = TipoCarton.IDTipoCarton; }
+            this.RecordReferenceChange("TipoCarton", previousValue, TipoCarton);
+        }
+    }
+}

@@ -1,0 +1,96 @@
+// ConversionUnidad: entidad del modelo MileLioEntities (tabla Conversion_Unidad), autoseguimiento como AdelantoSueldo (generada de las vistas de EF).
+namespace MileLio.Entities
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Collections.Specialized;
+    using System.ComponentModel;
+    using System.Runtime.Serialization;
+    using MileLio.Commons.Interfaces;
+    using MileLio.Commons.Utils;
+
+
+    [DataContract(IsReference = true)]
+    public partial class ConversionUnidad : IObjectWithChangeTracker, INotifyPropertyChanged, ISTEntity, ISTAuditableEntity
+    {
+        public long ID { get { return _iDConversionUnidad; } }
+        public static string StaticIDPropertyName { get { return "IDConversionUnidad"; } }
+        public string IDPropertyName { get { return "IDConversionUnidad"; } }
+        public static bool StaticHasOnePropertyID { get { return true; } }
+        public bool HasOnePropertyID { get { return true; } }
+
+        private long _iDConversionUnidad;
+        [DataMember] public long IDConversionUnidad { get { return _iDConversionUnidad; } set { SetKey(ref _iDConversionUnidad, value, "IDConversionUnidad"); } }
+        private long _iDUnidadOrigen;
+        [DataMember] public long IDUnidadOrigen { get { return _iDUnidadOrigen; } set { if (_iDUnidadOrigen != value) { ChangeTracker.RecordOriginalValue("IDUnidadOrigen", _iDUnidadOrigen); if (!IsDeserializing && UnidadOrigen != null && UnidadOrigen.IDUnidad != value) UnidadOrigen = null; _iDUnidadOrigen = value; OnPropertyChanged("IDUnidadOrigen"); } } }
+        private long _iDUnidadDestino;
+        [DataMember] public long IDUnidadDestino { get { return _iDUnidadDestino; } set { if (_iDUnidadDestino != value) { ChangeTracker.RecordOriginalValue("IDUnidadDestino", _iDUnidadDestino); if (!IsDeserializing && UnidadDestino != null && UnidadDestino.IDUnidad != value) UnidadDestino = null; _iDUnidadDestino = value; OnPropertyChanged("IDUnidadDestino"); } } }
+        private int _conversion;
+        [DataMember] public int Conversion { get { return _conversion; } set { SetProperty(ref _conversion, value, "Conversion"); } }
+        private long _usrCreacion;
+        [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
+        private DateTime _fechaCreacion;
+        [DataMember] public DateTime FechaCreacion { get { return _fechaCreacion; } set { SetProperty(ref _fechaCreacion, value, "FechaCreacion"); } }
+        private long? _usrModificacion;
+        [DataMember] public long? UsrModificacion { get { return _usrModificacion; } set { SetProperty(ref _usrModificacion, value, "UsrModificacion"); } }
+        private DateTime? _fechaModificacion;
+        [DataMember] public DateTime? FechaModificacion { get { return _fechaModificacion; } set { SetProperty(ref _fechaModificacion, value, "FechaModificacion"); } }
+        private byte[] _rowVersion;
+        [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
+        private Unidad _unidadDestino;
+        [DataMember] public Unidad UnidadDestino { get { return _unidadDestino; } set { if (!ReferenceEquals(_unidadDestino, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _unidadDestino; _unidadDestino = value; if (!ChangeTracker.ManualPropertySet) { FixupUnidadDestino(previousValue); OnNavigationPropertyChanged("UnidadDestino"); } } } }
+        private Unidad _unidadOrigen;
+        [DataMember] public Unidad UnidadOrigen { get { return _unidadOrigen; } set { if (!ReferenceEquals(_unidadOrigen, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _unidadOrigen; _unidadOrigen = value; if (!ChangeTracker.ManualPropertySet) { FixupUnidadOrigen(previousValue); OnNavigationPropertyChanged("UnidadOrigen"); } } } }
+
+        protected virtual void OnPropertyChanged(String propertyName)
+        {
+            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
+            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+        }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName)
+        {
+            if (EqualityComparer<T>.Default.Equals(field, value)) return;
+            ChangeTracker.RecordOriginalValue(propertyName, field);
+            field = value;
+            OnPropertyChanged(propertyName);
+        }
+        protected void SetKey<T>(ref T field, T value, string propertyName)
+        {
+            if (EqualityComparer<T>.Default.Equals(field, value)) return;
+            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
+            field = value;
+            OnPropertyChanged(propertyName);
+        }
+        event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
+        private event PropertyChangedEventHandler _propertyChanged;
+        private ObjectChangeTracker _changeTracker;
+        [DataMember]
+        public ObjectChangeTracker ChangeTracker
+        {
+            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
+        }
+        private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
+        protected bool IsDeserializing { get; private set; }
+        [OnDeserializing] public void OnDeserializingMethod(StreamingContext context) { IsDeserializing = true; }
+        [OnDeserialized] public void OnDeserializedMethod(StreamingContext context) { IsDeserializing = false; ChangeTracker.ChangeTrackingEnabled = true; }
+        public virtual void Validate() { }
+        public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
+        public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
+        public override bool Equals(object o) { return this.IsEntityEqual(o); }
+        protected virtual void ClearNavigationProperties() { UnidadDestino = null; UnidadOrigen = null; }
+        private void FixupUnidadDestino(Unidad previousValue)
+        {
+            if (IsDeserializing) return;
+            if (UnidadDestino != null) { if (IDUnidadDestino != UnidadDestino.IDUnidad) IDUnidadDestino = UnidadDestino.IDUnidad; }
+            this.RecordReferenceChange("UnidadDestino", previousValue, UnidadDestino);
+        }
+        private void FixupUnidadOrigen(Unidad previousValue)
+        {
+            if (IsDeserializing) return;
+            if (UnidadOrigen != null) { if (IDUnidadOrigen != UnidadOrigen.IDUnidad) IDUnidadOrigen = UnidadOrigen.IDUnidad; }
+            this.RecordReferenceChange("UnidadOrigen", previousValue, UnidadOrigen);
+        }
+    }
+}

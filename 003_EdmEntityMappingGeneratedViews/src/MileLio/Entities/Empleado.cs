@@ -1,0 +1,71 @@
+// Empleado: entidad del modelo MileLioEntities (tabla Empleado, hereda de ClienteRetail), autoseguimiento como AdelantoSueldo (generada de las vistas de EF).
+namespace MileLio.Entities
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Collections.Specialized;
+    using System.ComponentModel;
+    using System.Runtime.Serialization;
+    using MileLio.Commons.Interfaces;
+    using MileLio.Commons.Utils;
+
+
+    [DataContract(IsReference = true)]
+    public partial class Empleado : ClienteRetail
+    {
+
+        private long _numeroEmpleado;
+        [DataMember] public long NumeroEmpleado { get { return _numeroEmpleado; } set { SetProperty(ref _numeroEmpleado, value, "NumeroEmpleado"); } }
+        private decimal _montoRestanteMes;
+        [DataMember] public decimal MontoRestanteMes { get { return _montoRestanteMes; } set { SetProperty(ref _montoRestanteMes, value, "MontoRestanteMes"); } }
+        private string _unidadesRestantesMes;
+        [DataMember] public string UnidadesRestantesMes { get { return _unidadesRestantesMes; } set { SetProperty(ref _unidadesRestantesMes, value, "UnidadesRestantesMes"); } }
+        private long _iDTipoEmpleado;
+        [DataMember] public long IDTipoEmpleado { get { return _iDTipoEmpleado; } set { if (_iDTipoEmpleado != value) { ChangeTracker.RecordOriginalValue("IDTipoEmpleado", _iDTipoEmpleado); if (!IsDeserializing && TipoEmpleado != null && TipoEmpleado.IDTipoEmpleado != value) TipoEmpleado = null; _iDTipoEmpleado = value; OnPropertyChanged("IDTipoEmpleado"); } } }
+        private TipoEmpleado _tipoEmpleado;
+        [DataMember] public TipoEmpleado TipoEmpleado { get { return _tipoEmpleado; } set { if (!ReferenceEquals(_tipoEmpleado, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tipoEmpleado; _tipoEmpleado = value; if (!ChangeTracker.ManualPropertySet) { FixupTipoEmpleado(previousValue); OnNavigationPropertyChanged("TipoEmpleado"); } } } }
+        private Usuario _user;
+        [DataMember] public Usuario User { get { return _user; } set { if (!ReferenceEquals(_user, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _user; _user = value; if (!ChangeTracker.ManualPropertySet) { FixupUser(previousValue); OnNavigationPropertyChanged("User"); } } } }
+        private VendedorMayorista _vendedor;
+        [DataMember] public VendedorMayorista Vendedor { get { return _vendedor; } set { if (!ReferenceEquals(_vendedor, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _vendedor; _vendedor = value; if (!ChangeTracker.ManualPropertySet) { FixupVendedor(previousValue); OnNavigationPropertyChanged("Vendedor"); } } } }
+        private TrackableCollection<Area> _areas;
+        [DataMember] public TrackableCollection<Area> Areas
+        {
+            get { if (_areas == null) { _areas = new TrackableCollection<Area>(); _areas.CollectionChanged += FixupAreas; } return _areas; }
+            set { if (!ReferenceEquals(_areas, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_areas != null) _areas.CollectionChanged -= FixupAreas; _areas = value; if (_areas != null) _areas.CollectionChanged += FixupAreas; OnNavigationPropertyChanged("Areas"); } }
+        }
+        protected override void ClearNavigationProperties() { base.ClearNavigationProperties(); TipoEmpleado = null; User = null; Vendedor = null; Areas.Clear(); }
+        private void FixupTipoEmpleado(TipoEmpleado previousValue)
+        {
+            if (IsDeserializing) return;
+            if (TipoEmpleado != null) { if (IDTipoEmpleado != TipoEmpleado.IDTipoEmpleado) IDTipoEmpleado = TipoEmpleado.IDTipoEmpleado; }
+            this.RecordReferenceChange("TipoEmpleado", previousValue, TipoEmpleado);
+        }
+        private void FixupUser(Usuario previousValue)
+        {
+            if (IsDeserializing) return;
+            if (previousValue != null && ReferenceEquals(previousValue.Empleado, this)) previousValue.Empleado = null;
+            if (User != null) { User.Empleado = this; }
+            this.RecordReferenceChange("User", previousValue, User);
+        }
+        private void FixupVendedor(VendedorMayorista previousValue)
+        {
+            if (IsDeserializing) return;
+            if (previousValue != null && ReferenceEquals(previousValue.Empleado, this)) previousValue.Empleado = null;
+            if (Vendedor != null) { Vendedor.Empleado = this; }
+            this.RecordReferenceChange("Vendedor", previousValue, Vendedor);
+        }
+        private void FixupAreas(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing) return;
+            if (e.NewItems != null) foreach (Area item in e.NewItems)
+            {
+                if (ChangeTracker.ChangeTrackingEnabled) { if (!item.ChangeTracker.ChangeTrackingEnabled) item.StartTracking(); ChangeTracker.RecordAdditionToCollectionProperties("Areas", item); }
+            }
+            if (e.OldItems != null) foreach (Area item in e.OldItems)
+            {
+                if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("Areas", item);
+            }
+        }
+    }
+}

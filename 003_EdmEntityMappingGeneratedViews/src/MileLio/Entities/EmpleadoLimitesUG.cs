@@ -1,0 +1,99 @@
+// EmpleadoLimitesUG: entidad del modelo MileLioEntities (tabla EMPLEADO_LIMITES_UG), autoseguimiento como AdelantoSueldo (generada de las vistas de EF).
+namespace MileLio.Entities
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Collections.Specialized;
+    using System.ComponentModel;
+    using System.Runtime.Serialization;
+    using MileLio.Commons.Interfaces;
+    using MileLio.Commons.Utils;
+
+
+    [DataContract(IsReference = true)]
+    public partial class EmpleadoLimitesUG : IObjectWithChangeTracker, INotifyPropertyChanged, ISTEntity, ISTAuditableEntity
+    {
+        public long ID { get { return _iDEmpleadoLimitesUG; } }
+        public static string StaticIDPropertyName { get { return "IDEmpleadoLimitesUG"; } }
+        public string IDPropertyName { get { return "IDEmpleadoLimitesUG"; } }
+        public static bool StaticHasOnePropertyID { get { return true; } }
+        public bool HasOnePropertyID { get { return true; } }
+
+        private long _iDEmpleadoLimitesUG;
+        [DataMember] public long IDEmpleadoLimitesUG { get { return _iDEmpleadoLimitesUG; } set { SetKey(ref _iDEmpleadoLimitesUG, value, "IDEmpleadoLimitesUG"); } }
+        private long _iDEmpleado;
+        [DataMember] public long IDEmpleado { get { return _iDEmpleado; } set { if (_iDEmpleado != value) { ChangeTracker.RecordOriginalValue("IDEmpleado", _iDEmpleado); if (!IsDeserializing && Empleado != null && Empleado.IDCliente != value) Empleado = null; _iDEmpleado = value; OnPropertyChanged("IDEmpleado"); } } }
+        private long? _iDUnidadGestion;
+        [DataMember] public long? IDUnidadGestion { get { return _iDUnidadGestion; } set { if (_iDUnidadGestion != value) { ChangeTracker.RecordOriginalValue("IDUnidadGestion", _iDUnidadGestion); if (!IsDeserializing && UnidadGestion != null && UnidadGestion.IDUnidadGestion != value) UnidadGestion = null; _iDUnidadGestion = value; OnPropertyChanged("IDUnidadGestion"); } } }
+        private decimal _limiteMesUnidades;
+        [DataMember] public decimal LimiteMesUnidades { get { return _limiteMesUnidades; } set { SetProperty(ref _limiteMesUnidades, value, "LimiteMesUnidades"); } }
+        private string _unidadesRestantesMes;
+        [DataMember] public string UnidadesRestantesMes { get { return _unidadesRestantesMes; } set { SetProperty(ref _unidadesRestantesMes, value, "UnidadesRestantesMes"); } }
+        private long _usrCreacion;
+        [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
+        private DateTime _fechaCreacion;
+        [DataMember] public DateTime FechaCreacion { get { return _fechaCreacion; } set { SetProperty(ref _fechaCreacion, value, "FechaCreacion"); } }
+        private long? _usrModificacion;
+        [DataMember] public long? UsrModificacion { get { return _usrModificacion; } set { SetProperty(ref _usrModificacion, value, "UsrModificacion"); } }
+        private DateTime? _fechaModificacion;
+        [DataMember] public DateTime? FechaModificacion { get { return _fechaModificacion; } set { SetProperty(ref _fechaModificacion, value, "FechaModificacion"); } }
+        private byte[] _rowVersion;
+        [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
+        private Empleado _empleado;
+        [DataMember] public Empleado Empleado { get { return _empleado; } set { if (!ReferenceEquals(_empleado, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _empleado; _empleado = value; if (!ChangeTracker.ManualPropertySet) { FixupEmpleado(previousValue); OnNavigationPropertyChanged("Empleado"); } } } }
+        private UnidadGestion _unidadGestion;
+        [DataMember] public UnidadGestion UnidadGestion { get { return _unidadGestion; } set { if (!ReferenceEquals(_unidadGestion, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _unidadGestion; _unidadGestion = value; if (!ChangeTracker.ManualPropertySet) { FixupUnidadGestion(previousValue); OnNavigationPropertyChanged("UnidadGestion"); } } } }
+
+        protected virtual void OnPropertyChanged(String propertyName)
+        {
+            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
+            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+        }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName)
+        {
+            if (EqualityComparer<T>.Default.Equals(field, value)) return;
+            ChangeTracker.RecordOriginalValue(propertyName, field);
+            field = value;
+            OnPropertyChanged(propertyName);
+        }
+        protected void SetKey<T>(ref T field, T value, string propertyName)
+        {
+            if (EqualityComparer<T>.Default.Equals(field, value)) return;
+            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
+            field = value;
+            OnPropertyChanged(propertyName);
+        }
+        event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
+        private event PropertyChangedEventHandler _propertyChanged;
+        private ObjectChangeTracker _changeTracker;
+        [DataMember]
+        public ObjectChangeTracker ChangeTracker
+        {
+            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
+        }
+        private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
+        protected bool IsDeserializing { get; private set; }
+        [OnDeserializing] public void OnDeserializingMethod(StreamingContext context) { IsDeserializing = true; }
+        [OnDeserialized] public void OnDeserializedMethod(StreamingContext context) { IsDeserializing = false; ChangeTracker.ChangeTrackingEnabled = true; }
+        public virtual void Validate() { }
+        public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
+        public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
+        public override bool Equals(object o) { return this.IsEntityEqual(o); }
+        protected virtual void ClearNavigationProperties() { Empleado = null; UnidadGestion = null; }
+        private void FixupEmpleado(Empleado previousValue)
+        {
+            if (IsDeserializing) return;
+            if (Empleado != null) { if (IDEmpleado != Empleado.IDCliente) IDEmpleado = Empleado.IDCliente; }
+            this.RecordReferenceChange("Empleado", previousValue, Empleado);
+        }
+        private void FixupUnidadGestion(UnidadGestion previousValue)
+        {
+            if (IsDeserializing) return;
+            if (UnidadGestion != null) { if (IDUnidadGestion != UnidadGestion.IDUnidadGestion) IDUnidadGestion = UnidadGestion.IDUnidadGestion; }
+            else if (IDUnidadGestion != null) IDUnidadGestion = null;
+            this.RecordReferenceChange("UnidadGestion", previousValue, UnidadGestion);
+        }
+    }
+}

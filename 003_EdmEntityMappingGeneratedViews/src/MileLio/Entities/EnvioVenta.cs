@@ -1,0 +1,100 @@
+// EnvioVenta: entidad del modelo MileLioEntities (tabla Envio_Venta), autoseguimiento como AdelantoSueldo (generada de las vistas de EF).
+namespace MileLio.Entities
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Collections.Specialized;
+    using System.ComponentModel;
+    using System.Runtime.Serialization;
+    using MileLio.Commons.Interfaces;
+    using MileLio.Commons.Utils;
+
+
+    [DataContract(IsReference = true)]
+    public partial class EnvioVenta : IObjectWithChangeTracker, INotifyPropertyChanged, ISTEntity, ISTAuditableEntity
+    {
+        public long ID { get { return _iDEnvio; } }
+        public static string StaticIDPropertyName { get { return "IDEnvio"; } }
+        public string IDPropertyName { get { return "IDEnvio"; } }
+        public static bool StaticHasOnePropertyID { get { return true; } }
+        public bool HasOnePropertyID { get { return true; } }
+
+        private long _iDEnvio;
+        [DataMember] public long IDEnvio { get { return _iDEnvio; } set { SetKey(ref _iDEnvio, value, "IDEnvio"); } }
+        private DateTime? _estimadoEntrega;
+        [DataMember] public DateTime? EstimadoEntrega { get { return _estimadoEntrega; } set { SetProperty(ref _estimadoEntrega, value, "EstimadoEntrega"); } }
+        private DateTime _fecha;
+        [DataMember] public DateTime Fecha { get { return _fecha; } set { SetProperty(ref _fecha, value, "Fecha"); } }
+        private string _notas;
+        [DataMember] public string Notas { get { return _notas; } set { SetProperty(ref _notas, value, "Notas"); } }
+        private long _iDDireccionEnvio;
+        [DataMember] public long IDDireccionEnvio { get { return _iDDireccionEnvio; } set { if (_iDDireccionEnvio != value) { ChangeTracker.RecordOriginalValue("IDDireccionEnvio", _iDDireccionEnvio); if (!IsDeserializing && DireccionEnvio != null && DireccionEnvio.IDDireccion != value) DireccionEnvio = null; _iDDireccionEnvio = value; OnPropertyChanged("IDDireccionEnvio"); } } }
+        private long _iDDireccionFacturacion;
+        [DataMember] public long IDDireccionFacturacion { get { return _iDDireccionFacturacion; } set { if (_iDDireccionFacturacion != value) { ChangeTracker.RecordOriginalValue("IDDireccionFacturacion", _iDDireccionFacturacion); if (!IsDeserializing && DireccionFacturacion != null && DireccionFacturacion.IDDireccion != value) DireccionFacturacion = null; _iDDireccionFacturacion = value; OnPropertyChanged("IDDireccionFacturacion"); } } }
+        private long _usrCreacion;
+        [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
+        private DateTime _fechaCreacion;
+        [DataMember] public DateTime FechaCreacion { get { return _fechaCreacion; } set { SetProperty(ref _fechaCreacion, value, "FechaCreacion"); } }
+        private long? _usrModificacion;
+        [DataMember] public long? UsrModificacion { get { return _usrModificacion; } set { SetProperty(ref _usrModificacion, value, "UsrModificacion"); } }
+        private DateTime? _fechaModificacion;
+        [DataMember] public DateTime? FechaModificacion { get { return _fechaModificacion; } set { SetProperty(ref _fechaModificacion, value, "FechaModificacion"); } }
+        private byte[] _rowVersion;
+        [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
+        private Direccion _direccionEnvio;
+        [DataMember] public Direccion DireccionEnvio { get { return _direccionEnvio; } set { if (!ReferenceEquals(_direccionEnvio, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _direccionEnvio; _direccionEnvio = value; if (!ChangeTracker.ManualPropertySet) { FixupDireccionEnvio(previousValue); OnNavigationPropertyChanged("DireccionEnvio"); } } } }
+        private Direccion _direccionFacturacion;
+        [DataMember] public Direccion DireccionFacturacion { get { return _direccionFacturacion; } set { if (!ReferenceEquals(_direccionFacturacion, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _direccionFacturacion; _direccionFacturacion = value; if (!ChangeTracker.ManualPropertySet) { FixupDireccionFacturacion(previousValue); OnNavigationPropertyChanged("DireccionFacturacion"); } } } }
+
+        protected virtual void OnPropertyChanged(String propertyName)
+        {
+            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
+            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+        }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName)
+        {
+            if (EqualityComparer<T>.Default.Equals(field, value)) return;
+            ChangeTracker.RecordOriginalValue(propertyName, field);
+            field = value;
+            OnPropertyChanged(propertyName);
+        }
+        protected void SetKey<T>(ref T field, T value, string propertyName)
+        {
+            if (EqualityComparer<T>.Default.Equals(field, value)) return;
+            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
+            field = value;
+            OnPropertyChanged(propertyName);
+        }
+        event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
+        private event PropertyChangedEventHandler _propertyChanged;
+        private ObjectChangeTracker _changeTracker;
+        [DataMember]
+        public ObjectChangeTracker ChangeTracker
+        {
+            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
+        }
+        private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
+        protected bool IsDeserializing { get; private set; }
+        [OnDeserializing] public void OnDeserializingMethod(StreamingContext context) { IsDeserializing = true; }
+        [OnDeserialized] public void OnDeserializedMethod(StreamingContext context) { IsDeserializing = false; ChangeTracker.ChangeTrackingEnabled = true; }
+        public virtual void Validate() { }
+        public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
+        public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
+        public override bool Equals(object o) { return this.IsEntityEqual(o); }
+        protected virtual void ClearNavigationProperties() { DireccionEnvio = null; DireccionFacturacion = null; }
+        private void FixupDireccionEnvio(Direccion previousValue)
+        {
+            if (IsDeserializing) return;
+            if (DireccionEnvio != null) { if (IDDireccionEnvio != DireccionEnvio.IDDireccion) IDDireccionEnvio = DireccionEnvio.IDDireccion; }
+            this.RecordReferenceChange("DireccionEnvio", previousValue, DireccionEnvio);
+        }
+        private void FixupDireccionFacturacion(Direccion previousValue)
+        {
+            if (IsDeserializing) return;
+            if (DireccionFacturacion != null) { if (IDDireccionFacturacion != DireccionFacturacion.IDDireccion) IDDireccionFacturacion = DireccionFacturacion.IDDireccion; }
+            this.RecordReferenceChange("DireccionFacturacion", previousValue, DireccionFacturacion);
+        }
+    }
+}

@@ -1,0 +1,107 @@
+// FacturaCompraVencimiento: entidad del modelo MileLioEntities (tabla C_FACTURA_COMPRA_VENCIMIENTO), autoseguimiento como AdelantoSueldo (generada de las vistas de EF).
+namespace MileLio.Entities
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Collections.Specialized;
+    using System.ComponentModel;
+    using System.Runtime.Serialization;
+    using MileLio.Commons.Interfaces;
+    using MileLio.Commons.Utils;
+
+
+    [DataContract(IsReference = true)]
+    public partial class FacturaCompraVencimiento : IObjectWithChangeTracker, INotifyPropertyChanged, ISTEntity, ISTAuditableEntity
+    {
+        public long ID { get { return _iDFacturaCompraVencimiento; } }
+        public static string StaticIDPropertyName { get { return "IDFacturaCompraVencimiento"; } }
+        public string IDPropertyName { get { return "IDFacturaCompraVencimiento"; } }
+        public static bool StaticHasOnePropertyID { get { return true; } }
+        public bool HasOnePropertyID { get { return true; } }
+
+        private long _iDFacturaCompraVencimiento;
+        [DataMember] public long IDFacturaCompraVencimiento { get { return _iDFacturaCompraVencimiento; } set { SetKey(ref _iDFacturaCompraVencimiento, value, "IDFacturaCompraVencimiento"); } }
+        private long _iDFacturaCompra;
+        [DataMember] public long IDFacturaCompra { get { return _iDFacturaCompra; } set { if (_iDFacturaCompra != value) { ChangeTracker.RecordOriginalValue("IDFacturaCompra", _iDFacturaCompra); if (!IsDeserializing && FacturaCompra != null && FacturaCompra.IDDocumento != value) FacturaCompra = null; _iDFacturaCompra = value; OnPropertyChanged("IDFacturaCompra"); } } }
+        private decimal _cuota;
+        [DataMember] public decimal Cuota { get { return _cuota; } set { SetProperty(ref _cuota, value, "Cuota"); } }
+        private decimal _totalCuotas;
+        [DataMember] public decimal TotalCuotas { get { return _totalCuotas; } set { SetProperty(ref _totalCuotas, value, "TotalCuotas"); } }
+        private decimal _monto;
+        [DataMember] public decimal Monto { get { return _monto; } set { SetProperty(ref _monto, value, "Monto"); } }
+        private decimal _montoPago;
+        [DataMember] public decimal MontoPago { get { return _montoPago; } set { SetProperty(ref _montoPago, value, "MontoPago"); } }
+        private DateTime _fechaVencimiento;
+        [DataMember] public DateTime FechaVencimiento { get { return _fechaVencimiento; } set { SetProperty(ref _fechaVencimiento, value, "FechaVencimiento"); } }
+        private DateTime? _fechaSaldado;
+        [DataMember] public DateTime? FechaSaldado { get { return _fechaSaldado; } set { SetProperty(ref _fechaSaldado, value, "FechaSaldado"); } }
+        private long _iDSucursalImputacion;
+        [DataMember] public long IDSucursalImputacion { get { return _iDSucursalImputacion; } set { if (_iDSucursalImputacion != value) { ChangeTracker.RecordOriginalValue("IDSucursalImputacion", _iDSucursalImputacion); if (!IsDeserializing && SucursalImputacion != null && SucursalImputacion.IDSucursal != value) SucursalImputacion = null; _iDSucursalImputacion = value; OnPropertyChanged("IDSucursalImputacion"); } } }
+        private long _usrCreacion;
+        [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
+        private DateTime _fechaCreacion;
+        [DataMember] public DateTime FechaCreacion { get { return _fechaCreacion; } set { SetProperty(ref _fechaCreacion, value, "FechaCreacion"); } }
+        private long? _usrModificacion;
+        [DataMember] public long? UsrModificacion { get { return _usrModificacion; } set { SetProperty(ref _usrModificacion, value, "UsrModificacion"); } }
+        private DateTime? _fechaModificacion;
+        [DataMember] public DateTime? FechaModificacion { get { return _fechaModificacion; } set { SetProperty(ref _fechaModificacion, value, "FechaModificacion"); } }
+        private byte[] _rowVersion;
+        [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
+        private FacturaCompra _facturaCompra;
+        [DataMember] public FacturaCompra FacturaCompra { get { return _facturaCompra; } set { if (!ReferenceEquals(_facturaCompra, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _facturaCompra; _facturaCompra = value; if (!ChangeTracker.ManualPropertySet) { FixupFacturaCompra(previousValue); OnNavigationPropertyChanged("FacturaCompra"); } } } }
+        private Sucursal _sucursalImputacion;
+        [DataMember] public Sucursal SucursalImputacion { get { return _sucursalImputacion; } set { if (!ReferenceEquals(_sucursalImputacion, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _sucursalImputacion; _sucursalImputacion = value; if (!ChangeTracker.ManualPropertySet) { FixupSucursalImputacion(previousValue); OnNavigationPropertyChanged("SucursalImputacion"); } } } }
+
+        protected virtual void OnPropertyChanged(String propertyName)
+        {
+            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
+            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+        }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName)
+        {
+            if (EqualityComparer<T>.Default.Equals(field, value)) return;
+            ChangeTracker.RecordOriginalValue(propertyName, field);
+            field = value;
+            OnPropertyChanged(propertyName);
+        }
+        protected void SetKey<T>(ref T field, T value, string propertyName)
+        {
+            if (EqualityComparer<T>.Default.Equals(field, value)) return;
+            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
+            field = value;
+            OnPropertyChanged(propertyName);
+        }
+        event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
+        private event PropertyChangedEventHandler _propertyChanged;
+        private ObjectChangeTracker _changeTracker;
+        [DataMember]
+        public ObjectChangeTracker ChangeTracker
+        {
+            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
+        }
+        private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
+        protected bool IsDeserializing { get; private set; }
+        [OnDeserializing] public void OnDeserializingMethod(StreamingContext context) { IsDeserializing = true; }
+        [OnDeserialized] public void OnDeserializedMethod(StreamingContext context) { IsDeserializing = false; ChangeTracker.ChangeTrackingEnabled = true; }
+        public virtual void Validate() { }
+        public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
+        public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
+        public override bool Equals(object o) { return this.IsEntityEqual(o); }
+        protected virtual void ClearNavigationProperties() { FacturaCompra = null; SucursalImputacion = null; }
+        private void FixupFacturaCompra(FacturaCompra previousValue)
+        {
+            if (IsDeserializing) return;
+            if (previousValue != null && previousValue.Vencimientos.Contains(this)) previousValue.Vencimientos.Remove(this);
+            if (FacturaCompra != null) { if (!FacturaCompra.Vencimientos.Contains(this)) FacturaCompra.Vencimientos.Add(this); if (IDFacturaCompra != FacturaCompra.IDDocumento) IDFacturaCompra = FacturaCompra.IDDocumento; }
+            this.RecordReferenceChange("FacturaCompra", previousValue, FacturaCompra);
+        }
+        private void FixupSucursalImputacion(Sucursal previousValue)
+        {
+            if (IsDeserializing) return;
+            if (SucursalImputacion != null) { if (IDSucursalImputacion != SucursalImputacion.IDSucursal) IDSucursalImputacion = SucursalImputacion.IDSucursal; }
+            this.RecordReferenceChange("SucursalImputacion", previousValue, SucursalImputacion);
+        }
+    }
+}

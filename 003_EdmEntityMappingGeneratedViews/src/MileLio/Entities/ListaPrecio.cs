@@ -1,0 +1,121 @@
+// ListaPrecio: entidad del modelo MileLioEntities (tabla Lista_Precio), autoseguimiento como AdelantoSueldo (generada de las vistas de EF).
+namespace MileLio.Entities
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Collections.Specialized;
+    using System.ComponentModel;
+    using System.Runtime.Serialization;
+    using MileLio.Commons.Interfaces;
+    using MileLio.Commons.Utils;
+
+
+    [DataContract(IsReference = true)]
+    public partial class ListaPrecio : IObjectWithChangeTracker, INotifyPropertyChanged, ISTEntity, ISTAuditableEntity
+    {
+        public long ID { get { return _iDListaPrecio; } }
+        public static string StaticIDPropertyName { get { return "IDListaPrecio"; } }
+        public string IDPropertyName { get { return "IDListaPrecio"; } }
+        public static bool StaticHasOnePropertyID { get { return true; } }
+        public bool HasOnePropertyID { get { return true; } }
+
+        private long _iDListaPrecio;
+        [DataMember] public long IDListaPrecio { get { return _iDListaPrecio; } set { SetKey(ref _iDListaPrecio, value, "IDListaPrecio"); } }
+        private string _nombre;
+        [DataMember] public string Nombre { get { return _nombre; } set { SetProperty(ref _nombre, value, "Nombre"); } }
+        private long _iDEmpresa;
+        [DataMember] public long IDEmpresa { get { return _iDEmpresa; } set { if (_iDEmpresa != value) { ChangeTracker.RecordOriginalValue("IDEmpresa", _iDEmpresa); if (!IsDeserializing && Empresa != null && Empresa.IDEmpresa != value) Empresa = null; _iDEmpresa = value; OnPropertyChanged("IDEmpresa"); } } }
+        private long _iDListaBase;
+        [DataMember] public long IDListaBase { get { return _iDListaBase; } set { if (_iDListaBase != value) { ChangeTracker.RecordOriginalValue("IDListaBase", _iDListaBase); if (!IsDeserializing && ListaBase != null && ListaBase.IDListaPrecio != value) ListaBase = null; _iDListaBase = value; OnPropertyChanged("IDListaBase"); } } }
+        private long? _iDMoneda;
+        [DataMember] public long? IDMoneda { get { return _iDMoneda; } set { if (_iDMoneda != value) { ChangeTracker.RecordOriginalValue("IDMoneda", _iDMoneda); if (!IsDeserializing && Moneda != null && Moneda.IDMoneda != value) Moneda = null; _iDMoneda = value; OnPropertyChanged("IDMoneda"); } } }
+        private long _iDTemporada;
+        [DataMember] public long IDTemporada { get { return _iDTemporada; } set { if (_iDTemporada != value) { ChangeTracker.RecordOriginalValue("IDTemporada", _iDTemporada); if (!IsDeserializing && Temporada != null && Temporada.IDTemporada != value) Temporada = null; _iDTemporada = value; OnPropertyChanged("IDTemporada"); } } }
+        private long _usrCreacion;
+        [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
+        private DateTime _fechaCreacion;
+        [DataMember] public DateTime FechaCreacion { get { return _fechaCreacion; } set { SetProperty(ref _fechaCreacion, value, "FechaCreacion"); } }
+        private long? _usrModificacion;
+        [DataMember] public long? UsrModificacion { get { return _usrModificacion; } set { SetProperty(ref _usrModificacion, value, "UsrModificacion"); } }
+        private DateTime? _fechaModificacion;
+        [DataMember] public DateTime? FechaModificacion { get { return _fechaModificacion; } set { SetProperty(ref _fechaModificacion, value, "FechaModificacion"); } }
+        private byte[] _rowVersion;
+        [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
+        private bool _borrado;
+        [DataMember] public bool Borrado { get { return _borrado; } set { SetProperty(ref _borrado, value, "Borrado"); } }
+        private bool _activa;
+        [DataMember] public bool Activa { get { return _activa; } set { SetProperty(ref _activa, value, "Activa"); } }
+        private Empresa _empresa;
+        [DataMember] public Empresa Empresa { get { return _empresa; } set { if (!ReferenceEquals(_empresa, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _empresa; _empresa = value; if (!ChangeTracker.ManualPropertySet) { FixupEmpresa(previousValue); OnNavigationPropertyChanged("Empresa"); } } } }
+        private ListaPrecio _listaBase;
+        [DataMember] public ListaPrecio ListaBase { get { return _listaBase; } set { if (!ReferenceEquals(_listaBase, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _listaBase; _listaBase = value; if (!ChangeTracker.ManualPropertySet) { FixupListaBase(previousValue); OnNavigationPropertyChanged("ListaBase"); } } } }
+        private Moneda _moneda;
+        [DataMember] public Moneda Moneda { get { return _moneda; } set { if (!ReferenceEquals(_moneda, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _moneda; _moneda = value; if (!ChangeTracker.ManualPropertySet) { FixupMoneda(previousValue); OnNavigationPropertyChanged("Moneda"); } } } }
+        private Temporada _temporada;
+        [DataMember] public Temporada Temporada { get { return _temporada; } set { if (!ReferenceEquals(_temporada, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _temporada; _temporada = value; if (!ChangeTracker.ManualPropertySet) { FixupTemporada(previousValue); OnNavigationPropertyChanged("Temporada"); } } } }
+
+        protected virtual void OnPropertyChanged(String propertyName)
+        {
+            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
+            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+        }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName)
+        {
+            if (EqualityComparer<T>.Default.Equals(field, value)) return;
+            ChangeTracker.RecordOriginalValue(propertyName, field);
+            field = value;
+            OnPropertyChanged(propertyName);
+        }
+        protected void SetKey<T>(ref T field, T value, string propertyName)
+        {
+            if (EqualityComparer<T>.Default.Equals(field, value)) return;
+            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
+            field = value;
+            OnPropertyChanged(propertyName);
+        }
+        event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
+        private event PropertyChangedEventHandler _propertyChanged;
+        private ObjectChangeTracker _changeTracker;
+        [DataMember]
+        public ObjectChangeTracker ChangeTracker
+        {
+            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
+        }
+        private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
+        protected bool IsDeserializing { get; private set; }
+        [OnDeserializing] public void OnDeserializingMethod(StreamingContext context) { IsDeserializing = true; }
+        [OnDeserialized] public void OnDeserializedMethod(StreamingContext context) { IsDeserializing = false; ChangeTracker.ChangeTrackingEnabled = true; }
+        public virtual void Validate() { }
+        public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
+        public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
+        public override bool Equals(object o) { return this.IsEntityEqual(o); }
+        protected virtual void ClearNavigationProperties() { Empresa = null; ListaBase = null; Moneda = null; Temporada = null; }
+        private void FixupEmpresa(Empresa previousValue)
+        {
+            if (IsDeserializing) return;
+            if (Empresa != null) { if (IDEmpresa != Empresa.IDEmpresa) IDEmpresa = Empresa.IDEmpresa; }
+            this.RecordReferenceChange("Empresa", previousValue, Empresa);
+        }
+        private void FixupListaBase(ListaPrecio previousValue)
+        {
+            if (IsDeserializing) return;
+            if (ListaBase != null) { if (IDListaBase != ListaBase.IDListaPrecio) IDListaBase = ListaBase.IDListaPrecio; }
+            this.RecordReferenceChange("ListaBase", previousValue, ListaBase);
+        }
+        private void FixupMoneda(Moneda previousValue)
+        {
+            if (IsDeserializing) return;
+            if (Moneda != null) { if (IDMoneda != Moneda.IDMoneda) IDMoneda = Moneda.IDMoneda; }
+            else if (IDMoneda != null) IDMoneda = null;
+            this.RecordReferenceChange("Moneda", previousValue, Moneda);
+        }
+        private void FixupTemporada(Temporada previousValue)
+        {
+            if (IsDeserializing) return;
+            if (Temporada != null) { if (IDTemporada != Temporada.IDTemporada) IDTemporada = Temporada.IDTemporada; }
+            this.RecordReferenceChange("Temporada", previousValue, Temporada);
+        }
+    }
+}

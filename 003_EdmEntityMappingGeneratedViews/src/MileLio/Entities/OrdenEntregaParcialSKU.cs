@@ -1,0 +1,100 @@
+// OrdenEntregaParcialSKU: entidad del modelo MileLioEntities (tabla Orden_Entrega_Parcial_SKU), autoseguimiento como AdelantoSueldo (generada de las vistas de EF).
+namespace MileLio.Entities
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Collections.Specialized;
+    using System.ComponentModel;
+    using System.Runtime.Serialization;
+    using MileLio.Commons.Interfaces;
+    using MileLio.Commons.Utils;
+
+
+    [DataContract(IsReference = true)]
+    public partial class OrdenEntregaParcialSKU : IObjectWithChangeTracker, INotifyPropertyChanged, ISTEntity, ISTAuditableEntity
+    {
+        public long ID { get { return _iDOrdenEntregaParcialSKU; } }
+        public static string StaticIDPropertyName { get { return "IDOrdenEntregaParcialSKU"; } }
+        public string IDPropertyName { get { return "IDOrdenEntregaParcialSKU"; } }
+        public static bool StaticHasOnePropertyID { get { return true; } }
+        public bool HasOnePropertyID { get { return true; } }
+
+        private long _iDOrdenEntregaParcialSKU;
+        [DataMember] public long IDOrdenEntregaParcialSKU { get { return _iDOrdenEntregaParcialSKU; } set { SetKey(ref _iDOrdenEntregaParcialSKU, value, "IDOrdenEntregaParcialSKU"); } }
+        private int _cantEstimada;
+        [DataMember] public int CantEstimada { get { return _cantEstimada; } set { SetProperty(ref _cantEstimada, value, "CantEstimada"); } }
+        private int _cantEntregada;
+        [DataMember] public int CantEntregada { get { return _cantEntregada; } set { SetProperty(ref _cantEntregada, value, "CantEntregada"); } }
+        private long? _iDSKUEmpresa;
+        [DataMember] public long? IDSKUEmpresa { get { return _iDSKUEmpresa; } set { if (_iDSKUEmpresa != value) { ChangeTracker.RecordOriginalValue("IDSKUEmpresa", _iDSKUEmpresa); if (!IsDeserializing && SKUEmpresa != null && SKUEmpresa.IDSKUEmpresa != value) SKUEmpresa = null; _iDSKUEmpresa = value; OnPropertyChanged("IDSKUEmpresa"); } } }
+        private long? _iDEntregaParcial;
+        [DataMember] public long? IDEntregaParcial { get { return _iDEntregaParcial; } set { if (_iDEntregaParcial != value) { ChangeTracker.RecordOriginalValue("IDEntregaParcial", _iDEntregaParcial); if (!IsDeserializing && EntregaParcial != null && EntregaParcial.IDOrdenEntregaParcial != value) EntregaParcial = null; _iDEntregaParcial = value; OnPropertyChanged("IDEntregaParcial"); } } }
+        private long _usrCreacion;
+        [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
+        private DateTime _fechaCreacion;
+        [DataMember] public DateTime FechaCreacion { get { return _fechaCreacion; } set { SetProperty(ref _fechaCreacion, value, "FechaCreacion"); } }
+        private long? _usrModificacion;
+        [DataMember] public long? UsrModificacion { get { return _usrModificacion; } set { SetProperty(ref _usrModificacion, value, "UsrModificacion"); } }
+        private DateTime? _fechaModificacion;
+        [DataMember] public DateTime? FechaModificacion { get { return _fechaModificacion; } set { SetProperty(ref _fechaModificacion, value, "FechaModificacion"); } }
+        private byte[] _rowVersion;
+        [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
+        private OrdenEntregaParcial _entregaParcial;
+        [DataMember] public OrdenEntregaParcial EntregaParcial { get { return _entregaParcial; } set { if (!ReferenceEquals(_entregaParcial, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _entregaParcial; _entregaParcial = value; if (!ChangeTracker.ManualPropertySet) { FixupEntregaParcial(previousValue); OnNavigationPropertyChanged("EntregaParcial"); } } } }
+        private SKUEmpresa _sKUEmpresa;
+        [DataMember] public SKUEmpresa SKUEmpresa { get { return _sKUEmpresa; } set { if (!ReferenceEquals(_sKUEmpresa, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _sKUEmpresa; _sKUEmpresa = value; if (!ChangeTracker.ManualPropertySet) { FixupSKUEmpresa(previousValue); OnNavigationPropertyChanged("SKUEmpresa"); } } } }
+
+        protected virtual void OnPropertyChanged(String propertyName)
+        {
+            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
+            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+        }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName)
+        {
+            if (EqualityComparer<T>.Default.Equals(field, value)) return;
+            ChangeTracker.RecordOriginalValue(propertyName, field);
+            field = value;
+            OnPropertyChanged(propertyName);
+        }
+        protected void SetKey<T>(ref T field, T value, string propertyName)
+        {
+            if (EqualityComparer<T>.Default.Equals(field, value)) return;
+            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
+            field = value;
+            OnPropertyChanged(propertyName);
+        }
+        event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
+        private event PropertyChangedEventHandler _propertyChanged;
+        private ObjectChangeTracker _changeTracker;
+        [DataMember]
+        public ObjectChangeTracker ChangeTracker
+        {
+            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
+        }
+        private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
+        protected bool IsDeserializing { get; private set; }
+        [OnDeserializing] public void OnDeserializingMethod(StreamingContext context) { IsDeserializing = true; }
+        [OnDeserialized] public void OnDeserializedMethod(StreamingContext context) { IsDeserializing = false; ChangeTracker.ChangeTrackingEnabled = true; }
+        public virtual void Validate() { }
+        public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
+        public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
+        public override bool Equals(object o) { return this.IsEntityEqual(o); }
+        protected virtual void ClearNavigationProperties() { EntregaParcial = null; SKUEmpresa = null; }
+        private void FixupEntregaParcial(OrdenEntregaParcial previousValue)
+        {
+            if (IsDeserializing) return;
+            if (EntregaParcial != null) { if (IDEntregaParcial != EntregaParcial.IDOrdenEntregaParcial) IDEntregaParcial = EntregaParcial.IDOrdenEntregaParcial; }
+            else if (IDEntregaParcial != null) IDEntregaParcial = null;
+            this.RecordReferenceChange("EntregaParcial", previousValue, EntregaParcial);
+        }
+        private void FixupSKUEmpresa(SKUEmpresa previousValue)
+        {
+            if (IsDeserializing) return;
+            if (SKUEmpresa != null) { if (IDSKUEmpresa != SKUEmpresa.IDSKUEmpresa) IDSKUEmpresa = SKUEmpresa.IDSKUEmpresa; }
+            else if (IDSKUEmpresa != null) IDSKUEmpresa = null;
+            this.RecordReferenceChange("SKUEmpresa", previousValue, SKUEmpresa);
+        }
+    }
+}

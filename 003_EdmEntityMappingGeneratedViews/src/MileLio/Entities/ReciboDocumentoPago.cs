@@ -1,0 +1,101 @@
+// ReciboDocumentoPago: entidad del modelo MileLioEntities (tabla RECIBO_DOCUMENTO_PAGO), autoseguimiento como AdelantoSueldo (generada de las vistas de EF).
+namespace MileLio.Entities
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Collections.Specialized;
+    using System.ComponentModel;
+    using System.Runtime.Serialization;
+    using MileLio.Commons.Interfaces;
+    using MileLio.Commons.Utils;
+
+
+    [DataContract(IsReference = true)]
+    public partial class ReciboDocumentoPago : IObjectWithChangeTracker, INotifyPropertyChanged, ISTEntity, ISTAuditableEntity
+    {
+        public long ID { get { return _iDReciboDocumentoPago; } }
+        public static string StaticIDPropertyName { get { return "IDReciboDocumentoPago"; } }
+        public string IDPropertyName { get { return "IDReciboDocumentoPago"; } }
+        public static bool StaticHasOnePropertyID { get { return true; } }
+        public bool HasOnePropertyID { get { return true; } }
+
+        private long _iDReciboDocumentoPago;
+        [DataMember] public long IDReciboDocumentoPago { get { return _iDReciboDocumentoPago; } set { SetKey(ref _iDReciboDocumentoPago, value, "IDReciboDocumentoPago"); } }
+        private long _iDRecibo;
+        [DataMember] public long IDRecibo { get { return _iDRecibo; } set { if (_iDRecibo != value) { ChangeTracker.RecordOriginalValue("IDRecibo", _iDRecibo); if (!IsDeserializing && Recibo != null && Recibo.IDDocumento != value) Recibo = null; _iDRecibo = value; OnPropertyChanged("IDRecibo"); } } }
+        private long _iDDocumentoPago;
+        [DataMember] public long IDDocumentoPago { get { return _iDDocumentoPago; } set { if (_iDDocumentoPago != value) { ChangeTracker.RecordOriginalValue("IDDocumentoPago", _iDDocumentoPago); if (!IsDeserializing && DocumentoPago != null && DocumentoPago.IDDocumento != value) DocumentoPago = null; _iDDocumentoPago = value; OnPropertyChanged("IDDocumentoPago"); } } }
+        private decimal _montoPago;
+        [DataMember] public decimal MontoPago { get { return _montoPago; } set { SetProperty(ref _montoPago, value, "MontoPago"); } }
+        private decimal _importeDescuento;
+        [DataMember] public decimal ImporteDescuento { get { return _importeDescuento; } set { SetProperty(ref _importeDescuento, value, "ImporteDescuento"); } }
+        private decimal _valorCotizacion;
+        [DataMember] public decimal ValorCotizacion { get { return _valorCotizacion; } set { SetProperty(ref _valorCotizacion, value, "ValorCotizacion"); } }
+        private long _usrCreacion;
+        [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
+        private DateTime _fechaCreacion;
+        [DataMember] public DateTime FechaCreacion { get { return _fechaCreacion; } set { SetProperty(ref _fechaCreacion, value, "FechaCreacion"); } }
+        private long? _usrModificacion;
+        [DataMember] public long? UsrModificacion { get { return _usrModificacion; } set { SetProperty(ref _usrModificacion, value, "UsrModificacion"); } }
+        private DateTime? _fechaModificacion;
+        [DataMember] public DateTime? FechaModificacion { get { return _fechaModificacion; } set { SetProperty(ref _fechaModificacion, value, "FechaModificacion"); } }
+        private byte[] _rowVersion;
+        [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
+        private Documento _documentoPago;
+        [DataMember] public Documento DocumentoPago { get { return _documentoPago; } set { if (!ReferenceEquals(_documentoPago, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _documentoPago; _documentoPago = value; if (!ChangeTracker.ManualPropertySet) { FixupDocumentoPago(previousValue); OnNavigationPropertyChanged("DocumentoPago"); } } } }
+        private Recibo _recibo;
+        [DataMember] public Recibo Recibo { get { return _recibo; } set { if (!ReferenceEquals(_recibo, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _recibo; _recibo = value; if (!ChangeTracker.ManualPropertySet) { FixupRecibo(previousValue); OnNavigationPropertyChanged("Recibo"); } } } }
+
+        protected virtual void OnPropertyChanged(String propertyName)
+        {
+            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
+            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+        }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName)
+        {
+            if (EqualityComparer<T>.Default.Equals(field, value)) return;
+            ChangeTracker.RecordOriginalValue(propertyName, field);
+            field = value;
+            OnPropertyChanged(propertyName);
+        }
+        protected void SetKey<T>(ref T field, T value, string propertyName)
+        {
+            if (EqualityComparer<T>.Default.Equals(field, value)) return;
+            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
+            field = value;
+            OnPropertyChanged(propertyName);
+        }
+        event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
+        private event PropertyChangedEventHandler _propertyChanged;
+        private ObjectChangeTracker _changeTracker;
+        [DataMember]
+        public ObjectChangeTracker ChangeTracker
+        {
+            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
+        }
+        private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
+        protected bool IsDeserializing { get; private set; }
+        [OnDeserializing] public void OnDeserializingMethod(StreamingContext context) { IsDeserializing = true; }
+        [OnDeserialized] public void OnDeserializedMethod(StreamingContext context) { IsDeserializing = false; ChangeTracker.ChangeTrackingEnabled = true; }
+        public virtual void Validate() { }
+        public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
+        public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
+        public override bool Equals(object o) { return this.IsEntityEqual(o); }
+        protected virtual void ClearNavigationProperties() { DocumentoPago = null; Recibo = null; }
+        private void FixupDocumentoPago(Documento previousValue)
+        {
+            if (IsDeserializing) return;
+            if (DocumentoPago != null) { if (IDDocumentoPago != DocumentoPago.IDDocumento) IDDocumentoPago = DocumentoPago.IDDocumento; }
+            this.RecordReferenceChange("DocumentoPago", previousValue, DocumentoPago);
+        }
+        private void FixupRecibo(Recibo previousValue)
+        {
+            if (IsDeserializing) return;
+            if (previousValue != null && previousValue.DocumentosPagos.Contains(this)) previousValue.DocumentosPagos.Remove(this);
+            if (Recibo != null) { if (!Recibo.DocumentosPagos.Contains(this)) Recibo.DocumentosPagos.Add(this); if (IDRecibo != Recibo.IDDocumento) IDRecibo = Recibo.IDDocumento; }
+            this.RecordReferenceChange("Recibo", previousValue, Recibo);
+        }
+    }
+}

@@ -1,0 +1,116 @@
+// ReservaMercaderiaSKU: entidad del modelo MileLioEntities (tabla Reserva_Mercaderia_SKU), autoseguimiento como AdelantoSueldo (generada de las vistas de EF).
+namespace MileLio.Entities
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Collections.Specialized;
+    using System.ComponentModel;
+    using System.Runtime.Serialization;
+    using MileLio.Commons.Interfaces;
+    using MileLio.Commons.Utils;
+
+
+    [DataContract(IsReference = true)]
+    public partial class ReservaMercaderiaSKU : IObjectWithChangeTracker, INotifyPropertyChanged, ISTEntity, ISTAuditableEntity
+    {
+        public long ID { get { return _iDReservaMercaderiaSKU; } }
+        public static string StaticIDPropertyName { get { return "IDReservaMercaderiaSKU"; } }
+        public string IDPropertyName { get { return "IDReservaMercaderiaSKU"; } }
+        public static bool StaticHasOnePropertyID { get { return true; } }
+        public bool HasOnePropertyID { get { return true; } }
+
+        private long _iDReservaMercaderiaSKU;
+        [DataMember] public long IDReservaMercaderiaSKU { get { return _iDReservaMercaderiaSKU; } set { SetKey(ref _iDReservaMercaderiaSKU, value, "IDReservaMercaderiaSKU"); } }
+        private long _iDReservaMercaderia;
+        [DataMember] public long IDReservaMercaderia { get { return _iDReservaMercaderia; } set { if (_iDReservaMercaderia != value) { ChangeTracker.RecordOriginalValue("IDReservaMercaderia", _iDReservaMercaderia); if (!IsDeserializing && ReservaMercaderia != null && ReservaMercaderia.IDReservaMercaderia != value) ReservaMercaderia = null; _iDReservaMercaderia = value; OnPropertyChanged("IDReservaMercaderia"); } } }
+        private long? _iDSKUEmpresa;
+        [DataMember] public long? IDSKUEmpresa { get { return _iDSKUEmpresa; } set { if (_iDSKUEmpresa != value) { ChangeTracker.RecordOriginalValue("IDSKUEmpresa", _iDSKUEmpresa); if (!IsDeserializing && SKUEmpresa != null && SKUEmpresa.IDSKUEmpresa != value) SKUEmpresa = null; _iDSKUEmpresa = value; OnPropertyChanged("IDSKUEmpresa"); } } }
+        private long _iDUnidadFisica;
+        [DataMember] public long IDUnidadFisica { get { return _iDUnidadFisica; } set { if (_iDUnidadFisica != value) { ChangeTracker.RecordOriginalValue("IDUnidadFisica", _iDUnidadFisica); if (!IsDeserializing && UnidadFisica != null && UnidadFisica.IDUnidadFisica != value) UnidadFisica = null; _iDUnidadFisica = value; OnPropertyChanged("IDUnidadFisica"); } } }
+        private long? _iDRemitoLinea;
+        [DataMember] public long? IDRemitoLinea { get { return _iDRemitoLinea; } set { if (_iDRemitoLinea != value) { ChangeTracker.RecordOriginalValue("IDRemitoLinea", _iDRemitoLinea); if (!IsDeserializing && RemitoLinea != null && RemitoLinea.IDRemitoLinea != value) RemitoLinea = null; _iDRemitoLinea = value; OnPropertyChanged("IDRemitoLinea"); } } }
+        private long _usrCreacion;
+        [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
+        private DateTime _fechaCreacion;
+        [DataMember] public DateTime FechaCreacion { get { return _fechaCreacion; } set { SetProperty(ref _fechaCreacion, value, "FechaCreacion"); } }
+        private long? _usrModificacion;
+        [DataMember] public long? UsrModificacion { get { return _usrModificacion; } set { SetProperty(ref _usrModificacion, value, "UsrModificacion"); } }
+        private DateTime? _fechaModificacion;
+        [DataMember] public DateTime? FechaModificacion { get { return _fechaModificacion; } set { SetProperty(ref _fechaModificacion, value, "FechaModificacion"); } }
+        private byte[] _rowVersion;
+        [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
+        private RemitoLinea _remitoLinea;
+        [DataMember] public RemitoLinea RemitoLinea { get { return _remitoLinea; } set { if (!ReferenceEquals(_remitoLinea, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _remitoLinea; _remitoLinea = value; if (!ChangeTracker.ManualPropertySet) { FixupRemitoLinea(previousValue); OnNavigationPropertyChanged("RemitoLinea"); } } } }
+        private ReservaMercaderia _reservaMercaderia;
+        [DataMember] public ReservaMercaderia ReservaMercaderia { get { return _reservaMercaderia; } set { if (!ReferenceEquals(_reservaMercaderia, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _reservaMercaderia; _reservaMercaderia = value; if (!ChangeTracker.ManualPropertySet) { FixupReservaMercaderia(previousValue); OnNavigationPropertyChanged("ReservaMercaderia"); } } } }
+        private SKUEmpresa _sKUEmpresa;
+        [DataMember] public SKUEmpresa SKUEmpresa { get { return _sKUEmpresa; } set { if (!ReferenceEquals(_sKUEmpresa, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _sKUEmpresa; _sKUEmpresa = value; if (!ChangeTracker.ManualPropertySet) { FixupSKUEmpresa(previousValue); OnNavigationPropertyChanged("SKUEmpresa"); } } } }
+        private UnidadFisica _unidadFisica;
+        [DataMember] public UnidadFisica UnidadFisica { get { return _unidadFisica; } set { if (!ReferenceEquals(_unidadFisica, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _unidadFisica; _unidadFisica = value; if (!ChangeTracker.ManualPropertySet) { FixupUnidadFisica(previousValue); OnNavigationPropertyChanged("UnidadFisica"); } } } }
+
+        protected virtual void OnPropertyChanged(String propertyName)
+        {
+            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
+            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+        }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName)
+        {
+            if (EqualityComparer<T>.Default.Equals(field, value)) return;
+            ChangeTracker.RecordOriginalValue(propertyName, field);
+            field = value;
+            OnPropertyChanged(propertyName);
+        }
+        protected void SetKey<T>(ref T field, T value, string propertyName)
+        {
+            if (EqualityComparer<T>.Default.Equals(field, value)) return;
+            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
+            field = value;
+            OnPropertyChanged(propertyName);
+        }
+        event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
+        private event PropertyChangedEventHandler _propertyChanged;
+        private ObjectChangeTracker _changeTracker;
+        [DataMember]
+        public ObjectChangeTracker ChangeTracker
+        {
+            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
+        }
+        private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
+        protected bool IsDeserializing { get; private set; }
+        [OnDeserializing] public void OnDeserializingMethod(StreamingContext context) { IsDeserializing = true; }
+        [OnDeserialized] public void OnDeserializedMethod(StreamingContext context) { IsDeserializing = false; ChangeTracker.ChangeTrackingEnabled = true; }
+        public virtual void Validate() { }
+        public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
+        public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
+        public override bool Equals(object o) { return this.IsEntityEqual(o); }
+        protected virtual void ClearNavigationProperties() { RemitoLinea = null; ReservaMercaderia = null; SKUEmpresa = null; UnidadFisica = null; }
+        private void FixupRemitoLinea(RemitoLinea previousValue)
+        {
+            if (IsDeserializing) return;
+            if (RemitoLinea != null) { if (IDRemitoLinea != RemitoLinea.IDRemitoLinea) IDRemitoLinea = RemitoLinea.IDRemitoLinea; }
+            else if (IDRemitoLinea != null) IDRemitoLinea = null;
+            this.RecordReferenceChange("RemitoLinea", previousValue, RemitoLinea);
+        }
+        private void FixupReservaMercaderia(ReservaMercaderia previousValue)
+        {
+            if (IsDeserializing) return;
+            if (ReservaMercaderia != null) { if (IDReservaMercaderia != ReservaMercaderia.IDReservaMercaderia) IDReservaMercaderia = ReservaMercaderia.IDReservaMercaderia; }
+            this.RecordReferenceChange("ReservaMercaderia", previousValue, ReservaMercaderia);
+        }
+        private void FixupSKUEmpresa(SKUEmpresa previousValue)
+        {
+            if (IsDeserializing) return;
+            if (SKUEmpresa != null) { if (IDSKUEmpresa != SKUEmpresa.IDSKUEmpresa) IDSKUEmpresa = SKUEmpresa.IDSKUEmpresa; }
+            else if (IDSKUEmpresa != null) IDSKUEmpresa = null;
+            this.RecordReferenceChange("SKUEmpresa", previousValue, SKUEmpresa);
+        }
+        private void FixupUnidadFisica(UnidadFisica previousValue)
+        {
+            if (IsDeserializing) return;
+            if (UnidadFisica != null) { if (IDUnidadFisica != UnidadFisica.IDUnidadFisica) IDUnidadFisica = UnidadFisica.IDUnidadFisica; }
+            this.RecordReferenceChange("UnidadFisica", previousValue, UnidadFisica);
+        }
+    }
+}

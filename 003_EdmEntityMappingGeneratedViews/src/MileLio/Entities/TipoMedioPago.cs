@@ -1,0 +1,110 @@
+// TipoMedioPago: entidad del modelo MileLioEntities (tabla Tipo_Medio_Pago), autoseguimiento como AdelantoSueldo (generada de las vistas de EF).
+namespace MileLio.Entities
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Collections.Specialized;
+    using System.ComponentModel;
+    using System.Runtime.Serialization;
+    using MileLio.Commons.Interfaces;
+    using MileLio.Commons.Utils;
+
+
+    [DataContract(IsReference = true)]
+    public partial class TipoMedioPago : IObjectWithChangeTracker, INotifyPropertyChanged, ISTEntity, ISTAuditableEntity
+    {
+        public long ID { get { return _iDTipoMedioPago; } }
+        public static string StaticIDPropertyName { get { return "IDTipoMedioPago"; } }
+        public string IDPropertyName { get { return "IDTipoMedioPago"; } }
+        public static bool StaticHasOnePropertyID { get { return true; } }
+        public bool HasOnePropertyID { get { return true; } }
+
+        private long _iDTipoMedioPago;
+        [DataMember] public long IDTipoMedioPago { get { return _iDTipoMedioPago; } set { SetKey(ref _iDTipoMedioPago, value, "IDTipoMedioPago"); } }
+        private string _nombre;
+        [DataMember] public string Nombre { get { return _nombre; } set { SetProperty(ref _nombre, value, "Nombre"); } }
+        private int _tMedioPago;
+        [DataMember] public int tMedioPago { get { return _tMedioPago; } set { SetProperty(ref _tMedioPago, value, "tMedioPago"); } }
+        private long _usrCreacion;
+        [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
+        private DateTime _fechaCreacion;
+        [DataMember] public DateTime FechaCreacion { get { return _fechaCreacion; } set { SetProperty(ref _fechaCreacion, value, "FechaCreacion"); } }
+        private long? _usrModificacion;
+        [DataMember] public long? UsrModificacion { get { return _usrModificacion; } set { SetProperty(ref _usrModificacion, value, "UsrModificacion"); } }
+        private DateTime? _fechaModificacion;
+        [DataMember] public DateTime? FechaModificacion { get { return _fechaModificacion; } set { SetProperty(ref _fechaModificacion, value, "FechaModificacion"); } }
+        private byte[] _rowVersion;
+        [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
+        private bool _borrado;
+        [DataMember] public bool Borrado { get { return _borrado; } set { SetProperty(ref _borrado, value, "Borrado"); } }
+        private long _iDTipoMedioDePagoRemesa;
+        [DataMember] public long IDTipoMedioDePagoRemesa { get { return _iDTipoMedioDePagoRemesa; } set { if (_iDTipoMedioDePagoRemesa != value) { ChangeTracker.RecordOriginalValue("IDTipoMedioDePagoRemesa", _iDTipoMedioDePagoRemesa); if (!IsDeserializing && TipoDeMedioDePagoAlRemesar != null && TipoDeMedioDePagoAlRemesar.IDTipoMedioPago != value) TipoDeMedioDePagoAlRemesar = null; _iDTipoMedioDePagoRemesa = value; OnPropertyChanged("IDTipoMedioDePagoRemesa"); } } }
+        private TipoMedioPago _tipoDeMedioDePagoAlRemesar;
+        [DataMember] public TipoMedioPago TipoDeMedioDePagoAlRemesar { get { return _tipoDeMedioDePagoAlRemesar; } set { if (!ReferenceEquals(_tipoDeMedioDePagoAlRemesar, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tipoDeMedioDePagoAlRemesar; _tipoDeMedioDePagoAlRemesar = value; if (!ChangeTracker.ManualPropertySet) { FixupTipoDeMedioDePagoAlRemesar(previousValue); OnNavigationPropertyChanged("TipoDeMedioDePagoAlRemesar"); } } } }
+        private TrackableCollection<TipoMedioPagoEmpresa> _tiposMediosPagoEmpresa;
+        [DataMember] public TrackableCollection<TipoMedioPagoEmpresa> TiposMediosPagoEmpresa
+        {
+            get { if (_tiposMediosPagoEmpresa == null) { _tiposMediosPagoEmpresa = new TrackableCollection<TipoMedioPagoEmpresa>(); _tiposMediosPagoEmpresa.CollectionChanged += FixupTiposMediosPagoEmpresa; } return _tiposMediosPagoEmpresa; }
+            set { if (!ReferenceEquals(_tiposMediosPagoEmpresa, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_tiposMediosPagoEmpresa != null) _tiposMediosPagoEmpresa.CollectionChanged -= FixupTiposMediosPagoEmpresa; _tiposMediosPagoEmpresa = value; if (_tiposMediosPagoEmpresa != null) _tiposMediosPagoEmpresa.CollectionChanged += FixupTiposMediosPagoEmpresa; OnNavigationPropertyChanged("TiposMediosPagoEmpresa"); } }
+        }
+
+        protected virtual void OnPropertyChanged(String propertyName)
+        {
+            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
+            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+        }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName)
+        {
+            if (EqualityComparer<T>.Default.Equals(field, value)) return;
+            ChangeTracker.RecordOriginalValue(propertyName, field);
+            field = value;
+            OnPropertyChanged(propertyName);
+        }
+        protected void SetKey<T>(ref T field, T value, string propertyName)
+        {
+            if (EqualityComparer<T>.Default.Equals(field, value)) return;
+            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
+            field = value;
+            OnPropertyChanged(propertyName);
+        }
+        event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
+        private event PropertyChangedEventHandler _propertyChanged;
+        private ObjectChangeTracker _changeTracker;
+        [DataMember]
+        public ObjectChangeTracker ChangeTracker
+        {
+            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
+        }
+        private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
+        protected bool IsDeserializing { get; private set; }
+        [OnDeserializing] public void OnDeserializingMethod(StreamingContext context) { IsDeserializing = true; }
+        [OnDeserialized] public void OnDeserializedMethod(StreamingContext context) { IsDeserializing = false; ChangeTracker.ChangeTrackingEnabled = true; }
+        public virtual void Validate() { }
+        public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
+        public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
+        public override bool Equals(object o) { return this.IsEntityEqual(o); }
+        protected virtual void ClearNavigationProperties() { TipoDeMedioDePagoAlRemesar = null; TiposMediosPagoEmpresa.Clear(); }
+        private void FixupTipoDeMedioDePagoAlRemesar(TipoMedioPago previousValue)
+        {
+            if (IsDeserializing) return;
+            if (TipoDeMedioDePagoAlRemesar != null) { if (IDTipoMedioDePagoRemesa != TipoDeMedioDePagoAlRemesar.IDTipoMedioPago) IDTipoMedioDePagoRemesa = TipoDeMedioDePagoAlRemesar.IDTipoMedioPago; }
+            this.RecordReferenceChange("TipoDeMedioDePagoAlRemesar", previousValue, TipoDeMedioDePagoAlRemesar);
+        }
+        private void FixupTiposMediosPagoEmpresa(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing) return;
+            if (e.NewItems != null) foreach (TipoMedioPagoEmpresa item in e.NewItems)
+            {
+                item.TipoMedioPago = this;
+                if (ChangeTracker.ChangeTrackingEnabled) { if (!item.ChangeTracker.ChangeTrackingEnabled) item.StartTracking(); ChangeTracker.RecordAdditionToCollectionProperties("TiposMediosPagoEmpresa", item); }
+            }
+            if (e.OldItems != null) foreach (TipoMedioPagoEmpresa item in e.OldItems)
+            {
+                if (ReferenceEquals(item.TipoMedioPago, this)) item.TipoMedioPago = null;
+                if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("TiposMediosPagoEmpresa", item);
+            }
+        }
+    }
+}

@@ -1,0 +1,78 @@
+// VWControlFormularios: entidad del modelo MileLioEntities (tabla VW_CONTROL_FORMULARIOS), autoseguimiento como AdelantoSueldo (generada de las vistas de EF).
+namespace MileLio.Entities
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Collections.Specialized;
+    using System.ComponentModel;
+    using System.Runtime.Serialization;
+    using MileLio.Commons.Interfaces;
+    using MileLio.Commons.Utils;
+
+
+    [DataContract(IsReference = true)]
+    public partial class VWControlFormularios : IObjectWithChangeTracker, INotifyPropertyChanged, ISTEntity
+    {
+        public long ID { get { return _iDSucursal; } }
+        public static string StaticIDPropertyName { get { return "IDSucursal"; } }
+        public string IDPropertyName { get { return "IDSucursal"; } }
+        public static bool StaticHasOnePropertyID { get { return true; } }
+        public bool HasOnePropertyID { get { return true; } }
+
+        private long _iDSucursal;
+        [DataMember] public long IDSucursal { get { return _iDSucursal; } set { SetKey(ref _iDSucursal, value, "IDSucursal"); } }
+        private long _iDTipoDocumento;
+        [DataMember] public long IDTipoDocumento { get { return _iDTipoDocumento; } set { SetProperty(ref _iDTipoDocumento, value, "IDTipoDocumento"); } }
+        private string _serieInterna;
+        [DataMember] public string SerieInterna { get { return _serieInterna; } set { SetProperty(ref _serieInterna, value, "SerieInterna"); } }
+        private long? _numeroInterno;
+        [DataMember] public long? NumeroInterno { get { return _numeroInterno; } set { SetProperty(ref _numeroInterno, value, "NumeroInterno"); } }
+        private string _seriePreImpresa;
+        [DataMember] public string SeriePreImpresa { get { return _seriePreImpresa; } set { SetProperty(ref _seriePreImpresa, value, "SeriePreImpresa"); } }
+        private int _numeroPreImpreso;
+        [DataMember] public int NumeroPreImpreso { get { return _numeroPreImpreso; } set { SetProperty(ref _numeroPreImpreso, value, "NumeroPreImpreso"); } }
+        private long _iD_Apertura_Caja;
+        [DataMember] public long ID_Apertura_Caja { get { return _iD_Apertura_Caja; } set { SetProperty(ref _iD_Apertura_Caja, value, "ID_Apertura_Caja"); } }
+        private long? _iDFormulario;
+        [DataMember] public long? IDFormulario { get { return _iDFormulario; } set { SetProperty(ref _iDFormulario, value, "IDFormulario"); } }
+
+        protected virtual void OnPropertyChanged(String propertyName)
+        {
+            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
+            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+        }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName)
+        {
+            if (EqualityComparer<T>.Default.Equals(field, value)) return;
+            ChangeTracker.RecordOriginalValue(propertyName, field);
+            field = value;
+            OnPropertyChanged(propertyName);
+        }
+        protected void SetKey<T>(ref T field, T value, string propertyName)
+        {
+            if (EqualityComparer<T>.Default.Equals(field, value)) return;
+            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
+            field = value;
+            OnPropertyChanged(propertyName);
+        }
+        event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
+        private event PropertyChangedEventHandler _propertyChanged;
+        private ObjectChangeTracker _changeTracker;
+        [DataMember]
+        public ObjectChangeTracker ChangeTracker
+        {
+            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
+        }
+        private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
+        protected bool IsDeserializing { get; private set; }
+        [OnDeserializing] public void OnDeserializingMethod(StreamingContext context) { IsDeserializing = true; }
+        [OnDeserialized] public void OnDeserializedMethod(StreamingContext context) { IsDeserializing = false; ChangeTracker.ChangeTrackingEnabled = true; }
+        public virtual void Validate() { }
+        public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
+        public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
+        public override bool Equals(object o) { return this.IsEntityEqual(o); }
+        protected virtual void ClearNavigationProperties() {  }
+    }
+}

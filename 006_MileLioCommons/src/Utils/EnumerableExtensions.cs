@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace MileLio.Commons.Utils
+{
+    /// <summary>
+    /// Extensiones de colecciones: lectura de un diccionario con valor por defecto y sumas que dan 0 sin elementos.
+    /// </summary>
+    public static class EnumerableExtensions
+    {
+        public static TValue GetValue<TKey, TValue>(this IDictionary<TKey, TValue> dictionary, TKey key, TValue defaultValue = default(TValue))
+        {
+            TValue value;
+            return dictionary.TryGetValue(key, out value) ? value : defaultValue;
+        }
+
+        public static decimal SumIfAny<T>(this IEnumerable<T> items, Func<T, decimal> selector)
+        {
+            return items == null || !items.Any() ? 0 : items.Sum(selector);
+        }
+
+        public static double SumIfAny<T>(this IEnumerable<T> items, Func<T, double> selector)
+        {
+            return items == null || !items.Any() ? 0 : items.Sum(selector);
+        }
+    }
+}

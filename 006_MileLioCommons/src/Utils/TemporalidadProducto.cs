@@ -1,0 +1,9 @@
+namespace MileLio.Commons.Utils
+{
+    public enum TemporalidadProducto
+    {
+        BASICO,
+        MODA,
+        MODA_CONTINUO
+    }
+}

@@ -1,0 +1,10 @@
+namespace MileLio.Commons.Utils
+{
+    public enum TipoArqueo
+    {
+        Inicial,
+        Corte,
+        PorCajero,
+        Cierre
+    }
+}

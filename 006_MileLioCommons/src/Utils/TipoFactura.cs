@@ -1,0 +1,12 @@
+namespace MileLio.Commons.Utils
+{
+    public enum TipoFactura
+    {
+        RETAIL,
+        MAYORISTA,
+        CONTADO,
+        Credito,
+        VENTA,
+        Operativa
+    }
+}

@@ -1,0 +1,9 @@
+namespace MileLio.Commons.Utils
+{
+    public enum TipoRegistroImpositivo
+    {
+        CUIT,
+        RUT,
+        RUT_PY
+    }
+}

@@ -1,0 +1,34 @@
+namespace MileLio.Commons.Utils
+{
+    public enum TipoReporte
+    {
+        DOCUMENTO_GENERICO,
+        VENTAS,
+        PRODUCTO,
+        CAJA,
+        PEDIDOS_REMITOS,
+        STOCK,
+        OTROS,
+        LISTADO_REMITOS,
+        LISTADO_FACTURAS,
+        ETIQUETA_PRODUCTO,
+        ESTADO_DE_CUENTA_CLIENTE,
+        CUSTOM,
+        VOUCHER_TC,
+        CHEQUE,
+        CUPON,
+        TICKET_CAMBIO,
+        AVISO_DEUDA,
+        PRESTAMO_MERCADERIA,
+        ETIQUETA_REMITO,
+        DOCUMENTO_RECIBO,
+        DOCUMENTO_PEDIDO,
+        DOCUMENTO_FACTURA,
+        DOCUMENTO_REMITO,
+        OMS_PICKING_LIST,
+        ETIQUETA_ENVIO,
+        RMA_DETALLE,
+        RMA_ETIQUETA,
+        OMS_PICKING_LIST_ORDEN_COMPLETA
+    }
+}

@@ -1,0 +1,10 @@
+namespace MileLio.Commons.Utils
+{
+    public enum TipoValorArqueo
+    {
+        TIPO_MEDIO_PAGO,
+        COMPROBANTES_ENTRADA,
+        COMPROBANTES_SALIDA,
+        ValorCobroComprobante
+    }
+}

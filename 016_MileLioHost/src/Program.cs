@@ -1,0 +1,121 @@
+using System;
+using System.Configuration;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Xml;
+using MileLio.Branch.BL;
+using MileLio.Commons.Exceptions;
+using MileLio.Commons.Utils;
+using MileLio.Entities;
+using MileLio.Server.BL;
+
+namespace MileLio.Host
+{
+    /// <summary>
+    /// Start of the program: creates a facade the way its constructors say and runs one of its methods.
+    /// mono MileLioHost.exe &lt;server|branch|gadget&gt; &lt;Method&gt; [argument ...]
+    /// </summary>
+    public static class Program
+    {
+        public static int Main(string[] args)
+        {
+            if (args.Length < 2)
+            {
+                Console.Error.WriteLine("uso: MileLioHost.exe <server|branch|gadget> <Metodo> [argumento ...]");
+                return 2;
+            }
+            EFResources.Install();
+            try
+            {
+                object facade = CreateFacade(args[0]);
+                object result = Run(facade, args[1], args.Skip(2).ToArray());
+                Print(result);
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                while ((ex is TargetInvocationException || ex is TypeInitializationException) && ex.InnerException != null)
+                    ex = ex.InnerException;
+                Console.Error.WriteLine(ex is BusinessException ? ex.Message : ex.ToString());
+                return 1;
+            }
+        }
+
+        static long? Setting(string name)
+        {
+            string value = ConfigurationManager.AppSettings[name];
+            return string.IsNullOrWhiteSpace(value) ? (long?)null : long.Parse(value, CultureInfo.InvariantCulture);
+        }
+
+        public static object CreateFacade(string mode)
+        {
+            string usuario = ConfigurationManager.AppSettings["Usuario"];
+            string password = ConfigurationManager.AppSettings["Password"];
+            bool login = !string.IsNullOrEmpty(usuario);
+            switch (mode)
+            {
+                case "server":
+                case "gadget":
+                    ServerFacade server = login
+                        ? new ServerFacade(usuario, password, Setting("IDEmpresa") is long e ? new Empresa { IDEmpresa = e } : null,
+                            Setting("IDSucursal") is long s ? new Sucursal { IDSucursal = s } : null)
+                        : new ServerFacade(Setting("IDUsuario").Value, Setting("IDEmpresa"), Setting("IDSucursal"));
+                    if (mode == "server") return server;
+                    return new GadgetServerFacade(server.CallerUser, server.Empresa, server.Sucursal);
+                case "branch":
+                    var sucursal = new EntityID<Sucursal>(Setting("IDSucursal").Value);
+                    var pos = new EntityID<POS>(Setting("IDPOS").Value);
+                    return login
+                        ? new BranchFacadeMainServerConnection(usuario, password, sucursal, pos)
+                        : new BranchFacadeMainServerConnection(new EntityID<Usuario>(Setting("IDUsuario").Value), sucursal, pos);
+                default:
+                    throw new BusinessException("Modo desconocido: " + mode);
+            }
+        }
+
+        public static object Run(object facade, string name, string[] args)
+        {
+            MethodInfo method = facade.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance)
+                .Where(m => m.Name == name && !m.IsGenericMethodDefinition)
+                .FirstOrDefault(m => m.GetParameters().Length >= args.Length
+                    && m.GetParameters().Count(p => !p.IsOptional) <= args.Length);
+            if (method == null)
+                throw new BusinessException($"{facade.GetType().Name} no tiene el método {name} con {args.Length} argumentos");
+            ParameterInfo[] parameters = method.GetParameters();
+            object[] values = parameters.Select((p, i) => i < args.Length ? Convert(args[i], p.ParameterType) : p.DefaultValue).ToArray();
+            return method.Invoke(facade, values);
+        }
+
+        public static object Convert(string text, Type type)
+        {
+            if (text == "null") return null;
+            Type inner = Nullable.GetUnderlyingType(type) ?? type;
+            if (text.StartsWith("@"))
+                using (var reader = XmlReader.Create(text.Substring(1)))
+                    return new DataContractSerializer(type).ReadObject(reader);
+            if (inner == typeof(string)) return text;
+            if (inner.IsEnum) return Enum.Parse(inner, text, true);
+            if (inner == typeof(DateTime)) return DateTime.Parse(text, CultureInfo.InvariantCulture);
+            if (inner.IsGenericType && inner.GetGenericTypeDefinition() == typeof(EntityID<>))
+                return Activator.CreateInstance(inner, long.Parse(text, CultureInfo.InvariantCulture));
+            return System.Convert.ChangeType(text, inner, CultureInfo.InvariantCulture);
+        }
+
+        static void Print(object result)
+        {
+            if (result == null) return;
+            Type type = result.GetType();
+            if (type.IsPrimitive || type.IsEnum || result is string || result is decimal || result is DateTime)
+            {
+                Console.WriteLine(System.Convert.ToString(result, CultureInfo.InvariantCulture));
+                return;
+            }
+            using (var writer = XmlWriter.Create(Console.Out, new XmlWriterSettings { Indent = true, OmitXmlDeclaration = true }))
+                new DataContractSerializer(type).WriteObject(writer, result);
+            Console.WriteLine();
+        }
+    }
+}

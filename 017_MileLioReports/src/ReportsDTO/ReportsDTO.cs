@@ -1,0 +1,58 @@
+/*
+ * Filas de los reportes de ventas que arman los managers (FacturacionCommonMgr.9/.10/.11) y devuelven
+ * las fachadas (BranchFacade.GetResumenVentas, ServerFacade.GetResumenVentas).
+ */
+using System;
+
+namespace MileLio.Server.BL.Model.ReportsDTO
+{
+    /// <summary>
+    /// Ventas de una sucursal en el período (VW_VENTAS_POR_DOCUMENTO); una fila por sucursal, o por
+    /// sucursal y moneda cuando no se convierte a moneda local.
+    /// </summary>
+    public class RptResumenVentas
+    {
+        public long EmpresaID { get; set; }
+        public long SucursalID { get; set; }
+        public string SucursalNombre { get; set; }
+        public string SucursalCodigo { get; set; }
+        public long? MonedaID { get; set; }
+        public string MonedaNombre { get; set; }
+        public string MonedaSimbolo { get; set; }
+        public decimal Importe { get; set; }
+        public decimal TotalImpuesto { get; set; }
+        public long Unidades { get; set; }
+    }
+
+    /// <summary>
+    /// Ventas de un SKU empresa en una sucursal.
+    /// </summary>
+    public class RptVentasPorArticulo
+    {
+        public long IDSkuEmpresa { get; set; }
+        public long IDSucursal { get; set; }
+        public long MonedaID { get; set; }
+        public string MonedaNombre { get; set; }
+        public string MonedaSimbolo { get; set; }
+        public double Unidades { get; set; }
+        public decimal Importe { get; set; }
+        public decimal? CostoVenta { get; set; }
+        public decimal Impuesto { get; set; }
+        public decimal PrecioUnitario { get; set; }
+        public bool EsSaldoVenta { get; set; }
+        public DateTime UltimaVenta { get; set; }
+    }
+
+    /// <summary>
+    /// Ventas de un vendedor (empleado) desde una fecha, en moneda local.
+    /// </summary>
+    public class RptVentasEmpleado
+    {
+        public string NombreApellidoEmpleado { get; set; }
+        public string NombreUsuarioEmpleado { get; set; }
+        public long NumeroEmpleado { get; set; }
+        public decimal VentaMonto { get; set; }
+        public decimal VentaMontoSinIVA { get; set; }
+        public long VentaUnidades { get; set; }
+    }
+}
