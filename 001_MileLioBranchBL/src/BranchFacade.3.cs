@@ -6,26 +6,12 @@ using System.Linq.Expressions;
 using MileLio.Commons.Utils;
 using MileLio.Entities;
 using MileLio.Server.BL.Model.ReportsDTO;
-using MileLio.TransAct.BL.Model;
-using MileLio.TransAct.TransActProvider;
 using MercadoPago;
 using MileLio.Commons.Properties;
-using MileLio.Commons.Resources;
 using System.Transactions;
-using MileLio.Server.BL.Facturacion;
-using MileLio.Server.BL.Reportes;
-using MileLio.Server.BL;
-using MileLio.Server.BL.Model.MediosPago;
-using MileLio.Entities.Configuracion;
 using MileLio.Common.BL;
-using MileLio.Common.BL.Extensions;
 using MileLio.Common.BL.Utils;
 using MileLio.Common.BL.Interfaces;
-using MileLio.Common.BL.DocumentoRelacion;
-using MileLio.Common.BL.Facturacion.ComisionesVentas;
-using MileLio.Common.BL.DataAccess;
-using MileLio.Common.BL.DocumentoRelacion.SnapshotStock;
-using ConciliacionTC = MileLio.Entities.ConciliacionTC;
 
 namespace MileLio.Branch.BL
 {

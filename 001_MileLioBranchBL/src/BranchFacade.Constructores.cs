@@ -83,7 +83,7 @@ namespace MileLio.Branch.BL
             this.CallerUser = user;
             ctx.CallerUser = user;
 
-            this.Sucursal = ctx.EmptySucursalSet.Include(x => x.Empresa.Moneda).Include(x => x.DepositoVentas).Include(x => x.Direccion)
+            this.Sucursal = ctx.EmptySucursalSet.Include(x => x.Empresa.Moneda).Include(x => x.Empresa.ImpuestoIVA).Include(x => x.DepositoVentas).Include("Direccion.Direccion_Estado")
                                .Where(x => x.IDSucursal == sucursalID.ID).FirstOrDefault();
             if (this.Sucursal == null)
                 throw new EntityNotFoundException(typeof(Sucursal), sucursalID.ID);

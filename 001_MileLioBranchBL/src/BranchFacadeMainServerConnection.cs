@@ -1,4 +1,5 @@
 using MileLio.Commons.Utils;
+using MileLio.Common.BL.Utils;
 using MileLio.Entities;
 using System;
 

@@ -2,16 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using MileLio.Entities;
-using MileLio.Server.BL.Utils;
-using MileLio.Server.Entities.Configuracion;
 using System.Data.Entity;
-using MileLio.Entities.Configuracion;
 using MileLio.Commons.Utils;
-using WebCenter.DataManagement;
 using System.Data.SqlClient;
-using MileLio.Entities.Setup;
-using MileLio.Entities.SetupBranch;
-using MileLio.Branch.BL.Utils;
 using MileLio.Common.BL;
 using System.Data;
 

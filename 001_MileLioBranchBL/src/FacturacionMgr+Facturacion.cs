@@ -11,7 +11,6 @@ using MileLio.Commons.Exceptions;
 using MileLio.Commons.Properties;
 using System.Transactions;
 using MileLio.Commons.Interfaces;
-using MileLio.Entities.Interfaces;
 
 using MileLio.Common.BL.ParamObjects;
 
@@ -19,9 +18,7 @@ using System.Data.Objects;
 using System.Data.Entity;
 
 using MileLio.Common.BL;
-using MileLio.Common.BL.Validator;
 
-using MileLio.Common.BL.Helpers;
 
 #endregion
 
@@ -314,7 +311,7 @@ namespace MileLio.Branch.BL
             }
 
             // Por ahora no hay promociones pero igual metemos esto por si hay
-            commonFactMgr.CalculateFacturaTotals(entidad, calcularPromocionImpuestos: true);
+            commonFactMgr.CalculateFacturaTotals(entidad, true);
             
             if (promocionesAAplicar != null && promocionesAAplicar.Any())
             {
@@ -330,7 +327,7 @@ namespace MileLio.Branch.BL
                         Context.ApplyChanges(promo);
                 }
 
-                commonFactMgr.CalculateFacturaTotals(entidad, calcularPromocionImpuestos: true);
+                commonFactMgr.CalculateFacturaTotals(entidad, true);
             }
 
             if (terminoPago != null)

@@ -9,6 +9,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using MileLio.Commons.Exceptions;
+using MileLio.Commons.Properties;
 using MileLio.Commons.Utils;
 using MileLio.Common.BL;
 using MileLio.Entities;

@@ -53,8 +53,8 @@ namespace MileLio.Branch.BL
         internal List<Moneda> GetMonedasHabilitadasSucursal()
         {
             long idEmpresa = Empresa.IDEmpresa;
-            long idMonedaLocal = Empresa.IDMonedaLocal;
-            List<long> idsMonedas = Context.TipoMedioPagoEmpresaSet.Where(x => x.IDEmpresa == idEmpresa).Select(x => x.IDMoneda).Distinct().ToList();
+            long idMonedaLocal = (long)Empresa.IDMonedaLocal;
+            List<long> idsMonedas = Context.TipoMedioPagoEmpresaSet.Where(x => x.IDEmpresa == idEmpresa && x.IDMoneda != null).Select(x => (long)x.IDMoneda).Distinct().ToList();
 
             return Context.EmptyMonedaSet.Where(x => x.IDMoneda == idMonedaLocal || idsMonedas.Contains(x.IDMoneda))
                                          .OrderBy(x => x.IDMoneda).ToList();
@@ -103,7 +103,8 @@ namespace MileLio.Branch.BL
         /// </summary>
         internal void CheckFacturaManualSerieNumeroFecha(Factura factura)
         {
-            if (StringUtils.IsNullOrWhiteSpace(factura.SerieInterna) || factura.NumeroInterno == null || factura.NumeroInterno <= 0)
+            long numero = Convert.ToInt64(factura.NumeroInterno);
+            if (StringUtils.IsNullOrWhiteSpace(factura.SerieInterna) || numero <= 0)
                 throw new BusinessException("Debe ingresar la serie y el número de la factura manual", ExceptionType.VALIDATION);
 
             DateTime fecha = factura.FechaDocumento.Date;
@@ -113,7 +114,6 @@ namespace MileLio.Branch.BL
             long idTipoDoc = factura.IDTipoDocumento;
             long idSucursal = Sucursal.IDSucursal;
             string serie = factura.SerieInterna;
-            long numero = factura.NumeroInterno.Value;
             var mismaSerie = Context.EmptyFacturaSet.Where(x => x.IDTipoDocumento == idTipoDoc && x.IDSucursal == idSucursal && x.SerieInterna == serie);
 
             DateTime? fechaAnterior = mismaSerie.Where(x => x.NumeroInterno < numero).OrderByDescending(x => x.NumeroInterno).Select(x => (DateTime?)x.FechaDocumento).FirstOrDefault();
@@ -236,10 +236,25 @@ namespace MileLio.Branch.BL
         /// </summary>
         internal void DeleteFacturaImpuestosAdicionales(long idFactura)
         {
-            foreach (FacturaImpuestosAdicionales fia in Context.FacturaImpuestosAdicionalesSet.Where(x => x.IDFactura == idFactura).ToList())
+            foreach (FacturaImpuestosAdicionales fia in Context.CreateObjectSet<FacturaImpuestosAdicionales>("FacturaImpuestosAdicionalesSet").Where(x => x.IDFactura == idFactura).ToList())
                 Context.DeleteObject(fia);
 
             Context.SaveChanges();
+        }
+            /// <summary>
+        /// Página de prueba en la impresora de facturas del POS: sucursal, punto de venta, usuario y fecha.
+        /// </summary>
+        internal void PrintTest()
+        {
+            long? idImpresora = Pos.IDImpresoraFacturas;
+            string impresora = idImpresora == null ? null : Context.EmptyFormularioNumeradorSet.Where(x => x.IDImpresora == idImpresora.Value).Select(x => x.Nombre).FirstOrDefault();
+            if (StringUtils.IsNullOrWhiteSpace(impresora))
+                throw new BusinessException(StringUtils.FormatString("El punto de venta {0} no tiene impresora de facturas configurada", Pos.Descripcion), ExceptionType.BUSINESS);
+
+            var report = new DevExpress.XtraReports.UI.XtraReport();
+            report.DataSource = new[] { new { Texto = "PRUEBA DE IMPRESION", Sucursal = Sucursal.Nombre, POS = Pos.Descripcion, Usuario = CallerUser.NombreUsuario, Fecha = DateTime.Now } };
+            report.CreateDocument();
+            report.Print(impresora);
         }
     }
 }

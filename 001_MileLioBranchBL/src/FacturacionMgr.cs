@@ -63,7 +63,7 @@ namespace MileLio.Branch.BL
             else
             {
                 factura.FechaDocumento = DateTime.Now;
-                if (factura.NumeroInterno == null)
+                if (StringUtils.IsNullOrWhiteSpace(factura.SerieInterna))
                     this.NumerarDocumento(factura, tipoDoc);
             }
 

@@ -16,7 +16,7 @@ namespace MileLio.Common.BL
     /// y el POS de la sesión, crea los contextos con los que trabajan los managers y reúne las
     /// operaciones que ambas fachadas comparten.
     /// </summary>
-    public abstract class CommonFacade
+    public abstract partial class CommonFacade
     {
         #region Estado de la sesión
 
@@ -239,26 +239,7 @@ namespace MileLio.Common.BL
             }
         }
 
-        public List<OrdenWebSelectionData> GetOrdenesWebByFilter(DateTime? desde, DateTime? hasta, OrdenWebTipoPickup? tipoPickup, OrdenWebEstado? estado,
-            EntityID<OrdenWeb> idRef, string orderNumber, string nombreCliente, EntityID<Sucursal> idSucursalRetiro, QueryHelper qHelper = null)
-        {
-            MileLioEntities ctx = GetContext(qHelper);
-            try
-            {
-                return new OrdenWebCommonMgr(ctx, CallerUser, Empresa, Sucursal)
-                    .GetOrdenesWebByFilter(desde, hasta, true, estado, tipoPickup, idRef, orderNumber, nombreCliente, idSucursalRetiro);
-            }
-            catch (Exception ex)
-            {
-                throw BLExceptionHandler.HandleException(ex);
-            }
-            finally
-            {
-                DisposeIfNeeded(qHelper, ctx);
-            }
-        }
-
-        public List<Sucursal> GetSucursalesByFilters(EntityID<Sucursal> idSucursal, QueryHelper qHelper = null)
+        public List<SucursalSelectionData> GetSucursalesByFilters(EntityID<Sucursal> idSucursal, QueryHelper qHelper = null)
         {
             MileLioEntities ctx = GetContext(qHelper);
             try

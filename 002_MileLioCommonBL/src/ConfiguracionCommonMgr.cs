@@ -13,7 +13,7 @@ namespace MileLio.Common.BL
     /// Configuración común: parámetros (ParametroInst por POS, sucursal, empresa o grupo comercial),
     /// monedas e imágenes.
     /// </summary>
-    public class ConfiguracionCommonMgr : BLManager
+    public partial class ConfiguracionCommonMgr : BLManager
     {
         public ConfiguracionCommonMgr(MileLioEntities context, Usuario callerUser, Empresa empresa, Sucursal sucursal)
             : base(context, callerUser, empresa, sucursal) { }
@@ -121,9 +121,10 @@ namespace MileLio.Common.BL
             return Context.EmptyMonedaSet.First(x => x.IDMoneda == idMonedaLocal.Value);
         }
 
-        public List<Moneda> GetMonedasByFilters()
+        public List<MonedaSelectionData> GetMonedasByFilters()
         {
-            return Context.EmptyMonedaSet.Where(x => !x.Borrado).ToList();
+            return Context.EmptyMonedaSet
+                .Select(x => new MonedaSelectionData() { ID = x.IDMoneda, Codigo = x.Codigo, Nombre = x.Nombre, Simbolo = x.Simbolo }).ToList();
         }
 
         /// <summary>

@@ -25,7 +25,7 @@ using DevExpress.XtraReports.UI;
 
 #endregion
 
-public class CuponesMgr : BLManager {
+public partial class CuponesMgr : BLManager {
 
 	#region Propiedades
 

@@ -17,13 +17,13 @@ namespace MileLio.Common.BL
         /// </summary>
         public System.Collections.Generic.List<MileLio.Entities.VW_Movimientos_Caja> GetMovimientosCajaByFilter(System.Nullable<System.DateTime> fechaDesde, System.Nullable<System.DateTime> fechaHasta, EntityID<MileLio.Entities.TipoMovimientoCaja> tipoMovCaja, EntityID<MileLio.Entities.TipoMedioPago> tipoMedioPago, EntityID<MileLio.Entities.Moneda> moneda, EntityID<MileLio.Entities.Sucursal> sucursal, EntityID<MileLio.Entities.Caja> caja, EntityID<MileLio.Entities.ArqueoCaja> aperturaID, bool incluirDatosPagoTarjeta, EntityID<MileLio.Entities.MovimientoCaja> movimientoCajaID = null, string batchID = null)
         {
-            long _ArqueoApertura = MileLio.Entities.IDsHelper.GetIDOrMenos1IfNull<MileLio.Entities.ArqueoCaja>(aperturaID);
-            long idCaja = MileLio.Entities.IDsHelper.GetIDOrMenos1IfNull<MileLio.Entities.Caja>(caja);
-            long _tipoMovCaja = MileLio.Entities.IDsHelper.GetIDOrMenos1IfNull<MileLio.Entities.TipoMovimientoCaja>(tipoMovCaja);
-            long _tipoMedioPago = MileLio.Entities.IDsHelper.GetIDOrMenos1IfNull<MileLio.Entities.TipoMedioPago>(tipoMedioPago);
-            long _moneda = MileLio.Entities.IDsHelper.GetIDOrMenos1IfNull<MileLio.Entities.Moneda>(moneda);
-            long _sucursal = MileLio.Entities.IDsHelper.GetIDOrMenos1IfNull<MileLio.Entities.Sucursal>(sucursal);
-            long idMovCaja = MileLio.Entities.IDsHelper.GetIDOrMenos1IfNull<MileLio.Entities.MovimientoCaja>(movimientoCajaID);
+            long _ArqueoApertura = MileLio.Commons.Utils.IDsHelper.GetIDOrMenos1IfNull<MileLio.Entities.ArqueoCaja>(aperturaID);
+            long idCaja = MileLio.Commons.Utils.IDsHelper.GetIDOrMenos1IfNull<MileLio.Entities.Caja>(caja);
+            long _tipoMovCaja = MileLio.Commons.Utils.IDsHelper.GetIDOrMenos1IfNull<MileLio.Entities.TipoMovimientoCaja>(tipoMovCaja);
+            long _tipoMedioPago = MileLio.Commons.Utils.IDsHelper.GetIDOrMenos1IfNull<MileLio.Entities.TipoMedioPago>(tipoMedioPago);
+            long _moneda = MileLio.Commons.Utils.IDsHelper.GetIDOrMenos1IfNull<MileLio.Entities.Moneda>(moneda);
+            long _sucursal = MileLio.Commons.Utils.IDsHelper.GetIDOrMenos1IfNull<MileLio.Entities.Sucursal>(sucursal);
+            long idMovCaja = MileLio.Commons.Utils.IDsHelper.GetIDOrMenos1IfNull<MileLio.Entities.MovimientoCaja>(movimientoCajaID);
 
             if (_ArqueoApertura != -1)
             {

@@ -19,6 +19,8 @@ using MileLio.Commons.Exceptions;
 using MileLio.Commons.Interfaces;
 using MileLio.Commons.Utils;
 using MileLio.Entities;
+using MileLio.Reports.ListadosOperativos;
+using MileLio.Reports.ListadosOperativos.Adapters;
 
 #endregion
 

@@ -41,7 +41,7 @@ namespace MileLio.Common.BL
 
         public Empleado GetEmpleadoByID(long idEmpleado)
         {
-            return Context.EmptyEmpleadoSet.Include(x => x.EMPLEADO_LIMITES_UG).FirstOrDefault(x => x.IDCliente == idEmpleado);
+            return Context.EmptyEmpleadoSet.Include("EMPLEADO_LIMITES_UG").FirstOrDefault(x => x.IDCliente == idEmpleado);
         }
 
         /// <summary>

@@ -70,7 +70,7 @@ namespace MileLio.Common.BL
                     idRetiro.GetEntityID<Sucursal>(), 
                     skuEmpr, 
                     remito, 
-                    (decimal) ordenWebLinea.Cantidad, 
+                    (double) ordenWebLinea.Cantidad, 
                     totalPrecioLinea, 
                     totalPrecioLinea, 
                     (decimal) skuEmpr.ProductoEmpresa.Impuesto.Tasa
@@ -199,7 +199,7 @@ namespace MileLio.Common.BL
                 idSucursalOrigen.GetEntityID<Sucursal>(), 
                 skuEmpr, 
                 remito, 
-                (decimal) ordenWebLinea.Cantidad, 
+                (double) ordenWebLinea.Cantidad, 
                 totalPrecioLinea, 
                 totalPrecioLinea, 
                 impuestoValor

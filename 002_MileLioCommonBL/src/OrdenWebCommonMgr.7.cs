@@ -179,16 +179,16 @@ namespace MileLio.Common.BL
                 if (OrderWebComplete(new EntityID<OrdenWeb>(ordenweb.IDOrdenWeb)))
                 {
                     //completar orden web
-                    ordenweb.Estado = (int)EstadoFacturaOrdenWeb.Completada;
+                    ordenweb.Estado = (int)OrdenWebEstado.Completada;
                     if(ordenweb.Factura.Cliente != null)
-                        mailYPronto = new Tuple<string, bool, bool>(ordenweb.Factura.Cliente.Email, true, ordenweb.TipoPickup == (int)TipoPickup.Normal);
+                        mailYPronto = new Tuple<string, bool, bool>(ordenweb.Factura.Cliente.Email, true, ordenweb.TipoPickup == (int)OrdenWebTipoPickup.Normal);
                     else
-                        mailYPronto = new Tuple<string, bool, bool>("", true, ordenweb.TipoPickup == (int)TipoPickup.Normal);
+                        mailYPronto = new Tuple<string, bool, bool>("", true, ordenweb.TipoPickup == (int)OrdenWebTipoPickup.Normal);
                 }
             }
             else if (remitos.Any(z=> z.tEstado != (int)EstadoRemito.NUEVO))
             {
-                ordenweb.Estado = (int)EstadoFacturaOrdenWeb.Parcial;
+                ordenweb.Estado = (int)OrdenWebEstado.Parcial;
             }
 
             if(estadoAnterior != ordenweb.Estado)

@@ -128,7 +128,7 @@ namespace MileLio.Common.BL
                 var fechaHoraUltimaModificacion = linea.FechaModificacion ?? linea.Remito?.FechaCreacion;
                 var fechaModificacion = fechaHoraUltimaModificacion?.ToString("dd-MM-yyyy");
                 var horaModificacion = fechaHoraUltimaModificacion?.ToString("HH:mm");
-                if (linea.OrdenWeb.Estado == (int)EstadoOrdenWeb.ListaParaRetiro)
+                if (linea.OrdenWeb.Estado == (int)OrdenWebEstado.ListaParaRetiro)
                 {
                     var estado = new OrdenWebEstadoLinea
                     {
@@ -232,19 +232,19 @@ namespace MileLio.Common.BL
             {
                 ordenWebs = Context.EmptyOrdenWebSet.Include(x => x.OrdenWebLineas)
                     .Where(x => (x.IDSucursalRetiro == idsucursal.ID || x.OrdenWebLineas.Any(y => y.IDSucursalOrigen == idsucursal.ID))
-                                && !(x.Estado == (int)EstadoOrdenWeb.Retirada)
-                                && !(x.Estado == (int)EstadoOrdenWeb.SinEnviarClienteNoRetiroPorSucursal)
-                                && !(x.Estado == (int)EstadoOrdenWeb.SinEnviarClienteRetiroPorSucursal)
-                                && !(x.Estado == (int)EstadoOrdenWeb.SinEnviarMelicom)
+                                && !(x.Estado == (int)OrdenWebEstado.Retirada)
+                                && !(x.Estado == (int)OrdenWebEstado.SinEnviarClienteNoRetiroPorSucursal)
+                                && !(x.Estado == (int)OrdenWebEstado.SinEnviarClienteRetiroPorSucursal)
+                                && !(x.Estado == (int)OrdenWebEstado.SinEnviarMelicom)
                         );
             }
             else
             {
                 ordenWebs = Context.EmptyOrdenWebSet.Include(x => x.OrdenWebLineas).Where(x =>
-                                !(x.Estado == (int)EstadoOrdenWeb.Retirada)
-                                && !(x.Estado == (int)EstadoOrdenWeb.SinEnviarClienteNoRetiroPorSucursal)
-                                && !(x.Estado == (int)EstadoOrdenWeb.SinEnviarClienteRetiroPorSucursal)
-                                && !(x.Estado == (int)EstadoOrdenWeb.SinEnviarMelicom));
+                                !(x.Estado == (int)OrdenWebEstado.Retirada)
+                                && !(x.Estado == (int)OrdenWebEstado.SinEnviarClienteNoRetiroPorSucursal)
+                                && !(x.Estado == (int)OrdenWebEstado.SinEnviarClienteRetiroPorSucursal)
+                                && !(x.Estado == (int)OrdenWebEstado.SinEnviarMelicom));
 
             }
 

@@ -53,17 +53,17 @@ namespace MileLio.Common.BL
             .Select(g => g.First())
             .Select(x => new SKUEmpresaSelectionData()
             {
-                ID = x.ID_SKU_Empresa,
-                IDSKU = x.ID_SKU,
-                IDProducto = x.ID_Producto,
-                IDProductoEmpresa = x.ID_Producto_Empresa,
+                ID = (long)x.ID_SKU_Empresa,
+                IDSKU = (long)x.ID_SKU,
+                IDProducto = (long)x.ID_Producto,
+                IDProductoEmpresa = (long)x.ID_Producto_Empresa,
                 CodigoInterno = x.Codigo_Interno,
                 CodigoBarras = x.Codigo_Barras,
                 NombreProducto = x.Nombre_Producto,
                 Descripcion = x.Descripcion,
                 TalleCodigo = x.TALLE_COD,
                 CalidadNombre = x.Calidad_Nombre,
-                EsSaldo = x.Es_Saldo,
+                EsSaldo = Convert.ToBoolean(x.Es_Saldo),
                 IDImagen = x.ID_Imagen_Principal
             }).ToList();
         }

@@ -299,7 +299,7 @@ namespace MileLio.Common.BL
 
                 var precioSinImpuestos = Convert.ToDecimal(r.PrecioIvaInc / (1M + ((decimal)skuEmpresa.ProductoEmpresa.Impuesto.Tasa / 100M))); //Estamos asumiendo que el impuesto del RMA es el mismo
                 string formatoTextoLinea = "{0} - {1} /\\ SKUEmpresa.CodigoInterno; SKUEmpresa.SKU.Producto.Nombre";
-                var fl = factMgr.CreateLineaFacturaRetail(skuEmpresa, r.Cantidad, factura.Moneda, precioSinImpuestos, precioSinImpuestos, factura.Sucursal, formatoTextoLinea, null, factura.TipoDocumento.CalculaImpuestos);
+                var fl = factMgr.CreateLineaFacturaRetail(skuEmpresa, r.Cantidad, factura.Moneda, precioSinImpuestos, precioSinImpuestos, factura.Sucursal, formatoTextoLinea, null, factura.TipoDocumento.CalculaImpuestos, null);
                 factura.Lineas.Add(fl);
             }
             if (factura.Lineas.Count == 0)

@@ -16,9 +16,9 @@ namespace MileLio.Common.BL
         /// <summary>
         /// Las sucursales de la empresa de la sesión (todas si no hay empresa), o solo la indicada.
         /// </summary>
-        public List<Sucursal> SearchSucursales(EntityID<Sucursal> idSucursal = null)
+        public List<SucursalSelectionData> SearchSucursales(EntityID<Sucursal> idSucursal = null)
         {
-            IQueryable<Sucursal> query = Context.SucursalSet;
+            IQueryable<Sucursal> query = Context.EmptySucursalSet;
             if (idSucursal != null)
                 query = query.Where(x => x.IDSucursal == idSucursal.ID);
             else if (Empresa != null)
@@ -26,7 +26,7 @@ namespace MileLio.Common.BL
                 long idEmpresa = Empresa.IDEmpresa;
                 query = query.Where(x => x.IDEmpresa == idEmpresa);
             }
-            return query.ToList();
+            return query.Select(x => new SucursalSelectionData() { ID = x.IDSucursal, Codigo = x.Codigo, Nombre = x.Nombre, IDEmpresa = x.IDEmpresa }).ToList();
         }
 
         public List<Deposito> GetAllDepositos(EntityID<Sucursal> idSucursal)

@@ -2,7 +2,6 @@ using MileLio.Common.BL;
 using MileLio.Commons;
 using MileLio.Commons.Utils;
 using MileLio.Entities;
-using MileLio.Entities.Localization;
 using MileLio.Entities.PresentationModelDefinitions;
 using System;
 using System.Collections.Generic;

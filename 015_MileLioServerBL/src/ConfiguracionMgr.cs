@@ -63,7 +63,7 @@ namespace MileLio.Server.BL
                 string codigo = m.CodigoMileLio;
                 long? idSucursal = m.IDSucursal;
                 if (Context.MapeoCodigosSistemaSet.Any(x => x.IDSistemaExterno == idSistema && x.tEntidad == entidad && x.CodigoMileLio == codigo
-                                                           && x.IDSucursal == idSucursal && x.IDMapeo != id))
+                                                           && (idSucursal == null ? x.IDSucursal == null : x.IDSucursal == idSucursal) && x.IDMapeo != id))
                     throw new BusinessException("El código " + codigo + " ya está mapeado para ese sistema", ExceptionType.VALIDATION);
                 Context.ApplyChanges(m);
             }
@@ -192,9 +192,9 @@ namespace MileLio.Server.BL
         {
             long? idSucursal = this.Sucursal.IdOrNull();
             var cotizaciones = Context.EmptyMonedaCotizacionSet.Include(x => x.Moneda)
-                .Where(x => x.IDSucursal == null || x.IDSucursal == idSucursal)
-                .GroupBy(x => x.IDMoneda)
-                .Select(g => g.OrderByDescending(x => x.Fecha).FirstOrDefault())
+                .Where(x => idSucursal == null || x.IDSucursal == idSucursal)
+                .OrderByDescending(x => x.Fecha).ToList()
+                .GroupBy(x => x.IDMoneda).Select(g => g.First())
                 .ToList();
             return new GadgetCotizaciones(cotizaciones);
         }

@@ -106,7 +106,7 @@ namespace MileLio.Server.BL
             bool withDescuentoUsuario, bool withDescuentoPromos)
         {
             var idsFacturas = FacturasDelPeriodo(sucursalID, fechaDesde, fechaHasta).Select(x => x.IDDocumento);
-            var lineas = Context.FacturaLineaSet.Where(x => idsFacturas.Contains(x.IDFacura)
+            var lineas = Context.FacturaLineaSet.Where(x => idsFacturas.Contains((long)x.IDFacura)
                 && ((withDescuentoUsuario && x.Descuento > 0) || (withDescuentoPromos && x.DescuentoPromoReglas > 0)))
                 .Select(x => new { x.IDSKUEmpresa, x.Cantidad, x.Descuento, x.DescuentoPromoReglas, x.TotalLinea, x.PrecioUnitarioLista })
                 .ToList();

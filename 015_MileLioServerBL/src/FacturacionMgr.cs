@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Globalization;
 using MileLio.Entities;
 using MileLio.Commons.Utils;
 using MileLio.Commons.Exceptions;
@@ -25,8 +26,8 @@ namespace MileLio.Server.BL
         #region Cotizaciones
 
         /// <summary>
-        /// Guarda la cotización del día para la moneda: en cada sucursal del grupo, en la sucursal, o general si no se indica ninguna.
-        /// Si ya hay una cotización de esa moneda, día y sucursal se actualiza.
+        /// Guarda la cotización del día para la moneda en cada sucursal del grupo, en la sucursal indicada, o, si no se indica
+        /// ninguna, en todas las sucursales (de la empresa, si hay una). Si ya hay una cotización de esa moneda, día y sucursal se actualiza.
         /// </summary>
         internal void SaveMonedaCotizacion(EntityID<Moneda> idMoneda, DateTime fecha, decimal compra, decimal venta,
             EntityID<Sucursal> idSucursal, EntityID<GrupoSucursales> idGrupoSucursales)
@@ -34,15 +35,19 @@ namespace MileLio.Server.BL
             if (idMoneda == null) throw new ArgumentNullException("idMoneda");
             if (compra <= 0 || venta <= 0) throw new BusinessException("La cotización debe ser mayor a cero", ExceptionType.VALIDATION);
 
-            var sucursales = new List<long?>();
+            List<long> sucursales;
             if (idGrupoSucursales != null)
             {
                 long idGrupo = idGrupoSucursales.ID;
-                sucursales.AddRange(Context.EmptyGrupoSucursalesSet.Where(x => x.IDGrupoSucursales == idGrupo)
-                    .SelectMany(x => x.Sucursales, (g, s) => (long?)s.IDSucursal).ToList());
+                sucursales = Context.EmptyGrupoSucursalesSet.Where(x => x.IDGrupoSucursales == idGrupo)
+                    .SelectMany(x => x.Sucursales).Select(x => x.IDSucursal).ToList();
             }
-            else if (idSucursal != null) sucursales.Add(idSucursal.ID);
-            else sucursales.Add(null);
+            else if (idSucursal != null) sucursales = new List<long> { idSucursal.ID };
+            else
+            {
+                long? idEmpresa = Empresa.IdOrNull();
+                sucursales = Context.EmptySucursalSet.Where(x => idEmpresa == null || x.IDEmpresa == idEmpresa).Select(x => x.IDSucursal).ToList();
+            }
 
             long moneda = idMoneda.ID;
             DateTime dia = fecha.Date, diaSiguiente = fecha.Date.AddDays(1);
@@ -204,17 +209,18 @@ namespace MileLio.Server.BL
             long? idMoneda = moneda.IdOrNull();
             long? idSucursal = sucursal.IdOrNull();
             long? idPos = pos.IdOrNull();
+            bool todasLasTarjetas = !idsTarjetas.Any(), todosLosTipos = !tipos.Any();
 
             var cupones = Context.CuponesConciliacionSet.Include(x => x.TarjetaCredito).Include(x => x.FacturaMedioPago)
                 .Where(x => x.Fecha >= desde && x.Fecha < hasta
-                         && (!idsTarjetas.Any() || idsTarjetas.Contains(x.IDTarjetaCredito))
-                         && (!tipos.Any() || tipos.Contains(x.tTipoConciliacion))
+                         && (todasLasTarjetas || idsTarjetas.Contains(x.IDTarjetaCredito))
+                         && (todosLosTipos || tipos.Contains(x.tTipoConciliacion))
                          && (idMoneda == null || x.IDMoneda == idMoneda)).ToList();
 
             var pagos = Context.FacturaMedioPagoSet.Include(x => x.Factura).Include(x => x.TarjetaCreditoPlanPagos)
                 .Where(x => x.IDTarjetaCreditoPlanPagos != null
                          && x.Factura.FechaDocumento >= desde && x.Factura.FechaDocumento < hasta
-                         && (!idsTarjetas.Any() || idsTarjetas.Contains(x.TarjetaCreditoPlanPagos.IDTarjetaCredito))
+                         && (todasLasTarjetas || idsTarjetas.Contains(x.TarjetaCreditoPlanPagos.IDTarjetaCredito))
                          && (idMoneda == null || x.IDMoneda == idMoneda)
                          && (idSucursal == null || x.Factura.IDSucursal == idSucursal)
                          && (idPos == null || x.Factura.IDPOS == idPos)
@@ -313,7 +319,7 @@ namespace MileLio.Server.BL
                     IDSucursal = g.Key.IDSucursal,
                     CantidadFacturas = g.Count(),
                     TotalVentas = g.Sum(x => (decimal)x.TotalFinalIVAIncl),
-                    Comision = g.Sum(x => (decimal)(x.ComisionVendedor ?? 0))
+                    Comision = g.Sum(x => Convert.ToDecimal((object)x.ComisionVendedor, CultureInfo.InvariantCulture))
                 })
                 .OrderBy(x => x.Vendedor).ToList();
         }

@@ -6,9 +6,6 @@ using MileLio.Commons.Utils;
 using MileLio.Common.BL;
 using MileLio.Common.BL.Utils;
 using MileLio.Entities;
-using MileLio.Entities.Entities;
-using MileLio.Entities.Entities.Custom;
-using MileLio.Entities.Entities.Custom.Documentos;
 using MileLio.Entities.Utils;
 
 namespace MileLio.Server.BL

@@ -3,24 +3,14 @@ using System.Collections.Generic;
 using System.Linq;
 using MileLio.Entities;
 using MileLio.Entities.Utils;
-using MileLio.Entities.Accounting;
-using MileLio.Entities.Accounting.Utils;
 using MileLio.Common.BL;
 using MileLio.Commons.Utils;
 using System.Transactions;
 
 using MileLio.Common.BL.Utils;
-using Entities;
 using MileLio.Commons.Exceptions;
-using System.Data.Entity.Infrastructure;
-using MileLio.Common.BL.Utils.Validation;
 using MileLio.Commons;
-using MileLio.Entities.Utils.Security;
 using System.Data.SqlClient;
-using ST.BusinessRules.Validation;
-using MileLio.Entities.Utils.BusinessRules;
-using MileLio.Entities.Auditoria;
-using MileLio.Commons.Caching;
 using System.Data;
 
 namespace MileLio.Server.BL

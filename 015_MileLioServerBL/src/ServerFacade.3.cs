@@ -15,13 +15,11 @@ using System.Linq;
 using MileLio.Common.BL;
 using MileLio.Common.BL.ParamObjects;
 using MileLio.Common.BL.Utils;
-using MileLio.Common.BL.Validators.LimiteFinanciero;
 using MileLio.Commons;
 using MileLio.Commons.Interfaces;
 using MileLio.Commons.Utils;
 using MileLio.Entities;
 using MileLio.Server.BL.Model.ReportsDTO;
-using MileLio.Server.BL.ParamObjects;
 using Moneda = MileLio.Entities.Moneda;
 
 namespace MileLio.Server.BL

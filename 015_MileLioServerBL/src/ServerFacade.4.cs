@@ -17,46 +17,20 @@ using System.Data.Entity;
 using MileLio.Entities;
 using MileLio.Commons.Interfaces;
 using MileLio.Common.BL.Utils;
-using MileLio.Common.BL.Exceptions;
 using MileLio.Commons.Utils;
-using MileLio.Server.BL.Exceptions;
-using MileLio.Entities.ReportExportParams;
 using MileLio.Common.BL.ParamObjects;
-using MileLio.Server.BL.ParamObjects;
 using System.Windows;
 using MileLio.Common.BL;
-using MileLio.Common.BL.Extensions;
-using MileLio.Common.BL.Managers;
-using MileLio.Common.BL.Templates.TableImportsColumns;
 using MileLio.Reports.ReportesLegales;
-using MileLio.Entities.ImportParams;
-using MileLio.Commons.Constants;
-using MileLio.Common.BL.Helpers;
-using MileLio.Reports.ReportesComerciales;
-using MileLio.Common.BL.Licensing;
-using MileLio.Reports.StockAseguradoras;
 using System.ServiceModel;
 using static MileLio.Common.BL.Utils.QueryHelper;
-using MileLio.Commons.Collections;
-using DevExpress.XtraPrinting;
 
-using MileLio.Reports.Utils;
 using MileLio.Reports.ListadosOperativos.Adapters;
-using MileLio.Common.BL.Templates.Reports;
 using MileLio.Common.BL.Interfaces;
 
 using DevExpress.XtraReports.UI;
-using MileLio.Reports.ReportesLegales.FormatosLegales;
-using MileLio.Infrastructure;
-using MileLio.Reports.Utils.DxExtensions;
-using DevExpress.Data.Filtering;
-using MileLio.Commons.Interfaces.Xna;
-using MileLio.Commons.Helpers;
 using System.Collections.Concurrent;
 using System.Security.Cryptography;
-using MileLio.Scraper.BL;
-using DevExpress.XtraRichEdit.API.Word;
-using MileLio.Common.BL.ObjectRelations;
 
 
 namespace MileLio.Server.BL
@@ -210,7 +184,7 @@ namespace MileLio.Server.BL
                     // Looks up whichever branch the dictionary enumerates first. It is used only
                     // as the fallback on objetoAImprimir.Sucursal when the caller passed no
                     // branch. First throws if no branch exists at all.
-                    var selectedSucursal = GetSucursalesByFilters(sucursalesDict.Values.First().IDsHelper().GetEntityID<Sucursal>())
+                    var selectedSucursal = GetSucursalesByFilters(sucursalesDict.Values.First().GetEntityID())
                         .First();
 
 

@@ -24,11 +24,8 @@ namespace MileLio.Server.BL
     using System.Linq.Expressions;
     using MileLio.Commons;
     using MileLio.Server.BL.Model.ReportsDTO;
-    using MileLio.Reports.Model;
     using DevExpress.XtraReports.UI;
     using MileLio.Commons.Interfaces;
-    using MileLio.Reports.Base;
-    using MileLio.Commons.Notifications;
 
     public partial class ServerFacade : CommonFacade
     {

@@ -24,7 +24,6 @@ using MileLio.Commons.Utils;
 using MileLio.Entities.Utils;
 
 using MileLio.Common.BL;
-using MileLio.Server.BL.ParamObjects;
 
 
 #endregion

@@ -18,12 +18,9 @@ using System.Data;
 using System.Data.Entity;
 using MileLio.Commons.Exceptions;
 using MileLio.Common.BL;
-using MileLio.Entities.SQLServerSpatial;
 using MileLio.Commons.Utils;
 using System.Data.SqlClient;
-using MileLio.Commons.Utils.Cryptography;
 using System.Security.Cryptography;
-using MileLio.Commons.Utils.Logging;
 using Microsoft.SqlServer.Server;
 
 namespace MileLio.Server.BL

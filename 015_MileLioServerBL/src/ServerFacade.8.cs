@@ -12,8 +12,8 @@ using System.Data.Objects;
 using MileLio.Common.BL;
 using MileLio.Entities;
 using MileLio.Commons.Utils;
-using MileLio.Commons.Constants;
 using MileLio.Commons.Exceptions;
+using Utils = MileLio.Common.BL.Utils;
 
 namespace MileLio.Server.BL
 {

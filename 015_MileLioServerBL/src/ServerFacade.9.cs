@@ -14,19 +14,13 @@ using System.Data.Objects.SqlClient;
 using System.Dynamic;
 using System.Globalization;
 using System.Linq.Expressions;
-using Common_BL;
 using MileLio.Commons.Exceptions;
 using MileLio.Commons.Utils;
 using MileLio.Common.BL;
 using MileLio.Entities;
 using MileLio.Common.BL.Utils;
-using MileLio.Server.BL.Context;
-using MileLio.Server.BL.Utils;
-using MileLio.Server.BL.Utils.SubirDocumentos;
-using MileLioIdentityDTO = MileLio.Entities.MileLioIdentityDTO;
 using System.IO;
 using DevExpress.XtraReports.UI;
-using MileLio.Reports.Retail;
 
 
 namespace MileLio.Server.BL

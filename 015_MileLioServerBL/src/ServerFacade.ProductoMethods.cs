@@ -1,15 +1,12 @@
 using MileLio.Common.BL;
 using MileLio.Common.BL.Utils;
 using MileLio.Entities;
-using MileLio.Common.BL.DAL;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using MileLio.Commons.Utils;
 using MileLio.Commons.Interfaces;
-using MileLio.Common.BL.Reports;
-using MileLio.Common.BL.Utils.SchemaMgr;
 using System.Data.Entity;
 using MileLio.Commons.Exceptions;
 using MileLio.Commons.Properties;

@@ -1,7 +1,6 @@
 using MileLio.Common.BL;
 using MileLio.Common.BL.ParamObjects;
 using MileLio.Entities;
-using MileLio.Server.BL.ParamObjects;
 using MileLio.Commons.Exceptions;
 using MileLio.Commons.Interfaces;
 using MileLio.Commons.Properties;

@@ -128,7 +128,8 @@ namespace MileLio.Server.BL
         internal static void NewPasillo(Deposito deposito, string nombre, int orden, int cantEstanteriasDer, int cantEstanteriasIzq, int cantEstantes)
         {
             if (deposito == null) throw new ArgumentNullException("deposito");
-            var pasillo = new DepositoPasillo() { Nombre = nombre, Orden = orden, Activo = true, Deposito = deposito };
+            var pasillo = new DepositoPasillo() { Nombre = nombre, Orden = orden, Activo = true };
+            deposito.Pasillos.Add(pasillo);
             for (int i = 1; i <= cantEstanteriasDer; i++)
             {
                 var estanteria = AddEstanteria(deposito, pasillo, Lado.DERECHA, i);
@@ -144,13 +145,14 @@ namespace MileLio.Server.BL
         internal static DepositoEstanteria AddEstanteria(Deposito deposito, DepositoPasillo pasillo, Lado lado, int orden)
         {
             if (pasillo == null) throw new ArgumentNullException("pasillo");
-            return new DepositoEstanteria()
+            var estanteria = new DepositoEstanteria()
             {
                 Nombre = pasillo.Nombre + (lado == Lado.DERECHA ? "D" : "I") + orden,
                 Orden = orden,
-                tLado = (int)lado,
-                Pasillo = pasillo
+                tLado = (int)lado
             };
+            pasillo.Estanterias.Add(estanteria);
+            return estanteria;
         }
 
         /// <summary>
@@ -159,15 +161,15 @@ namespace MileLio.Server.BL
         internal static DepositoEstante AddEstante(Deposito deposito, DepositoPasillo pasillo, DepositoEstanteria estanteria, int orden)
         {
             if (estanteria == null) throw new ArgumentNullException("estanteria");
-            var estante = new DepositoEstante() { Nombre = estanteria.Nombre + "-" + orden, Orden = orden, Estanteria = estanteria };
-            new DepositoUbicacion()
+            var estante = new DepositoEstante() { Nombre = estanteria.Nombre + "-" + orden, Orden = orden };
+            estanteria.Estantes.Add(estante);
+            deposito.Ubicaciones.Add(new DepositoUbicacion()
             {
-                Deposito = deposito,
                 Pasillo = pasillo,
                 Estanteria = estanteria,
                 Estante = estante,
                 CodigoBarras = deposito.Codigo + "-" + estante.Nombre
-            };
+            });
             return estante;
         }
 

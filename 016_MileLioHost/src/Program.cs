@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.Xml;
+using EFResources;
 using MileLio.Branch.BL;
 using MileLio.Commons.Exceptions;
 using MileLio.Commons.Utils;
@@ -27,7 +28,7 @@ namespace MileLio.Host
                 Console.Error.WriteLine("uso: MileLioHost.exe <server|branch|gadget> <Metodo> [argumento ...]");
                 return 2;
             }
-            EFResources.Install();
+            EFResourceResolver.Install();
             try
             {
                 object facade = CreateFacade(args[0]);
@@ -68,9 +69,12 @@ namespace MileLio.Host
                 case "branch":
                     var sucursal = new EntityID<Sucursal>(Setting("IDSucursal").Value);
                     var pos = new EntityID<POS>(Setting("IDPOS").Value);
+                    // The point of sale reads its connection from the user settings, which Mono reads only
+                    // from user.config: the host hands it the configured one.
+                    string connection = ConfigurationManager.ConnectionStrings["MileLioEntities"].ConnectionString;
                     return login
-                        ? new BranchFacadeMainServerConnection(usuario, password, sucursal, pos)
-                        : new BranchFacadeMainServerConnection(new EntityID<Usuario>(Setting("IDUsuario").Value), sucursal, pos);
+                        ? new BranchFacadeMainServerConnection(usuario, password, sucursal, pos, true, connection)
+                        : new BranchFacadeMainServerConnection(new EntityID<Usuario>(Setting("IDUsuario").Value), sucursal, pos, true, connection);
                 default:
                     throw new BusinessException("Modo desconocido: " + mode);
             }

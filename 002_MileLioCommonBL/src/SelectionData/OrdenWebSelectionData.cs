@@ -1,5 +1,4 @@
 using System;
-using MileLio.Common.BL;
 
 namespace MileLio.Entities
 {
@@ -26,7 +25,7 @@ namespace MileLio.Entities
         public DateTime? FechaEstimada { get; set; }
         public string Despachante { get; set; }
         public DateTime? FechaImpresion { get; set; }
-        public double CantidadArticulos { get; set; }
+        public double? CantidadArticulos { get; set; }
         public bool IsLegacyWebOrder { get; set; }
         public string EsperandoA { get; set; }
         public ClienteFinalRetailSelectionData ClienteRetail { get; set; }

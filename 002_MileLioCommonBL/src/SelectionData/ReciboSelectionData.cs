@@ -7,7 +7,7 @@ namespace MileLio.Entities
     {
         public string ClienteDocumentoIdentidad { get; set; }
         public string ClienteEmpresa { get; set; }
-        public string ClienteID { get; set; }
+        public long? ClienteID { get; set; }
         public string ClienteNombre { get; set; }
         public string ClienteRUT { get; set; }
         public string DireccionApto { get; set; }
@@ -18,37 +18,35 @@ namespace MileLio.Entities
         public string DireccionLocalidad { get; set; }
         public string DireccionNumero { get; set; }
         public string DireccionPais { get; set; }
-        public string DocumentosPagos { get; set; }
         public DateTime FechaDocumento { get; set; }
-        public DateTime FechaImpresion { get; set; }
-        public long IDArqueoApertura { get; set; }
-        public long IDArqueoCierre { get; set; }
-        public long? IDMoneda { get; set; }
-        public long IDPos { get; set; }
-        public long IDSucursal { get; set; }
+        public DateTime? FechaImpresion { get; set; }
+        public long? IDArqueoApertura { get; set; }
+        public long? IDArqueoCierre { get; set; }
+        public long IDMoneda { get; set; }
+        public long? IDPos { get; set; }
+        public long? IDSucursal { get; set; }
         public long IDTipoDocumento { get; set; }
         public long IDUsuarioCobrador { get; set; }
         public decimal ImporteDescuentoTotal { get; set; }
-        public string MediosPago { get; set; }
         public string Moneda { get; set; }
         public string MonedaCodigo { get; set; }
         public string MonedaSimbolo { get; set; }
         public decimal MontoPendienteAsignar { get; set; }
         public decimal MontoTotal { get; set; }
         public string NombreUsuarioCobrador { get; set; }
-        public string NumeroInterno { get; set; }
-        public string NumeroPreImpresoFormVia1 { get; set; }
+        public long? NumeroInterno { get; set; }
+        public long? NumeroPreImpresoFormVia1 { get; set; }
         public string Observaciones { get; set; }
-        public string ProveedorID { get; set; }
+        public long? ProveedorID { get; set; }
         public string ProveedorNombre { get; set; }
         public string SerieInterna { get; set; }
         public string SeriePreImpresaFormVia1 { get; set; }
         public string SucursalNombre { get; set; }
-        public string TipoDocumentoEsDevolucion { get; set; }
-        public string TipoDocumentoEsManual { get; set; }
-        public string TipoDocumentoModo { get; set; }
+        public bool TipoDocumentoEsDevolucion { get; set; }
+        public bool TipoDocumentoEsManual { get; set; }
+        public MileLio.Commons.Utils.ModoTipoDocumento TipoDocumentoModo { get; set; }
         public string TipoDocumentoNombre { get; set; }
         public string VersionApp { get; set; }
-        public string tTipoDocumentoTipoDoc { get; set; }
+        public int tTipoDocumentoTipoDoc { get; set; }
     }
 }

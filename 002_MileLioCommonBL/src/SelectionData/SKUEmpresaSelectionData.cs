@@ -17,6 +17,8 @@ namespace MileLio.Entities
         public string NombreProducto { get; set; }
         public string Descripcion { get; set; }
         public string TalleCodigo { get; set; }
+        public Talle Talle { get; set; }
+        public double ImpuestoTasa { get; set; }
         public string CalidadNombre { get; set; }
         public bool EsSaldo { get; set; }
         public decimal? Precio { get; set; }

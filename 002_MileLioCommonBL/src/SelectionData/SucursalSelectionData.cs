@@ -5,5 +5,8 @@ namespace MileLio.Entities
 {
     public class SucursalSelectionData : EntitySelectionData<Sucursal>
     {
+        public string Codigo { get; set; }
+        public string Nombre { get; set; }
+        public long? IDEmpresa { get; set; }
     }
 }

@@ -5,5 +5,9 @@ namespace MileLio.Entities
 {
     public class TuplaCategoriaValor
     {
+        public long? IDCategoria { get; set; }
+        public long? IDValor { get; set; }
+        public string Codigo { get; set; }
+        public string Valor { get; set; }
     }
 }

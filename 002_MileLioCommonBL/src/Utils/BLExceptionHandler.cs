@@ -22,7 +22,7 @@ namespace MileLio.Common.BL.Utils
 
         public static Exception HandleException(Exception ex, ISTEntity entity)
         {
-            return HandleException(ex, entity == null ? null : ResourceHelper.GetEntytyDisplayName(entity));
+            return HandleException(ex, entity == null ? null : NombreEntidad(entity));
         }
 
         public static Exception HandleException(Exception ex, string entityName)
@@ -47,8 +47,28 @@ namespace MileLio.Common.BL.Utils
                 }
             }
 
-            LogHelper.LogUnhandledException(ex, entityName);
+            try
+            {
+                LogHelper.LogUnhandledException(ex, entityName);
+            }
+            catch (Exception)
+            {
+                // Si no se puede escribir el log, el llamador igual recibe la excepción original.
+            }
             return ex;
+        }
+
+        private static string NombreEntidad(ISTEntity entity)
+        {
+            try
+            {
+                return ResourceHelper.GetEntytyDisplayName(entity);
+            }
+            catch (Exception)
+            {
+                // Sin el recurso del nombre para mostrar, el de la clase.
+                return entity.GetType().Name;
+            }
         }
 
         private static SqlException FindSqlException(Exception ex)

@@ -229,7 +229,7 @@ namespace MileLio.Server.BL
     public class FidelizacionClienteSelectionData
     {
         public long ID { get; set; }
-        public string Numero { get; set; }
+        public long Numero { get; set; }
         public decimal Puntos { get; set; }
         public DateTime? Vencimiento { get; set; }
         public long IDClienteRetail { get; set; }

@@ -15,9 +15,12 @@ namespace MileLio.Tests.Entities
 
         public void Dispose() => _base.Dispose();
 
+        /// <summary>
+        /// A remito served from a pedido, as StockCommonMgr.CrearRemitoDePedido builds it.
+        /// </summary>
         private static Remito NuevoRemito(string descripcion, params double[] cantidades)
         {
-            var remito = new Remito { Descripcion = descripcion, IDEmpresa = 1, IDSucursal = 1, IDMoneda = 1, IDTipoDocumento = 1, FechaDocumento = new DateTime(2026, 3, 2) };
+            var remito = new Remito { Descripcion = descripcion, IDPedido = 40, IDEmpresa = 1, IDSucursal = 1, IDMoneda = 1, IDTipoDocumento = 1, FechaDocumento = new DateTime(2026, 3, 2) };
             for (int i = 0; i < cantidades.Length; i++)
                 remito.Lineas.Add(new RemitoLinea { IDSKUEmpresa = 10 + i, CantidadEnviar = cantidades[i] });
             return remito;
@@ -82,6 +85,26 @@ namespace MileLio.Tests.Entities
             }
             Assert.Equal(2, _base.Filas("Remito_Linea").Count);
             Assert.Contains("Descripcion=dos", _base.Filas("Remito").Single());
+        }
+
+        [Fact]
+        public void Agregar_y_quitar_funciones_de_un_rol_cambia_solo_la_tabla_de_union()
+        {
+            _base.Ejecutar("INSERT INTO Rol (ID_Rol) VALUES (1); INSERT INTO Funcion (ID_Funcion, Nombre) VALUES (10, 'Vender'), (11, 'Anular');" +
+                           "INSERT INTO Rol_Funcion (ID_Funcion, ID_Rol) VALUES (10, 1);");
+            Rol rol;
+            Funcion anular;
+            using (var ctx = new MileLioEntities(_base.Conexion)) rol = ctx.RolSet.Include("Funciones").Single();
+            using (var ctx = new MileLioEntities(_base.Conexion)) anular = ctx.FuncionSet.Single(x => x.IDFuncion == 11);
+            var funciones = _base.Filas("Funcion");
+
+            rol.StartTracking();
+            rol.Funciones.Remove(rol.Funciones.Single());
+            rol.Funciones.Add(anular);
+            Guardar(rol);
+
+            Assert.Equal(new[] { "ID_Funcion=11;ID_Rol=1" }, _base.Filas("Rol_Funcion"));
+            Assert.Equal(funciones, _base.Filas("Funcion"));
         }
 
         [Fact]

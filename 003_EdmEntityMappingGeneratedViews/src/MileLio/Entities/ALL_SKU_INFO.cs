@@ -21,20 +21,20 @@ namespace MileLio.Entities
 
         private long _iD_SKU_Empresa;
         [DataMember] public long ID_SKU_Empresa { get { return _iD_SKU_Empresa; } set { SetKey(ref _iD_SKU_Empresa, value, "ID_SKU_Empresa"); } }
-        private long _iD_SKU;
-        [DataMember] public long ID_SKU { get { return _iD_SKU; } set { SetProperty(ref _iD_SKU, value, "ID_SKU"); } }
+        private long? _iD_SKU;
+        [DataMember] public long? ID_SKU { get { return _iD_SKU; } set { SetProperty(ref _iD_SKU, value, "ID_SKU"); } }
         private bool _es_Saldo;
         [DataMember] public bool Es_Saldo { get { return _es_Saldo; } set { SetProperty(ref _es_Saldo, value, "Es_Saldo"); } }
-        private long _iD_Producto_Empresa;
-        [DataMember] public long ID_Producto_Empresa { get { return _iD_Producto_Empresa; } set { SetProperty(ref _iD_Producto_Empresa, value, "ID_Producto_Empresa"); } }
-        private long _iD_Empresa;
-        [DataMember] public long ID_Empresa { get { return _iD_Empresa; } set { SetProperty(ref _iD_Empresa, value, "ID_Empresa"); } }
+        private long? _iD_Producto_Empresa;
+        [DataMember] public long? ID_Producto_Empresa { get { return _iD_Producto_Empresa; } set { SetProperty(ref _iD_Producto_Empresa, value, "ID_Producto_Empresa"); } }
+        private long? _iD_Empresa;
+        [DataMember] public long? ID_Empresa { get { return _iD_Empresa; } set { SetProperty(ref _iD_Empresa, value, "ID_Empresa"); } }
         private long _iD_Calidad;
         [DataMember] public long ID_Calidad { get { return _iD_Calidad; } set { SetProperty(ref _iD_Calidad, value, "ID_Calidad"); } }
         private bool _borrado_SKU_EMPRESA;
         [DataMember] public bool Borrado_SKU_EMPRESA { get { return _borrado_SKU_EMPRESA; } set { SetProperty(ref _borrado_SKU_EMPRESA, value, "Borrado_SKU_EMPRESA"); } }
-        private long _iD_Producto;
-        [DataMember] public long ID_Producto { get { return _iD_Producto; } set { SetProperty(ref _iD_Producto, value, "ID_Producto"); } }
+        private long? _iD_Producto;
+        [DataMember] public long? ID_Producto { get { return _iD_Producto; } set { SetProperty(ref _iD_Producto, value, "ID_Producto"); } }
         private string _codigo_Interno;
         [DataMember] public string Codigo_Interno { get { return _codigo_Interno; } set { SetProperty(ref _codigo_Interno, value, "Codigo_Interno"); } }
         private string _descripcion;
@@ -43,8 +43,8 @@ namespace MileLio.Entities
         [DataMember] public string Nombre_Producto { get { return _nombre_Producto; } set { SetProperty(ref _nombre_Producto, value, "Nombre_Producto"); } }
         private long _iD_Unidad_Gestion;
         [DataMember] public long ID_Unidad_Gestion { get { return _iD_Unidad_Gestion; } set { SetProperty(ref _iD_Unidad_Gestion, value, "ID_Unidad_Gestion"); } }
-        private long _iD_Imagen_Principal;
-        [DataMember] public long ID_Imagen_Principal { get { return _iD_Imagen_Principal; } set { SetProperty(ref _iD_Imagen_Principal, value, "ID_Imagen_Principal"); } }
+        private long? _iD_Imagen_Principal;
+        [DataMember] public long? ID_Imagen_Principal { get { return _iD_Imagen_Principal; } set { SetProperty(ref _iD_Imagen_Principal, value, "ID_Imagen_Principal"); } }
         private bool _borrado_Producto;
         [DataMember] public bool Borrado_Producto { get { return _borrado_Producto; } set { SetProperty(ref _borrado_Producto, value, "Borrado_Producto"); } }
         private string _tALLE_COD;
@@ -54,33 +54,17 @@ namespace MileLio.Entities
         private string _calidad_Nombre;
         [DataMember] public string Calidad_Nombre { get { return _calidad_Nombre; } set { SetProperty(ref _calidad_Nombre, value, "Calidad_Nombre"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -92,5 +76,6 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() {  }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
     }
 }

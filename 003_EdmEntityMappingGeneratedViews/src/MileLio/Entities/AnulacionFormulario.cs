@@ -27,8 +27,8 @@ namespace MileLio.Entities
         [DataMember] public string SeriePreImpOriginal { get { return _seriePreImpOriginal; } set { SetProperty(ref _seriePreImpOriginal, value, "SeriePreImpOriginal"); } }
         private string _numeroPreImpOriginal;
         [DataMember] public string NumeroPreImpOriginal { get { return _numeroPreImpOriginal; } set { SetProperty(ref _numeroPreImpOriginal, value, "NumeroPreImpOriginal"); } }
-        private long _iDMotivoReimpresionDocumento;
-        [DataMember] public long IDMotivoReimpresionDocumento { get { return _iDMotivoReimpresionDocumento; } set { if (_iDMotivoReimpresionDocumento != value) { ChangeTracker.RecordOriginalValue("IDMotivoReimpresionDocumento", _iDMotivoReimpresionDocumento); if (!IsDeserializing && MotivoReimpresionDocumento != null && MotivoReimpresionDocumento.IDMotivoReimpDoc != value) MotivoReimpresionDocumento = null; _iDMotivoReimpresionDocumento = value; OnPropertyChanged("IDMotivoReimpresionDocumento"); } } }
+        private long? _iDMotivoReimpresionDocumento;
+        [DataMember] public long? IDMotivoReimpresionDocumento { get { return _iDMotivoReimpresionDocumento; } set { if (_iDMotivoReimpresionDocumento != value && !IsDeserializing) { if (MotivoReimpresionDocumento != null && MotivoReimpresionDocumento.IDMotivoReimpDoc != value) MotivoReimpresionDocumento = null; } SetProperty(ref _iDMotivoReimpresionDocumento, value, "IDMotivoReimpresionDocumento"); } }
         private string _comentario;
         [DataMember] public string Comentario { get { return _comentario; } set { SetProperty(ref _comentario, value, "Comentario"); } }
         private long _usrCreacion;
@@ -41,44 +41,28 @@ namespace MileLio.Entities
         [DataMember] public DateTime? FechaModificacion { get { return _fechaModificacion; } set { SetProperty(ref _fechaModificacion, value, "FechaModificacion"); } }
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
-        private long _iDPOS;
-        [DataMember] public long IDPOS { get { return _iDPOS; } set { if (_iDPOS != value) { ChangeTracker.RecordOriginalValue("IDPOS", _iDPOS); if (!IsDeserializing && POS != null && POS.IDPOS != value) POS = null; _iDPOS = value; OnPropertyChanged("IDPOS"); } } }
-        private long _iDArqueoApertura;
-        [DataMember] public long IDArqueoApertura { get { return _iDArqueoApertura; } set { if (_iDArqueoApertura != value) { ChangeTracker.RecordOriginalValue("IDArqueoApertura", _iDArqueoApertura); if (!IsDeserializing && ArqueoApertura != null && ArqueoApertura.IDArqueoCaja != value) ArqueoApertura = null; _iDArqueoApertura = value; OnPropertyChanged("IDArqueoApertura"); } } }
+        private long? _iDPOS;
+        [DataMember] public long? IDPOS { get { return _iDPOS; } set { if (_iDPOS != value && !IsDeserializing) { if (POS != null && POS.IDPOS != value) POS = null; } SetProperty(ref _iDPOS, value, "IDPOS"); } }
+        private long? _iDArqueoApertura;
+        [DataMember] public long? IDArqueoApertura { get { return _iDArqueoApertura; } set { if (_iDArqueoApertura != value && !IsDeserializing) { if (ArqueoApertura != null && ArqueoApertura.IDArqueoCaja != value) ArqueoApertura = null; } SetProperty(ref _iDArqueoApertura, value, "IDArqueoApertura"); } }
         private ArqueoCaja _arqueoApertura;
-        [DataMember] public ArqueoCaja ArqueoApertura { get { return _arqueoApertura; } set { if (!ReferenceEquals(_arqueoApertura, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _arqueoApertura; _arqueoApertura = value; if (!ChangeTracker.ManualPropertySet) { FixupArqueoApertura(previousValue); OnNavigationPropertyChanged("ArqueoApertura"); } } } }
+        [DataMember] public ArqueoCaja ArqueoApertura { get { return _arqueoApertura; } set { SetReference(ref _arqueoApertura, value, FixupArqueoApertura, "ArqueoApertura"); } }
         private MotivoReimpresionDocumento _motivoReimpresionDocumento;
-        [DataMember] public MotivoReimpresionDocumento MotivoReimpresionDocumento { get { return _motivoReimpresionDocumento; } set { if (!ReferenceEquals(_motivoReimpresionDocumento, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _motivoReimpresionDocumento; _motivoReimpresionDocumento = value; if (!ChangeTracker.ManualPropertySet) { FixupMotivoReimpresionDocumento(previousValue); OnNavigationPropertyChanged("MotivoReimpresionDocumento"); } } } }
+        [DataMember] public MotivoReimpresionDocumento MotivoReimpresionDocumento { get { return _motivoReimpresionDocumento; } set { SetReference(ref _motivoReimpresionDocumento, value, FixupMotivoReimpresionDocumento, "MotivoReimpresionDocumento"); } }
         private POS _pOS;
-        [DataMember] public POS POS { get { return _pOS; } set { if (!ReferenceEquals(_pOS, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _pOS; _pOS = value; if (!ChangeTracker.ManualPropertySet) { FixupPOS(previousValue); OnNavigationPropertyChanged("POS"); } } } }
+        [DataMember] public POS POS { get { return _pOS; } set { SetReference(ref _pOS, value, FixupPOS, "POS"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -90,22 +74,26 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { ArqueoApertura = null; MotivoReimpresionDocumento = null; POS = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupArqueoApertura(ArqueoCaja previousValue)
         {
             if (IsDeserializing) return;
             if (ArqueoApertura != null) { if (IDArqueoApertura != ArqueoApertura.IDArqueoCaja) IDArqueoApertura = ArqueoApertura.IDArqueoCaja; }
+            else if (IDArqueoApertura != null) IDArqueoApertura = null;
             this.RecordReferenceChange("ArqueoApertura", previousValue, ArqueoApertura);
         }
         private void FixupMotivoReimpresionDocumento(MotivoReimpresionDocumento previousValue)
         {
             if (IsDeserializing) return;
             if (MotivoReimpresionDocumento != null) { if (IDMotivoReimpresionDocumento != MotivoReimpresionDocumento.IDMotivoReimpDoc) IDMotivoReimpresionDocumento = MotivoReimpresionDocumento.IDMotivoReimpDoc; }
+            else if (IDMotivoReimpresionDocumento != null) IDMotivoReimpresionDocumento = null;
             this.RecordReferenceChange("MotivoReimpresionDocumento", previousValue, MotivoReimpresionDocumento);
         }
         private void FixupPOS(POS previousValue)
         {
             if (IsDeserializing) return;
             if (POS != null) { if (IDPOS != POS.IDPOS) IDPOS = POS.IDPOS; }
+            else if (IDPOS != null) IDPOS = null;
             this.RecordReferenceChange("POS", previousValue, POS);
         }
     }

@@ -25,12 +25,12 @@ namespace MileLio.Entities
         [DataMember] public DateTime Fecha { get { return _fecha; } set { SetProperty(ref _fecha, value, "Fecha"); } }
         private int _tTipoArqueo;
         [DataMember] public int tTipoArqueo { get { return _tTipoArqueo; } set { SetProperty(ref _tTipoArqueo, value, "tTipoArqueo"); } }
-        private long _iDCaja;
-        [DataMember] public long IDCaja { get { return _iDCaja; } set { if (_iDCaja != value) { ChangeTracker.RecordOriginalValue("IDCaja", _iDCaja); if (!IsDeserializing && Caja != null && Caja.IDCaja != value) Caja = null; _iDCaja = value; OnPropertyChanged("IDCaja"); } } }
+        private long? _iDCaja;
+        [DataMember] public long? IDCaja { get { return _iDCaja; } set { if (_iDCaja != value && !IsDeserializing) { if (Caja != null && Caja.IDCaja != value) Caja = null; } SetProperty(ref _iDCaja, value, "IDCaja"); } }
         private string _comentarios;
         [DataMember] public string Comentarios { get { return _comentarios; } set { SetProperty(ref _comentarios, value, "Comentarios"); } }
-        private long _iDUsuarioResponsable;
-        [DataMember] public long IDUsuarioResponsable { get { return _iDUsuarioResponsable; } set { if (_iDUsuarioResponsable != value) { ChangeTracker.RecordOriginalValue("IDUsuarioResponsable", _iDUsuarioResponsable); if (!IsDeserializing && Usuario != null && Usuario.IDUsuario != value) Usuario = null; _iDUsuarioResponsable = value; OnPropertyChanged("IDUsuarioResponsable"); } } }
+        private long? _iDUsuarioResponsable;
+        [DataMember] public long? IDUsuarioResponsable { get { return _iDUsuarioResponsable; } set { if (_iDUsuarioResponsable != value && !IsDeserializing) { if (Usuario != null && Usuario.IDUsuario != value) Usuario = null; } SetProperty(ref _iDUsuarioResponsable, value, "IDUsuarioResponsable"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -44,17 +44,19 @@ namespace MileLio.Entities
         private DateTime? _fechaPasajeContabilidad;
         [DataMember] public DateTime? FechaPasajeContabilidad { get { return _fechaPasajeContabilidad; } set { SetProperty(ref _fechaPasajeContabilidad, value, "FechaPasajeContabilidad"); } }
         private long? _iDAperturaCaja;
-        [DataMember] public long? IDAperturaCaja { get { return _iDAperturaCaja; } set { if (_iDAperturaCaja != value) { ChangeTracker.RecordOriginalValue("IDAperturaCaja", _iDAperturaCaja); if (!IsDeserializing && AperturaCaja != null && AperturaCaja.IDArqueoCaja != value) AperturaCaja = null; _iDAperturaCaja = value; OnPropertyChanged("IDAperturaCaja"); } } }
-        private long _iDUsuarioAuditoria;
-        [DataMember] public long IDUsuarioAuditoria { get { return _iDUsuarioAuditoria; } set { if (_iDUsuarioAuditoria != value) { ChangeTracker.RecordOriginalValue("IDUsuarioAuditoria", _iDUsuarioAuditoria); if (!IsDeserializing && UsuarioAuditoria != null && UsuarioAuditoria.IDUsuario != value) UsuarioAuditoria = null; _iDUsuarioAuditoria = value; OnPropertyChanged("IDUsuarioAuditoria"); } } }
+        [DataMember] public long? IDAperturaCaja { get { return _iDAperturaCaja; } set { if (_iDAperturaCaja != value && !IsDeserializing) { if (AperturaCaja != null && AperturaCaja.IDArqueoCaja != value) AperturaCaja = null; } SetProperty(ref _iDAperturaCaja, value, "IDAperturaCaja"); } }
+        private int _tEstadoAuditoria;
+        [DataMember] public int tEstadoAuditoria { get { return _tEstadoAuditoria; } set { SetProperty(ref _tEstadoAuditoria, value, "tEstadoAuditoria"); } }
+        private long? _iDUsuarioAuditoria;
+        [DataMember] public long? IDUsuarioAuditoria { get { return _iDUsuarioAuditoria; } set { if (_iDUsuarioAuditoria != value && !IsDeserializing) { if (UsuarioAuditoria != null && UsuarioAuditoria.IDUsuario != value) UsuarioAuditoria = null; } SetProperty(ref _iDUsuarioAuditoria, value, "IDUsuarioAuditoria"); } }
         private ArqueoCaja _aperturaCaja;
-        [DataMember] public ArqueoCaja AperturaCaja { get { return _aperturaCaja; } set { if (!ReferenceEquals(_aperturaCaja, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _aperturaCaja; _aperturaCaja = value; if (!ChangeTracker.ManualPropertySet) { FixupAperturaCaja(previousValue); OnNavigationPropertyChanged("AperturaCaja"); } } } }
+        [DataMember] public ArqueoCaja AperturaCaja { get { return _aperturaCaja; } set { SetReference(ref _aperturaCaja, value, FixupAperturaCaja, "AperturaCaja"); } }
         private Caja _caja;
-        [DataMember] public Caja Caja { get { return _caja; } set { if (!ReferenceEquals(_caja, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _caja; _caja = value; if (!ChangeTracker.ManualPropertySet) { FixupCaja(previousValue); OnNavigationPropertyChanged("Caja"); } } } }
+        [DataMember] public Caja Caja { get { return _caja; } set { SetReference(ref _caja, value, FixupCaja, "Caja"); } }
         private Usuario _usuario;
-        [DataMember] public Usuario Usuario { get { return _usuario; } set { if (!ReferenceEquals(_usuario, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _usuario; _usuario = value; if (!ChangeTracker.ManualPropertySet) { FixupUsuario(previousValue); OnNavigationPropertyChanged("Usuario"); } } } }
+        [DataMember] public Usuario Usuario { get { return _usuario; } set { SetReference(ref _usuario, value, FixupUsuario, "Usuario"); } }
         private Usuario _usuarioAuditoria;
-        [DataMember] public Usuario UsuarioAuditoria { get { return _usuarioAuditoria; } set { if (!ReferenceEquals(_usuarioAuditoria, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _usuarioAuditoria; _usuarioAuditoria = value; if (!ChangeTracker.ManualPropertySet) { FixupUsuarioAuditoria(previousValue); OnNavigationPropertyChanged("UsuarioAuditoria"); } } } }
+        [DataMember] public Usuario UsuarioAuditoria { get { return _usuarioAuditoria; } set { SetReference(ref _usuarioAuditoria, value, FixupUsuarioAuditoria, "UsuarioAuditoria"); } }
         private TrackableCollection<ArqueoValorCaja> _valores;
         [DataMember] public TrackableCollection<ArqueoValorCaja> Valores
         {
@@ -62,33 +64,17 @@ namespace MileLio.Entities
             set { if (!ReferenceEquals(_valores, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_valores != null) _valores.CollectionChanged -= FixupValores; _valores = value; if (_valores != null) _valores.CollectionChanged += FixupValores; OnNavigationPropertyChanged("Valores"); } }
         }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -100,6 +86,7 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { AperturaCaja = null; Caja = null; Usuario = null; UsuarioAuditoria = null; Valores.Clear(); }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupAperturaCaja(ArqueoCaja previousValue)
         {
             if (IsDeserializing) return;
@@ -111,18 +98,21 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (Caja != null) { if (IDCaja != Caja.IDCaja) IDCaja = Caja.IDCaja; }
+            else if (IDCaja != null) IDCaja = null;
             this.RecordReferenceChange("Caja", previousValue, Caja);
         }
         private void FixupUsuario(Usuario previousValue)
         {
             if (IsDeserializing) return;
             if (Usuario != null) { if (IDUsuarioResponsable != Usuario.IDUsuario) IDUsuarioResponsable = Usuario.IDUsuario; }
+            else if (IDUsuarioResponsable != null) IDUsuarioResponsable = null;
             this.RecordReferenceChange("Usuario", previousValue, Usuario);
         }
         private void FixupUsuarioAuditoria(Usuario previousValue)
         {
             if (IsDeserializing) return;
             if (UsuarioAuditoria != null) { if (IDUsuarioAuditoria != UsuarioAuditoria.IDUsuario) IDUsuarioAuditoria = UsuarioAuditoria.IDUsuario; }
+            else if (IDUsuarioAuditoria != null) IDUsuarioAuditoria = null;
             this.RecordReferenceChange("UsuarioAuditoria", previousValue, UsuarioAuditoria);
         }
         private void FixupValores(object sender, NotifyCollectionChangedEventArgs e)

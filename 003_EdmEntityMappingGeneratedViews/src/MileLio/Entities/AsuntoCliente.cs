@@ -21,22 +21,22 @@ namespace MileLio.Entities
 
         private long _iDAsuntoCliente;
         [DataMember] public long IDAsuntoCliente { get { return _iDAsuntoCliente; } set { SetKey(ref _iDAsuntoCliente, value, "IDAsuntoCliente"); } }
-        private long _iDUsuarioResponsable;
-        [DataMember] public long IDUsuarioResponsable { get { return _iDUsuarioResponsable; } set { if (_iDUsuarioResponsable != value) { ChangeTracker.RecordOriginalValue("IDUsuarioResponsable", _iDUsuarioResponsable); if (!IsDeserializing && UsuarioResponsable != null && UsuarioResponsable.IDUsuario != value) UsuarioResponsable = null; _iDUsuarioResponsable = value; OnPropertyChanged("IDUsuarioResponsable"); } } }
-        private long _iDTipoAsuntoCliente;
-        [DataMember] public long IDTipoAsuntoCliente { get { return _iDTipoAsuntoCliente; } set { if (_iDTipoAsuntoCliente != value) { ChangeTracker.RecordOriginalValue("IDTipoAsuntoCliente", _iDTipoAsuntoCliente); if (!IsDeserializing && TipoAsuntoCliente != null && TipoAsuntoCliente.IDTipoAsuntoCliente != value) TipoAsuntoCliente = null; _iDTipoAsuntoCliente = value; OnPropertyChanged("IDTipoAsuntoCliente"); } } }
+        private long? _iDUsuarioResponsable;
+        [DataMember] public long? IDUsuarioResponsable { get { return _iDUsuarioResponsable; } set { if (_iDUsuarioResponsable != value && !IsDeserializing) { if (UsuarioResponsable != null && UsuarioResponsable.IDUsuario != value) UsuarioResponsable = null; } SetProperty(ref _iDUsuarioResponsable, value, "IDUsuarioResponsable"); } }
+        private long? _iDTipoAsuntoCliente;
+        [DataMember] public long? IDTipoAsuntoCliente { get { return _iDTipoAsuntoCliente; } set { if (_iDTipoAsuntoCliente != value && !IsDeserializing) { if (TipoAsuntoCliente != null && TipoAsuntoCliente.IDTipoAsuntoCliente != value) TipoAsuntoCliente = null; } SetProperty(ref _iDTipoAsuntoCliente, value, "IDTipoAsuntoCliente"); } }
         private long? _iDCliente;
-        [DataMember] public long? IDCliente { get { return _iDCliente; } set { if (_iDCliente != value) { ChangeTracker.RecordOriginalValue("IDCliente", _iDCliente); if (!IsDeserializing && Cliente != null && Cliente.IDCliente != value) Cliente = null; _iDCliente = value; OnPropertyChanged("IDCliente"); } } }
-        private long _iDArea;
-        [DataMember] public long IDArea { get { return _iDArea; } set { if (_iDArea != value) { ChangeTracker.RecordOriginalValue("IDArea", _iDArea); if (!IsDeserializing && Area != null && Area.IDArea != value) Area = null; _iDArea = value; OnPropertyChanged("IDArea"); } } }
+        [DataMember] public long? IDCliente { get { return _iDCliente; } set { if (_iDCliente != value && !IsDeserializing) { if (Cliente != null && Cliente.IDCliente != value) Cliente = null; } SetProperty(ref _iDCliente, value, "IDCliente"); } }
+        private long? _iDArea;
+        [DataMember] public long? IDArea { get { return _iDArea; } set { if (_iDArea != value && !IsDeserializing) { if (Area != null && Area.IDArea != value) Area = null; } SetProperty(ref _iDArea, value, "IDArea"); } }
         private long? _iDSucursal;
-        [DataMember] public long? IDSucursal { get { return _iDSucursal; } set { if (_iDSucursal != value) { ChangeTracker.RecordOriginalValue("IDSucursal", _iDSucursal); if (!IsDeserializing && Sucursal != null && Sucursal.IDSucursal != value) Sucursal = null; _iDSucursal = value; OnPropertyChanged("IDSucursal"); } } }
-        private long _iDUnidadFisica;
-        [DataMember] public long IDUnidadFisica { get { return _iDUnidadFisica; } set { if (_iDUnidadFisica != value) { ChangeTracker.RecordOriginalValue("IDUnidadFisica", _iDUnidadFisica); if (!IsDeserializing && UnidadFisica != null && UnidadFisica.IDUnidadFisica != value) UnidadFisica = null; _iDUnidadFisica = value; OnPropertyChanged("IDUnidadFisica"); } } }
+        [DataMember] public long? IDSucursal { get { return _iDSucursal; } set { if (_iDSucursal != value && !IsDeserializing) { if (Sucursal != null && Sucursal.IDSucursal != value) Sucursal = null; } SetProperty(ref _iDSucursal, value, "IDSucursal"); } }
+        private long? _iDUnidadFisica;
+        [DataMember] public long? IDUnidadFisica { get { return _iDUnidadFisica; } set { if (_iDUnidadFisica != value && !IsDeserializing) { if (UnidadFisica != null && UnidadFisica.IDUnidadFisica != value) UnidadFisica = null; } SetProperty(ref _iDUnidadFisica, value, "IDUnidadFisica"); } }
         private long? _iDFactura;
-        [DataMember] public long? IDFactura { get { return _iDFactura; } set { if (_iDFactura != value) { ChangeTracker.RecordOriginalValue("IDFactura", _iDFactura); if (!IsDeserializing && Factura != null && Factura.IDDocumento != value) Factura = null; _iDFactura = value; OnPropertyChanged("IDFactura"); } } }
+        [DataMember] public long? IDFactura { get { return _iDFactura; } set { if (_iDFactura != value && !IsDeserializing) { if (Factura != null && Factura.IDDocumento != value) Factura = null; } SetProperty(ref _iDFactura, value, "IDFactura"); } }
         private long? _iDSKUEmpresa;
-        [DataMember] public long? IDSKUEmpresa { get { return _iDSKUEmpresa; } set { if (_iDSKUEmpresa != value) { ChangeTracker.RecordOriginalValue("IDSKUEmpresa", _iDSKUEmpresa); if (!IsDeserializing && SKUEmpresa != null && SKUEmpresa.IDSKUEmpresa != value) SKUEmpresa = null; _iDSKUEmpresa = value; OnPropertyChanged("IDSKUEmpresa"); } } }
+        [DataMember] public long? IDSKUEmpresa { get { return _iDSKUEmpresa; } set { if (_iDSKUEmpresa != value && !IsDeserializing) { if (SKUEmpresa != null && SKUEmpresa.IDSKUEmpresa != value) SKUEmpresa = null; } SetProperty(ref _iDSKUEmpresa, value, "IDSKUEmpresa"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -48,49 +48,33 @@ namespace MileLio.Entities
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private Area _area;
-        [DataMember] public Area Area { get { return _area; } set { if (!ReferenceEquals(_area, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _area; _area = value; if (!ChangeTracker.ManualPropertySet) { FixupArea(previousValue); OnNavigationPropertyChanged("Area"); } } } }
+        [DataMember] public Area Area { get { return _area; } set { SetReference(ref _area, value, FixupArea, "Area"); } }
         private Cliente _cliente;
-        [DataMember] public Cliente Cliente { get { return _cliente; } set { if (!ReferenceEquals(_cliente, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _cliente; _cliente = value; if (!ChangeTracker.ManualPropertySet) { FixupCliente(previousValue); OnNavigationPropertyChanged("Cliente"); } } } }
+        [DataMember] public Cliente Cliente { get { return _cliente; } set { SetReference(ref _cliente, value, FixupCliente, "Cliente"); } }
         private Factura _factura;
-        [DataMember] public Factura Factura { get { return _factura; } set { if (!ReferenceEquals(_factura, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _factura; _factura = value; if (!ChangeTracker.ManualPropertySet) { FixupFactura(previousValue); OnNavigationPropertyChanged("Factura"); } } } }
+        [DataMember] public Factura Factura { get { return _factura; } set { SetReference(ref _factura, value, FixupFactura, "Factura"); } }
         private SKUEmpresa _sKUEmpresa;
-        [DataMember] public SKUEmpresa SKUEmpresa { get { return _sKUEmpresa; } set { if (!ReferenceEquals(_sKUEmpresa, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _sKUEmpresa; _sKUEmpresa = value; if (!ChangeTracker.ManualPropertySet) { FixupSKUEmpresa(previousValue); OnNavigationPropertyChanged("SKUEmpresa"); } } } }
+        [DataMember] public SKUEmpresa SKUEmpresa { get { return _sKUEmpresa; } set { SetReference(ref _sKUEmpresa, value, FixupSKUEmpresa, "SKUEmpresa"); } }
         private Sucursal _sucursal;
-        [DataMember] public Sucursal Sucursal { get { return _sucursal; } set { if (!ReferenceEquals(_sucursal, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _sucursal; _sucursal = value; if (!ChangeTracker.ManualPropertySet) { FixupSucursal(previousValue); OnNavigationPropertyChanged("Sucursal"); } } } }
+        [DataMember] public Sucursal Sucursal { get { return _sucursal; } set { SetReference(ref _sucursal, value, FixupSucursal, "Sucursal"); } }
         private TipoAsuntoCliente _tipoAsuntoCliente;
-        [DataMember] public TipoAsuntoCliente TipoAsuntoCliente { get { return _tipoAsuntoCliente; } set { if (!ReferenceEquals(_tipoAsuntoCliente, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tipoAsuntoCliente; _tipoAsuntoCliente = value; if (!ChangeTracker.ManualPropertySet) { FixupTipoAsuntoCliente(previousValue); OnNavigationPropertyChanged("TipoAsuntoCliente"); } } } }
+        [DataMember] public TipoAsuntoCliente TipoAsuntoCliente { get { return _tipoAsuntoCliente; } set { SetReference(ref _tipoAsuntoCliente, value, FixupTipoAsuntoCliente, "TipoAsuntoCliente"); } }
         private UnidadFisica _unidadFisica;
-        [DataMember] public UnidadFisica UnidadFisica { get { return _unidadFisica; } set { if (!ReferenceEquals(_unidadFisica, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _unidadFisica; _unidadFisica = value; if (!ChangeTracker.ManualPropertySet) { FixupUnidadFisica(previousValue); OnNavigationPropertyChanged("UnidadFisica"); } } } }
+        [DataMember] public UnidadFisica UnidadFisica { get { return _unidadFisica; } set { SetReference(ref _unidadFisica, value, FixupUnidadFisica, "UnidadFisica"); } }
         private Usuario _usuarioResponsable;
-        [DataMember] public Usuario UsuarioResponsable { get { return _usuarioResponsable; } set { if (!ReferenceEquals(_usuarioResponsable, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _usuarioResponsable; _usuarioResponsable = value; if (!ChangeTracker.ManualPropertySet) { FixupUsuarioResponsable(previousValue); OnNavigationPropertyChanged("UsuarioResponsable"); } } } }
+        [DataMember] public Usuario UsuarioResponsable { get { return _usuarioResponsable; } set { SetReference(ref _usuarioResponsable, value, FixupUsuarioResponsable, "UsuarioResponsable"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -102,10 +86,12 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { Area = null; Cliente = null; Factura = null; SKUEmpresa = null; Sucursal = null; TipoAsuntoCliente = null; UnidadFisica = null; UsuarioResponsable = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupArea(Area previousValue)
         {
             if (IsDeserializing) return;
             if (Area != null) { if (IDArea != Area.IDArea) IDArea = Area.IDArea; }
+            else if (IDArea != null) IDArea = null;
             this.RecordReferenceChange("Area", previousValue, Area);
         }
         private void FixupCliente(Cliente previousValue)
@@ -140,18 +126,21 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (TipoAsuntoCliente != null) { if (IDTipoAsuntoCliente != TipoAsuntoCliente.IDTipoAsuntoCliente) IDTipoAsuntoCliente = TipoAsuntoCliente.IDTipoAsuntoCliente; }
+            else if (IDTipoAsuntoCliente != null) IDTipoAsuntoCliente = null;
             this.RecordReferenceChange("TipoAsuntoCliente", previousValue, TipoAsuntoCliente);
         }
         private void FixupUnidadFisica(UnidadFisica previousValue)
         {
             if (IsDeserializing) return;
             if (UnidadFisica != null) { if (IDUnidadFisica != UnidadFisica.IDUnidadFisica) IDUnidadFisica = UnidadFisica.IDUnidadFisica; }
+            else if (IDUnidadFisica != null) IDUnidadFisica = null;
             this.RecordReferenceChange("UnidadFisica", previousValue, UnidadFisica);
         }
         private void FixupUsuarioResponsable(Usuario previousValue)
         {
             if (IsDeserializing) return;
             if (UsuarioResponsable != null) { if (IDUsuarioResponsable != UsuarioResponsable.IDUsuario) IDUsuarioResponsable = UsuarioResponsable.IDUsuario; }
+            else if (IDUsuarioResponsable != null) IDUsuarioResponsable = null;
             this.RecordReferenceChange("UsuarioResponsable", previousValue, UsuarioResponsable);
         }
     }

@@ -24,7 +24,7 @@ namespace MileLio.Entities
         private string _nombreCaja;
         [DataMember] public string NombreCaja { get { return _nombreCaja; } set { SetProperty(ref _nombreCaja, value, "NombreCaja"); } }
         private long _iDSucursal;
-        [DataMember] public long IDSucursal { get { return _iDSucursal; } set { if (_iDSucursal != value) { ChangeTracker.RecordOriginalValue("IDSucursal", _iDSucursal); if (!IsDeserializing && Sucursal != null && Sucursal.IDSucursal != value) Sucursal = null; _iDSucursal = value; OnPropertyChanged("IDSucursal"); } } }
+        [DataMember] public long IDSucursal { get { return _iDSucursal; } set { if (_iDSucursal != value && !IsDeserializing) { if (Sucursal != null && Sucursal.IDSucursal != value) Sucursal = null; } SetProperty(ref _iDSucursal, value, "IDSucursal"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -39,40 +39,30 @@ namespace MileLio.Entities
         [DataMember] public bool Borrado { get { return _borrado; } set { SetProperty(ref _borrado, value, "Borrado"); } }
         private bool _generarAsientoResumido;
         [DataMember] public bool GenerarAsientoResumido { get { return _generarAsientoResumido; } set { SetProperty(ref _generarAsientoResumido, value, "GenerarAsientoResumido"); } }
-        private long _iDCajaRemesa;
-        [DataMember] public long IDCajaRemesa { get { return _iDCajaRemesa; } set { if (_iDCajaRemesa != value) { ChangeTracker.RecordOriginalValue("IDCajaRemesa", _iDCajaRemesa); if (!IsDeserializing && CajaADondeRemesa != null && CajaADondeRemesa.IDCaja != value) CajaADondeRemesa = null; _iDCajaRemesa = value; OnPropertyChanged("IDCajaRemesa"); } } }
+        private long? _iDCajaRemesa;
+        [DataMember] public long? IDCajaRemesa { get { return _iDCajaRemesa; } set { if (_iDCajaRemesa != value && !IsDeserializing) { if (CajaADondeRemesa != null && CajaADondeRemesa.IDCaja != value) CajaADondeRemesa = null; } SetProperty(ref _iDCajaRemesa, value, "IDCajaRemesa"); } }
         private Caja _cajaADondeRemesa;
-        [DataMember] public Caja CajaADondeRemesa { get { return _cajaADondeRemesa; } set { if (!ReferenceEquals(_cajaADondeRemesa, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _cajaADondeRemesa; _cajaADondeRemesa = value; if (!ChangeTracker.ManualPropertySet) { FixupCajaADondeRemesa(previousValue); OnNavigationPropertyChanged("CajaADondeRemesa"); } } } }
+        [DataMember] public Caja CajaADondeRemesa { get { return _cajaADondeRemesa; } set { SetReference(ref _cajaADondeRemesa, value, FixupCajaADondeRemesa, "CajaADondeRemesa"); } }
         private Sucursal _sucursal;
-        [DataMember] public Sucursal Sucursal { get { return _sucursal; } set { if (!ReferenceEquals(_sucursal, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _sucursal; _sucursal = value; if (!ChangeTracker.ManualPropertySet) { FixupSucursal(previousValue); OnNavigationPropertyChanged("Sucursal"); } } } }
+        [DataMember] public Sucursal Sucursal { get { return _sucursal; } set { SetReference(ref _sucursal, value, FixupSucursal, "Sucursal"); } }
+        private TrackableCollection<POS> _pOSs;
+        [DataMember] public TrackableCollection<POS> POSs
+        {
+            get { if (_pOSs == null) { _pOSs = new TrackableCollection<POS>(); _pOSs.CollectionChanged += FixupPOSs; } return _pOSs; }
+            set { if (!ReferenceEquals(_pOSs, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_pOSs != null) _pOSs.CollectionChanged -= FixupPOSs; _pOSs = value; if (_pOSs != null) _pOSs.CollectionChanged += FixupPOSs; OnNavigationPropertyChanged("POSs"); } }
+        }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -83,11 +73,13 @@ namespace MileLio.Entities
         public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
-        protected virtual void ClearNavigationProperties() { CajaADondeRemesa = null; Sucursal = null; }
+        protected virtual void ClearNavigationProperties() { CajaADondeRemesa = null; Sucursal = null; POSs.Clear(); }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupCajaADondeRemesa(Caja previousValue)
         {
             if (IsDeserializing) return;
             if (CajaADondeRemesa != null) { if (IDCajaRemesa != CajaADondeRemesa.IDCaja) IDCajaRemesa = CajaADondeRemesa.IDCaja; }
+            else if (IDCajaRemesa != null) IDCajaRemesa = null;
             this.RecordReferenceChange("CajaADondeRemesa", previousValue, CajaADondeRemesa);
         }
         private void FixupSucursal(Sucursal previousValue)
@@ -95,6 +87,20 @@ namespace MileLio.Entities
             if (IsDeserializing) return;
             if (Sucursal != null) { if (IDSucursal != Sucursal.IDSucursal) IDSucursal = Sucursal.IDSucursal; }
             this.RecordReferenceChange("Sucursal", previousValue, Sucursal);
+        }
+        private void FixupPOSs(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing) return;
+            if (e.NewItems != null) foreach (POS item in e.NewItems)
+            {
+                item.CajaAcumula = this;
+                if (ChangeTracker.ChangeTrackingEnabled) { if (!item.ChangeTracker.ChangeTrackingEnabled) item.StartTracking(); ChangeTracker.RecordAdditionToCollectionProperties("POSs", item); }
+            }
+            if (e.OldItems != null) foreach (POS item in e.OldItems)
+            {
+                if (ReferenceEquals(item.CajaAcumula, this)) item.CajaAcumula = null;
+                if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("POSs", item);
+            }
         }
     }
 }

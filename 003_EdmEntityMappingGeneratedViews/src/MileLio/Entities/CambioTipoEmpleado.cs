@@ -22,13 +22,13 @@ namespace MileLio.Entities
         private long _iDCambioTipoEmpleado;
         [DataMember] public long IDCambioTipoEmpleado { get { return _iDCambioTipoEmpleado; } set { SetKey(ref _iDCambioTipoEmpleado, value, "IDCambioTipoEmpleado"); } }
         private long _iDTipoEmpleadoDesde;
-        [DataMember] public long IDTipoEmpleadoDesde { get { return _iDTipoEmpleadoDesde; } set { if (_iDTipoEmpleadoDesde != value) { ChangeTracker.RecordOriginalValue("IDTipoEmpleadoDesde", _iDTipoEmpleadoDesde); if (!IsDeserializing && TipoEmpleadoDesde != null && TipoEmpleadoDesde.IDTipoEmpleado != value) TipoEmpleadoDesde = null; _iDTipoEmpleadoDesde = value; OnPropertyChanged("IDTipoEmpleadoDesde"); } } }
+        [DataMember] public long IDTipoEmpleadoDesde { get { return _iDTipoEmpleadoDesde; } set { if (_iDTipoEmpleadoDesde != value && !IsDeserializing) { if (TipoEmpleadoDesde != null && TipoEmpleadoDesde.IDTipoEmpleado != value) TipoEmpleadoDesde = null; } SetProperty(ref _iDTipoEmpleadoDesde, value, "IDTipoEmpleadoDesde"); } }
         private long _iDTipoEmpleadoHasta;
-        [DataMember] public long IDTipoEmpleadoHasta { get { return _iDTipoEmpleadoHasta; } set { if (_iDTipoEmpleadoHasta != value) { ChangeTracker.RecordOriginalValue("IDTipoEmpleadoHasta", _iDTipoEmpleadoHasta); if (!IsDeserializing && TipoEmpleadoHasta != null && TipoEmpleadoHasta.IDTipoEmpleado != value) TipoEmpleadoHasta = null; _iDTipoEmpleadoHasta = value; OnPropertyChanged("IDTipoEmpleadoHasta"); } } }
+        [DataMember] public long IDTipoEmpleadoHasta { get { return _iDTipoEmpleadoHasta; } set { if (_iDTipoEmpleadoHasta != value && !IsDeserializing) { if (TipoEmpleadoHasta != null && TipoEmpleadoHasta.IDTipoEmpleado != value) TipoEmpleadoHasta = null; } SetProperty(ref _iDTipoEmpleadoHasta, value, "IDTipoEmpleadoHasta"); } }
         private int _diasCambio;
         [DataMember] public int DiasCambio { get { return _diasCambio; } set { SetProperty(ref _diasCambio, value, "DiasCambio"); } }
         private long? _iDSucursal;
-        [DataMember] public long? IDSucursal { get { return _iDSucursal; } set { if (_iDSucursal != value) { ChangeTracker.RecordOriginalValue("IDSucursal", _iDSucursal); if (!IsDeserializing && Sucursal != null && Sucursal.IDSucursal != value) Sucursal = null; _iDSucursal = value; OnPropertyChanged("IDSucursal"); } } }
+        [DataMember] public long? IDSucursal { get { return _iDSucursal; } set { if (_iDSucursal != value && !IsDeserializing) { if (Sucursal != null && Sucursal.IDSucursal != value) Sucursal = null; } SetProperty(ref _iDSucursal, value, "IDSucursal"); } }
         private int? _tipoSucursal;
         [DataMember] public int? TipoSucursal { get { return _tipoSucursal; } set { SetProperty(ref _tipoSucursal, value, "TipoSucursal"); } }
         private long _usrCreacion;
@@ -42,39 +42,23 @@ namespace MileLio.Entities
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private Sucursal _sucursal;
-        [DataMember] public Sucursal Sucursal { get { return _sucursal; } set { if (!ReferenceEquals(_sucursal, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _sucursal; _sucursal = value; if (!ChangeTracker.ManualPropertySet) { FixupSucursal(previousValue); OnNavigationPropertyChanged("Sucursal"); } } } }
+        [DataMember] public Sucursal Sucursal { get { return _sucursal; } set { SetReference(ref _sucursal, value, FixupSucursal, "Sucursal"); } }
         private TipoEmpleado _tipoEmpleadoDesde;
-        [DataMember] public TipoEmpleado TipoEmpleadoDesde { get { return _tipoEmpleadoDesde; } set { if (!ReferenceEquals(_tipoEmpleadoDesde, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tipoEmpleadoDesde; _tipoEmpleadoDesde = value; if (!ChangeTracker.ManualPropertySet) { FixupTipoEmpleadoDesde(previousValue); OnNavigationPropertyChanged("TipoEmpleadoDesde"); } } } }
+        [DataMember] public TipoEmpleado TipoEmpleadoDesde { get { return _tipoEmpleadoDesde; } set { SetReference(ref _tipoEmpleadoDesde, value, FixupTipoEmpleadoDesde, "TipoEmpleadoDesde"); } }
         private TipoEmpleado _tipoEmpleadoHasta;
-        [DataMember] public TipoEmpleado TipoEmpleadoHasta { get { return _tipoEmpleadoHasta; } set { if (!ReferenceEquals(_tipoEmpleadoHasta, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tipoEmpleadoHasta; _tipoEmpleadoHasta = value; if (!ChangeTracker.ManualPropertySet) { FixupTipoEmpleadoHasta(previousValue); OnNavigationPropertyChanged("TipoEmpleadoHasta"); } } } }
+        [DataMember] public TipoEmpleado TipoEmpleadoHasta { get { return _tipoEmpleadoHasta; } set { SetReference(ref _tipoEmpleadoHasta, value, FixupTipoEmpleadoHasta, "TipoEmpleadoHasta"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -86,6 +70,7 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { Sucursal = null; TipoEmpleadoDesde = null; TipoEmpleadoHasta = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupSucursal(Sucursal previousValue)
         {
             if (IsDeserializing) return;

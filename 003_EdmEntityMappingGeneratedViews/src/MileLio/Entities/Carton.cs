@@ -22,11 +22,11 @@ namespace MileLio.Entities
         private long _iDCarton;
         [DataMember] public long IDCarton { get { return _iDCarton; } set { SetKey(ref _iDCarton, value, "IDCarton"); } }
         private long? _iDRemito;
-        [DataMember] public long? IDRemito { get { return _iDRemito; } set { if (_iDRemito != value) { ChangeTracker.RecordOriginalValue("IDRemito", _iDRemito); if (!IsDeserializing && Remito != null && Remito.IDDocumento != value) Remito = null; _iDRemito = value; OnPropertyChanged("IDRemito"); } } }
-        private long _iDDepositoUbicacion;
-        [DataMember] public long IDDepositoUbicacion { get { return _iDDepositoUbicacion; } set { if (_iDDepositoUbicacion != value) { ChangeTracker.RecordOriginalValue("IDDepositoUbicacion", _iDDepositoUbicacion); if (!IsDeserializing && DepositoUbicacion != null && DepositoUbicacion.IDDepositoUbicacion != value) DepositoUbicacion = null; _iDDepositoUbicacion = value; OnPropertyChanged("IDDepositoUbicacion"); } } }
-        private long _iDTipoCarton;
-        [DataMember] public long IDTipoCarton { get { return _iDTipoCarton; } set { if (_iDTipoCarton != value) { ChangeTracker.RecordOriginalValue("IDTipoCarton", _iDTipoCarton); if (!IsDeserializing && TipoCarton != null && TipoCarton.IDTipoCarton != value) TipoCarton = null; _iDTipoCarton = value; OnPropertyChanged("IDTipoCarton"); } } }
+        [DataMember] public long? IDRemito { get { return _iDRemito; } set { if (_iDRemito != value && !IsDeserializing) { if (Remito != null && Remito.IDDocumento != value) Remito = null; } SetProperty(ref _iDRemito, value, "IDRemito"); } }
+        private long? _iDDepositoUbicacion;
+        [DataMember] public long? IDDepositoUbicacion { get { return _iDDepositoUbicacion; } set { if (_iDDepositoUbicacion != value && !IsDeserializing) { if (DepositoUbicacion != null && DepositoUbicacion.IDDepositoUbicacion != value) DepositoUbicacion = null; } SetProperty(ref _iDDepositoUbicacion, value, "IDDepositoUbicacion"); } }
+        private long? _iDTipoCarton;
+        [DataMember] public long? IDTipoCarton { get { return _iDTipoCarton; } set { if (_iDTipoCarton != value && !IsDeserializing) { if (TipoCarton != null && TipoCarton.IDTipoCarton != value) TipoCarton = null; } SetProperty(ref _iDTipoCarton, value, "IDTipoCarton"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -38,39 +38,23 @@ namespace MileLio.Entities
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private DepositoUbicacion _depositoUbicacion;
-        [DataMember] public DepositoUbicacion DepositoUbicacion { get { return _depositoUbicacion; } set { if (!ReferenceEquals(_depositoUbicacion, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _depositoUbicacion; _depositoUbicacion = value; if (!ChangeTracker.ManualPropertySet) { FixupDepositoUbicacion(previousValue); OnNavigationPropertyChanged("DepositoUbicacion"); } } } }
+        [DataMember] public DepositoUbicacion DepositoUbicacion { get { return _depositoUbicacion; } set { SetReference(ref _depositoUbicacion, value, FixupDepositoUbicacion, "DepositoUbicacion"); } }
         private Remito _remito;
-        [DataMember] public Remito Remito { get { return _remito; } set { if (!ReferenceEquals(_remito, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _remito; _remito = value; if (!ChangeTracker.ManualPropertySet) { FixupRemito(previousValue); OnNavigationPropertyChanged("Remito"); } } } }
+        [DataMember] public Remito Remito { get { return _remito; } set { SetReference(ref _remito, value, FixupRemito, "Remito"); } }
         private TipoCarton _tipoCarton;
-        [DataMember] public TipoCarton TipoCarton { get { return _tipoCarton; } set { if (!ReferenceEquals(_tipoCarton, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tipoCarton; _tipoCarton = value; if (!ChangeTracker.ManualPropertySet) { FixupTipoCarton(previousValue); OnNavigationPropertyChanged("TipoCarton"); } } } }
+        [DataMember] public TipoCarton TipoCarton { get { return _tipoCarton; } set { SetReference(ref _tipoCarton, value, FixupTipoCarton, "TipoCarton"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -82,10 +66,12 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { DepositoUbicacion = null; Remito = null; TipoCarton = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupDepositoUbicacion(DepositoUbicacion previousValue)
         {
             if (IsDeserializing) return;
             if (DepositoUbicacion != null) { if (IDDepositoUbicacion != DepositoUbicacion.IDDepositoUbicacion) IDDepositoUbicacion = DepositoUbicacion.IDDepositoUbicacion; }
+            else if (IDDepositoUbicacion != null) IDDepositoUbicacion = null;
             this.RecordReferenceChange("DepositoUbicacion", previousValue, DepositoUbicacion);
         }
         private void FixupRemito(Remito previousValue)
@@ -99,6 +85,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (TipoCarton != null) { if (IDTipoCarton != TipoCarton.IDTipoCarton) IDTipoCarton = TipoCarton.IDTipoCarton; }
+            else if (IDTipoCarton != null) IDTipoCarton = null;
             this.RecordReferenceChange("TipoCarton", previousValue, TipoCarton);
         }
     }

@@ -21,14 +21,14 @@ namespace MileLio.Entities
 
         private long _iDCategoriaClienteRetailSucursal;
         [DataMember] public long IDCategoriaClienteRetailSucursal { get { return _iDCategoriaClienteRetailSucursal; } set { SetKey(ref _iDCategoriaClienteRetailSucursal, value, "IDCategoriaClienteRetailSucursal"); } }
-        private long _iDCategoriaClienteRetail;
-        [DataMember] public long IDCategoriaClienteRetail { get { return _iDCategoriaClienteRetail; } set { if (_iDCategoriaClienteRetail != value) { ChangeTracker.RecordOriginalValue("IDCategoriaClienteRetail", _iDCategoriaClienteRetail); if (!IsDeserializing && CategoriaClienteRetail != null && CategoriaClienteRetail.IDCategoriaClienteRetail != value) CategoriaClienteRetail = null; _iDCategoriaClienteRetail = value; OnPropertyChanged("IDCategoriaClienteRetail"); } } }
+        private long? _iDCategoriaClienteRetail;
+        [DataMember] public long? IDCategoriaClienteRetail { get { return _iDCategoriaClienteRetail; } set { if (_iDCategoriaClienteRetail != value && !IsDeserializing) { if (CategoriaClienteRetail != null && CategoriaClienteRetail.IDCategoriaClienteRetail != value) CategoriaClienteRetail = null; } SetProperty(ref _iDCategoriaClienteRetail, value, "IDCategoriaClienteRetail"); } }
         private long? _iDSucursal;
-        [DataMember] public long? IDSucursal { get { return _iDSucursal; } set { if (_iDSucursal != value) { ChangeTracker.RecordOriginalValue("IDSucursal", _iDSucursal); if (!IsDeserializing && Sucursal != null && Sucursal.IDSucursal != value) Sucursal = null; _iDSucursal = value; OnPropertyChanged("IDSucursal"); } } }
+        [DataMember] public long? IDSucursal { get { return _iDSucursal; } set { if (_iDSucursal != value && !IsDeserializing) { if (Sucursal != null && Sucursal.IDSucursal != value) Sucursal = null; } SetProperty(ref _iDSucursal, value, "IDSucursal"); } }
         private decimal _descuento;
         [DataMember] public decimal Descuento { get { return _descuento; } set { SetProperty(ref _descuento, value, "Descuento"); } }
-        private long _iDListaPrecio;
-        [DataMember] public long IDListaPrecio { get { return _iDListaPrecio; } set { if (_iDListaPrecio != value) { ChangeTracker.RecordOriginalValue("IDListaPrecio", _iDListaPrecio); if (!IsDeserializing && ListaPrecio != null && ListaPrecio.IDListaPrecio != value) ListaPrecio = null; _iDListaPrecio = value; OnPropertyChanged("IDListaPrecio"); } } }
+        private long? _iDListaPrecio;
+        [DataMember] public long? IDListaPrecio { get { return _iDListaPrecio; } set { if (_iDListaPrecio != value && !IsDeserializing) { if (ListaPrecio != null && ListaPrecio.IDListaPrecio != value) ListaPrecio = null; } SetProperty(ref _iDListaPrecio, value, "IDListaPrecio"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -42,39 +42,23 @@ namespace MileLio.Entities
         private bool _borrado;
         [DataMember] public bool Borrado { get { return _borrado; } set { SetProperty(ref _borrado, value, "Borrado"); } }
         private CategoriaClienteRetail _categoriaClienteRetail;
-        [DataMember] public CategoriaClienteRetail CategoriaClienteRetail { get { return _categoriaClienteRetail; } set { if (!ReferenceEquals(_categoriaClienteRetail, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _categoriaClienteRetail; _categoriaClienteRetail = value; if (!ChangeTracker.ManualPropertySet) { FixupCategoriaClienteRetail(previousValue); OnNavigationPropertyChanged("CategoriaClienteRetail"); } } } }
+        [DataMember] public CategoriaClienteRetail CategoriaClienteRetail { get { return _categoriaClienteRetail; } set { SetReference(ref _categoriaClienteRetail, value, FixupCategoriaClienteRetail, "CategoriaClienteRetail"); } }
         private ListaPrecio _listaPrecio;
-        [DataMember] public ListaPrecio ListaPrecio { get { return _listaPrecio; } set { if (!ReferenceEquals(_listaPrecio, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _listaPrecio; _listaPrecio = value; if (!ChangeTracker.ManualPropertySet) { FixupListaPrecio(previousValue); OnNavigationPropertyChanged("ListaPrecio"); } } } }
+        [DataMember] public ListaPrecio ListaPrecio { get { return _listaPrecio; } set { SetReference(ref _listaPrecio, value, FixupListaPrecio, "ListaPrecio"); } }
         private Sucursal _sucursal;
-        [DataMember] public Sucursal Sucursal { get { return _sucursal; } set { if (!ReferenceEquals(_sucursal, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _sucursal; _sucursal = value; if (!ChangeTracker.ManualPropertySet) { FixupSucursal(previousValue); OnNavigationPropertyChanged("Sucursal"); } } } }
+        [DataMember] public Sucursal Sucursal { get { return _sucursal; } set { SetReference(ref _sucursal, value, FixupSucursal, "Sucursal"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -86,17 +70,20 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { CategoriaClienteRetail = null; ListaPrecio = null; Sucursal = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupCategoriaClienteRetail(CategoriaClienteRetail previousValue)
         {
             if (IsDeserializing) return;
             if (previousValue != null && previousValue.Sucursales.Contains(this)) previousValue.Sucursales.Remove(this);
             if (CategoriaClienteRetail != null) { if (!CategoriaClienteRetail.Sucursales.Contains(this)) CategoriaClienteRetail.Sucursales.Add(this); if (IDCategoriaClienteRetail != CategoriaClienteRetail.IDCategoriaClienteRetail) IDCategoriaClienteRetail = CategoriaClienteRetail.IDCategoriaClienteRetail; }
+            else if (IDCategoriaClienteRetail != null) IDCategoriaClienteRetail = null;
             this.RecordReferenceChange("CategoriaClienteRetail", previousValue, CategoriaClienteRetail);
         }
         private void FixupListaPrecio(ListaPrecio previousValue)
         {
             if (IsDeserializing) return;
             if (ListaPrecio != null) { if (IDListaPrecio != ListaPrecio.IDListaPrecio) IDListaPrecio = ListaPrecio.IDListaPrecio; }
+            else if (IDListaPrecio != null) IDListaPrecio = null;
             this.RecordReferenceChange("ListaPrecio", previousValue, ListaPrecio);
         }
         private void FixupSucursal(Sucursal previousValue)

@@ -25,8 +25,8 @@ namespace MileLio.Entities
         [DataMember] public string Codigo { get { return _codigo; } set { SetProperty(ref _codigo, value, "Codigo"); } }
         private string _nombre;
         [DataMember] public string Nombre { get { return _nombre; } set { SetProperty(ref _nombre, value, "Nombre"); } }
-        private long _iDCatProdpadre;
-        [DataMember] public long IDCatProdpadre { get { return _iDCatProdpadre; } set { if (_iDCatProdpadre != value) { ChangeTracker.RecordOriginalValue("IDCatProdpadre", _iDCatProdpadre); if (!IsDeserializing && CategoriaPadre != null && CategoriaPadre.IDCategoriaProducto != value) CategoriaPadre = null; _iDCatProdpadre = value; OnPropertyChanged("IDCatProdpadre"); } } }
+        private long? _iDCatProdpadre;
+        [DataMember] public long? IDCatProdpadre { get { return _iDCatProdpadre; } set { if (_iDCatProdpadre != value && !IsDeserializing) { if (CategoriaPadre != null && CategoriaPadre.IDCategoriaProducto != value) CategoriaPadre = null; } SetProperty(ref _iDCatProdpadre, value, "IDCatProdpadre"); } }
         private int _cantidadDigitos;
         [DataMember] public int CantidadDigitos { get { return _cantidadDigitos; } set { SetProperty(ref _cantidadDigitos, value, "CantidadDigitos"); } }
         private long _usrCreacion;
@@ -46,35 +46,19 @@ namespace MileLio.Entities
         private bool _permiteRepetirCodigos;
         [DataMember] public bool PermiteRepetirCodigos { get { return _permiteRepetirCodigos; } set { SetProperty(ref _permiteRepetirCodigos, value, "PermiteRepetirCodigos"); } }
         private CategoriaProducto _categoriaPadre;
-        [DataMember] public CategoriaProducto CategoriaPadre { get { return _categoriaPadre; } set { if (!ReferenceEquals(_categoriaPadre, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _categoriaPadre; _categoriaPadre = value; if (!ChangeTracker.ManualPropertySet) { FixupCategoriaPadre(previousValue); OnNavigationPropertyChanged("CategoriaPadre"); } } } }
+        [DataMember] public CategoriaProducto CategoriaPadre { get { return _categoriaPadre; } set { SetReference(ref _categoriaPadre, value, FixupCategoriaPadre, "CategoriaPadre"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -86,10 +70,12 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { CategoriaPadre = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupCategoriaPadre(CategoriaProducto previousValue)
         {
             if (IsDeserializing) return;
             if (CategoriaPadre != null) { if (IDCatProdpadre != CategoriaPadre.IDCategoriaProducto) IDCatProdpadre = CategoriaPadre.IDCategoriaProducto; }
+            else if (IDCatProdpadre != null) IDCatProdpadre = null;
             this.RecordReferenceChange("CategoriaPadre", previousValue, CategoriaPadre);
         }
     }

@@ -34,15 +34,15 @@ namespace MileLio.Entities
         private string _chequeCodigoAutorizacion;
         [DataMember] public string ChequeCodigoAutorizacion { get { return _chequeCodigoAutorizacion; } set { SetProperty(ref _chequeCodigoAutorizacion, value, "ChequeCodigoAutorizacion"); } }
         private long? _iDFacturaMedioPago;
-        [DataMember] public long? IDFacturaMedioPago { get { return _iDFacturaMedioPago; } set { if (_iDFacturaMedioPago != value) { ChangeTracker.RecordOriginalValue("IDFacturaMedioPago", _iDFacturaMedioPago); if (!IsDeserializing && FacturaMedioPagoRecepcion != null && FacturaMedioPagoRecepcion.IDFacturaMediopago != value) FacturaMedioPagoRecepcion = null; _iDFacturaMedioPago = value; OnPropertyChanged("IDFacturaMedioPago"); } } }
-        private long _iDReciboMedioPago;
-        [DataMember] public long IDReciboMedioPago { get { return _iDReciboMedioPago; } set { if (_iDReciboMedioPago != value) { ChangeTracker.RecordOriginalValue("IDReciboMedioPago", _iDReciboMedioPago); if (!IsDeserializing && ReciboMedioPagoRecepcion != null && ReciboMedioPagoRecepcion.IDReciboMedioPago != value) ReciboMedioPagoRecepcion = null; _iDReciboMedioPago = value; OnPropertyChanged("IDReciboMedioPago"); } } }
+        [DataMember] public long? IDFacturaMedioPago { get { return _iDFacturaMedioPago; } set { if (_iDFacturaMedioPago != value && !IsDeserializing) { if (FacturaMedioPagoRecepcion != null && FacturaMedioPagoRecepcion.IDFacturaMediopago != value) FacturaMedioPagoRecepcion = null; } SetProperty(ref _iDFacturaMedioPago, value, "IDFacturaMedioPago"); } }
+        private long? _iDReciboMedioPago;
+        [DataMember] public long? IDReciboMedioPago { get { return _iDReciboMedioPago; } set { if (_iDReciboMedioPago != value && !IsDeserializing) { if (ReciboMedioPagoRecepcion != null && ReciboMedioPagoRecepcion.IDReciboMedioPago != value) ReciboMedioPagoRecepcion = null; } SetProperty(ref _iDReciboMedioPago, value, "IDReciboMedioPago"); } }
         private DateTime? _fechaDeposito;
         [DataMember] public DateTime? FechaDeposito { get { return _fechaDeposito; } set { SetProperty(ref _fechaDeposito, value, "FechaDeposito"); } }
         private long? _iDFacturaCompra;
-        [DataMember] public long? IDFacturaCompra { get { return _iDFacturaCompra; } set { if (_iDFacturaCompra != value) { ChangeTracker.RecordOriginalValue("IDFacturaCompra", _iDFacturaCompra); if (!IsDeserializing && FacturaCompraUso != null && FacturaCompraUso.IDDocumento != value) FacturaCompraUso = null; _iDFacturaCompra = value; OnPropertyChanged("IDFacturaCompra"); } } }
+        [DataMember] public long? IDFacturaCompra { get { return _iDFacturaCompra; } set { if (_iDFacturaCompra != value && !IsDeserializing) { if (FacturaCompraUso != null && FacturaCompraUso.IDDocumento != value) FacturaCompraUso = null; } SetProperty(ref _iDFacturaCompra, value, "IDFacturaCompra"); } }
         private long? _iDMovimientoCaja;
-        [DataMember] public long? IDMovimientoCaja { get { return _iDMovimientoCaja; } set { if (_iDMovimientoCaja != value) { ChangeTracker.RecordOriginalValue("IDMovimientoCaja", _iDMovimientoCaja); if (!IsDeserializing && MovimientoCajaDeposito != null && MovimientoCajaDeposito.IDMovimientoCaja != value) MovimientoCajaDeposito = null; _iDMovimientoCaja = value; OnPropertyChanged("IDMovimientoCaja"); } } }
+        [DataMember] public long? IDMovimientoCaja { get { return _iDMovimientoCaja; } set { if (_iDMovimientoCaja != value && !IsDeserializing) { if (MovimientoCajaDeposito != null && MovimientoCajaDeposito.IDMovimientoCaja != value) MovimientoCajaDeposito = null; } SetProperty(ref _iDMovimientoCaja, value, "IDMovimientoCaja"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -56,41 +56,25 @@ namespace MileLio.Entities
         private string _dato4;
         [DataMember] public string Dato4 { get { return _dato4; } set { SetProperty(ref _dato4, value, "Dato4"); } }
         private FacturaCompra _facturaCompraUso;
-        [DataMember] public FacturaCompra FacturaCompraUso { get { return _facturaCompraUso; } set { if (!ReferenceEquals(_facturaCompraUso, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _facturaCompraUso; _facturaCompraUso = value; if (!ChangeTracker.ManualPropertySet) { FixupFacturaCompraUso(previousValue); OnNavigationPropertyChanged("FacturaCompraUso"); } } } }
+        [DataMember] public FacturaCompra FacturaCompraUso { get { return _facturaCompraUso; } set { SetReference(ref _facturaCompraUso, value, FixupFacturaCompraUso, "FacturaCompraUso"); } }
         private FacturaMedioPago _facturaMedioPagoRecepcion;
-        [DataMember] public FacturaMedioPago FacturaMedioPagoRecepcion { get { return _facturaMedioPagoRecepcion; } set { if (!ReferenceEquals(_facturaMedioPagoRecepcion, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _facturaMedioPagoRecepcion; _facturaMedioPagoRecepcion = value; if (!ChangeTracker.ManualPropertySet) { FixupFacturaMedioPagoRecepcion(previousValue); OnNavigationPropertyChanged("FacturaMedioPagoRecepcion"); } } } }
+        [DataMember] public FacturaMedioPago FacturaMedioPagoRecepcion { get { return _facturaMedioPagoRecepcion; } set { SetReference(ref _facturaMedioPagoRecepcion, value, FixupFacturaMedioPagoRecepcion, "FacturaMedioPagoRecepcion"); } }
         private MovimientoCaja _movimientoCajaDeposito;
-        [DataMember] public MovimientoCaja MovimientoCajaDeposito { get { return _movimientoCajaDeposito; } set { if (!ReferenceEquals(_movimientoCajaDeposito, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _movimientoCajaDeposito; _movimientoCajaDeposito = value; if (!ChangeTracker.ManualPropertySet) { FixupMovimientoCajaDeposito(previousValue); OnNavigationPropertyChanged("MovimientoCajaDeposito"); } } } }
+        [DataMember] public MovimientoCaja MovimientoCajaDeposito { get { return _movimientoCajaDeposito; } set { SetReference(ref _movimientoCajaDeposito, value, FixupMovimientoCajaDeposito, "MovimientoCajaDeposito"); } }
         private ReciboMedioPago _reciboMedioPagoRecepcion;
-        [DataMember] public ReciboMedioPago ReciboMedioPagoRecepcion { get { return _reciboMedioPagoRecepcion; } set { if (!ReferenceEquals(_reciboMedioPagoRecepcion, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _reciboMedioPagoRecepcion; _reciboMedioPagoRecepcion = value; if (!ChangeTracker.ManualPropertySet) { FixupReciboMedioPagoRecepcion(previousValue); OnNavigationPropertyChanged("ReciboMedioPagoRecepcion"); } } } }
+        [DataMember] public ReciboMedioPago ReciboMedioPagoRecepcion { get { return _reciboMedioPagoRecepcion; } set { SetReference(ref _reciboMedioPagoRecepcion, value, FixupReciboMedioPagoRecepcion, "ReciboMedioPagoRecepcion"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -102,17 +86,20 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { FacturaCompraUso = null; FacturaMedioPagoRecepcion = null; MovimientoCajaDeposito = null; ReciboMedioPagoRecepcion = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupFacturaCompraUso(FacturaCompra previousValue)
         {
             if (IsDeserializing) return;
-            if (FacturaCompraUso != null) { if (IDFacturaCompra != FacturaCompraUso.IDDocumento) IDFacturaCompra = FacturaCompraUso.IDDocumento; }
+            if (previousValue != null && previousValue.Cheque_Recibido.Contains(this)) previousValue.Cheque_Recibido.Remove(this);
+            if (FacturaCompraUso != null) { if (!FacturaCompraUso.Cheque_Recibido.Contains(this)) FacturaCompraUso.Cheque_Recibido.Add(this); if (IDFacturaCompra != FacturaCompraUso.IDDocumento) IDFacturaCompra = FacturaCompraUso.IDDocumento; }
             else if (IDFacturaCompra != null) IDFacturaCompra = null;
             this.RecordReferenceChange("FacturaCompraUso", previousValue, FacturaCompraUso);
         }
         private void FixupFacturaMedioPagoRecepcion(FacturaMedioPago previousValue)
         {
             if (IsDeserializing) return;
-            if (FacturaMedioPagoRecepcion != null) { if (IDFacturaMedioPago != FacturaMedioPagoRecepcion.IDFacturaMediopago) IDFacturaMedioPago = FacturaMedioPagoRecepcion.IDFacturaMediopago; }
+            if (previousValue != null && previousValue.Cheque_Recibido.Contains(this)) previousValue.Cheque_Recibido.Remove(this);
+            if (FacturaMedioPagoRecepcion != null) { if (!FacturaMedioPagoRecepcion.Cheque_Recibido.Contains(this)) FacturaMedioPagoRecepcion.Cheque_Recibido.Add(this); if (IDFacturaMedioPago != FacturaMedioPagoRecepcion.IDFacturaMediopago) IDFacturaMedioPago = FacturaMedioPagoRecepcion.IDFacturaMediopago; }
             else if (IDFacturaMedioPago != null) IDFacturaMedioPago = null;
             this.RecordReferenceChange("FacturaMedioPagoRecepcion", previousValue, FacturaMedioPagoRecepcion);
         }
@@ -127,6 +114,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (ReciboMedioPagoRecepcion != null) { if (IDReciboMedioPago != ReciboMedioPagoRecepcion.IDReciboMedioPago) IDReciboMedioPago = ReciboMedioPagoRecepcion.IDReciboMedioPago; }
+            else if (IDReciboMedioPago != null) IDReciboMedioPago = null;
             this.RecordReferenceChange("ReciboMedioPagoRecepcion", previousValue, ReciboMedioPagoRecepcion);
         }
     }

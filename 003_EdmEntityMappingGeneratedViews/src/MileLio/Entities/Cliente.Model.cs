@@ -35,8 +35,8 @@ namespace MileLio.Entities
         [DataMember] public string Telefono1 { get { return _telefono1; } set { SetProperty(ref _telefono1, value, "Telefono1"); } }
         private string _telefono2;
         [DataMember] public string Telefono2 { get { return _telefono2; } set { SetProperty(ref _telefono2, value, "Telefono2"); } }
-        private long _iDEmpresa;
-        [DataMember] public long IDEmpresa { get { return _iDEmpresa; } set { if (_iDEmpresa != value) { ChangeTracker.RecordOriginalValue("IDEmpresa", _iDEmpresa); if (!IsDeserializing && Empresa != null && Empresa.IDEmpresa != value) Empresa = null; _iDEmpresa = value; OnPropertyChanged("IDEmpresa"); } } }
+        private long? _iDEmpresa;
+        [DataMember] public long? IDEmpresa { get { return _iDEmpresa; } set { if (_iDEmpresa != value && !IsDeserializing) { if (Empresa != null && Empresa.IDEmpresa != value) Empresa = null; } SetProperty(ref _iDEmpresa, value, "IDEmpresa"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -51,48 +51,32 @@ namespace MileLio.Entities
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private bool _borrado;
         [DataMember] public bool Borrado { get { return _borrado; } set { SetProperty(ref _borrado, value, "Borrado"); } }
-        private long _iDCategoriaCliente;
-        [DataMember] public long IDCategoriaCliente { get { return _iDCategoriaCliente; } set { if (_iDCategoriaCliente != value) { ChangeTracker.RecordOriginalValue("IDCategoriaCliente", _iDCategoriaCliente); if (!IsDeserializing && CategoriaCliente != null && CategoriaCliente.IDCliente != value) CategoriaCliente = null; _iDCategoriaCliente = value; OnPropertyChanged("IDCategoriaCliente"); } } }
-        private long _iDSucursalCreacion;
-        [DataMember] public long IDSucursalCreacion { get { return _iDSucursalCreacion; } set { if (_iDSucursalCreacion != value) { ChangeTracker.RecordOriginalValue("IDSucursalCreacion", _iDSucursalCreacion); if (!IsDeserializing && SucursalCreacion != null && SucursalCreacion.IDSucursal != value) SucursalCreacion = null; _iDSucursalCreacion = value; OnPropertyChanged("IDSucursalCreacion"); } } }
+        private long? _iDCategoriaCliente;
+        [DataMember] public long? IDCategoriaCliente { get { return _iDCategoriaCliente; } set { if (_iDCategoriaCliente != value && !IsDeserializing) { if (CategoriaCliente != null && CategoriaCliente.IDCliente != value) CategoriaCliente = null; } SetProperty(ref _iDCategoriaCliente, value, "IDCategoriaCliente"); } }
+        private long? _iDSucursalCreacion;
+        [DataMember] public long? IDSucursalCreacion { get { return _iDSucursalCreacion; } set { if (_iDSucursalCreacion != value && !IsDeserializing) { if (SucursalCreacion != null && SucursalCreacion.IDSucursal != value) SucursalCreacion = null; } SetProperty(ref _iDSucursalCreacion, value, "IDSucursalCreacion"); } }
         private string _condicionesFacturacion;
         [DataMember] public string CondicionesFacturacion { get { return _condicionesFacturacion; } set { SetProperty(ref _condicionesFacturacion, value, "CondicionesFacturacion"); } }
         private int _tEstadoAvisos;
         [DataMember] public int tEstadoAvisos { get { return _tEstadoAvisos; } set { SetProperty(ref _tEstadoAvisos, value, "tEstadoAvisos"); } }
         private Cliente _categoriaCliente;
-        [DataMember] public Cliente CategoriaCliente { get { return _categoriaCliente; } set { if (!ReferenceEquals(_categoriaCliente, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _categoriaCliente; _categoriaCliente = value; if (!ChangeTracker.ManualPropertySet) { FixupCategoriaCliente(previousValue); OnNavigationPropertyChanged("CategoriaCliente"); } } } }
+        [DataMember] public Cliente CategoriaCliente { get { return _categoriaCliente; } set { SetReference(ref _categoriaCliente, value, FixupCategoriaCliente, "CategoriaCliente"); } }
         private Empresa _empresa;
-        [DataMember] public Empresa Empresa { get { return _empresa; } set { if (!ReferenceEquals(_empresa, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _empresa; _empresa = value; if (!ChangeTracker.ManualPropertySet) { FixupEmpresa(previousValue); OnNavigationPropertyChanged("Empresa"); } } } }
+        [DataMember] public Empresa Empresa { get { return _empresa; } set { SetReference(ref _empresa, value, FixupEmpresa, "Empresa"); } }
         private Sucursal _sucursalCreacion;
-        [DataMember] public Sucursal SucursalCreacion { get { return _sucursalCreacion; } set { if (!ReferenceEquals(_sucursalCreacion, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _sucursalCreacion; _sucursalCreacion = value; if (!ChangeTracker.ManualPropertySet) { FixupSucursalCreacion(previousValue); OnNavigationPropertyChanged("SucursalCreacion"); } } } }
+        [DataMember] public Sucursal SucursalCreacion { get { return _sucursalCreacion; } set { SetReference(ref _sucursalCreacion, value, FixupSucursalCreacion, "SucursalCreacion"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -104,22 +88,26 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { CategoriaCliente = null; Empresa = null; SucursalCreacion = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupCategoriaCliente(Cliente previousValue)
         {
             if (IsDeserializing) return;
             if (CategoriaCliente != null) { if (IDCategoriaCliente != CategoriaCliente.IDCliente) IDCategoriaCliente = CategoriaCliente.IDCliente; }
+            else if (IDCategoriaCliente != null) IDCategoriaCliente = null;
             this.RecordReferenceChange("CategoriaCliente", previousValue, CategoriaCliente);
         }
         private void FixupEmpresa(Empresa previousValue)
         {
             if (IsDeserializing) return;
             if (Empresa != null) { if (IDEmpresa != Empresa.IDEmpresa) IDEmpresa = Empresa.IDEmpresa; }
+            else if (IDEmpresa != null) IDEmpresa = null;
             this.RecordReferenceChange("Empresa", previousValue, Empresa);
         }
         private void FixupSucursalCreacion(Sucursal previousValue)
         {
             if (IsDeserializing) return;
             if (SucursalCreacion != null) { if (IDSucursalCreacion != SucursalCreacion.IDSucursal) IDSucursalCreacion = SucursalCreacion.IDSucursal; }
+            else if (IDSucursalCreacion != null) IDSucursalCreacion = null;
             this.RecordReferenceChange("SucursalCreacion", previousValue, SucursalCreacion);
         }
     }

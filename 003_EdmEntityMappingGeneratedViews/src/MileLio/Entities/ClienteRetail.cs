@@ -18,8 +18,8 @@ namespace MileLio.Entities
         [DataMember] public string Apellido { get { return _apellido; } set { SetProperty(ref _apellido, value, "Apellido"); } }
         private string _celular;
         [DataMember] public string Celular { get { return _celular; } set { SetProperty(ref _celular, value, "Celular"); } }
-        private long _iDTipoDocIdentidad;
-        [DataMember] public long IDTipoDocIdentidad { get { return _iDTipoDocIdentidad; } set { if (_iDTipoDocIdentidad != value) { ChangeTracker.RecordOriginalValue("IDTipoDocIdentidad", _iDTipoDocIdentidad); if (!IsDeserializing && TipoDocIdentidad != null && TipoDocIdentidad.IDTipoDocumentoIdentidad != value) TipoDocIdentidad = null; _iDTipoDocIdentidad = value; OnPropertyChanged("IDTipoDocIdentidad"); } } }
+        private long? _iDTipoDocIdentidad;
+        [DataMember] public long? IDTipoDocIdentidad { get { return _iDTipoDocIdentidad; } set { if (_iDTipoDocIdentidad != value && !IsDeserializing) { if (TipoDocIdentidad != null && TipoDocIdentidad.IDTipoDocumentoIdentidad != value) TipoDocIdentidad = null; } SetProperty(ref _iDTipoDocIdentidad, value, "IDTipoDocIdentidad"); } }
         private string _documentoIdentidad;
         [DataMember] public string DocumentoIdentidad { get { return _documentoIdentidad; } set { SetProperty(ref _documentoIdentidad, value, "DocumentoIdentidad"); } }
         private DateTime? _fechaNacimiento;
@@ -27,7 +27,7 @@ namespace MileLio.Entities
         private int _tSexo;
         [DataMember] public int tSexo { get { return _tSexo; } set { SetProperty(ref _tSexo, value, "tSexo"); } }
         private TipoDocumentoIdentidad _tipoDocIdentidad;
-        [DataMember] public TipoDocumentoIdentidad TipoDocIdentidad { get { return _tipoDocIdentidad; } set { if (!ReferenceEquals(_tipoDocIdentidad, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tipoDocIdentidad; _tipoDocIdentidad = value; if (!ChangeTracker.ManualPropertySet) { FixupTipoDocIdentidad(previousValue); OnNavigationPropertyChanged("TipoDocIdentidad"); } } } }
+        [DataMember] public TipoDocumentoIdentidad TipoDocIdentidad { get { return _tipoDocIdentidad; } set { SetReference(ref _tipoDocIdentidad, value, FixupTipoDocIdentidad, "TipoDocIdentidad"); } }
         private TrackableCollection<Direccion> _direcciones;
         [DataMember] public TrackableCollection<Direccion> Direcciones
         {
@@ -39,6 +39,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (TipoDocIdentidad != null) { if (IDTipoDocIdentidad != TipoDocIdentidad.IDTipoDocumentoIdentidad) IDTipoDocIdentidad = TipoDocIdentidad.IDTipoDocumentoIdentidad; }
+            else if (IDTipoDocIdentidad != null) IDTipoDocIdentidad = null;
             this.RecordReferenceChange("TipoDocIdentidad", previousValue, TipoDocIdentidad);
         }
         private void FixupDirecciones(object sender, NotifyCollectionChangedEventArgs e)

@@ -21,10 +21,10 @@ namespace MileLio.Entities
 
         private long _iDConfigCodBarrasItem;
         [DataMember] public long IDConfigCodBarrasItem { get { return _iDConfigCodBarrasItem; } set { SetKey(ref _iDConfigCodBarrasItem, value, "IDConfigCodBarrasItem"); } }
-        private long _iDConfigCodBarras;
-        [DataMember] public long IDConfigCodBarras { get { return _iDConfigCodBarras; } set { if (_iDConfigCodBarras != value) { ChangeTracker.RecordOriginalValue("IDConfigCodBarras", _iDConfigCodBarras); if (!IsDeserializing && ConfiguracionCodBarras != null && ConfiguracionCodBarras.IDConfigCodBarras != value) ConfiguracionCodBarras = null; _iDConfigCodBarras = value; OnPropertyChanged("IDConfigCodBarras"); } } }
-        private long _iDCategoriaProducto;
-        [DataMember] public long IDCategoriaProducto { get { return _iDCategoriaProducto; } set { if (_iDCategoriaProducto != value) { ChangeTracker.RecordOriginalValue("IDCategoriaProducto", _iDCategoriaProducto); if (!IsDeserializing && Categoria != null && Categoria.IDCategoriaProducto != value) Categoria = null; _iDCategoriaProducto = value; OnPropertyChanged("IDCategoriaProducto"); } } }
+        private long? _iDConfigCodBarras;
+        [DataMember] public long? IDConfigCodBarras { get { return _iDConfigCodBarras; } set { if (_iDConfigCodBarras != value && !IsDeserializing) { if (ConfiguracionCodBarras != null && ConfiguracionCodBarras.IDConfigCodBarras != value) ConfiguracionCodBarras = null; } SetProperty(ref _iDConfigCodBarras, value, "IDConfigCodBarras"); } }
+        private long? _iDCategoriaProducto;
+        [DataMember] public long? IDCategoriaProducto { get { return _iDCategoriaProducto; } set { if (_iDCategoriaProducto != value && !IsDeserializing) { if (Categoria != null && Categoria.IDCategoriaProducto != value) Categoria = null; } SetProperty(ref _iDCategoriaProducto, value, "IDCategoriaProducto"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -36,37 +36,21 @@ namespace MileLio.Entities
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private CategoriaProducto _categoria;
-        [DataMember] public CategoriaProducto Categoria { get { return _categoria; } set { if (!ReferenceEquals(_categoria, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _categoria; _categoria = value; if (!ChangeTracker.ManualPropertySet) { FixupCategoria(previousValue); OnNavigationPropertyChanged("Categoria"); } } } }
+        [DataMember] public CategoriaProducto Categoria { get { return _categoria; } set { SetReference(ref _categoria, value, FixupCategoria, "Categoria"); } }
         private ConfiguracionCodBarras _configuracionCodBarras;
-        [DataMember] public ConfiguracionCodBarras ConfiguracionCodBarras { get { return _configuracionCodBarras; } set { if (!ReferenceEquals(_configuracionCodBarras, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _configuracionCodBarras; _configuracionCodBarras = value; if (!ChangeTracker.ManualPropertySet) { FixupConfiguracionCodBarras(previousValue); OnNavigationPropertyChanged("ConfiguracionCodBarras"); } } } }
+        [DataMember] public ConfiguracionCodBarras ConfiguracionCodBarras { get { return _configuracionCodBarras; } set { SetReference(ref _configuracionCodBarras, value, FixupConfiguracionCodBarras, "ConfiguracionCodBarras"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -78,10 +62,12 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { Categoria = null; ConfiguracionCodBarras = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupCategoria(CategoriaProducto previousValue)
         {
             if (IsDeserializing) return;
             if (Categoria != null) { if (IDCategoriaProducto != Categoria.IDCategoriaProducto) IDCategoriaProducto = Categoria.IDCategoriaProducto; }
+            else if (IDCategoriaProducto != null) IDCategoriaProducto = null;
             this.RecordReferenceChange("Categoria", previousValue, Categoria);
         }
         private void FixupConfiguracionCodBarras(ConfiguracionCodBarras previousValue)
@@ -89,6 +75,7 @@ namespace MileLio.Entities
             if (IsDeserializing) return;
             if (previousValue != null && previousValue.Items.Contains(this)) previousValue.Items.Remove(this);
             if (ConfiguracionCodBarras != null) { if (!ConfiguracionCodBarras.Items.Contains(this)) ConfiguracionCodBarras.Items.Add(this); if (IDConfigCodBarras != ConfiguracionCodBarras.IDConfigCodBarras) IDConfigCodBarras = ConfiguracionCodBarras.IDConfigCodBarras; }
+            else if (IDConfigCodBarras != null) IDConfigCodBarras = null;
             this.RecordReferenceChange("ConfiguracionCodBarras", previousValue, ConfiguracionCodBarras);
         }
     }

@@ -21,14 +21,14 @@ namespace MileLio.Entities
 
         private long _iDConfiguracionContableTarjetaCredito;
         [DataMember] public long IDConfiguracionContableTarjetaCredito { get { return _iDConfiguracionContableTarjetaCredito; } set { SetKey(ref _iDConfiguracionContableTarjetaCredito, value, "IDConfiguracionContableTarjetaCredito"); } }
-        private long _iDTarjetaCredito;
-        [DataMember] public long IDTarjetaCredito { get { return _iDTarjetaCredito; } set { if (_iDTarjetaCredito != value) { ChangeTracker.RecordOriginalValue("IDTarjetaCredito", _iDTarjetaCredito); if (!IsDeserializing && TarjetaCredito != null && TarjetaCredito.IDTarjetaCredito != value) TarjetaCredito = null; _iDTarjetaCredito = value; OnPropertyChanged("IDTarjetaCredito"); } } }
-        private long _iDCuentaContable;
-        [DataMember] public long IDCuentaContable { get { return _iDCuentaContable; } set { if (_iDCuentaContable != value) { ChangeTracker.RecordOriginalValue("IDCuentaContable", _iDCuentaContable); if (!IsDeserializing && CuentaContable != null && CuentaContable.IDCuentaContable != value) CuentaContable = null; _iDCuentaContable = value; OnPropertyChanged("IDCuentaContable"); } } }
-        private long _iDEmpresa;
-        [DataMember] public long IDEmpresa { get { return _iDEmpresa; } set { if (_iDEmpresa != value) { ChangeTracker.RecordOriginalValue("IDEmpresa", _iDEmpresa); if (!IsDeserializing && Empresa != null && Empresa.IDEmpresa != value) Empresa = null; _iDEmpresa = value; OnPropertyChanged("IDEmpresa"); } } }
+        private long? _iDTarjetaCredito;
+        [DataMember] public long? IDTarjetaCredito { get { return _iDTarjetaCredito; } set { if (_iDTarjetaCredito != value && !IsDeserializing) { if (TarjetaCredito != null && TarjetaCredito.IDTarjetaCredito != value) TarjetaCredito = null; } SetProperty(ref _iDTarjetaCredito, value, "IDTarjetaCredito"); } }
+        private long? _iDCuentaContable;
+        [DataMember] public long? IDCuentaContable { get { return _iDCuentaContable; } set { if (_iDCuentaContable != value && !IsDeserializing) { if (CuentaContable != null && CuentaContable.IDCuentaContable != value) CuentaContable = null; } SetProperty(ref _iDCuentaContable, value, "IDCuentaContable"); } }
+        private long? _iDEmpresa;
+        [DataMember] public long? IDEmpresa { get { return _iDEmpresa; } set { if (_iDEmpresa != value && !IsDeserializing) { if (Empresa != null && Empresa.IDEmpresa != value) Empresa = null; } SetProperty(ref _iDEmpresa, value, "IDEmpresa"); } }
         private long? _iDMoneda;
-        [DataMember] public long? IDMoneda { get { return _iDMoneda; } set { if (_iDMoneda != value) { ChangeTracker.RecordOriginalValue("IDMoneda", _iDMoneda); if (!IsDeserializing && Moneda != null && Moneda.IDMoneda != value) Moneda = null; _iDMoneda = value; OnPropertyChanged("IDMoneda"); } } }
+        [DataMember] public long? IDMoneda { get { return _iDMoneda; } set { if (_iDMoneda != value && !IsDeserializing) { if (Moneda != null && Moneda.IDMoneda != value) Moneda = null; } SetProperty(ref _iDMoneda, value, "IDMoneda"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -40,41 +40,25 @@ namespace MileLio.Entities
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private CuentaContable _cuentaContable;
-        [DataMember] public CuentaContable CuentaContable { get { return _cuentaContable; } set { if (!ReferenceEquals(_cuentaContable, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _cuentaContable; _cuentaContable = value; if (!ChangeTracker.ManualPropertySet) { FixupCuentaContable(previousValue); OnNavigationPropertyChanged("CuentaContable"); } } } }
+        [DataMember] public CuentaContable CuentaContable { get { return _cuentaContable; } set { SetReference(ref _cuentaContable, value, FixupCuentaContable, "CuentaContable"); } }
         private Empresa _empresa;
-        [DataMember] public Empresa Empresa { get { return _empresa; } set { if (!ReferenceEquals(_empresa, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _empresa; _empresa = value; if (!ChangeTracker.ManualPropertySet) { FixupEmpresa(previousValue); OnNavigationPropertyChanged("Empresa"); } } } }
+        [DataMember] public Empresa Empresa { get { return _empresa; } set { SetReference(ref _empresa, value, FixupEmpresa, "Empresa"); } }
         private Moneda _moneda;
-        [DataMember] public Moneda Moneda { get { return _moneda; } set { if (!ReferenceEquals(_moneda, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _moneda; _moneda = value; if (!ChangeTracker.ManualPropertySet) { FixupMoneda(previousValue); OnNavigationPropertyChanged("Moneda"); } } } }
+        [DataMember] public Moneda Moneda { get { return _moneda; } set { SetReference(ref _moneda, value, FixupMoneda, "Moneda"); } }
         private TarjetaCredito _tarjetaCredito;
-        [DataMember] public TarjetaCredito TarjetaCredito { get { return _tarjetaCredito; } set { if (!ReferenceEquals(_tarjetaCredito, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tarjetaCredito; _tarjetaCredito = value; if (!ChangeTracker.ManualPropertySet) { FixupTarjetaCredito(previousValue); OnNavigationPropertyChanged("TarjetaCredito"); } } } }
+        [DataMember] public TarjetaCredito TarjetaCredito { get { return _tarjetaCredito; } set { SetReference(ref _tarjetaCredito, value, FixupTarjetaCredito, "TarjetaCredito"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -86,16 +70,19 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { CuentaContable = null; Empresa = null; Moneda = null; TarjetaCredito = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupCuentaContable(CuentaContable previousValue)
         {
             if (IsDeserializing) return;
             if (CuentaContable != null) { if (IDCuentaContable != CuentaContable.IDCuentaContable) IDCuentaContable = CuentaContable.IDCuentaContable; }
+            else if (IDCuentaContable != null) IDCuentaContable = null;
             this.RecordReferenceChange("CuentaContable", previousValue, CuentaContable);
         }
         private void FixupEmpresa(Empresa previousValue)
         {
             if (IsDeserializing) return;
             if (Empresa != null) { if (IDEmpresa != Empresa.IDEmpresa) IDEmpresa = Empresa.IDEmpresa; }
+            else if (IDEmpresa != null) IDEmpresa = null;
             this.RecordReferenceChange("Empresa", previousValue, Empresa);
         }
         private void FixupMoneda(Moneda previousValue)
@@ -109,6 +96,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (TarjetaCredito != null) { if (IDTarjetaCredito != TarjetaCredito.IDTarjetaCredito) IDTarjetaCredito = TarjetaCredito.IDTarjetaCredito; }
+            else if (IDTarjetaCredito != null) IDTarjetaCredito = null;
             this.RecordReferenceChange("TarjetaCredito", previousValue, TarjetaCredito);
         }
     }

@@ -22,9 +22,9 @@ namespace MileLio.Entities
         private long _iDConversionUnidad;
         [DataMember] public long IDConversionUnidad { get { return _iDConversionUnidad; } set { SetKey(ref _iDConversionUnidad, value, "IDConversionUnidad"); } }
         private long _iDUnidadOrigen;
-        [DataMember] public long IDUnidadOrigen { get { return _iDUnidadOrigen; } set { if (_iDUnidadOrigen != value) { ChangeTracker.RecordOriginalValue("IDUnidadOrigen", _iDUnidadOrigen); if (!IsDeserializing && UnidadOrigen != null && UnidadOrigen.IDUnidad != value) UnidadOrigen = null; _iDUnidadOrigen = value; OnPropertyChanged("IDUnidadOrigen"); } } }
+        [DataMember] public long IDUnidadOrigen { get { return _iDUnidadOrigen; } set { if (_iDUnidadOrigen != value && !IsDeserializing) { if (UnidadOrigen != null && UnidadOrigen.IDUnidad != value) UnidadOrigen = null; } SetProperty(ref _iDUnidadOrigen, value, "IDUnidadOrigen"); } }
         private long _iDUnidadDestino;
-        [DataMember] public long IDUnidadDestino { get { return _iDUnidadDestino; } set { if (_iDUnidadDestino != value) { ChangeTracker.RecordOriginalValue("IDUnidadDestino", _iDUnidadDestino); if (!IsDeserializing && UnidadDestino != null && UnidadDestino.IDUnidad != value) UnidadDestino = null; _iDUnidadDestino = value; OnPropertyChanged("IDUnidadDestino"); } } }
+        [DataMember] public long IDUnidadDestino { get { return _iDUnidadDestino; } set { if (_iDUnidadDestino != value && !IsDeserializing) { if (UnidadDestino != null && UnidadDestino.IDUnidad != value) UnidadDestino = null; } SetProperty(ref _iDUnidadDestino, value, "IDUnidadDestino"); } }
         private int _conversion;
         [DataMember] public int Conversion { get { return _conversion; } set { SetProperty(ref _conversion, value, "Conversion"); } }
         private long _usrCreacion;
@@ -38,37 +38,21 @@ namespace MileLio.Entities
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private Unidad _unidadDestino;
-        [DataMember] public Unidad UnidadDestino { get { return _unidadDestino; } set { if (!ReferenceEquals(_unidadDestino, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _unidadDestino; _unidadDestino = value; if (!ChangeTracker.ManualPropertySet) { FixupUnidadDestino(previousValue); OnNavigationPropertyChanged("UnidadDestino"); } } } }
+        [DataMember] public Unidad UnidadDestino { get { return _unidadDestino; } set { SetReference(ref _unidadDestino, value, FixupUnidadDestino, "UnidadDestino"); } }
         private Unidad _unidadOrigen;
-        [DataMember] public Unidad UnidadOrigen { get { return _unidadOrigen; } set { if (!ReferenceEquals(_unidadOrigen, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _unidadOrigen; _unidadOrigen = value; if (!ChangeTracker.ManualPropertySet) { FixupUnidadOrigen(previousValue); OnNavigationPropertyChanged("UnidadOrigen"); } } } }
+        [DataMember] public Unidad UnidadOrigen { get { return _unidadOrigen; } set { SetReference(ref _unidadOrigen, value, FixupUnidadOrigen, "UnidadOrigen"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -80,6 +64,7 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { UnidadDestino = null; UnidadOrigen = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupUnidadDestino(Unidad previousValue)
         {
             if (IsDeserializing) return;

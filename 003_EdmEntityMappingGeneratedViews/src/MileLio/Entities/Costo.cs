@@ -24,7 +24,7 @@ namespace MileLio.Entities
         private decimal _costoValor;
         [DataMember] public decimal CostoValor { get { return _costoValor; } set { SetProperty(ref _costoValor, value, "CostoValor"); } }
         private long? _iDMoneda;
-        [DataMember] public long? IDMoneda { get { return _iDMoneda; } set { if (_iDMoneda != value) { ChangeTracker.RecordOriginalValue("IDMoneda", _iDMoneda); if (!IsDeserializing && Moneda != null && Moneda.IDMoneda != value) Moneda = null; _iDMoneda = value; OnPropertyChanged("IDMoneda"); } } }
+        [DataMember] public long? IDMoneda { get { return _iDMoneda; } set { if (_iDMoneda != value && !IsDeserializing) { if (Moneda != null && Moneda.IDMoneda != value) Moneda = null; } SetProperty(ref _iDMoneda, value, "IDMoneda"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -35,38 +35,30 @@ namespace MileLio.Entities
         [DataMember] public DateTime? FechaModificacion { get { return _fechaModificacion; } set { SetProperty(ref _fechaModificacion, value, "FechaModificacion"); } }
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
-        private long _iDEmpresa;
-        [DataMember] public long IDEmpresa { get { return _iDEmpresa; } set { SetProperty(ref _iDEmpresa, value, "IDEmpresa"); } }
+        private long? _iDEmpresa;
+        [DataMember] public long? IDEmpresa { get { return _iDEmpresa; } set { SetProperty(ref _iDEmpresa, value, "IDEmpresa"); } }
+        private long? _ultimaCompraIDMoneda;
+        [DataMember] public long? UltimaCompraIDMoneda { get { return _ultimaCompraIDMoneda; } set { if (_ultimaCompraIDMoneda != value && !IsDeserializing) { if (UltimaCompraMoneda != null && UltimaCompraMoneda.IDMoneda != value) UltimaCompraMoneda = null; } SetProperty(ref _ultimaCompraIDMoneda, value, "UltimaCompraIDMoneda"); } }
+        private long? _ultimaCompraIDDocumento;
+        [DataMember] public long? UltimaCompraIDDocumento { get { return _ultimaCompraIDDocumento; } set { if (_ultimaCompraIDDocumento != value && !IsDeserializing) { if (UltimaCompraDocumento != null && UltimaCompraDocumento.IDDocumento != value) UltimaCompraDocumento = null; } SetProperty(ref _ultimaCompraIDDocumento, value, "UltimaCompraIDDocumento"); } }
         private Moneda _moneda;
-        [DataMember] public Moneda Moneda { get { return _moneda; } set { if (!ReferenceEquals(_moneda, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _moneda; _moneda = value; if (!ChangeTracker.ManualPropertySet) { FixupMoneda(previousValue); OnNavigationPropertyChanged("Moneda"); } } } }
+        [DataMember] public Moneda Moneda { get { return _moneda; } set { SetReference(ref _moneda, value, FixupMoneda, "Moneda"); } }
+        private Documento _ultimaCompraDocumento;
+        [DataMember] public Documento UltimaCompraDocumento { get { return _ultimaCompraDocumento; } set { SetReference(ref _ultimaCompraDocumento, value, FixupUltimaCompraDocumento, "UltimaCompraDocumento"); } }
+        private Moneda _ultimaCompraMoneda;
+        [DataMember] public Moneda UltimaCompraMoneda { get { return _ultimaCompraMoneda; } set { SetReference(ref _ultimaCompraMoneda, value, FixupUltimaCompraMoneda, "UltimaCompraMoneda"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -77,13 +69,28 @@ namespace MileLio.Entities
         public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
-        protected virtual void ClearNavigationProperties() { Moneda = null; }
+        protected virtual void ClearNavigationProperties() { Moneda = null; UltimaCompraDocumento = null; UltimaCompraMoneda = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupMoneda(Moneda previousValue)
         {
             if (IsDeserializing) return;
             if (Moneda != null) { if (IDMoneda != Moneda.IDMoneda) IDMoneda = Moneda.IDMoneda; }
             else if (IDMoneda != null) IDMoneda = null;
             this.RecordReferenceChange("Moneda", previousValue, Moneda);
+        }
+        private void FixupUltimaCompraDocumento(Documento previousValue)
+        {
+            if (IsDeserializing) return;
+            if (UltimaCompraDocumento != null) { if (UltimaCompraIDDocumento != UltimaCompraDocumento.IDDocumento) UltimaCompraIDDocumento = UltimaCompraDocumento.IDDocumento; }
+            else if (UltimaCompraIDDocumento != null) UltimaCompraIDDocumento = null;
+            this.RecordReferenceChange("UltimaCompraDocumento", previousValue, UltimaCompraDocumento);
+        }
+        private void FixupUltimaCompraMoneda(Moneda previousValue)
+        {
+            if (IsDeserializing) return;
+            if (UltimaCompraMoneda != null) { if (UltimaCompraIDMoneda != UltimaCompraMoneda.IDMoneda) UltimaCompraIDMoneda = UltimaCompraMoneda.IDMoneda; }
+            else if (UltimaCompraIDMoneda != null) UltimaCompraIDMoneda = null;
+            this.RecordReferenceChange("UltimaCompraMoneda", previousValue, UltimaCompraMoneda);
         }
     }
 }

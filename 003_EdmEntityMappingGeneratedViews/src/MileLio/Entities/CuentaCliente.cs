@@ -22,9 +22,9 @@ namespace MileLio.Entities
         private long _iDCuentaCliente;
         [DataMember] public long IDCuentaCliente { get { return _iDCuentaCliente; } set { SetKey(ref _iDCuentaCliente, value, "IDCuentaCliente"); } }
         private long? _iDCliente;
-        [DataMember] public long? IDCliente { get { return _iDCliente; } set { if (_iDCliente != value) { ChangeTracker.RecordOriginalValue("IDCliente", _iDCliente); if (!IsDeserializing && Cliente != null && Cliente.IDCliente != value) Cliente = null; _iDCliente = value; OnPropertyChanged("IDCliente"); } } }
-        private long _iDSistemaExterno;
-        [DataMember] public long IDSistemaExterno { get { return _iDSistemaExterno; } set { if (_iDSistemaExterno != value) { ChangeTracker.RecordOriginalValue("IDSistemaExterno", _iDSistemaExterno); if (!IsDeserializing && SistemaExterno != null && SistemaExterno.IDSistemaExterno != value) SistemaExterno = null; _iDSistemaExterno = value; OnPropertyChanged("IDSistemaExterno"); } } }
+        [DataMember] public long? IDCliente { get { return _iDCliente; } set { if (_iDCliente != value && !IsDeserializing) { if (Cliente != null && Cliente.IDCliente != value) Cliente = null; } SetProperty(ref _iDCliente, value, "IDCliente"); } }
+        private long? _iDSistemaExterno;
+        [DataMember] public long? IDSistemaExterno { get { return _iDSistemaExterno; } set { if (_iDSistemaExterno != value && !IsDeserializing) { if (SistemaExterno != null && SistemaExterno.IDSistemaExterno != value) SistemaExterno = null; } SetProperty(ref _iDSistemaExterno, value, "IDSistemaExterno"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -36,37 +36,21 @@ namespace MileLio.Entities
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private Cliente _cliente;
-        [DataMember] public Cliente Cliente { get { return _cliente; } set { if (!ReferenceEquals(_cliente, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _cliente; _cliente = value; if (!ChangeTracker.ManualPropertySet) { FixupCliente(previousValue); OnNavigationPropertyChanged("Cliente"); } } } }
+        [DataMember] public Cliente Cliente { get { return _cliente; } set { SetReference(ref _cliente, value, FixupCliente, "Cliente"); } }
         private SistemaExterno _sistemaExterno;
-        [DataMember] public SistemaExterno SistemaExterno { get { return _sistemaExterno; } set { if (!ReferenceEquals(_sistemaExterno, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _sistemaExterno; _sistemaExterno = value; if (!ChangeTracker.ManualPropertySet) { FixupSistemaExterno(previousValue); OnNavigationPropertyChanged("SistemaExterno"); } } } }
+        [DataMember] public SistemaExterno SistemaExterno { get { return _sistemaExterno; } set { SetReference(ref _sistemaExterno, value, FixupSistemaExterno, "SistemaExterno"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -78,6 +62,7 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { Cliente = null; SistemaExterno = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupCliente(Cliente previousValue)
         {
             if (IsDeserializing) return;
@@ -89,6 +74,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (SistemaExterno != null) { if (IDSistemaExterno != SistemaExterno.IDSistemaExterno) IDSistemaExterno = SistemaExterno.IDSistemaExterno; }
+            else if (IDSistemaExterno != null) IDSistemaExterno = null;
             this.RecordReferenceChange("SistemaExterno", previousValue, SistemaExterno);
         }
     }

@@ -24,25 +24,25 @@ namespace MileLio.Entities
         private string _mailEnviado;
         [DataMember] public string MailEnviado { get { return _mailEnviado; } set { SetProperty(ref _mailEnviado, value, "MailEnviado"); } }
         private long? _iDCliente;
-        [DataMember] public long? IDCliente { get { return _iDCliente; } set { if (_iDCliente != value) { ChangeTracker.RecordOriginalValue("IDCliente", _iDCliente); if (!IsDeserializing && Cliente != null && Cliente.IDCliente != value) Cliente = null; _iDCliente = value; OnPropertyChanged("IDCliente"); } } }
+        [DataMember] public long? IDCliente { get { return _iDCliente; } set { if (_iDCliente != value && !IsDeserializing) { if (Cliente != null && Cliente.IDCliente != value) Cliente = null; } SetProperty(ref _iDCliente, value, "IDCliente"); } }
         private DateTime? _vencimiento;
         [DataMember] public DateTime? Vencimiento { get { return _vencimiento; } set { SetProperty(ref _vencimiento, value, "Vencimiento"); } }
         private DateTime? _fechaUso;
         [DataMember] public DateTime? FechaUso { get { return _fechaUso; } set { SetProperty(ref _fechaUso, value, "FechaUso"); } }
         private decimal _valorImporte;
         [DataMember] public decimal ValorImporte { get { return _valorImporte; } set { SetProperty(ref _valorImporte, value, "ValorImporte"); } }
-        private long _iDMonedaImporte;
-        [DataMember] public long IDMonedaImporte { get { return _iDMonedaImporte; } set { if (_iDMonedaImporte != value) { ChangeTracker.RecordOriginalValue("IDMonedaImporte", _iDMonedaImporte); if (!IsDeserializing && Moneda != null && Moneda.IDMoneda != value) Moneda = null; _iDMonedaImporte = value; OnPropertyChanged("IDMonedaImporte"); } } }
+        private long? _iDMonedaImporte;
+        [DataMember] public long? IDMonedaImporte { get { return _iDMonedaImporte; } set { if (_iDMonedaImporte != value && !IsDeserializing) { if (Moneda != null && Moneda.IDMoneda != value) Moneda = null; } SetProperty(ref _iDMonedaImporte, value, "IDMonedaImporte"); } }
         private double _valorDto;
         [DataMember] public double ValorDto { get { return _valorDto; } set { SetProperty(ref _valorDto, value, "ValorDto"); } }
         private long? _iDSucursalEmision;
-        [DataMember] public long? IDSucursalEmision { get { return _iDSucursalEmision; } set { if (_iDSucursalEmision != value) { ChangeTracker.RecordOriginalValue("IDSucursalEmision", _iDSucursalEmision); if (!IsDeserializing && Sucursal != null && Sucursal.IDSucursal != value) Sucursal = null; _iDSucursalEmision = value; OnPropertyChanged("IDSucursalEmision"); } } }
+        [DataMember] public long? IDSucursalEmision { get { return _iDSucursalEmision; } set { if (_iDSucursalEmision != value && !IsDeserializing) { if (Sucursal != null && Sucursal.IDSucursal != value) Sucursal = null; } SetProperty(ref _iDSucursalEmision, value, "IDSucursalEmision"); } }
         private long? _iDReporteLayout;
         [DataMember] public long? IDReporteLayout { get { return _iDReporteLayout; } set { SetProperty(ref _iDReporteLayout, value, "IDReporteLayout"); } }
         private long? _iDDocumentoUso;
         [DataMember] public long? IDDocumentoUso { get { return _iDDocumentoUso; } set { SetProperty(ref _iDDocumentoUso, value, "IDDocumentoUso"); } }
-        private long _iDUsuarioGeneracion;
-        [DataMember] public long IDUsuarioGeneracion { get { return _iDUsuarioGeneracion; } set { if (_iDUsuarioGeneracion != value) { ChangeTracker.RecordOriginalValue("IDUsuarioGeneracion", _iDUsuarioGeneracion); if (!IsDeserializing && Usuario != null && Usuario.IDUsuario != value) Usuario = null; _iDUsuarioGeneracion = value; OnPropertyChanged("IDUsuarioGeneracion"); } } }
+        private long? _iDUsuarioGeneracion;
+        [DataMember] public long? IDUsuarioGeneracion { get { return _iDUsuarioGeneracion; } set { if (_iDUsuarioGeneracion != value && !IsDeserializing) { if (Usuario != null && Usuario.IDUsuario != value) Usuario = null; } SetProperty(ref _iDUsuarioGeneracion, value, "IDUsuarioGeneracion"); } }
         private string _textoCupon;
         [DataMember] public string TextoCupon { get { return _textoCupon; } set { SetProperty(ref _textoCupon, value, "TextoCupon"); } }
         private long _usrCreacion;
@@ -66,41 +66,25 @@ namespace MileLio.Entities
         private string _descripcion;
         [DataMember] public string Descripcion { get { return _descripcion; } set { SetProperty(ref _descripcion, value, "Descripcion"); } }
         private Cliente _cliente;
-        [DataMember] public Cliente Cliente { get { return _cliente; } set { if (!ReferenceEquals(_cliente, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _cliente; _cliente = value; if (!ChangeTracker.ManualPropertySet) { FixupCliente(previousValue); OnNavigationPropertyChanged("Cliente"); } } } }
+        [DataMember] public Cliente Cliente { get { return _cliente; } set { SetReference(ref _cliente, value, FixupCliente, "Cliente"); } }
         private Moneda _moneda;
-        [DataMember] public Moneda Moneda { get { return _moneda; } set { if (!ReferenceEquals(_moneda, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _moneda; _moneda = value; if (!ChangeTracker.ManualPropertySet) { FixupMoneda(previousValue); OnNavigationPropertyChanged("Moneda"); } } } }
+        [DataMember] public Moneda Moneda { get { return _moneda; } set { SetReference(ref _moneda, value, FixupMoneda, "Moneda"); } }
         private Sucursal _sucursal;
-        [DataMember] public Sucursal Sucursal { get { return _sucursal; } set { if (!ReferenceEquals(_sucursal, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _sucursal; _sucursal = value; if (!ChangeTracker.ManualPropertySet) { FixupSucursal(previousValue); OnNavigationPropertyChanged("Sucursal"); } } } }
+        [DataMember] public Sucursal Sucursal { get { return _sucursal; } set { SetReference(ref _sucursal, value, FixupSucursal, "Sucursal"); } }
         private Usuario _usuario;
-        [DataMember] public Usuario Usuario { get { return _usuario; } set { if (!ReferenceEquals(_usuario, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _usuario; _usuario = value; if (!ChangeTracker.ManualPropertySet) { FixupUsuario(previousValue); OnNavigationPropertyChanged("Usuario"); } } } }
+        [DataMember] public Usuario Usuario { get { return _usuario; } set { SetReference(ref _usuario, value, FixupUsuario, "Usuario"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -112,6 +96,7 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { Cliente = null; Moneda = null; Sucursal = null; Usuario = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupCliente(Cliente previousValue)
         {
             if (IsDeserializing) return;
@@ -123,6 +108,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (Moneda != null) { if (IDMonedaImporte != Moneda.IDMoneda) IDMonedaImporte = Moneda.IDMoneda; }
+            else if (IDMonedaImporte != null) IDMonedaImporte = null;
             this.RecordReferenceChange("Moneda", previousValue, Moneda);
         }
         private void FixupSucursal(Sucursal previousValue)
@@ -136,6 +122,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (Usuario != null) { if (IDUsuarioGeneracion != Usuario.IDUsuario) IDUsuarioGeneracion = Usuario.IDUsuario; }
+            else if (IDUsuarioGeneracion != null) IDUsuarioGeneracion = null;
             this.RecordReferenceChange("Usuario", previousValue, Usuario);
         }
     }

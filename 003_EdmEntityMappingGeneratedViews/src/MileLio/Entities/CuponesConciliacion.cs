@@ -24,7 +24,7 @@ namespace MileLio.Entities
         private DateTime _fecha;
         [DataMember] public DateTime Fecha { get { return _fecha; } set { SetProperty(ref _fecha, value, "Fecha"); } }
         private long _iDTarjetaCredito;
-        [DataMember] public long IDTarjetaCredito { get { return _iDTarjetaCredito; } set { if (_iDTarjetaCredito != value) { ChangeTracker.RecordOriginalValue("IDTarjetaCredito", _iDTarjetaCredito); if (!IsDeserializing && TarjetaCredito != null && TarjetaCredito.IDTarjetaCredito != value) TarjetaCredito = null; _iDTarjetaCredito = value; OnPropertyChanged("IDTarjetaCredito"); } } }
+        [DataMember] public long IDTarjetaCredito { get { return _iDTarjetaCredito; } set { if (_iDTarjetaCredito != value && !IsDeserializing) { if (TarjetaCredito != null && TarjetaCredito.IDTarjetaCredito != value) TarjetaCredito = null; } SetProperty(ref _iDTarjetaCredito, value, "IDTarjetaCredito"); } }
         private short _cuotas;
         [DataMember] public short Cuotas { get { return _cuotas; } set { SetProperty(ref _cuotas, value, "Cuotas"); } }
         private string _nroCupon;
@@ -36,9 +36,9 @@ namespace MileLio.Entities
         private decimal _monto;
         [DataMember] public decimal Monto { get { return _monto; } set { SetProperty(ref _monto, value, "Monto"); } }
         private long? _iDMoneda;
-        [DataMember] public long? IDMoneda { get { return _iDMoneda; } set { if (_iDMoneda != value) { ChangeTracker.RecordOriginalValue("IDMoneda", _iDMoneda); if (!IsDeserializing && Moneda != null && Moneda.IDMoneda != value) Moneda = null; _iDMoneda = value; OnPropertyChanged("IDMoneda"); } } }
+        [DataMember] public long? IDMoneda { get { return _iDMoneda; } set { if (_iDMoneda != value && !IsDeserializing) { if (Moneda != null && Moneda.IDMoneda != value) Moneda = null; } SetProperty(ref _iDMoneda, value, "IDMoneda"); } }
         private long? _iDFacturaMedioPago;
-        [DataMember] public long? IDFacturaMedioPago { get { return _iDFacturaMedioPago; } set { if (_iDFacturaMedioPago != value) { ChangeTracker.RecordOriginalValue("IDFacturaMedioPago", _iDFacturaMedioPago); if (!IsDeserializing && FacturaMedioPago != null && FacturaMedioPago.IDFacturaMediopago != value) FacturaMedioPago = null; _iDFacturaMedioPago = value; OnPropertyChanged("IDFacturaMedioPago"); } } }
+        [DataMember] public long? IDFacturaMedioPago { get { return _iDFacturaMedioPago; } set { if (_iDFacturaMedioPago != value && !IsDeserializing) { if (FacturaMedioPago != null && FacturaMedioPago.IDFacturaMediopago != value) FacturaMedioPago = null; } SetProperty(ref _iDFacturaMedioPago, value, "IDFacturaMedioPago"); } }
         private int _tTipoConciliacion;
         [DataMember] public int tTipoConciliacion { get { return _tTipoConciliacion; } set { SetProperty(ref _tTipoConciliacion, value, "tTipoConciliacion"); } }
         private long _usrCreacion;
@@ -51,52 +51,36 @@ namespace MileLio.Entities
         [DataMember] public DateTime? FechaModificacion { get { return _fechaModificacion; } set { SetProperty(ref _fechaModificacion, value, "FechaModificacion"); } }
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
-        private long _iDUsuarioConciliacion;
-        [DataMember] public long IDUsuarioConciliacion { get { return _iDUsuarioConciliacion; } set { if (_iDUsuarioConciliacion != value) { ChangeTracker.RecordOriginalValue("IDUsuarioConciliacion", _iDUsuarioConciliacion); if (!IsDeserializing && UsuarioConciliacion != null && UsuarioConciliacion.IDUsuario != value) UsuarioConciliacion = null; _iDUsuarioConciliacion = value; OnPropertyChanged("IDUsuarioConciliacion"); } } }
+        private long? _iDUsuarioConciliacion;
+        [DataMember] public long? IDUsuarioConciliacion { get { return _iDUsuarioConciliacion; } set { if (_iDUsuarioConciliacion != value && !IsDeserializing) { if (UsuarioConciliacion != null && UsuarioConciliacion.IDUsuario != value) UsuarioConciliacion = null; } SetProperty(ref _iDUsuarioConciliacion, value, "IDUsuarioConciliacion"); } }
         private string _archivoImportacion;
         [DataMember] public string ArchivoImportacion { get { return _archivoImportacion; } set { SetProperty(ref _archivoImportacion, value, "ArchivoImportacion"); } }
         private string _tarjetaCreditoBIN;
         [DataMember] public string TarjetaCreditoBIN { get { return _tarjetaCreditoBIN; } set { SetProperty(ref _tarjetaCreditoBIN, value, "TarjetaCreditoBIN"); } }
-        private long _iDReciboMedioPago;
-        [DataMember] public long IDReciboMedioPago { get { return _iDReciboMedioPago; } set { if (_iDReciboMedioPago != value) { ChangeTracker.RecordOriginalValue("IDReciboMedioPago", _iDReciboMedioPago); if (!IsDeserializing && ReciboMedioPago != null && ReciboMedioPago.IDReciboMedioPago != value) ReciboMedioPago = null; _iDReciboMedioPago = value; OnPropertyChanged("IDReciboMedioPago"); } } }
+        private long? _iDReciboMedioPago;
+        [DataMember] public long? IDReciboMedioPago { get { return _iDReciboMedioPago; } set { if (_iDReciboMedioPago != value && !IsDeserializing) { if (ReciboMedioPago != null && ReciboMedioPago.IDReciboMedioPago != value) ReciboMedioPago = null; } SetProperty(ref _iDReciboMedioPago, value, "IDReciboMedioPago"); } }
         private FacturaMedioPago _facturaMedioPago;
-        [DataMember] public FacturaMedioPago FacturaMedioPago { get { return _facturaMedioPago; } set { if (!ReferenceEquals(_facturaMedioPago, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _facturaMedioPago; _facturaMedioPago = value; if (!ChangeTracker.ManualPropertySet) { FixupFacturaMedioPago(previousValue); OnNavigationPropertyChanged("FacturaMedioPago"); } } } }
+        [DataMember] public FacturaMedioPago FacturaMedioPago { get { return _facturaMedioPago; } set { SetReference(ref _facturaMedioPago, value, FixupFacturaMedioPago, "FacturaMedioPago"); } }
         private Moneda _moneda;
-        [DataMember] public Moneda Moneda { get { return _moneda; } set { if (!ReferenceEquals(_moneda, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _moneda; _moneda = value; if (!ChangeTracker.ManualPropertySet) { FixupMoneda(previousValue); OnNavigationPropertyChanged("Moneda"); } } } }
+        [DataMember] public Moneda Moneda { get { return _moneda; } set { SetReference(ref _moneda, value, FixupMoneda, "Moneda"); } }
         private ReciboMedioPago _reciboMedioPago;
-        [DataMember] public ReciboMedioPago ReciboMedioPago { get { return _reciboMedioPago; } set { if (!ReferenceEquals(_reciboMedioPago, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _reciboMedioPago; _reciboMedioPago = value; if (!ChangeTracker.ManualPropertySet) { FixupReciboMedioPago(previousValue); OnNavigationPropertyChanged("ReciboMedioPago"); } } } }
+        [DataMember] public ReciboMedioPago ReciboMedioPago { get { return _reciboMedioPago; } set { SetReference(ref _reciboMedioPago, value, FixupReciboMedioPago, "ReciboMedioPago"); } }
         private TarjetaCredito _tarjetaCredito;
-        [DataMember] public TarjetaCredito TarjetaCredito { get { return _tarjetaCredito; } set { if (!ReferenceEquals(_tarjetaCredito, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tarjetaCredito; _tarjetaCredito = value; if (!ChangeTracker.ManualPropertySet) { FixupTarjetaCredito(previousValue); OnNavigationPropertyChanged("TarjetaCredito"); } } } }
+        [DataMember] public TarjetaCredito TarjetaCredito { get { return _tarjetaCredito; } set { SetReference(ref _tarjetaCredito, value, FixupTarjetaCredito, "TarjetaCredito"); } }
         private Usuario _usuarioConciliacion;
-        [DataMember] public Usuario UsuarioConciliacion { get { return _usuarioConciliacion; } set { if (!ReferenceEquals(_usuarioConciliacion, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _usuarioConciliacion; _usuarioConciliacion = value; if (!ChangeTracker.ManualPropertySet) { FixupUsuarioConciliacion(previousValue); OnNavigationPropertyChanged("UsuarioConciliacion"); } } } }
+        [DataMember] public Usuario UsuarioConciliacion { get { return _usuarioConciliacion; } set { SetReference(ref _usuarioConciliacion, value, FixupUsuarioConciliacion, "UsuarioConciliacion"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -108,6 +92,7 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { FacturaMedioPago = null; Moneda = null; ReciboMedioPago = null; TarjetaCredito = null; UsuarioConciliacion = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupFacturaMedioPago(FacturaMedioPago previousValue)
         {
             if (IsDeserializing) return;
@@ -126,6 +111,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (ReciboMedioPago != null) { if (IDReciboMedioPago != ReciboMedioPago.IDReciboMedioPago) IDReciboMedioPago = ReciboMedioPago.IDReciboMedioPago; }
+            else if (IDReciboMedioPago != null) IDReciboMedioPago = null;
             this.RecordReferenceChange("ReciboMedioPago", previousValue, ReciboMedioPago);
         }
         private void FixupTarjetaCredito(TarjetaCredito previousValue)
@@ -138,6 +124,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (UsuarioConciliacion != null) { if (IDUsuarioConciliacion != UsuarioConciliacion.IDUsuario) IDUsuarioConciliacion = UsuarioConciliacion.IDUsuario; }
+            else if (IDUsuarioConciliacion != null) IDUsuarioConciliacion = null;
             this.RecordReferenceChange("UsuarioConciliacion", previousValue, UsuarioConciliacion);
         }
     }

@@ -21,8 +21,8 @@ namespace MileLio.Entities
 
         private long _iDDatosEmpresa;
         [DataMember] public long IDDatosEmpresa { get { return _iDDatosEmpresa; } set { SetKey(ref _iDDatosEmpresa, value, "IDDatosEmpresa"); } }
-        private long _iDContacto;
-        [DataMember] public long IDContacto { get { return _iDContacto; } set { if (_iDContacto != value) { ChangeTracker.RecordOriginalValue("IDContacto", _iDContacto); if (!IsDeserializing && Contacto != null && Contacto.IDContacto != value) Contacto = null; _iDContacto = value; OnPropertyChanged("IDContacto"); } } }
+        private long? _iDContacto;
+        [DataMember] public long? IDContacto { get { return _iDContacto; } set { if (_iDContacto != value && !IsDeserializing) { if (Contacto != null && Contacto.IDContacto != value) Contacto = null; } SetProperty(ref _iDContacto, value, "IDContacto"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -34,7 +34,7 @@ namespace MileLio.Entities
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private DatosEmpresaContacto _contacto;
-        [DataMember] public DatosEmpresaContacto Contacto { get { return _contacto; } set { if (!ReferenceEquals(_contacto, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _contacto; _contacto = value; if (!ChangeTracker.ManualPropertySet) { FixupContacto(previousValue); OnNavigationPropertyChanged("Contacto"); } } } }
+        [DataMember] public DatosEmpresaContacto Contacto { get { return _contacto; } set { SetReference(ref _contacto, value, FixupContacto, "Contacto"); } }
         private TrackableCollection<DatosEmpresaDireccion> _direcciones;
         [DataMember] public TrackableCollection<DatosEmpresaDireccion> Direcciones
         {
@@ -42,33 +42,17 @@ namespace MileLio.Entities
             set { if (!ReferenceEquals(_direcciones, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_direcciones != null) _direcciones.CollectionChanged -= FixupDirecciones; _direcciones = value; if (_direcciones != null) _direcciones.CollectionChanged += FixupDirecciones; OnNavigationPropertyChanged("Direcciones"); } }
         }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -80,10 +64,12 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { Contacto = null; Direcciones.Clear(); }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupContacto(DatosEmpresaContacto previousValue)
         {
             if (IsDeserializing) return;
             if (Contacto != null) { if (IDContacto != Contacto.IDContacto) IDContacto = Contacto.IDContacto; }
+            else if (IDContacto != null) IDContacto = null;
             this.RecordReferenceChange("Contacto", previousValue, Contacto);
         }
         private void FixupDirecciones(object sender, NotifyCollectionChangedEventArgs e)

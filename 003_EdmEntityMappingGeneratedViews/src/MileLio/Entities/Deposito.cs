@@ -27,12 +27,12 @@ namespace MileLio.Entities
         [DataMember] public string Nombre { get { return _nombre; } set { SetProperty(ref _nombre, value, "Nombre"); } }
         private bool _esLogico;
         [DataMember] public bool EsLogico { get { return _esLogico; } set { SetProperty(ref _esLogico, value, "EsLogico"); } }
-        private long _iDDireccion;
-        [DataMember] public long IDDireccion { get { return _iDDireccion; } set { if (_iDDireccion != value) { ChangeTracker.RecordOriginalValue("IDDireccion", _iDDireccion); if (!IsDeserializing && Direccion != null && Direccion.IDDireccion != value) Direccion = null; _iDDireccion = value; OnPropertyChanged("IDDireccion"); } } }
+        private long? _iDDireccion;
+        [DataMember] public long? IDDireccion { get { return _iDDireccion; } set { if (_iDDireccion != value && !IsDeserializing) { if (Direccion != null && Direccion.IDDireccion != value) Direccion = null; } SetProperty(ref _iDDireccion, value, "IDDireccion"); } }
         private long _iDSucursal;
-        [DataMember] public long IDSucursal { get { return _iDSucursal; } set { if (_iDSucursal != value) { ChangeTracker.RecordOriginalValue("IDSucursal", _iDSucursal); if (!IsDeserializing && Sucursal != null && Sucursal.IDSucursal != value) Sucursal = null; _iDSucursal = value; OnPropertyChanged("IDSucursal"); } } }
+        [DataMember] public long IDSucursal { get { return _iDSucursal; } set { if (_iDSucursal != value && !IsDeserializing) { if (Sucursal != null && Sucursal.IDSucursal != value) Sucursal = null; } SetProperty(ref _iDSucursal, value, "IDSucursal"); } }
         private long? _iDUbicacionDefault;
-        [DataMember] public long? IDUbicacionDefault { get { return _iDUbicacionDefault; } set { if (_iDUbicacionDefault != value) { ChangeTracker.RecordOriginalValue("IDUbicacionDefault", _iDUbicacionDefault); if (!IsDeserializing && UbicacionDefault != null && UbicacionDefault.IDDepositoUbicacion != value) UbicacionDefault = null; _iDUbicacionDefault = value; OnPropertyChanged("IDUbicacionDefault"); } } }
+        [DataMember] public long? IDUbicacionDefault { get { return _iDUbicacionDefault; } set { if (_iDUbicacionDefault != value && !IsDeserializing) { if (UbicacionDefault != null && UbicacionDefault.IDDepositoUbicacion != value) UbicacionDefault = null; } SetProperty(ref _iDUbicacionDefault, value, "IDUbicacionDefault"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -48,11 +48,11 @@ namespace MileLio.Entities
         private bool _habilitadoOMS;
         [DataMember] public bool HabilitadoOMS { get { return _habilitadoOMS; } set { SetProperty(ref _habilitadoOMS, value, "HabilitadoOMS"); } }
         private Direccion _direccion;
-        [DataMember] public Direccion Direccion { get { return _direccion; } set { if (!ReferenceEquals(_direccion, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _direccion; _direccion = value; if (!ChangeTracker.ManualPropertySet) { FixupDireccion(previousValue); OnNavigationPropertyChanged("Direccion"); } } } }
+        [DataMember] public Direccion Direccion { get { return _direccion; } set { SetReference(ref _direccion, value, FixupDireccion, "Direccion"); } }
         private Sucursal _sucursal;
-        [DataMember] public Sucursal Sucursal { get { return _sucursal; } set { if (!ReferenceEquals(_sucursal, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _sucursal; _sucursal = value; if (!ChangeTracker.ManualPropertySet) { FixupSucursal(previousValue); OnNavigationPropertyChanged("Sucursal"); } } } }
+        [DataMember] public Sucursal Sucursal { get { return _sucursal; } set { SetReference(ref _sucursal, value, FixupSucursal, "Sucursal"); } }
         private DepositoUbicacion _ubicacionDefault;
-        [DataMember] public DepositoUbicacion UbicacionDefault { get { return _ubicacionDefault; } set { if (!ReferenceEquals(_ubicacionDefault, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _ubicacionDefault; _ubicacionDefault = value; if (!ChangeTracker.ManualPropertySet) { FixupUbicacionDefault(previousValue); OnNavigationPropertyChanged("UbicacionDefault"); } } } }
+        [DataMember] public DepositoUbicacion UbicacionDefault { get { return _ubicacionDefault; } set { SetReference(ref _ubicacionDefault, value, FixupUbicacionDefault, "UbicacionDefault"); } }
         private TrackableCollection<MovimientoReserva> _movimiento_Reserva;
         [DataMember] public TrackableCollection<MovimientoReserva> Movimiento_Reserva
         {
@@ -65,34 +65,30 @@ namespace MileLio.Entities
             get { if (_resumen_Stock_Actual_Deposito == null) { _resumen_Stock_Actual_Deposito = new TrackableCollection<ResumenStockActualDeposito>(); _resumen_Stock_Actual_Deposito.CollectionChanged += FixupResumen_Stock_Actual_Deposito; } return _resumen_Stock_Actual_Deposito; }
             set { if (!ReferenceEquals(_resumen_Stock_Actual_Deposito, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_resumen_Stock_Actual_Deposito != null) _resumen_Stock_Actual_Deposito.CollectionChanged -= FixupResumen_Stock_Actual_Deposito; _resumen_Stock_Actual_Deposito = value; if (_resumen_Stock_Actual_Deposito != null) _resumen_Stock_Actual_Deposito.CollectionChanged += FixupResumen_Stock_Actual_Deposito; OnNavigationPropertyChanged("Resumen_Stock_Actual_Deposito"); } }
         }
+        private TrackableCollection<DepositoPasillo> _pasillos;
+        [DataMember] public TrackableCollection<DepositoPasillo> Pasillos
+        {
+            get { if (_pasillos == null) { _pasillos = new TrackableCollection<DepositoPasillo>(); _pasillos.CollectionChanged += FixupPasillos; } return _pasillos; }
+            set { if (!ReferenceEquals(_pasillos, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_pasillos != null) _pasillos.CollectionChanged -= FixupPasillos; _pasillos = value; if (_pasillos != null) _pasillos.CollectionChanged += FixupPasillos; OnNavigationPropertyChanged("Pasillos"); } }
+        }
+        private TrackableCollection<DepositoUbicacion> _ubicaciones;
+        [DataMember] public TrackableCollection<DepositoUbicacion> Ubicaciones
+        {
+            get { if (_ubicaciones == null) { _ubicaciones = new TrackableCollection<DepositoUbicacion>(); _ubicaciones.CollectionChanged += FixupUbicaciones; } return _ubicaciones; }
+            set { if (!ReferenceEquals(_ubicaciones, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_ubicaciones != null) _ubicaciones.CollectionChanged -= FixupUbicaciones; _ubicaciones = value; if (_ubicaciones != null) _ubicaciones.CollectionChanged += FixupUbicaciones; OnNavigationPropertyChanged("Ubicaciones"); } }
+        }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -103,11 +99,13 @@ namespace MileLio.Entities
         public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
-        protected virtual void ClearNavigationProperties() { Direccion = null; Sucursal = null; UbicacionDefault = null; Movimiento_Reserva.Clear(); Resumen_Stock_Actual_Deposito.Clear(); }
+        protected virtual void ClearNavigationProperties() { Direccion = null; Sucursal = null; UbicacionDefault = null; Movimiento_Reserva.Clear(); Resumen_Stock_Actual_Deposito.Clear(); Pasillos.Clear(); Ubicaciones.Clear(); }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupDireccion(Direccion previousValue)
         {
             if (IsDeserializing) return;
             if (Direccion != null) { if (IDDireccion != Direccion.IDDireccion) IDDireccion = Direccion.IDDireccion; }
+            else if (IDDireccion != null) IDDireccion = null;
             this.RecordReferenceChange("Direccion", previousValue, Direccion);
         }
         private void FixupSucursal(Sucursal previousValue)
@@ -150,6 +148,34 @@ namespace MileLio.Entities
             {
                 if (ReferenceEquals(item.Deposito, this)) item.Deposito = null;
                 if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("Resumen_Stock_Actual_Deposito", item);
+            }
+        }
+        private void FixupPasillos(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing) return;
+            if (e.NewItems != null) foreach (DepositoPasillo item in e.NewItems)
+            {
+                item.Deposito = this;
+                if (ChangeTracker.ChangeTrackingEnabled) { if (!item.ChangeTracker.ChangeTrackingEnabled) item.StartTracking(); ChangeTracker.RecordAdditionToCollectionProperties("Pasillos", item); }
+            }
+            if (e.OldItems != null) foreach (DepositoPasillo item in e.OldItems)
+            {
+                if (ReferenceEquals(item.Deposito, this)) item.Deposito = null;
+                if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("Pasillos", item);
+            }
+        }
+        private void FixupUbicaciones(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing) return;
+            if (e.NewItems != null) foreach (DepositoUbicacion item in e.NewItems)
+            {
+                item.Deposito = this;
+                if (ChangeTracker.ChangeTrackingEnabled) { if (!item.ChangeTracker.ChangeTrackingEnabled) item.StartTracking(); ChangeTracker.RecordAdditionToCollectionProperties("Ubicaciones", item); }
+            }
+            if (e.OldItems != null) foreach (DepositoUbicacion item in e.OldItems)
+            {
+                if (ReferenceEquals(item.Deposito, this)) item.Deposito = null;
+                if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("Ubicaciones", item);
             }
         }
     }

@@ -25,8 +25,8 @@ namespace MileLio.Entities
         [DataMember] public string Nombre { get { return _nombre; } set { SetProperty(ref _nombre, value, "Nombre"); } }
         private int? _orden;
         [DataMember] public int? Orden { get { return _orden; } set { SetProperty(ref _orden, value, "Orden"); } }
-        private long _iDEstanteria;
-        [DataMember] public long IDEstanteria { get { return _iDEstanteria; } set { if (_iDEstanteria != value) { ChangeTracker.RecordOriginalValue("IDEstanteria", _iDEstanteria); if (!IsDeserializing && Estanteria != null && Estanteria.IDDepositoEstanteria != value) Estanteria = null; _iDEstanteria = value; OnPropertyChanged("IDEstanteria"); } } }
+        private long? _iDEstanteria;
+        [DataMember] public long? IDEstanteria { get { return _iDEstanteria; } set { if (_iDEstanteria != value && !IsDeserializing) { if (Estanteria != null && Estanteria.IDDepositoEstanteria != value) Estanteria = null; } SetProperty(ref _iDEstanteria, value, "IDEstanteria"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -40,35 +40,19 @@ namespace MileLio.Entities
         private bool _borrado;
         [DataMember] public bool Borrado { get { return _borrado; } set { SetProperty(ref _borrado, value, "Borrado"); } }
         private DepositoEstanteria _estanteria;
-        [DataMember] public DepositoEstanteria Estanteria { get { return _estanteria; } set { if (!ReferenceEquals(_estanteria, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _estanteria; _estanteria = value; if (!ChangeTracker.ManualPropertySet) { FixupEstanteria(previousValue); OnNavigationPropertyChanged("Estanteria"); } } } }
+        [DataMember] public DepositoEstanteria Estanteria { get { return _estanteria; } set { SetReference(ref _estanteria, value, FixupEstanteria, "Estanteria"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -80,10 +64,12 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { Estanteria = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupEstanteria(DepositoEstanteria previousValue)
         {
             if (IsDeserializing) return;
             if (Estanteria != null) { if (IDEstanteria != Estanteria.IDDepositoEstanteria) IDEstanteria = Estanteria.IDDepositoEstanteria; }
+            else if (IDEstanteria != null) IDEstanteria = null;
             this.RecordReferenceChange("Estanteria", previousValue, Estanteria);
         }
     }

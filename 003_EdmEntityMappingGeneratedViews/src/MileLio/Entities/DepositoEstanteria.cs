@@ -27,8 +27,8 @@ namespace MileLio.Entities
         [DataMember] public int? Orden { get { return _orden; } set { SetProperty(ref _orden, value, "Orden"); } }
         private int _tLado;
         [DataMember] public int tLado { get { return _tLado; } set { SetProperty(ref _tLado, value, "tLado"); } }
-        private long _iDPasillo;
-        [DataMember] public long IDPasillo { get { return _iDPasillo; } set { if (_iDPasillo != value) { ChangeTracker.RecordOriginalValue("IDPasillo", _iDPasillo); if (!IsDeserializing && Pasillo != null && Pasillo.IDDepositoPasillo != value) Pasillo = null; _iDPasillo = value; OnPropertyChanged("IDPasillo"); } } }
+        private long? _iDPasillo;
+        [DataMember] public long? IDPasillo { get { return _iDPasillo; } set { if (_iDPasillo != value && !IsDeserializing) { if (Pasillo != null && Pasillo.IDDepositoPasillo != value) Pasillo = null; } SetProperty(ref _iDPasillo, value, "IDPasillo"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -42,35 +42,21 @@ namespace MileLio.Entities
         private bool _borrado;
         [DataMember] public bool Borrado { get { return _borrado; } set { SetProperty(ref _borrado, value, "Borrado"); } }
         private DepositoPasillo _pasillo;
-        [DataMember] public DepositoPasillo Pasillo { get { return _pasillo; } set { if (!ReferenceEquals(_pasillo, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _pasillo; _pasillo = value; if (!ChangeTracker.ManualPropertySet) { FixupPasillo(previousValue); OnNavigationPropertyChanged("Pasillo"); } } } }
+        [DataMember] public DepositoPasillo Pasillo { get { return _pasillo; } set { SetReference(ref _pasillo, value, FixupPasillo, "Pasillo"); } }
+        private DepositoEstanteria _estantes;
+        [DataMember] public DepositoEstanteria Estantes { get { return _estantes; } set { SetReference(ref _estantes, value, FixupEstantes, "Estantes"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -81,12 +67,19 @@ namespace MileLio.Entities
         public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
-        protected virtual void ClearNavigationProperties() { Pasillo = null; }
+        protected virtual void ClearNavigationProperties() { Pasillo = null; Estantes = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupPasillo(DepositoPasillo previousValue)
         {
             if (IsDeserializing) return;
             if (Pasillo != null) { if (IDPasillo != Pasillo.IDDepositoPasillo) IDPasillo = Pasillo.IDDepositoPasillo; }
+            else if (IDPasillo != null) IDPasillo = null;
             this.RecordReferenceChange("Pasillo", previousValue, Pasillo);
+        }
+        private void FixupEstantes(DepositoEstanteria previousValue)
+        {
+            if (IsDeserializing) return;
+            this.RecordReferenceChange("Estantes", previousValue, Estantes);
         }
     }
 }

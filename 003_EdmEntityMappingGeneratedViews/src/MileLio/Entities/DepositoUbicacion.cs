@@ -21,14 +21,14 @@ namespace MileLio.Entities
 
         private long _iDDepositoUbicacion;
         [DataMember] public long IDDepositoUbicacion { get { return _iDDepositoUbicacion; } set { SetKey(ref _iDDepositoUbicacion, value, "IDDepositoUbicacion"); } }
-        private long _iDDeposito;
-        [DataMember] public long IDDeposito { get { return _iDDeposito; } set { if (_iDDeposito != value) { ChangeTracker.RecordOriginalValue("IDDeposito", _iDDeposito); if (!IsDeserializing && Deposito != null && Deposito.IDDeposito != value) Deposito = null; _iDDeposito = value; OnPropertyChanged("IDDeposito"); } } }
-        private long _iDPasillo;
-        [DataMember] public long IDPasillo { get { return _iDPasillo; } set { if (_iDPasillo != value) { ChangeTracker.RecordOriginalValue("IDPasillo", _iDPasillo); if (!IsDeserializing && Pasillo != null && Pasillo.IDDepositoPasillo != value) Pasillo = null; _iDPasillo = value; OnPropertyChanged("IDPasillo"); } } }
-        private long _iDEstanteria;
-        [DataMember] public long IDEstanteria { get { return _iDEstanteria; } set { if (_iDEstanteria != value) { ChangeTracker.RecordOriginalValue("IDEstanteria", _iDEstanteria); if (!IsDeserializing && Estanteria != null && Estanteria.IDDepositoEstanteria != value) Estanteria = null; _iDEstanteria = value; OnPropertyChanged("IDEstanteria"); } } }
-        private long _iDEstante;
-        [DataMember] public long IDEstante { get { return _iDEstante; } set { if (_iDEstante != value) { ChangeTracker.RecordOriginalValue("IDEstante", _iDEstante); if (!IsDeserializing && Estante != null && Estante.IDDepositoEstante != value) Estante = null; _iDEstante = value; OnPropertyChanged("IDEstante"); } } }
+        private long? _iDDeposito;
+        [DataMember] public long? IDDeposito { get { return _iDDeposito; } set { if (_iDDeposito != value && !IsDeserializing) { if (Deposito != null && Deposito.IDDeposito != value) Deposito = null; } SetProperty(ref _iDDeposito, value, "IDDeposito"); } }
+        private long? _iDPasillo;
+        [DataMember] public long? IDPasillo { get { return _iDPasillo; } set { if (_iDPasillo != value && !IsDeserializing) { if (Pasillo != null && Pasillo.IDDepositoPasillo != value) Pasillo = null; } SetProperty(ref _iDPasillo, value, "IDPasillo"); } }
+        private long? _iDEstanteria;
+        [DataMember] public long? IDEstanteria { get { return _iDEstanteria; } set { if (_iDEstanteria != value && !IsDeserializing) { if (Estanteria != null && Estanteria.IDDepositoEstanteria != value) Estanteria = null; } SetProperty(ref _iDEstanteria, value, "IDEstanteria"); } }
+        private long? _iDEstante;
+        [DataMember] public long? IDEstante { get { return _iDEstante; } set { if (_iDEstante != value && !IsDeserializing) { if (Estante != null && Estante.IDDepositoEstante != value) Estante = null; } SetProperty(ref _iDEstante, value, "IDEstante"); } }
         private string _codigoBarras;
         [DataMember] public string CodigoBarras { get { return _codigoBarras; } set { SetProperty(ref _codigoBarras, value, "CodigoBarras"); } }
         private long _usrCreacion;
@@ -44,41 +44,25 @@ namespace MileLio.Entities
         private bool _borrado;
         [DataMember] public bool Borrado { get { return _borrado; } set { SetProperty(ref _borrado, value, "Borrado"); } }
         private Deposito _deposito;
-        [DataMember] public Deposito Deposito { get { return _deposito; } set { if (!ReferenceEquals(_deposito, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _deposito; _deposito = value; if (!ChangeTracker.ManualPropertySet) { FixupDeposito(previousValue); OnNavigationPropertyChanged("Deposito"); } } } }
+        [DataMember] public Deposito Deposito { get { return _deposito; } set { SetReference(ref _deposito, value, FixupDeposito, "Deposito"); } }
         private DepositoEstante _estante;
-        [DataMember] public DepositoEstante Estante { get { return _estante; } set { if (!ReferenceEquals(_estante, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _estante; _estante = value; if (!ChangeTracker.ManualPropertySet) { FixupEstante(previousValue); OnNavigationPropertyChanged("Estante"); } } } }
+        [DataMember] public DepositoEstante Estante { get { return _estante; } set { SetReference(ref _estante, value, FixupEstante, "Estante"); } }
         private DepositoEstanteria _estanteria;
-        [DataMember] public DepositoEstanteria Estanteria { get { return _estanteria; } set { if (!ReferenceEquals(_estanteria, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _estanteria; _estanteria = value; if (!ChangeTracker.ManualPropertySet) { FixupEstanteria(previousValue); OnNavigationPropertyChanged("Estanteria"); } } } }
+        [DataMember] public DepositoEstanteria Estanteria { get { return _estanteria; } set { SetReference(ref _estanteria, value, FixupEstanteria, "Estanteria"); } }
         private DepositoPasillo _pasillo;
-        [DataMember] public DepositoPasillo Pasillo { get { return _pasillo; } set { if (!ReferenceEquals(_pasillo, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _pasillo; _pasillo = value; if (!ChangeTracker.ManualPropertySet) { FixupPasillo(previousValue); OnNavigationPropertyChanged("Pasillo"); } } } }
+        [DataMember] public DepositoPasillo Pasillo { get { return _pasillo; } set { SetReference(ref _pasillo, value, FixupPasillo, "Pasillo"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -90,28 +74,34 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { Deposito = null; Estante = null; Estanteria = null; Pasillo = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupDeposito(Deposito previousValue)
         {
             if (IsDeserializing) return;
-            if (Deposito != null) { if (IDDeposito != Deposito.IDDeposito) IDDeposito = Deposito.IDDeposito; }
+            if (previousValue != null && previousValue.Ubicaciones.Contains(this)) previousValue.Ubicaciones.Remove(this);
+            if (Deposito != null) { if (!Deposito.Ubicaciones.Contains(this)) Deposito.Ubicaciones.Add(this); if (IDDeposito != Deposito.IDDeposito) IDDeposito = Deposito.IDDeposito; }
+            else if (IDDeposito != null) IDDeposito = null;
             this.RecordReferenceChange("Deposito", previousValue, Deposito);
         }
         private void FixupEstante(DepositoEstante previousValue)
         {
             if (IsDeserializing) return;
             if (Estante != null) { if (IDEstante != Estante.IDDepositoEstante) IDEstante = Estante.IDDepositoEstante; }
+            else if (IDEstante != null) IDEstante = null;
             this.RecordReferenceChange("Estante", previousValue, Estante);
         }
         private void FixupEstanteria(DepositoEstanteria previousValue)
         {
             if (IsDeserializing) return;
             if (Estanteria != null) { if (IDEstanteria != Estanteria.IDDepositoEstanteria) IDEstanteria = Estanteria.IDDepositoEstanteria; }
+            else if (IDEstanteria != null) IDEstanteria = null;
             this.RecordReferenceChange("Estanteria", previousValue, Estanteria);
         }
         private void FixupPasillo(DepositoPasillo previousValue)
         {
             if (IsDeserializing) return;
             if (Pasillo != null) { if (IDPasillo != Pasillo.IDDepositoPasillo) IDPasillo = Pasillo.IDDepositoPasillo; }
+            else if (IDPasillo != null) IDPasillo = null;
             this.RecordReferenceChange("Pasillo", previousValue, Pasillo);
         }
     }

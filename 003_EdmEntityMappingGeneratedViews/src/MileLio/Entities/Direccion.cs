@@ -49,38 +49,22 @@ namespace MileLio.Entities
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private bool _borrado;
         [DataMember] public bool Borrado { get { return _borrado; } set { SetProperty(ref _borrado, value, "Borrado"); } }
-        private long _iD_Direccion_Estado;
-        [DataMember] public long ID_Direccion_Estado { get { return _iD_Direccion_Estado; } set { if (_iD_Direccion_Estado != value) { ChangeTracker.RecordOriginalValue("ID_Direccion_Estado", _iD_Direccion_Estado); if (!IsDeserializing && Direccion_Estado != null && Direccion_Estado.IDDireccionEstado != value) Direccion_Estado = null; _iD_Direccion_Estado = value; OnPropertyChanged("ID_Direccion_Estado"); } } }
+        private long? _iD_Direccion_Estado;
+        [DataMember] public long? ID_Direccion_Estado { get { return _iD_Direccion_Estado; } set { if (_iD_Direccion_Estado != value && !IsDeserializing) { if (Direccion_Estado != null && Direccion_Estado.IDDireccionEstado != value) Direccion_Estado = null; } SetProperty(ref _iD_Direccion_Estado, value, "ID_Direccion_Estado"); } }
         private DireccionEstado _direccion_Estado;
-        [DataMember] public DireccionEstado Direccion_Estado { get { return _direccion_Estado; } set { if (!ReferenceEquals(_direccion_Estado, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _direccion_Estado; _direccion_Estado = value; if (!ChangeTracker.ManualPropertySet) { FixupDireccion_Estado(previousValue); OnNavigationPropertyChanged("Direccion_Estado"); } } } }
+        [DataMember] public DireccionEstado Direccion_Estado { get { return _direccion_Estado; } set { SetReference(ref _direccion_Estado, value, FixupDireccion_Estado, "Direccion_Estado"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -92,11 +76,13 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { Direccion_Estado = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupDireccion_Estado(DireccionEstado previousValue)
         {
             if (IsDeserializing) return;
             if (previousValue != null && previousValue.Direccion.Contains(this)) previousValue.Direccion.Remove(this);
             if (Direccion_Estado != null) { if (!Direccion_Estado.Direccion.Contains(this)) Direccion_Estado.Direccion.Add(this); if (ID_Direccion_Estado != Direccion_Estado.IDDireccionEstado) ID_Direccion_Estado = Direccion_Estado.IDDireccionEstado; }
+            else if (ID_Direccion_Estado != null) ID_Direccion_Estado = null;
             this.RecordReferenceChange("Direccion_Estado", previousValue, Direccion_Estado);
         }
     }

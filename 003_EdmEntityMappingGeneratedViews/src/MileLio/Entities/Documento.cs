@@ -24,19 +24,19 @@ namespace MileLio.Entities
         private DateTime _fechaDocumento;
         [DataMember] public DateTime FechaDocumento { get { return _fechaDocumento; } set { SetProperty(ref _fechaDocumento, value, "FechaDocumento"); } }
         private long _iDTipoDocumento;
-        [DataMember] public long IDTipoDocumento { get { return _iDTipoDocumento; } set { if (_iDTipoDocumento != value) { ChangeTracker.RecordOriginalValue("IDTipoDocumento", _iDTipoDocumento); if (!IsDeserializing && TipoDocumento != null && TipoDocumento.IDTipoDocumento != value) TipoDocumento = null; _iDTipoDocumento = value; OnPropertyChanged("IDTipoDocumento"); } } }
-        private long _iDEmpresa;
-        [DataMember] public long IDEmpresa { get { return _iDEmpresa; } set { if (_iDEmpresa != value) { ChangeTracker.RecordOriginalValue("IDEmpresa", _iDEmpresa); if (!IsDeserializing && Empresa != null && Empresa.IDEmpresa != value) Empresa = null; _iDEmpresa = value; OnPropertyChanged("IDEmpresa"); } } }
+        [DataMember] public long IDTipoDocumento { get { return _iDTipoDocumento; } set { if (_iDTipoDocumento != value && !IsDeserializing) { if (TipoDocumento != null && TipoDocumento.IDTipoDocumento != value) TipoDocumento = null; } SetProperty(ref _iDTipoDocumento, value, "IDTipoDocumento"); } }
+        private long? _iDEmpresa;
+        [DataMember] public long? IDEmpresa { get { return _iDEmpresa; } set { if (_iDEmpresa != value && !IsDeserializing) { if (Empresa != null && Empresa.IDEmpresa != value) Empresa = null; } SetProperty(ref _iDEmpresa, value, "IDEmpresa"); } }
         private long? _iDMoneda;
-        [DataMember] public long? IDMoneda { get { return _iDMoneda; } set { if (_iDMoneda != value) { ChangeTracker.RecordOriginalValue("IDMoneda", _iDMoneda); if (!IsDeserializing && Moneda != null && Moneda.IDMoneda != value) Moneda = null; _iDMoneda = value; OnPropertyChanged("IDMoneda"); } } }
+        [DataMember] public long? IDMoneda { get { return _iDMoneda; } set { if (_iDMoneda != value && !IsDeserializing) { if (Moneda != null && Moneda.IDMoneda != value) Moneda = null; } SetProperty(ref _iDMoneda, value, "IDMoneda"); } }
         private long _iDSucursal;
-        [DataMember] public long IDSucursal { get { return _iDSucursal; } set { if (_iDSucursal != value) { ChangeTracker.RecordOriginalValue("IDSucursal", _iDSucursal); if (!IsDeserializing && Sucursal != null && Sucursal.IDSucursal != value) Sucursal = null; _iDSucursal = value; OnPropertyChanged("IDSucursal"); } } }
-        private long _iDProximaHoja;
-        [DataMember] public long IDProximaHoja { get { return _iDProximaHoja; } set { if (_iDProximaHoja != value) { ChangeTracker.RecordOriginalValue("IDProximaHoja", _iDProximaHoja); if (!IsDeserializing && ProximaHoja != null && ProximaHoja.IDDocumento != value) ProximaHoja = null; _iDProximaHoja = value; OnPropertyChanged("IDProximaHoja"); } } }
-        private long _iDImpuestoIVA;
-        [DataMember] public long IDImpuestoIVA { get { return _iDImpuestoIVA; } set { if (_iDImpuestoIVA != value) { ChangeTracker.RecordOriginalValue("IDImpuestoIVA", _iDImpuestoIVA); if (!IsDeserializing && ImpuestoIVA != null && ImpuestoIVA.IDImpuesto != value) ImpuestoIVA = null; _iDImpuestoIVA = value; OnPropertyChanged("IDImpuestoIVA"); } } }
-        private long _iDPOS;
-        [DataMember] public long IDPOS { get { return _iDPOS; } set { if (_iDPOS != value) { ChangeTracker.RecordOriginalValue("IDPOS", _iDPOS); if (!IsDeserializing && POS != null && POS.IDPOS != value) POS = null; _iDPOS = value; OnPropertyChanged("IDPOS"); } } }
+        [DataMember] public long IDSucursal { get { return _iDSucursal; } set { if (_iDSucursal != value && !IsDeserializing) { if (Sucursal != null && Sucursal.IDSucursal != value) Sucursal = null; } SetProperty(ref _iDSucursal, value, "IDSucursal"); } }
+        private long? _iDProximaHoja;
+        [DataMember] public long? IDProximaHoja { get { return _iDProximaHoja; } set { if (_iDProximaHoja != value && !IsDeserializing) { if (ProximaHoja != null && ProximaHoja.IDDocumento != value) ProximaHoja = null; } SetProperty(ref _iDProximaHoja, value, "IDProximaHoja"); } }
+        private long? _iDImpuestoIVA;
+        [DataMember] public long? IDImpuestoIVA { get { return _iDImpuestoIVA; } set { if (_iDImpuestoIVA != value && !IsDeserializing) { if (ImpuestoIVA != null && ImpuestoIVA.IDImpuesto != value) ImpuestoIVA = null; } SetProperty(ref _iDImpuestoIVA, value, "IDImpuestoIVA"); } }
+        private long? _iDPOS;
+        [DataMember] public long? IDPOS { get { return _iDPOS; } set { if (_iDPOS != value && !IsDeserializing) { if (POS != null && POS.IDPOS != value) POS = null; } SetProperty(ref _iDPOS, value, "IDPOS"); } }
         private string _serieInterna;
         [DataMember] public string SerieInterna { get { return _serieInterna; } set { SetProperty(ref _serieInterna, value, "SerieInterna"); } }
         private long _numeroInterno;
@@ -64,51 +64,35 @@ namespace MileLio.Entities
         private string _ordenCompraCliente;
         [DataMember] public string OrdenCompraCliente { get { return _ordenCompraCliente; } set { SetProperty(ref _ordenCompraCliente, value, "OrdenCompraCliente"); } }
         private DocumentoDatosSecundarios _datosSecundarios;
-        [DataMember] public DocumentoDatosSecundarios DatosSecundarios { get { return _datosSecundarios; } set { if (!ReferenceEquals(_datosSecundarios, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _datosSecundarios; _datosSecundarios = value; if (!ChangeTracker.ManualPropertySet) { FixupDatosSecundarios(previousValue); OnNavigationPropertyChanged("DatosSecundarios"); } } } }
+        [DataMember] public DocumentoDatosSecundarios DatosSecundarios { get { return _datosSecundarios; } set { SetReference(ref _datosSecundarios, value, FixupDatosSecundarios, "DatosSecundarios"); } }
         private CFEData _cFEData;
-        [DataMember] public CFEData CFEData { get { return _cFEData; } set { if (!ReferenceEquals(_cFEData, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _cFEData; _cFEData = value; if (!ChangeTracker.ManualPropertySet) { FixupCFEData(previousValue); OnNavigationPropertyChanged("CFEData"); } } } }
+        [DataMember] public CFEData CFEData { get { return _cFEData; } set { SetReference(ref _cFEData, value, FixupCFEData, "CFEData"); } }
         private Empresa _empresa;
-        [DataMember] public Empresa Empresa { get { return _empresa; } set { if (!ReferenceEquals(_empresa, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _empresa; _empresa = value; if (!ChangeTracker.ManualPropertySet) { FixupEmpresa(previousValue); OnNavigationPropertyChanged("Empresa"); } } } }
+        [DataMember] public Empresa Empresa { get { return _empresa; } set { SetReference(ref _empresa, value, FixupEmpresa, "Empresa"); } }
         private Impuesto _impuestoIVA;
-        [DataMember] public Impuesto ImpuestoIVA { get { return _impuestoIVA; } set { if (!ReferenceEquals(_impuestoIVA, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _impuestoIVA; _impuestoIVA = value; if (!ChangeTracker.ManualPropertySet) { FixupImpuestoIVA(previousValue); OnNavigationPropertyChanged("ImpuestoIVA"); } } } }
+        [DataMember] public Impuesto ImpuestoIVA { get { return _impuestoIVA; } set { SetReference(ref _impuestoIVA, value, FixupImpuestoIVA, "ImpuestoIVA"); } }
         private Moneda _moneda;
-        [DataMember] public Moneda Moneda { get { return _moneda; } set { if (!ReferenceEquals(_moneda, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _moneda; _moneda = value; if (!ChangeTracker.ManualPropertySet) { FixupMoneda(previousValue); OnNavigationPropertyChanged("Moneda"); } } } }
+        [DataMember] public Moneda Moneda { get { return _moneda; } set { SetReference(ref _moneda, value, FixupMoneda, "Moneda"); } }
         private POS _pOS;
-        [DataMember] public POS POS { get { return _pOS; } set { if (!ReferenceEquals(_pOS, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _pOS; _pOS = value; if (!ChangeTracker.ManualPropertySet) { FixupPOS(previousValue); OnNavigationPropertyChanged("POS"); } } } }
+        [DataMember] public POS POS { get { return _pOS; } set { SetReference(ref _pOS, value, FixupPOS, "POS"); } }
         private Documento _proximaHoja;
-        [DataMember] public Documento ProximaHoja { get { return _proximaHoja; } set { if (!ReferenceEquals(_proximaHoja, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _proximaHoja; _proximaHoja = value; if (!ChangeTracker.ManualPropertySet) { FixupProximaHoja(previousValue); OnNavigationPropertyChanged("ProximaHoja"); } } } }
+        [DataMember] public Documento ProximaHoja { get { return _proximaHoja; } set { SetReference(ref _proximaHoja, value, FixupProximaHoja, "ProximaHoja"); } }
         private Sucursal _sucursal;
-        [DataMember] public Sucursal Sucursal { get { return _sucursal; } set { if (!ReferenceEquals(_sucursal, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _sucursal; _sucursal = value; if (!ChangeTracker.ManualPropertySet) { FixupSucursal(previousValue); OnNavigationPropertyChanged("Sucursal"); } } } }
+        [DataMember] public Sucursal Sucursal { get { return _sucursal; } set { SetReference(ref _sucursal, value, FixupSucursal, "Sucursal"); } }
         private TipoDocumento _tipoDocumento;
-        [DataMember] public TipoDocumento TipoDocumento { get { return _tipoDocumento; } set { if (!ReferenceEquals(_tipoDocumento, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tipoDocumento; _tipoDocumento = value; if (!ChangeTracker.ManualPropertySet) { FixupTipoDocumento(previousValue); OnNavigationPropertyChanged("TipoDocumento"); } } } }
+        [DataMember] public TipoDocumento TipoDocumento { get { return _tipoDocumento; } set { SetReference(ref _tipoDocumento, value, FixupTipoDocumento, "TipoDocumento"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -120,6 +104,7 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { DatosSecundarios = null; CFEData = null; Empresa = null; ImpuestoIVA = null; Moneda = null; POS = null; ProximaHoja = null; Sucursal = null; TipoDocumento = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupDatosSecundarios(DocumentoDatosSecundarios previousValue)
         {
             if (IsDeserializing) return;
@@ -138,12 +123,14 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (Empresa != null) { if (IDEmpresa != Empresa.IDEmpresa) IDEmpresa = Empresa.IDEmpresa; }
+            else if (IDEmpresa != null) IDEmpresa = null;
             this.RecordReferenceChange("Empresa", previousValue, Empresa);
         }
         private void FixupImpuestoIVA(Impuesto previousValue)
         {
             if (IsDeserializing) return;
             if (ImpuestoIVA != null) { if (IDImpuestoIVA != ImpuestoIVA.IDImpuesto) IDImpuestoIVA = ImpuestoIVA.IDImpuesto; }
+            else if (IDImpuestoIVA != null) IDImpuestoIVA = null;
             this.RecordReferenceChange("ImpuestoIVA", previousValue, ImpuestoIVA);
         }
         private void FixupMoneda(Moneda previousValue)
@@ -157,12 +144,14 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (POS != null) { if (IDPOS != POS.IDPOS) IDPOS = POS.IDPOS; }
+            else if (IDPOS != null) IDPOS = null;
             this.RecordReferenceChange("POS", previousValue, POS);
         }
         private void FixupProximaHoja(Documento previousValue)
         {
             if (IsDeserializing) return;
             if (ProximaHoja != null) { if (IDProximaHoja != ProximaHoja.IDDocumento) IDProximaHoja = ProximaHoja.IDDocumento; }
+            else if (IDProximaHoja != null) IDProximaHoja = null;
             this.RecordReferenceChange("ProximaHoja", previousValue, ProximaHoja);
         }
         private void FixupSucursal(Sucursal previousValue)

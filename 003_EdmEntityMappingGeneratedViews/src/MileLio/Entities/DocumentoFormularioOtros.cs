@@ -21,18 +21,18 @@ namespace MileLio.Entities
 
         private long _iDDocumentoFormularioOtros;
         [DataMember] public long IDDocumentoFormularioOtros { get { return _iDDocumentoFormularioOtros; } set { SetKey(ref _iDDocumentoFormularioOtros, value, "IDDocumentoFormularioOtros"); } }
-        private long _iDTipoDocumento;
-        [DataMember] public long IDTipoDocumento { get { return _iDTipoDocumento; } set { if (_iDTipoDocumento != value) { ChangeTracker.RecordOriginalValue("IDTipoDocumento", _iDTipoDocumento); if (!IsDeserializing && TipoDocumento != null && TipoDocumento.IDTipoDocumento != value) TipoDocumento = null; _iDTipoDocumento = value; OnPropertyChanged("IDTipoDocumento"); } } }
+        private long? _iDTipoDocumento;
+        [DataMember] public long? IDTipoDocumento { get { return _iDTipoDocumento; } set { if (_iDTipoDocumento != value && !IsDeserializing) { if (TipoDocumento != null && TipoDocumento.IDTipoDocumento != value) TipoDocumento = null; } SetProperty(ref _iDTipoDocumento, value, "IDTipoDocumento"); } }
         private long? _iDCliente;
-        [DataMember] public long? IDCliente { get { return _iDCliente; } set { if (_iDCliente != value) { ChangeTracker.RecordOriginalValue("IDCliente", _iDCliente); if (!IsDeserializing && Cliente != null && Cliente.IDCliente != value) Cliente = null; _iDCliente = value; OnPropertyChanged("IDCliente"); } } }
+        [DataMember] public long? IDCliente { get { return _iDCliente; } set { if (_iDCliente != value && !IsDeserializing) { if (Cliente != null && Cliente.IDCliente != value) Cliente = null; } SetProperty(ref _iDCliente, value, "IDCliente"); } }
         private long? _iDSucursal;
-        [DataMember] public long? IDSucursal { get { return _iDSucursal; } set { if (_iDSucursal != value) { ChangeTracker.RecordOriginalValue("IDSucursal", _iDSucursal); if (!IsDeserializing && Sucursal != null && Sucursal.IDSucursal != value) Sucursal = null; _iDSucursal = value; OnPropertyChanged("IDSucursal"); } } }
-        private long _iDFormularioNumerador;
-        [DataMember] public long IDFormularioNumerador { get { return _iDFormularioNumerador; } set { if (_iDFormularioNumerador != value) { ChangeTracker.RecordOriginalValue("IDFormularioNumerador", _iDFormularioNumerador); if (!IsDeserializing && FormularioNumerador != null && FormularioNumerador.IDImpresora != value) FormularioNumerador = null; _iDFormularioNumerador = value; OnPropertyChanged("IDFormularioNumerador"); } } }
+        [DataMember] public long? IDSucursal { get { return _iDSucursal; } set { if (_iDSucursal != value && !IsDeserializing) { if (Sucursal != null && Sucursal.IDSucursal != value) Sucursal = null; } SetProperty(ref _iDSucursal, value, "IDSucursal"); } }
+        private long? _iDFormularioNumerador;
+        [DataMember] public long? IDFormularioNumerador { get { return _iDFormularioNumerador; } set { if (_iDFormularioNumerador != value && !IsDeserializing) { if (FormularioNumerador != null && FormularioNumerador.IDImpresora != value) FormularioNumerador = null; } SetProperty(ref _iDFormularioNumerador, value, "IDFormularioNumerador"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
-        private long _iDArqueoApertura;
-        [DataMember] public long IDArqueoApertura { get { return _iDArqueoApertura; } set { if (_iDArqueoApertura != value) { ChangeTracker.RecordOriginalValue("IDArqueoApertura", _iDArqueoApertura); if (!IsDeserializing && ArqueoApertura != null && ArqueoApertura.IDArqueoCaja != value) ArqueoApertura = null; _iDArqueoApertura = value; OnPropertyChanged("IDArqueoApertura"); } } }
+        private long? _iDArqueoApertura;
+        [DataMember] public long? IDArqueoApertura { get { return _iDArqueoApertura; } set { if (_iDArqueoApertura != value && !IsDeserializing) { if (ArqueoApertura != null && ArqueoApertura.IDArqueoCaja != value) ArqueoApertura = null; } SetProperty(ref _iDArqueoApertura, value, "IDArqueoApertura"); } }
         private DateTime _fechaCreacion;
         [DataMember] public DateTime FechaCreacion { get { return _fechaCreacion; } set { SetProperty(ref _fechaCreacion, value, "FechaCreacion"); } }
         private long? _usrModificacion;
@@ -41,48 +41,32 @@ namespace MileLio.Entities
         [DataMember] public DateTime? FechaModificacion { get { return _fechaModificacion; } set { SetProperty(ref _fechaModificacion, value, "FechaModificacion"); } }
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
-        private long _iDPos;
-        [DataMember] public long IDPos { get { return _iDPos; } set { if (_iDPos != value) { ChangeTracker.RecordOriginalValue("IDPos", _iDPos); if (!IsDeserializing && POS != null && POS.IDPOS != value) POS = null; _iDPos = value; OnPropertyChanged("IDPos"); } } }
+        private long? _iDPos;
+        [DataMember] public long? IDPos { get { return _iDPos; } set { if (_iDPos != value && !IsDeserializing) { if (POS != null && POS.IDPOS != value) POS = null; } SetProperty(ref _iDPos, value, "IDPos"); } }
         private ArqueoCaja _arqueoApertura;
-        [DataMember] public ArqueoCaja ArqueoApertura { get { return _arqueoApertura; } set { if (!ReferenceEquals(_arqueoApertura, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _arqueoApertura; _arqueoApertura = value; if (!ChangeTracker.ManualPropertySet) { FixupArqueoApertura(previousValue); OnNavigationPropertyChanged("ArqueoApertura"); } } } }
+        [DataMember] public ArqueoCaja ArqueoApertura { get { return _arqueoApertura; } set { SetReference(ref _arqueoApertura, value, FixupArqueoApertura, "ArqueoApertura"); } }
         private Cliente _cliente;
-        [DataMember] public Cliente Cliente { get { return _cliente; } set { if (!ReferenceEquals(_cliente, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _cliente; _cliente = value; if (!ChangeTracker.ManualPropertySet) { FixupCliente(previousValue); OnNavigationPropertyChanged("Cliente"); } } } }
+        [DataMember] public Cliente Cliente { get { return _cliente; } set { SetReference(ref _cliente, value, FixupCliente, "Cliente"); } }
         private FormularioNumerador _formularioNumerador;
-        [DataMember] public FormularioNumerador FormularioNumerador { get { return _formularioNumerador; } set { if (!ReferenceEquals(_formularioNumerador, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _formularioNumerador; _formularioNumerador = value; if (!ChangeTracker.ManualPropertySet) { FixupFormularioNumerador(previousValue); OnNavigationPropertyChanged("FormularioNumerador"); } } } }
+        [DataMember] public FormularioNumerador FormularioNumerador { get { return _formularioNumerador; } set { SetReference(ref _formularioNumerador, value, FixupFormularioNumerador, "FormularioNumerador"); } }
         private POS _pOS;
-        [DataMember] public POS POS { get { return _pOS; } set { if (!ReferenceEquals(_pOS, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _pOS; _pOS = value; if (!ChangeTracker.ManualPropertySet) { FixupPOS(previousValue); OnNavigationPropertyChanged("POS"); } } } }
+        [DataMember] public POS POS { get { return _pOS; } set { SetReference(ref _pOS, value, FixupPOS, "POS"); } }
         private Sucursal _sucursal;
-        [DataMember] public Sucursal Sucursal { get { return _sucursal; } set { if (!ReferenceEquals(_sucursal, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _sucursal; _sucursal = value; if (!ChangeTracker.ManualPropertySet) { FixupSucursal(previousValue); OnNavigationPropertyChanged("Sucursal"); } } } }
+        [DataMember] public Sucursal Sucursal { get { return _sucursal; } set { SetReference(ref _sucursal, value, FixupSucursal, "Sucursal"); } }
         private TipoDocumento _tipoDocumento;
-        [DataMember] public TipoDocumento TipoDocumento { get { return _tipoDocumento; } set { if (!ReferenceEquals(_tipoDocumento, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tipoDocumento; _tipoDocumento = value; if (!ChangeTracker.ManualPropertySet) { FixupTipoDocumento(previousValue); OnNavigationPropertyChanged("TipoDocumento"); } } } }
+        [DataMember] public TipoDocumento TipoDocumento { get { return _tipoDocumento; } set { SetReference(ref _tipoDocumento, value, FixupTipoDocumento, "TipoDocumento"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -94,10 +78,12 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { ArqueoApertura = null; Cliente = null; FormularioNumerador = null; POS = null; Sucursal = null; TipoDocumento = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupArqueoApertura(ArqueoCaja previousValue)
         {
             if (IsDeserializing) return;
             if (ArqueoApertura != null) { if (IDArqueoApertura != ArqueoApertura.IDArqueoCaja) IDArqueoApertura = ArqueoApertura.IDArqueoCaja; }
+            else if (IDArqueoApertura != null) IDArqueoApertura = null;
             this.RecordReferenceChange("ArqueoApertura", previousValue, ArqueoApertura);
         }
         private void FixupCliente(Cliente previousValue)
@@ -111,12 +97,14 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (FormularioNumerador != null) { if (IDFormularioNumerador != FormularioNumerador.IDImpresora) IDFormularioNumerador = FormularioNumerador.IDImpresora; }
+            else if (IDFormularioNumerador != null) IDFormularioNumerador = null;
             this.RecordReferenceChange("FormularioNumerador", previousValue, FormularioNumerador);
         }
         private void FixupPOS(POS previousValue)
         {
             if (IsDeserializing) return;
             if (POS != null) { if (IDPos != POS.IDPOS) IDPos = POS.IDPOS; }
+            else if (IDPos != null) IDPos = null;
             this.RecordReferenceChange("POS", previousValue, POS);
         }
         private void FixupSucursal(Sucursal previousValue)
@@ -130,6 +118,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (TipoDocumento != null) { if (IDTipoDocumento != TipoDocumento.IDTipoDocumento) IDTipoDocumento = TipoDocumento.IDTipoDocumento; }
+            else if (IDTipoDocumento != null) IDTipoDocumento = null;
             this.RecordReferenceChange("TipoDocumento", previousValue, TipoDocumento);
         }
     }

@@ -20,14 +20,14 @@ namespace MileLio.Entities
         [DataMember] public decimal MontoRestanteMes { get { return _montoRestanteMes; } set { SetProperty(ref _montoRestanteMes, value, "MontoRestanteMes"); } }
         private string _unidadesRestantesMes;
         [DataMember] public string UnidadesRestantesMes { get { return _unidadesRestantesMes; } set { SetProperty(ref _unidadesRestantesMes, value, "UnidadesRestantesMes"); } }
-        private long _iDTipoEmpleado;
-        [DataMember] public long IDTipoEmpleado { get { return _iDTipoEmpleado; } set { if (_iDTipoEmpleado != value) { ChangeTracker.RecordOriginalValue("IDTipoEmpleado", _iDTipoEmpleado); if (!IsDeserializing && TipoEmpleado != null && TipoEmpleado.IDTipoEmpleado != value) TipoEmpleado = null; _iDTipoEmpleado = value; OnPropertyChanged("IDTipoEmpleado"); } } }
+        private long? _iDTipoEmpleado;
+        [DataMember] public long? IDTipoEmpleado { get { return _iDTipoEmpleado; } set { if (_iDTipoEmpleado != value && !IsDeserializing) { if (TipoEmpleado != null && TipoEmpleado.IDTipoEmpleado != value) TipoEmpleado = null; } SetProperty(ref _iDTipoEmpleado, value, "IDTipoEmpleado"); } }
         private TipoEmpleado _tipoEmpleado;
-        [DataMember] public TipoEmpleado TipoEmpleado { get { return _tipoEmpleado; } set { if (!ReferenceEquals(_tipoEmpleado, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tipoEmpleado; _tipoEmpleado = value; if (!ChangeTracker.ManualPropertySet) { FixupTipoEmpleado(previousValue); OnNavigationPropertyChanged("TipoEmpleado"); } } } }
+        [DataMember] public TipoEmpleado TipoEmpleado { get { return _tipoEmpleado; } set { SetReference(ref _tipoEmpleado, value, FixupTipoEmpleado, "TipoEmpleado"); } }
         private Usuario _user;
-        [DataMember] public Usuario User { get { return _user; } set { if (!ReferenceEquals(_user, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _user; _user = value; if (!ChangeTracker.ManualPropertySet) { FixupUser(previousValue); OnNavigationPropertyChanged("User"); } } } }
+        [DataMember] public Usuario User { get { return _user; } set { SetReference(ref _user, value, FixupUser, "User"); } }
         private VendedorMayorista _vendedor;
-        [DataMember] public VendedorMayorista Vendedor { get { return _vendedor; } set { if (!ReferenceEquals(_vendedor, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _vendedor; _vendedor = value; if (!ChangeTracker.ManualPropertySet) { FixupVendedor(previousValue); OnNavigationPropertyChanged("Vendedor"); } } } }
+        [DataMember] public VendedorMayorista Vendedor { get { return _vendedor; } set { SetReference(ref _vendedor, value, FixupVendedor, "Vendedor"); } }
         private TrackableCollection<Area> _areas;
         [DataMember] public TrackableCollection<Area> Areas
         {
@@ -39,6 +39,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (TipoEmpleado != null) { if (IDTipoEmpleado != TipoEmpleado.IDTipoEmpleado) IDTipoEmpleado = TipoEmpleado.IDTipoEmpleado; }
+            else if (IDTipoEmpleado != null) IDTipoEmpleado = null;
             this.RecordReferenceChange("TipoEmpleado", previousValue, TipoEmpleado);
         }
         private void FixupUser(Usuario previousValue)

@@ -25,16 +25,16 @@ namespace MileLio.Entities
         [DataMember] public string Codigo { get { return _codigo; } set { SetProperty(ref _codigo, value, "Codigo"); } }
         private string _nombre;
         [DataMember] public string Nombre { get { return _nombre; } set { SetProperty(ref _nombre, value, "Nombre"); } }
-        private long _iDDireccion;
-        [DataMember] public long IDDireccion { get { return _iDDireccion; } set { if (_iDDireccion != value) { ChangeTracker.RecordOriginalValue("IDDireccion", _iDDireccion); if (!IsDeserializing && Direccion != null && Direccion.IDDireccion != value) Direccion = null; _iDDireccion = value; OnPropertyChanged("IDDireccion"); } } }
-        private long _iDGrupoComercial;
-        [DataMember] public long IDGrupoComercial { get { return _iDGrupoComercial; } set { if (_iDGrupoComercial != value) { ChangeTracker.RecordOriginalValue("IDGrupoComercial", _iDGrupoComercial); if (!IsDeserializing && GrupoComercial != null && GrupoComercial.IDGrupoComercial != value) GrupoComercial = null; _iDGrupoComercial = value; OnPropertyChanged("IDGrupoComercial"); } } }
+        private long? _iDDireccion;
+        [DataMember] public long? IDDireccion { get { return _iDDireccion; } set { if (_iDDireccion != value && !IsDeserializing) { if (Direccion != null && Direccion.IDDireccion != value) Direccion = null; } SetProperty(ref _iDDireccion, value, "IDDireccion"); } }
+        private long? _iDGrupoComercial;
+        [DataMember] public long? IDGrupoComercial { get { return _iDGrupoComercial; } set { if (_iDGrupoComercial != value && !IsDeserializing) { if (GrupoComercial != null && GrupoComercial.IDGrupoComercial != value) GrupoComercial = null; } SetProperty(ref _iDGrupoComercial, value, "IDGrupoComercial"); } }
         private long? _iDImagen;
-        [DataMember] public long? IDImagen { get { return _iDImagen; } set { if (_iDImagen != value) { ChangeTracker.RecordOriginalValue("IDImagen", _iDImagen); if (!IsDeserializing && Imagen != null && Imagen.IDImagen != value) Imagen = null; _iDImagen = value; OnPropertyChanged("IDImagen"); } } }
+        [DataMember] public long? IDImagen { get { return _iDImagen; } set { if (_iDImagen != value && !IsDeserializing) { if (Imagen != null && Imagen.IDImagen != value) Imagen = null; } SetProperty(ref _iDImagen, value, "IDImagen"); } }
         private long? _iDMonedaLocal;
-        [DataMember] public long? IDMonedaLocal { get { return _iDMonedaLocal; } set { if (_iDMonedaLocal != value) { ChangeTracker.RecordOriginalValue("IDMonedaLocal", _iDMonedaLocal); if (!IsDeserializing && Moneda != null && Moneda.IDMoneda != value) Moneda = null; _iDMonedaLocal = value; OnPropertyChanged("IDMonedaLocal"); } } }
-        private long _iDImpuestoIVA;
-        [DataMember] public long IDImpuestoIVA { get { return _iDImpuestoIVA; } set { if (_iDImpuestoIVA != value) { ChangeTracker.RecordOriginalValue("IDImpuestoIVA", _iDImpuestoIVA); if (!IsDeserializing && ImpuestoIVA != null && ImpuestoIVA.IDImpuesto != value) ImpuestoIVA = null; _iDImpuestoIVA = value; OnPropertyChanged("IDImpuestoIVA"); } } }
+        [DataMember] public long? IDMonedaLocal { get { return _iDMonedaLocal; } set { if (_iDMonedaLocal != value && !IsDeserializing) { if (Moneda != null && Moneda.IDMoneda != value) Moneda = null; } SetProperty(ref _iDMonedaLocal, value, "IDMonedaLocal"); } }
+        private long? _iDImpuestoIVA;
+        [DataMember] public long? IDImpuestoIVA { get { return _iDImpuestoIVA; } set { if (_iDImpuestoIVA != value && !IsDeserializing) { if (ImpuestoIVA != null && ImpuestoIVA.IDImpuesto != value) ImpuestoIVA = null; } SetProperty(ref _iDImpuestoIVA, value, "IDImpuestoIVA"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -48,27 +48,29 @@ namespace MileLio.Entities
         private bool _borrado;
         [DataMember] public bool Borrado { get { return _borrado; } set { SetProperty(ref _borrado, value, "Borrado"); } }
         private long? _iDPais;
-        [DataMember] public long? IDPais { get { return _iDPais; } set { if (_iDPais != value) { ChangeTracker.RecordOriginalValue("IDPais", _iDPais); if (!IsDeserializing && Pais != null && Pais.IDPais != value) Pais = null; _iDPais = value; OnPropertyChanged("IDPais"); } } }
-        private long _iDTipoDocumentoIdentidadDefault;
-        [DataMember] public long IDTipoDocumentoIdentidadDefault { get { return _iDTipoDocumentoIdentidadDefault; } set { if (_iDTipoDocumentoIdentidadDefault != value) { ChangeTracker.RecordOriginalValue("IDTipoDocumentoIdentidadDefault", _iDTipoDocumentoIdentidadDefault); if (!IsDeserializing && TipoDocumentoIdentidadDefault != null && TipoDocumentoIdentidadDefault.IDTipoDocumentoIdentidad != value) TipoDocumentoIdentidadDefault = null; _iDTipoDocumentoIdentidadDefault = value; OnPropertyChanged("IDTipoDocumentoIdentidadDefault"); } } }
-        private long _iDTerminoPagoDefault;
-        [DataMember] public long IDTerminoPagoDefault { get { return _iDTerminoPagoDefault; } set { if (_iDTerminoPagoDefault != value) { ChangeTracker.RecordOriginalValue("IDTerminoPagoDefault", _iDTerminoPagoDefault); if (!IsDeserializing && TerminoPagoDefault != null && TerminoPagoDefault.IDTerminoPago != value) TerminoPagoDefault = null; _iDTerminoPagoDefault = value; OnPropertyChanged("IDTerminoPagoDefault"); } } }
+        [DataMember] public long? IDPais { get { return _iDPais; } set { if (_iDPais != value && !IsDeserializing) { if (Pais != null && Pais.IDPais != value) Pais = null; } SetProperty(ref _iDPais, value, "IDPais"); } }
+        private long? _iDTipoDocumentoIdentidadDefault;
+        [DataMember] public long? IDTipoDocumentoIdentidadDefault { get { return _iDTipoDocumentoIdentidadDefault; } set { if (_iDTipoDocumentoIdentidadDefault != value && !IsDeserializing) { if (TipoDocumentoIdentidadDefault != null && TipoDocumentoIdentidadDefault.IDTipoDocumentoIdentidad != value) TipoDocumentoIdentidadDefault = null; } SetProperty(ref _iDTipoDocumentoIdentidadDefault, value, "IDTipoDocumentoIdentidadDefault"); } }
+        private long? _iDTerminoPagoDefault;
+        [DataMember] public long? IDTerminoPagoDefault { get { return _iDTerminoPagoDefault; } set { if (_iDTerminoPagoDefault != value && !IsDeserializing) { if (TerminoPagoDefault != null && TerminoPagoDefault.IDTerminoPago != value) TerminoPagoDefault = null; } SetProperty(ref _iDTerminoPagoDefault, value, "IDTerminoPagoDefault"); } }
+        private ConfiguracionContableEmpresa _configuracionContable;
+        [DataMember] public ConfiguracionContableEmpresa ConfiguracionContable { get { return _configuracionContable; } set { SetReference(ref _configuracionContable, value, FixupConfiguracionContable, "ConfiguracionContable"); } }
         private Direccion _direccion;
-        [DataMember] public Direccion Direccion { get { return _direccion; } set { if (!ReferenceEquals(_direccion, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _direccion; _direccion = value; if (!ChangeTracker.ManualPropertySet) { FixupDireccion(previousValue); OnNavigationPropertyChanged("Direccion"); } } } }
+        [DataMember] public Direccion Direccion { get { return _direccion; } set { SetReference(ref _direccion, value, FixupDireccion, "Direccion"); } }
         private GrupoComercial _grupoComercial;
-        [DataMember] public GrupoComercial GrupoComercial { get { return _grupoComercial; } set { if (!ReferenceEquals(_grupoComercial, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _grupoComercial; _grupoComercial = value; if (!ChangeTracker.ManualPropertySet) { FixupGrupoComercial(previousValue); OnNavigationPropertyChanged("GrupoComercial"); } } } }
+        [DataMember] public GrupoComercial GrupoComercial { get { return _grupoComercial; } set { SetReference(ref _grupoComercial, value, FixupGrupoComercial, "GrupoComercial"); } }
         private Imagen _imagen;
-        [DataMember] public Imagen Imagen { get { return _imagen; } set { if (!ReferenceEquals(_imagen, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _imagen; _imagen = value; if (!ChangeTracker.ManualPropertySet) { FixupImagen(previousValue); OnNavigationPropertyChanged("Imagen"); } } } }
+        [DataMember] public Imagen Imagen { get { return _imagen; } set { SetReference(ref _imagen, value, FixupImagen, "Imagen"); } }
         private Impuesto _impuestoIVA;
-        [DataMember] public Impuesto ImpuestoIVA { get { return _impuestoIVA; } set { if (!ReferenceEquals(_impuestoIVA, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _impuestoIVA; _impuestoIVA = value; if (!ChangeTracker.ManualPropertySet) { FixupImpuestoIVA(previousValue); OnNavigationPropertyChanged("ImpuestoIVA"); } } } }
+        [DataMember] public Impuesto ImpuestoIVA { get { return _impuestoIVA; } set { SetReference(ref _impuestoIVA, value, FixupImpuestoIVA, "ImpuestoIVA"); } }
         private Moneda _moneda;
-        [DataMember] public Moneda Moneda { get { return _moneda; } set { if (!ReferenceEquals(_moneda, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _moneda; _moneda = value; if (!ChangeTracker.ManualPropertySet) { FixupMoneda(previousValue); OnNavigationPropertyChanged("Moneda"); } } } }
+        [DataMember] public Moneda Moneda { get { return _moneda; } set { SetReference(ref _moneda, value, FixupMoneda, "Moneda"); } }
         private Pais _pais;
-        [DataMember] public Pais Pais { get { return _pais; } set { if (!ReferenceEquals(_pais, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _pais; _pais = value; if (!ChangeTracker.ManualPropertySet) { FixupPais(previousValue); OnNavigationPropertyChanged("Pais"); } } } }
+        [DataMember] public Pais Pais { get { return _pais; } set { SetReference(ref _pais, value, FixupPais, "Pais"); } }
         private TerminoPago _terminoPagoDefault;
-        [DataMember] public TerminoPago TerminoPagoDefault { get { return _terminoPagoDefault; } set { if (!ReferenceEquals(_terminoPagoDefault, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _terminoPagoDefault; _terminoPagoDefault = value; if (!ChangeTracker.ManualPropertySet) { FixupTerminoPagoDefault(previousValue); OnNavigationPropertyChanged("TerminoPagoDefault"); } } } }
+        [DataMember] public TerminoPago TerminoPagoDefault { get { return _terminoPagoDefault; } set { SetReference(ref _terminoPagoDefault, value, FixupTerminoPagoDefault, "TerminoPagoDefault"); } }
         private TipoDocumentoIdentidad _tipoDocumentoIdentidadDefault;
-        [DataMember] public TipoDocumentoIdentidad TipoDocumentoIdentidadDefault { get { return _tipoDocumentoIdentidadDefault; } set { if (!ReferenceEquals(_tipoDocumentoIdentidadDefault, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tipoDocumentoIdentidadDefault; _tipoDocumentoIdentidadDefault = value; if (!ChangeTracker.ManualPropertySet) { FixupTipoDocumentoIdentidadDefault(previousValue); OnNavigationPropertyChanged("TipoDocumentoIdentidadDefault"); } } } }
+        [DataMember] public TipoDocumentoIdentidad TipoDocumentoIdentidadDefault { get { return _tipoDocumentoIdentidadDefault; } set { SetReference(ref _tipoDocumentoIdentidadDefault, value, FixupTipoDocumentoIdentidadDefault, "TipoDocumentoIdentidadDefault"); } }
         private TrackableCollection<Sucursal> _sucursales;
         [DataMember] public TrackableCollection<Sucursal> Sucursales
         {
@@ -82,33 +84,17 @@ namespace MileLio.Entities
             set { if (!ReferenceEquals(_listaPrecioValuacionSaldos, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_listaPrecioValuacionSaldos != null) _listaPrecioValuacionSaldos.CollectionChanged -= FixupListaPrecioValuacionSaldos; _listaPrecioValuacionSaldos = value; if (_listaPrecioValuacionSaldos != null) _listaPrecioValuacionSaldos.CollectionChanged += FixupListaPrecioValuacionSaldos; OnNavigationPropertyChanged("ListaPrecioValuacionSaldos"); } }
         }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -119,11 +105,20 @@ namespace MileLio.Entities
         public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
-        protected virtual void ClearNavigationProperties() { Direccion = null; GrupoComercial = null; Imagen = null; ImpuestoIVA = null; Moneda = null; Pais = null; TerminoPagoDefault = null; TipoDocumentoIdentidadDefault = null; Sucursales.Clear(); ListaPrecioValuacionSaldos.Clear(); }
+        protected virtual void ClearNavigationProperties() { ConfiguracionContable = null; Direccion = null; GrupoComercial = null; Imagen = null; ImpuestoIVA = null; Moneda = null; Pais = null; TerminoPagoDefault = null; TipoDocumentoIdentidadDefault = null; Sucursales.Clear(); ListaPrecioValuacionSaldos.Clear(); }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
+        private void FixupConfiguracionContable(ConfiguracionContableEmpresa previousValue)
+        {
+            if (IsDeserializing) return;
+            if (previousValue != null && ReferenceEquals(previousValue.Empresa, this)) previousValue.Empresa = null;
+            if (ConfiguracionContable != null) { ConfiguracionContable.Empresa = this; }
+            this.RecordReferenceChange("ConfiguracionContable", previousValue, ConfiguracionContable);
+        }
         private void FixupDireccion(Direccion previousValue)
         {
             if (IsDeserializing) return;
             if (Direccion != null) { if (IDDireccion != Direccion.IDDireccion) IDDireccion = Direccion.IDDireccion; }
+            else if (IDDireccion != null) IDDireccion = null;
             this.RecordReferenceChange("Direccion", previousValue, Direccion);
         }
         private void FixupGrupoComercial(GrupoComercial previousValue)
@@ -131,6 +126,7 @@ namespace MileLio.Entities
             if (IsDeserializing) return;
             if (previousValue != null && previousValue.Empresas.Contains(this)) previousValue.Empresas.Remove(this);
             if (GrupoComercial != null) { if (!GrupoComercial.Empresas.Contains(this)) GrupoComercial.Empresas.Add(this); if (IDGrupoComercial != GrupoComercial.IDGrupoComercial) IDGrupoComercial = GrupoComercial.IDGrupoComercial; }
+            else if (IDGrupoComercial != null) IDGrupoComercial = null;
             this.RecordReferenceChange("GrupoComercial", previousValue, GrupoComercial);
         }
         private void FixupImagen(Imagen previousValue)
@@ -144,6 +140,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (ImpuestoIVA != null) { if (IDImpuestoIVA != ImpuestoIVA.IDImpuesto) IDImpuestoIVA = ImpuestoIVA.IDImpuesto; }
+            else if (IDImpuestoIVA != null) IDImpuestoIVA = null;
             this.RecordReferenceChange("ImpuestoIVA", previousValue, ImpuestoIVA);
         }
         private void FixupMoneda(Moneda previousValue)
@@ -164,12 +161,14 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (TerminoPagoDefault != null) { if (IDTerminoPagoDefault != TerminoPagoDefault.IDTerminoPago) IDTerminoPagoDefault = TerminoPagoDefault.IDTerminoPago; }
+            else if (IDTerminoPagoDefault != null) IDTerminoPagoDefault = null;
             this.RecordReferenceChange("TerminoPagoDefault", previousValue, TerminoPagoDefault);
         }
         private void FixupTipoDocumentoIdentidadDefault(TipoDocumentoIdentidad previousValue)
         {
             if (IsDeserializing) return;
             if (TipoDocumentoIdentidadDefault != null) { if (IDTipoDocumentoIdentidadDefault != TipoDocumentoIdentidadDefault.IDTipoDocumentoIdentidad) IDTipoDocumentoIdentidadDefault = TipoDocumentoIdentidadDefault.IDTipoDocumentoIdentidad; }
+            else if (IDTipoDocumentoIdentidadDefault != null) IDTipoDocumentoIdentidadDefault = null;
             this.RecordReferenceChange("TipoDocumentoIdentidadDefault", previousValue, TipoDocumentoIdentidadDefault);
         }
         private void FixupSucursales(object sender, NotifyCollectionChangedEventArgs e)

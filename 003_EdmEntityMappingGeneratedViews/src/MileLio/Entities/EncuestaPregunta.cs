@@ -21,10 +21,10 @@ namespace MileLio.Entities
 
         private long _iDEncPregunta;
         [DataMember] public long IDEncPregunta { get { return _iDEncPregunta; } set { SetKey(ref _iDEncPregunta, value, "IDEncPregunta"); } }
-        private long _iDTipoPregunta;
-        [DataMember] public long IDTipoPregunta { get { return _iDTipoPregunta; } set { if (_iDTipoPregunta != value) { ChangeTracker.RecordOriginalValue("IDTipoPregunta", _iDTipoPregunta); if (!IsDeserializing && TipoPregunta != null && TipoPregunta.IDEncTipoPregunta != value) TipoPregunta = null; _iDTipoPregunta = value; OnPropertyChanged("IDTipoPregunta"); } } }
-        private long _iDEncuesta;
-        [DataMember] public long IDEncuesta { get { return _iDEncuesta; } set { if (_iDEncuesta != value) { ChangeTracker.RecordOriginalValue("IDEncuesta", _iDEncuesta); if (!IsDeserializing && Encuesta != null && Encuesta.IDEncuesta != value) Encuesta = null; _iDEncuesta = value; OnPropertyChanged("IDEncuesta"); } } }
+        private long? _iDTipoPregunta;
+        [DataMember] public long? IDTipoPregunta { get { return _iDTipoPregunta; } set { if (_iDTipoPregunta != value && !IsDeserializing) { if (TipoPregunta != null && TipoPregunta.IDEncTipoPregunta != value) TipoPregunta = null; } SetProperty(ref _iDTipoPregunta, value, "IDTipoPregunta"); } }
+        private long? _iDEncuesta;
+        [DataMember] public long? IDEncuesta { get { return _iDEncuesta; } set { if (_iDEncuesta != value && !IsDeserializing) { if (Encuesta != null && Encuesta.IDEncuesta != value) Encuesta = null; } SetProperty(ref _iDEncuesta, value, "IDEncuesta"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private long? _usrModificacion;
@@ -36,37 +36,21 @@ namespace MileLio.Entities
         private DateTime _fechaCreacion;
         [DataMember] public DateTime FechaCreacion { get { return _fechaCreacion; } set { SetProperty(ref _fechaCreacion, value, "FechaCreacion"); } }
         private Encuesta _encuesta;
-        [DataMember] public Encuesta Encuesta { get { return _encuesta; } set { if (!ReferenceEquals(_encuesta, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _encuesta; _encuesta = value; if (!ChangeTracker.ManualPropertySet) { FixupEncuesta(previousValue); OnNavigationPropertyChanged("Encuesta"); } } } }
+        [DataMember] public Encuesta Encuesta { get { return _encuesta; } set { SetReference(ref _encuesta, value, FixupEncuesta, "Encuesta"); } }
         private EncuestaTipoPregunta _tipoPregunta;
-        [DataMember] public EncuestaTipoPregunta TipoPregunta { get { return _tipoPregunta; } set { if (!ReferenceEquals(_tipoPregunta, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tipoPregunta; _tipoPregunta = value; if (!ChangeTracker.ManualPropertySet) { FixupTipoPregunta(previousValue); OnNavigationPropertyChanged("TipoPregunta"); } } } }
+        [DataMember] public EncuestaTipoPregunta TipoPregunta { get { return _tipoPregunta; } set { SetReference(ref _tipoPregunta, value, FixupTipoPregunta, "TipoPregunta"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -78,16 +62,19 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { Encuesta = null; TipoPregunta = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupEncuesta(Encuesta previousValue)
         {
             if (IsDeserializing) return;
             if (Encuesta != null) { if (IDEncuesta != Encuesta.IDEncuesta) IDEncuesta = Encuesta.IDEncuesta; }
+            else if (IDEncuesta != null) IDEncuesta = null;
             this.RecordReferenceChange("Encuesta", previousValue, Encuesta);
         }
         private void FixupTipoPregunta(EncuestaTipoPregunta previousValue)
         {
             if (IsDeserializing) return;
             if (TipoPregunta != null) { if (IDTipoPregunta != TipoPregunta.IDEncTipoPregunta) IDTipoPregunta = TipoPregunta.IDEncTipoPregunta; }
+            else if (IDTipoPregunta != null) IDTipoPregunta = null;
             this.RecordReferenceChange("TipoPregunta", previousValue, TipoPregunta);
         }
     }

@@ -21,14 +21,14 @@ namespace MileLio.Entities
 
         private long _iDEncResultPreg;
         [DataMember] public long IDEncResultPreg { get { return _iDEncResultPreg; } set { SetKey(ref _iDEncResultPreg, value, "IDEncResultPreg"); } }
-        private long _iDResultado;
-        [DataMember] public long IDResultado { get { return _iDResultado; } set { if (_iDResultado != value) { ChangeTracker.RecordOriginalValue("IDResultado", _iDResultado); if (!IsDeserializing && Resultado != null && Resultado.IDEncResultado != value) Resultado = null; _iDResultado = value; OnPropertyChanged("IDResultado"); } } }
-        private long _iDPregunta;
-        [DataMember] public long IDPregunta { get { return _iDPregunta; } set { if (_iDPregunta != value) { ChangeTracker.RecordOriginalValue("IDPregunta", _iDPregunta); if (!IsDeserializing && Pregunta != null && Pregunta.IDEncPregunta != value) Pregunta = null; _iDPregunta = value; OnPropertyChanged("IDPregunta"); } } }
-        private long _iDRespuesta;
-        [DataMember] public long IDRespuesta { get { return _iDRespuesta; } set { if (_iDRespuesta != value) { ChangeTracker.RecordOriginalValue("IDRespuesta", _iDRespuesta); if (!IsDeserializing && Respuesta != null && Respuesta.IDEncPregRespuesta != value) Respuesta = null; _iDRespuesta = value; OnPropertyChanged("IDRespuesta"); } } }
-        private long _iDProducto;
-        [DataMember] public long IDProducto { get { return _iDProducto; } set { if (_iDProducto != value) { ChangeTracker.RecordOriginalValue("IDProducto", _iDProducto); if (!IsDeserializing && Producto != null && Producto.IDProducto != value) Producto = null; _iDProducto = value; OnPropertyChanged("IDProducto"); } } }
+        private long? _iDResultado;
+        [DataMember] public long? IDResultado { get { return _iDResultado; } set { if (_iDResultado != value && !IsDeserializing) { if (Resultado != null && Resultado.IDEncResultado != value) Resultado = null; } SetProperty(ref _iDResultado, value, "IDResultado"); } }
+        private long? _iDPregunta;
+        [DataMember] public long? IDPregunta { get { return _iDPregunta; } set { if (_iDPregunta != value && !IsDeserializing) { if (Pregunta != null && Pregunta.IDEncPregunta != value) Pregunta = null; } SetProperty(ref _iDPregunta, value, "IDPregunta"); } }
+        private long? _iDRespuesta;
+        [DataMember] public long? IDRespuesta { get { return _iDRespuesta; } set { if (_iDRespuesta != value && !IsDeserializing) { if (Respuesta != null && Respuesta.IDEncPregRespuesta != value) Respuesta = null; } SetProperty(ref _iDRespuesta, value, "IDRespuesta"); } }
+        private long? _iDProducto;
+        [DataMember] public long? IDProducto { get { return _iDProducto; } set { if (_iDProducto != value && !IsDeserializing) { if (Producto != null && Producto.IDProducto != value) Producto = null; } SetProperty(ref _iDProducto, value, "IDProducto"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private long? _usrModificacion;
@@ -40,41 +40,25 @@ namespace MileLio.Entities
         private DateTime _fechaCreacion;
         [DataMember] public DateTime FechaCreacion { get { return _fechaCreacion; } set { SetProperty(ref _fechaCreacion, value, "FechaCreacion"); } }
         private EncuestaPregunta _pregunta;
-        [DataMember] public EncuestaPregunta Pregunta { get { return _pregunta; } set { if (!ReferenceEquals(_pregunta, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _pregunta; _pregunta = value; if (!ChangeTracker.ManualPropertySet) { FixupPregunta(previousValue); OnNavigationPropertyChanged("Pregunta"); } } } }
+        [DataMember] public EncuestaPregunta Pregunta { get { return _pregunta; } set { SetReference(ref _pregunta, value, FixupPregunta, "Pregunta"); } }
         private Producto _producto;
-        [DataMember] public Producto Producto { get { return _producto; } set { if (!ReferenceEquals(_producto, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _producto; _producto = value; if (!ChangeTracker.ManualPropertySet) { FixupProducto(previousValue); OnNavigationPropertyChanged("Producto"); } } } }
+        [DataMember] public Producto Producto { get { return _producto; } set { SetReference(ref _producto, value, FixupProducto, "Producto"); } }
         private EncuestaPregRespuesta _respuesta;
-        [DataMember] public EncuestaPregRespuesta Respuesta { get { return _respuesta; } set { if (!ReferenceEquals(_respuesta, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _respuesta; _respuesta = value; if (!ChangeTracker.ManualPropertySet) { FixupRespuesta(previousValue); OnNavigationPropertyChanged("Respuesta"); } } } }
+        [DataMember] public EncuestaPregRespuesta Respuesta { get { return _respuesta; } set { SetReference(ref _respuesta, value, FixupRespuesta, "Respuesta"); } }
         private EncuestaResultado _resultado;
-        [DataMember] public EncuestaResultado Resultado { get { return _resultado; } set { if (!ReferenceEquals(_resultado, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _resultado; _resultado = value; if (!ChangeTracker.ManualPropertySet) { FixupResultado(previousValue); OnNavigationPropertyChanged("Resultado"); } } } }
+        [DataMember] public EncuestaResultado Resultado { get { return _resultado; } set { SetReference(ref _resultado, value, FixupResultado, "Resultado"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -86,28 +70,33 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { Pregunta = null; Producto = null; Respuesta = null; Resultado = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupPregunta(EncuestaPregunta previousValue)
         {
             if (IsDeserializing) return;
             if (Pregunta != null) { if (IDPregunta != Pregunta.IDEncPregunta) IDPregunta = Pregunta.IDEncPregunta; }
+            else if (IDPregunta != null) IDPregunta = null;
             this.RecordReferenceChange("Pregunta", previousValue, Pregunta);
         }
         private void FixupProducto(Producto previousValue)
         {
             if (IsDeserializing) return;
             if (Producto != null) { if (IDProducto != Producto.IDProducto) IDProducto = Producto.IDProducto; }
+            else if (IDProducto != null) IDProducto = null;
             this.RecordReferenceChange("Producto", previousValue, Producto);
         }
         private void FixupRespuesta(EncuestaPregRespuesta previousValue)
         {
             if (IsDeserializing) return;
             if (Respuesta != null) { if (IDRespuesta != Respuesta.IDEncPregRespuesta) IDRespuesta = Respuesta.IDEncPregRespuesta; }
+            else if (IDRespuesta != null) IDRespuesta = null;
             this.RecordReferenceChange("Respuesta", previousValue, Respuesta);
         }
         private void FixupResultado(EncuestaResultado previousValue)
         {
             if (IsDeserializing) return;
             if (Resultado != null) { if (IDResultado != Resultado.IDEncResultado) IDResultado = Resultado.IDEncResultado; }
+            else if (IDResultado != null) IDResultado = null;
             this.RecordReferenceChange("Resultado", previousValue, Resultado);
         }
     }

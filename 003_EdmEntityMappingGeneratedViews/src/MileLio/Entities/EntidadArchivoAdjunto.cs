@@ -26,37 +26,21 @@ namespace MileLio.Entities
         private long _iDTipoEntidad;
         [DataMember] public long IDTipoEntidad { get { return _iDTipoEntidad; } set { SetKey(ref _iDTipoEntidad, value, "IDTipoEntidad"); } }
         private Archivo _archivo;
-        [DataMember] public Archivo Archivo { get { return _archivo; } set { if (!ReferenceEquals(_archivo, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _archivo; _archivo = value; if (!ChangeTracker.ManualPropertySet) { FixupArchivo(previousValue); OnNavigationPropertyChanged("Archivo"); } } } }
+        [DataMember] public Archivo Archivo { get { return _archivo; } set { SetReference(ref _archivo, value, FixupArchivo, "Archivo"); } }
         private TipoEntidad _tipoEntidad;
-        [DataMember] public TipoEntidad TipoEntidad { get { return _tipoEntidad; } set { if (!ReferenceEquals(_tipoEntidad, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tipoEntidad; _tipoEntidad = value; if (!ChangeTracker.ManualPropertySet) { FixupTipoEntidad(previousValue); OnNavigationPropertyChanged("TipoEntidad"); } } } }
+        [DataMember] public TipoEntidad TipoEntidad { get { return _tipoEntidad; } set { SetReference(ref _tipoEntidad, value, FixupTipoEntidad, "TipoEntidad"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -66,6 +50,7 @@ namespace MileLio.Entities
         public virtual void Validate() { }
         public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
         protected virtual void ClearNavigationProperties() { Archivo = null; TipoEntidad = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupArchivo(Archivo previousValue)
         {
             if (IsDeserializing) return;

@@ -27,10 +27,10 @@ namespace MileLio.Entities
         [DataMember] public DateTime Fecha { get { return _fecha; } set { SetProperty(ref _fecha, value, "Fecha"); } }
         private string _notas;
         [DataMember] public string Notas { get { return _notas; } set { SetProperty(ref _notas, value, "Notas"); } }
-        private long _iDDireccionEnvio;
-        [DataMember] public long IDDireccionEnvio { get { return _iDDireccionEnvio; } set { if (_iDDireccionEnvio != value) { ChangeTracker.RecordOriginalValue("IDDireccionEnvio", _iDDireccionEnvio); if (!IsDeserializing && DireccionEnvio != null && DireccionEnvio.IDDireccion != value) DireccionEnvio = null; _iDDireccionEnvio = value; OnPropertyChanged("IDDireccionEnvio"); } } }
-        private long _iDDireccionFacturacion;
-        [DataMember] public long IDDireccionFacturacion { get { return _iDDireccionFacturacion; } set { if (_iDDireccionFacturacion != value) { ChangeTracker.RecordOriginalValue("IDDireccionFacturacion", _iDDireccionFacturacion); if (!IsDeserializing && DireccionFacturacion != null && DireccionFacturacion.IDDireccion != value) DireccionFacturacion = null; _iDDireccionFacturacion = value; OnPropertyChanged("IDDireccionFacturacion"); } } }
+        private long? _iDDireccionEnvio;
+        [DataMember] public long? IDDireccionEnvio { get { return _iDDireccionEnvio; } set { if (_iDDireccionEnvio != value && !IsDeserializing) { if (DireccionEnvio != null && DireccionEnvio.IDDireccion != value) DireccionEnvio = null; } SetProperty(ref _iDDireccionEnvio, value, "IDDireccionEnvio"); } }
+        private long? _iDDireccionFacturacion;
+        [DataMember] public long? IDDireccionFacturacion { get { return _iDDireccionFacturacion; } set { if (_iDDireccionFacturacion != value && !IsDeserializing) { if (DireccionFacturacion != null && DireccionFacturacion.IDDireccion != value) DireccionFacturacion = null; } SetProperty(ref _iDDireccionFacturacion, value, "IDDireccionFacturacion"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -42,37 +42,21 @@ namespace MileLio.Entities
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private Direccion _direccionEnvio;
-        [DataMember] public Direccion DireccionEnvio { get { return _direccionEnvio; } set { if (!ReferenceEquals(_direccionEnvio, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _direccionEnvio; _direccionEnvio = value; if (!ChangeTracker.ManualPropertySet) { FixupDireccionEnvio(previousValue); OnNavigationPropertyChanged("DireccionEnvio"); } } } }
+        [DataMember] public Direccion DireccionEnvio { get { return _direccionEnvio; } set { SetReference(ref _direccionEnvio, value, FixupDireccionEnvio, "DireccionEnvio"); } }
         private Direccion _direccionFacturacion;
-        [DataMember] public Direccion DireccionFacturacion { get { return _direccionFacturacion; } set { if (!ReferenceEquals(_direccionFacturacion, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _direccionFacturacion; _direccionFacturacion = value; if (!ChangeTracker.ManualPropertySet) { FixupDireccionFacturacion(previousValue); OnNavigationPropertyChanged("DireccionFacturacion"); } } } }
+        [DataMember] public Direccion DireccionFacturacion { get { return _direccionFacturacion; } set { SetReference(ref _direccionFacturacion, value, FixupDireccionFacturacion, "DireccionFacturacion"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -84,16 +68,19 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { DireccionEnvio = null; DireccionFacturacion = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupDireccionEnvio(Direccion previousValue)
         {
             if (IsDeserializing) return;
             if (DireccionEnvio != null) { if (IDDireccionEnvio != DireccionEnvio.IDDireccion) IDDireccionEnvio = DireccionEnvio.IDDireccion; }
+            else if (IDDireccionEnvio != null) IDDireccionEnvio = null;
             this.RecordReferenceChange("DireccionEnvio", previousValue, DireccionEnvio);
         }
         private void FixupDireccionFacturacion(Direccion previousValue)
         {
             if (IsDeserializing) return;
             if (DireccionFacturacion != null) { if (IDDireccionFacturacion != DireccionFacturacion.IDDireccion) IDDireccionFacturacion = DireccionFacturacion.IDDireccion; }
+            else if (IDDireccionFacturacion != null) IDDireccionFacturacion = null;
             this.RecordReferenceChange("DireccionFacturacion", previousValue, DireccionFacturacion);
         }
     }

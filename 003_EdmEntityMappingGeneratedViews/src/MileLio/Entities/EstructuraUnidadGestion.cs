@@ -24,11 +24,11 @@ namespace MileLio.Entities
         private bool _defineSKU;
         [DataMember] public bool DefineSKU { get { return _defineSKU; } set { SetProperty(ref _defineSKU, value, "DefineSKU"); } }
         private long? _iDCategoria;
-        [DataMember] public long? IDCategoria { get { return _iDCategoria; } set { if (_iDCategoria != value) { ChangeTracker.RecordOriginalValue("IDCategoria", _iDCategoria); if (!IsDeserializing && Categoria != null && Categoria.IDCategoriaProducto != value) Categoria = null; _iDCategoria = value; OnPropertyChanged("IDCategoria"); } } }
-        private long _iDValorDefecto;
-        [DataMember] public long IDValorDefecto { get { return _iDValorDefecto; } set { if (_iDValorDefecto != value) { ChangeTracker.RecordOriginalValue("IDValorDefecto", _iDValorDefecto); if (!IsDeserializing && ValorDefecto != null && ValorDefecto.IDValorCategoria != value) ValorDefecto = null; _iDValorDefecto = value; OnPropertyChanged("IDValorDefecto"); } } }
+        [DataMember] public long? IDCategoria { get { return _iDCategoria; } set { if (_iDCategoria != value && !IsDeserializing) { if (Categoria != null && Categoria.IDCategoriaProducto != value) Categoria = null; } SetProperty(ref _iDCategoria, value, "IDCategoria"); } }
+        private long? _iDValorDefecto;
+        [DataMember] public long? IDValorDefecto { get { return _iDValorDefecto; } set { if (_iDValorDefecto != value && !IsDeserializing) { if (ValorDefecto != null && ValorDefecto.IDValorCategoria != value) ValorDefecto = null; } SetProperty(ref _iDValorDefecto, value, "IDValorDefecto"); } }
         private long? _iDUnidadGestion;
-        [DataMember] public long? IDUnidadGestion { get { return _iDUnidadGestion; } set { if (_iDUnidadGestion != value) { ChangeTracker.RecordOriginalValue("IDUnidadGestion", _iDUnidadGestion); if (!IsDeserializing && UnidadGestion != null && UnidadGestion.IDUnidadGestion != value) UnidadGestion = null; _iDUnidadGestion = value; OnPropertyChanged("IDUnidadGestion"); } } }
+        [DataMember] public long? IDUnidadGestion { get { return _iDUnidadGestion; } set { if (_iDUnidadGestion != value && !IsDeserializing) { if (UnidadGestion != null && UnidadGestion.IDUnidadGestion != value) UnidadGestion = null; } SetProperty(ref _iDUnidadGestion, value, "IDUnidadGestion"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -40,39 +40,23 @@ namespace MileLio.Entities
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private CategoriaProducto _categoria;
-        [DataMember] public CategoriaProducto Categoria { get { return _categoria; } set { if (!ReferenceEquals(_categoria, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _categoria; _categoria = value; if (!ChangeTracker.ManualPropertySet) { FixupCategoria(previousValue); OnNavigationPropertyChanged("Categoria"); } } } }
+        [DataMember] public CategoriaProducto Categoria { get { return _categoria; } set { SetReference(ref _categoria, value, FixupCategoria, "Categoria"); } }
         private UnidadGestion _unidadGestion;
-        [DataMember] public UnidadGestion UnidadGestion { get { return _unidadGestion; } set { if (!ReferenceEquals(_unidadGestion, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _unidadGestion; _unidadGestion = value; if (!ChangeTracker.ManualPropertySet) { FixupUnidadGestion(previousValue); OnNavigationPropertyChanged("UnidadGestion"); } } } }
+        [DataMember] public UnidadGestion UnidadGestion { get { return _unidadGestion; } set { SetReference(ref _unidadGestion, value, FixupUnidadGestion, "UnidadGestion"); } }
         private ValorCategoria _valorDefecto;
-        [DataMember] public ValorCategoria ValorDefecto { get { return _valorDefecto; } set { if (!ReferenceEquals(_valorDefecto, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _valorDefecto; _valorDefecto = value; if (!ChangeTracker.ManualPropertySet) { FixupValorDefecto(previousValue); OnNavigationPropertyChanged("ValorDefecto"); } } } }
+        [DataMember] public ValorCategoria ValorDefecto { get { return _valorDefecto; } set { SetReference(ref _valorDefecto, value, FixupValorDefecto, "ValorDefecto"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -84,6 +68,7 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { Categoria = null; UnidadGestion = null; ValorDefecto = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupCategoria(CategoriaProducto previousValue)
         {
             if (IsDeserializing) return;
@@ -102,6 +87,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (ValorDefecto != null) { if (IDValorDefecto != ValorDefecto.IDValorCategoria) IDValorDefecto = ValorDefecto.IDValorCategoria; }
+            else if (IDValorDefecto != null) IDValorDefecto = null;
             this.RecordReferenceChange("ValorDefecto", previousValue, ValorDefecto);
         }
     }

@@ -38,22 +38,24 @@ namespace MileLio.Entities
         [DataMember] public string Observaciones { get { return _observaciones; } set { SetProperty(ref _observaciones, value, "Observaciones"); } }
         private bool _suspendida;
         [DataMember] public bool Suspendida { get { return _suspendida; } set { SetProperty(ref _suspendida, value, "Suspendida"); } }
+        private int _tTipo;
+        [DataMember] public int tTipo { get { return _tTipo; } set { SetProperty(ref _tTipo, value, "tTipo"); } }
         private DateTime? _fechaVencimiento;
         [DataMember] public DateTime? FechaVencimiento { get { return _fechaVencimiento; } set { SetProperty(ref _fechaVencimiento, value, "FechaVencimiento"); } }
-        private long _iDCajero;
-        [DataMember] public long IDCajero { get { return _iDCajero; } set { if (_iDCajero != value) { ChangeTracker.RecordOriginalValue("IDCajero", _iDCajero); if (!IsDeserializing && Cajero != null && Cajero.IDUsuario != value) Cajero = null; _iDCajero = value; OnPropertyChanged("IDCajero"); } } }
-        private long _iDVendedor;
-        [DataMember] public long IDVendedor { get { return _iDVendedor; } set { if (_iDVendedor != value) { ChangeTracker.RecordOriginalValue("IDVendedor", _iDVendedor); if (!IsDeserializing && Vendedor != null && Vendedor.IDUsuario != value) Vendedor = null; _iDVendedor = value; OnPropertyChanged("IDVendedor"); } } }
+        private long? _iDCajero;
+        [DataMember] public long? IDCajero { get { return _iDCajero; } set { if (_iDCajero != value && !IsDeserializing) { if (Cajero != null && Cajero.IDUsuario != value) Cajero = null; } SetProperty(ref _iDCajero, value, "IDCajero"); } }
+        private long? _iDVendedor;
+        [DataMember] public long? IDVendedor { get { return _iDVendedor; } set { if (_iDVendedor != value && !IsDeserializing) { if (Vendedor != null && Vendedor.IDUsuario != value) Vendedor = null; } SetProperty(ref _iDVendedor, value, "IDVendedor"); } }
         private long? _iDEnvioVenta;
-        [DataMember] public long? IDEnvioVenta { get { return _iDEnvioVenta; } set { if (_iDEnvioVenta != value) { ChangeTracker.RecordOriginalValue("IDEnvioVenta", _iDEnvioVenta); if (!IsDeserializing && EnvioVenta != null && EnvioVenta.IDEnvio != value) EnvioVenta = null; _iDEnvioVenta = value; OnPropertyChanged("IDEnvioVenta"); } } }
+        [DataMember] public long? IDEnvioVenta { get { return _iDEnvioVenta; } set { if (_iDEnvioVenta != value && !IsDeserializing) { if (EnvioVenta != null && EnvioVenta.IDEnvio != value) EnvioVenta = null; } SetProperty(ref _iDEnvioVenta, value, "IDEnvioVenta"); } }
         private long? _iDCliente;
-        [DataMember] public long? IDCliente { get { return _iDCliente; } set { if (_iDCliente != value) { ChangeTracker.RecordOriginalValue("IDCliente", _iDCliente); if (!IsDeserializing && Cliente != null && Cliente.IDCliente != value) Cliente = null; _iDCliente = value; OnPropertyChanged("IDCliente"); } } }
-        private long _iDPedido;
-        [DataMember] public long IDPedido { get { return _iDPedido; } set { if (_iDPedido != value) { ChangeTracker.RecordOriginalValue("IDPedido", _iDPedido); if (!IsDeserializing && Pedido != null && Pedido.IDDocumento != value) Pedido = null; _iDPedido = value; OnPropertyChanged("IDPedido"); } } }
+        [DataMember] public long? IDCliente { get { return _iDCliente; } set { if (_iDCliente != value && !IsDeserializing) { if (Cliente != null && Cliente.IDCliente != value) Cliente = null; } SetProperty(ref _iDCliente, value, "IDCliente"); } }
+        private long? _iDPedido;
+        [DataMember] public long? IDPedido { get { return _iDPedido; } set { if (_iDPedido != value && !IsDeserializing) { if (Pedido != null && Pedido.IDDocumento != value) Pedido = null; } SetProperty(ref _iDPedido, value, "IDPedido"); } }
         private long? _iDListaPrecio;
-        [DataMember] public long? IDListaPrecio { get { return _iDListaPrecio; } set { if (_iDListaPrecio != value) { ChangeTracker.RecordOriginalValue("IDListaPrecio", _iDListaPrecio); if (!IsDeserializing && ListaPrecio != null && ListaPrecio.IDListaPrecio != value) ListaPrecio = null; _iDListaPrecio = value; OnPropertyChanged("IDListaPrecio"); } } }
+        [DataMember] public long? IDListaPrecio { get { return _iDListaPrecio; } set { if (_iDListaPrecio != value && !IsDeserializing) { if (ListaPrecio != null && ListaPrecio.IDListaPrecio != value) ListaPrecio = null; } SetProperty(ref _iDListaPrecio, value, "IDListaPrecio"); } }
         private long? _iDFidelizacionCliente;
-        [DataMember] public long? IDFidelizacionCliente { get { return _iDFidelizacionCliente; } set { if (_iDFidelizacionCliente != value) { ChangeTracker.RecordOriginalValue("IDFidelizacionCliente", _iDFidelizacionCliente); if (!IsDeserializing && FidelizacionCliente != null && FidelizacionCliente.IDFidelizacionCliente != value) FidelizacionCliente = null; _iDFidelizacionCliente = value; OnPropertyChanged("IDFidelizacionCliente"); } } }
+        [DataMember] public long? IDFidelizacionCliente { get { return _iDFidelizacionCliente; } set { if (_iDFidelizacionCliente != value && !IsDeserializing) { if (FidelizacionCliente != null && FidelizacionCliente.IDFidelizacionCliente != value) FidelizacionCliente = null; } SetProperty(ref _iDFidelizacionCliente, value, "IDFidelizacionCliente"); } }
         private decimal _totalFinalIVAIncl;
         [DataMember] public decimal TotalFinalIVAIncl { get { return _totalFinalIVAIncl; } set { SetProperty(ref _totalFinalIVAIncl, value, "TotalFinalIVAIncl"); } }
         private decimal _totalDescuentosSinIVA;
@@ -61,15 +63,15 @@ namespace MileLio.Entities
         private decimal _recargo;
         [DataMember] public decimal Recargo { get { return _recargo; } set { SetProperty(ref _recargo, value, "Recargo"); } }
         private long? _iDFacturaAnulacion;
-        [DataMember] public long? IDFacturaAnulacion { get { return _iDFacturaAnulacion; } set { if (_iDFacturaAnulacion != value) { ChangeTracker.RecordOriginalValue("IDFacturaAnulacion", _iDFacturaAnulacion); if (!IsDeserializing && FacturaAnulacion != null && FacturaAnulacion.IDDocumento != value) FacturaAnulacion = null; _iDFacturaAnulacion = value; OnPropertyChanged("IDFacturaAnulacion"); } } }
+        [DataMember] public long? IDFacturaAnulacion { get { return _iDFacturaAnulacion; } set { if (_iDFacturaAnulacion != value && !IsDeserializing) { if (FacturaAnulacion != null && FacturaAnulacion.IDDocumento != value) FacturaAnulacion = null; } SetProperty(ref _iDFacturaAnulacion, value, "IDFacturaAnulacion"); } }
         private decimal? _valorCotizacion;
         [DataMember] public decimal? ValorCotizacion { get { return _valorCotizacion; } set { SetProperty(ref _valorCotizacion, value, "ValorCotizacion"); } }
-        private long _iDArqueoApertura;
-        [DataMember] public long IDArqueoApertura { get { return _iDArqueoApertura; } set { if (_iDArqueoApertura != value) { ChangeTracker.RecordOriginalValue("IDArqueoApertura", _iDArqueoApertura); if (!IsDeserializing && ArqueoApertura != null && ArqueoApertura.IDArqueoCaja != value) ArqueoApertura = null; _iDArqueoApertura = value; OnPropertyChanged("IDArqueoApertura"); } } }
-        private long _iDValeAutoGenerado;
-        [DataMember] public long IDValeAutoGenerado { get { return _iDValeAutoGenerado; } set { if (_iDValeAutoGenerado != value) { ChangeTracker.RecordOriginalValue("IDValeAutoGenerado", _iDValeAutoGenerado); if (!IsDeserializing && ValeAutoGenerado != null && ValeAutoGenerado.IDDocumento != value) ValeAutoGenerado = null; _iDValeAutoGenerado = value; OnPropertyChanged("IDValeAutoGenerado"); } } }
-        private long _iDValeVendido;
-        [DataMember] public long IDValeVendido { get { return _iDValeVendido; } set { if (_iDValeVendido != value) { ChangeTracker.RecordOriginalValue("IDValeVendido", _iDValeVendido); if (!IsDeserializing && ValeVendido != null && ValeVendido.IDDocumento != value) ValeVendido = null; _iDValeVendido = value; OnPropertyChanged("IDValeVendido"); } } }
+        private long? _iDArqueoApertura;
+        [DataMember] public long? IDArqueoApertura { get { return _iDArqueoApertura; } set { if (_iDArqueoApertura != value && !IsDeserializing) { if (ArqueoApertura != null && ArqueoApertura.IDArqueoCaja != value) ArqueoApertura = null; } SetProperty(ref _iDArqueoApertura, value, "IDArqueoApertura"); } }
+        private long? _iDValeAutoGenerado;
+        [DataMember] public long? IDValeAutoGenerado { get { return _iDValeAutoGenerado; } set { if (_iDValeAutoGenerado != value && !IsDeserializing) { if (ValeAutoGenerado != null && ValeAutoGenerado.IDDocumento != value) ValeAutoGenerado = null; } SetProperty(ref _iDValeAutoGenerado, value, "IDValeAutoGenerado"); } }
+        private long? _iDValeVendido;
+        [DataMember] public long? IDValeVendido { get { return _iDValeVendido; } set { if (_iDValeVendido != value && !IsDeserializing) { if (ValeVendido != null && ValeVendido.IDDocumento != value) ValeVendido = null; } SetProperty(ref _iDValeVendido, value, "IDValeVendido"); } }
         private decimal _totalNeto;
         [DataMember] public decimal TotalNeto { get { return _totalNeto; } set { SetProperty(ref _totalNeto, value, "TotalNeto"); } }
         private string _direccion;
@@ -89,15 +91,15 @@ namespace MileLio.Entities
         private string _comisionVendedor;
         [DataMember] public string ComisionVendedor { get { return _comisionVendedor; } set { SetProperty(ref _comisionVendedor, value, "ComisionVendedor"); } }
         private long? _iDUsuarioDtoAuditado;
-        [DataMember] public long? IDUsuarioDtoAuditado { get { return _iDUsuarioDtoAuditado; } set { if (_iDUsuarioDtoAuditado != value) { ChangeTracker.RecordOriginalValue("IDUsuarioDtoAuditado", _iDUsuarioDtoAuditado); if (!IsDeserializing && UsuarioDtoAuditado != null && UsuarioDtoAuditado.IDUsuario != value) UsuarioDtoAuditado = null; _iDUsuarioDtoAuditado = value; OnPropertyChanged("IDUsuarioDtoAuditado"); } } }
-        private long _iDSucursalFactura;
-        [DataMember] public long IDSucursalFactura { get { return _iDSucursalFactura; } set { SetProperty(ref _iDSucursalFactura, value, "IDSucursalFactura"); } }
+        [DataMember] public long? IDUsuarioDtoAuditado { get { return _iDUsuarioDtoAuditado; } set { if (_iDUsuarioDtoAuditado != value && !IsDeserializing) { if (UsuarioDtoAuditado != null && UsuarioDtoAuditado.IDUsuario != value) UsuarioDtoAuditado = null; } SetProperty(ref _iDUsuarioDtoAuditado, value, "IDUsuarioDtoAuditado"); } }
+        private long? _iDSucursalFactura;
+        [DataMember] public long? IDSucursalFactura { get { return _iDSucursalFactura; } set { SetProperty(ref _iDSucursalFactura, value, "IDSucursalFactura"); } }
         private string _codigoDescuento;
         [DataMember] public string CodigoDescuento { get { return _codigoDescuento; } set { SetProperty(ref _codigoDescuento, value, "CodigoDescuento"); } }
-        private long _iDTipoEmpleadoVendedor;
-        [DataMember] public long IDTipoEmpleadoVendedor { get { return _iDTipoEmpleadoVendedor; } set { if (_iDTipoEmpleadoVendedor != value) { ChangeTracker.RecordOriginalValue("IDTipoEmpleadoVendedor", _iDTipoEmpleadoVendedor); if (!IsDeserializing && TipoEmpleadoVendedor != null && TipoEmpleadoVendedor.IDTipoEmpleado != value) TipoEmpleadoVendedor = null; _iDTipoEmpleadoVendedor = value; OnPropertyChanged("IDTipoEmpleadoVendedor"); } } }
-        private long _iDRecalculoComision;
-        [DataMember] public long IDRecalculoComision { get { return _iDRecalculoComision; } set { if (_iDRecalculoComision != value) { ChangeTracker.RecordOriginalValue("IDRecalculoComision", _iDRecalculoComision); if (!IsDeserializing && RecalculoComision != null && RecalculoComision.IDRecalculoComision != value) RecalculoComision = null; _iDRecalculoComision = value; OnPropertyChanged("IDRecalculoComision"); } } }
+        private long? _iDTipoEmpleadoVendedor;
+        [DataMember] public long? IDTipoEmpleadoVendedor { get { return _iDTipoEmpleadoVendedor; } set { if (_iDTipoEmpleadoVendedor != value && !IsDeserializing) { if (TipoEmpleadoVendedor != null && TipoEmpleadoVendedor.IDTipoEmpleado != value) TipoEmpleadoVendedor = null; } SetProperty(ref _iDTipoEmpleadoVendedor, value, "IDTipoEmpleadoVendedor"); } }
+        private long? _iDRecalculoComision;
+        [DataMember] public long? IDRecalculoComision { get { return _iDRecalculoComision; } set { if (_iDRecalculoComision != value && !IsDeserializing) { if (RecalculoComision != null && RecalculoComision.IDRecalculoComision != value) RecalculoComision = null; } SetProperty(ref _iDRecalculoComision, value, "IDRecalculoComision"); } }
         private decimal? _importePendiente;
         [DataMember] public decimal? ImportePendiente { get { return _importePendiente; } set { SetProperty(ref _importePendiente, value, "ImportePendiente"); } }
         private double? _cotizacionUSD;
@@ -105,45 +107,45 @@ namespace MileLio.Entities
         private decimal? _descuentoTotalPuntosIVAInc;
         [DataMember] public decimal? DescuentoTotalPuntosIVAInc { get { return _descuentoTotalPuntosIVAInc; } set { SetProperty(ref _descuentoTotalPuntosIVAInc, value, "DescuentoTotalPuntosIVAInc"); } }
         private long? _iDSucursalVenta;
-        [DataMember] public long? IDSucursalVenta { get { return _iDSucursalVenta; } set { if (_iDSucursalVenta != value) { ChangeTracker.RecordOriginalValue("IDSucursalVenta", _iDSucursalVenta); if (!IsDeserializing && SucursalVenta != null && SucursalVenta.IDSucursal != value) SucursalVenta = null; _iDSucursalVenta = value; OnPropertyChanged("IDSucursalVenta"); } } }
-        private long _iDCanalVenta;
-        [DataMember] public long IDCanalVenta { get { return _iDCanalVenta; } set { if (_iDCanalVenta != value) { ChangeTracker.RecordOriginalValue("IDCanalVenta", _iDCanalVenta); if (!IsDeserializing && CanalVenta != null && CanalVenta.IDCanalVenta != value) CanalVenta = null; _iDCanalVenta = value; OnPropertyChanged("IDCanalVenta"); } } }
+        [DataMember] public long? IDSucursalVenta { get { return _iDSucursalVenta; } set { if (_iDSucursalVenta != value && !IsDeserializing) { if (SucursalVenta != null && SucursalVenta.IDSucursal != value) SucursalVenta = null; } SetProperty(ref _iDSucursalVenta, value, "IDSucursalVenta"); } }
+        private long? _iDCanalVenta;
+        [DataMember] public long? IDCanalVenta { get { return _iDCanalVenta; } set { if (_iDCanalVenta != value && !IsDeserializing) { if (CanalVenta != null && CanalVenta.IDCanalVenta != value) CanalVenta = null; } SetProperty(ref _iDCanalVenta, value, "IDCanalVenta"); } }
         private bool _intervencionInterfaz;
         [DataMember] public bool IntervencionInterfaz { get { return _intervencionInterfaz; } set { SetProperty(ref _intervencionInterfaz, value, "IntervencionInterfaz"); } }
         private string _webOrigen;
         [DataMember] public string WebOrigen { get { return _webOrigen; } set { SetProperty(ref _webOrigen, value, "WebOrigen"); } }
         private ArqueoCaja _arqueoApertura;
-        [DataMember] public ArqueoCaja ArqueoApertura { get { return _arqueoApertura; } set { if (!ReferenceEquals(_arqueoApertura, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _arqueoApertura; _arqueoApertura = value; if (!ChangeTracker.ManualPropertySet) { FixupArqueoApertura(previousValue); OnNavigationPropertyChanged("ArqueoApertura"); } } } }
+        [DataMember] public ArqueoCaja ArqueoApertura { get { return _arqueoApertura; } set { SetReference(ref _arqueoApertura, value, FixupArqueoApertura, "ArqueoApertura"); } }
         private Usuario _cajero;
-        [DataMember] public Usuario Cajero { get { return _cajero; } set { if (!ReferenceEquals(_cajero, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _cajero; _cajero = value; if (!ChangeTracker.ManualPropertySet) { FixupCajero(previousValue); OnNavigationPropertyChanged("Cajero"); } } } }
+        [DataMember] public Usuario Cajero { get { return _cajero; } set { SetReference(ref _cajero, value, FixupCajero, "Cajero"); } }
         private CanalVenta _canalVenta;
-        [DataMember] public CanalVenta CanalVenta { get { return _canalVenta; } set { if (!ReferenceEquals(_canalVenta, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _canalVenta; _canalVenta = value; if (!ChangeTracker.ManualPropertySet) { FixupCanalVenta(previousValue); OnNavigationPropertyChanged("CanalVenta"); } } } }
+        [DataMember] public CanalVenta CanalVenta { get { return _canalVenta; } set { SetReference(ref _canalVenta, value, FixupCanalVenta, "CanalVenta"); } }
         private Cliente _cliente;
-        [DataMember] public Cliente Cliente { get { return _cliente; } set { if (!ReferenceEquals(_cliente, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _cliente; _cliente = value; if (!ChangeTracker.ManualPropertySet) { FixupCliente(previousValue); OnNavigationPropertyChanged("Cliente"); } } } }
+        [DataMember] public Cliente Cliente { get { return _cliente; } set { SetReference(ref _cliente, value, FixupCliente, "Cliente"); } }
         private EnvioVenta _envioVenta;
-        [DataMember] public EnvioVenta EnvioVenta { get { return _envioVenta; } set { if (!ReferenceEquals(_envioVenta, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _envioVenta; _envioVenta = value; if (!ChangeTracker.ManualPropertySet) { FixupEnvioVenta(previousValue); OnNavigationPropertyChanged("EnvioVenta"); } } } }
+        [DataMember] public EnvioVenta EnvioVenta { get { return _envioVenta; } set { SetReference(ref _envioVenta, value, FixupEnvioVenta, "EnvioVenta"); } }
         private Factura _facturaAnulacion;
-        [DataMember] public Factura FacturaAnulacion { get { return _facturaAnulacion; } set { if (!ReferenceEquals(_facturaAnulacion, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _facturaAnulacion; _facturaAnulacion = value; if (!ChangeTracker.ManualPropertySet) { FixupFacturaAnulacion(previousValue); OnNavigationPropertyChanged("FacturaAnulacion"); } } } }
+        [DataMember] public Factura FacturaAnulacion { get { return _facturaAnulacion; } set { SetReference(ref _facturaAnulacion, value, FixupFacturaAnulacion, "FacturaAnulacion"); } }
         private FidelizacionCliente _fidelizacionCliente;
-        [DataMember] public FidelizacionCliente FidelizacionCliente { get { return _fidelizacionCliente; } set { if (!ReferenceEquals(_fidelizacionCliente, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _fidelizacionCliente; _fidelizacionCliente = value; if (!ChangeTracker.ManualPropertySet) { FixupFidelizacionCliente(previousValue); OnNavigationPropertyChanged("FidelizacionCliente"); } } } }
+        [DataMember] public FidelizacionCliente FidelizacionCliente { get { return _fidelizacionCliente; } set { SetReference(ref _fidelizacionCliente, value, FixupFidelizacionCliente, "FidelizacionCliente"); } }
         private ListaPrecio _listaPrecio;
-        [DataMember] public ListaPrecio ListaPrecio { get { return _listaPrecio; } set { if (!ReferenceEquals(_listaPrecio, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _listaPrecio; _listaPrecio = value; if (!ChangeTracker.ManualPropertySet) { FixupListaPrecio(previousValue); OnNavigationPropertyChanged("ListaPrecio"); } } } }
+        [DataMember] public ListaPrecio ListaPrecio { get { return _listaPrecio; } set { SetReference(ref _listaPrecio, value, FixupListaPrecio, "ListaPrecio"); } }
         private Pedido _pedido;
-        [DataMember] public Pedido Pedido { get { return _pedido; } set { if (!ReferenceEquals(_pedido, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _pedido; _pedido = value; if (!ChangeTracker.ManualPropertySet) { FixupPedido(previousValue); OnNavigationPropertyChanged("Pedido"); } } } }
+        [DataMember] public Pedido Pedido { get { return _pedido; } set { SetReference(ref _pedido, value, FixupPedido, "Pedido"); } }
         private RecalculoComision _recalculoComision;
-        [DataMember] public RecalculoComision RecalculoComision { get { return _recalculoComision; } set { if (!ReferenceEquals(_recalculoComision, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _recalculoComision; _recalculoComision = value; if (!ChangeTracker.ManualPropertySet) { FixupRecalculoComision(previousValue); OnNavigationPropertyChanged("RecalculoComision"); } } } }
+        [DataMember] public RecalculoComision RecalculoComision { get { return _recalculoComision; } set { SetReference(ref _recalculoComision, value, FixupRecalculoComision, "RecalculoComision"); } }
         private Sucursal _sucursalVenta;
-        [DataMember] public Sucursal SucursalVenta { get { return _sucursalVenta; } set { if (!ReferenceEquals(_sucursalVenta, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _sucursalVenta; _sucursalVenta = value; if (!ChangeTracker.ManualPropertySet) { FixupSucursalVenta(previousValue); OnNavigationPropertyChanged("SucursalVenta"); } } } }
+        [DataMember] public Sucursal SucursalVenta { get { return _sucursalVenta; } set { SetReference(ref _sucursalVenta, value, FixupSucursalVenta, "SucursalVenta"); } }
         private TipoEmpleado _tipoEmpleadoVendedor;
-        [DataMember] public TipoEmpleado TipoEmpleadoVendedor { get { return _tipoEmpleadoVendedor; } set { if (!ReferenceEquals(_tipoEmpleadoVendedor, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tipoEmpleadoVendedor; _tipoEmpleadoVendedor = value; if (!ChangeTracker.ManualPropertySet) { FixupTipoEmpleadoVendedor(previousValue); OnNavigationPropertyChanged("TipoEmpleadoVendedor"); } } } }
+        [DataMember] public TipoEmpleado TipoEmpleadoVendedor { get { return _tipoEmpleadoVendedor; } set { SetReference(ref _tipoEmpleadoVendedor, value, FixupTipoEmpleadoVendedor, "TipoEmpleadoVendedor"); } }
         private Usuario _usuarioDtoAuditado;
-        [DataMember] public Usuario UsuarioDtoAuditado { get { return _usuarioDtoAuditado; } set { if (!ReferenceEquals(_usuarioDtoAuditado, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _usuarioDtoAuditado; _usuarioDtoAuditado = value; if (!ChangeTracker.ManualPropertySet) { FixupUsuarioDtoAuditado(previousValue); OnNavigationPropertyChanged("UsuarioDtoAuditado"); } } } }
+        [DataMember] public Usuario UsuarioDtoAuditado { get { return _usuarioDtoAuditado; } set { SetReference(ref _usuarioDtoAuditado, value, FixupUsuarioDtoAuditado, "UsuarioDtoAuditado"); } }
         private Vale _valeAutoGenerado;
-        [DataMember] public Vale ValeAutoGenerado { get { return _valeAutoGenerado; } set { if (!ReferenceEquals(_valeAutoGenerado, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _valeAutoGenerado; _valeAutoGenerado = value; if (!ChangeTracker.ManualPropertySet) { FixupValeAutoGenerado(previousValue); OnNavigationPropertyChanged("ValeAutoGenerado"); } } } }
+        [DataMember] public Vale ValeAutoGenerado { get { return _valeAutoGenerado; } set { SetReference(ref _valeAutoGenerado, value, FixupValeAutoGenerado, "ValeAutoGenerado"); } }
         private Vale _valeVendido;
-        [DataMember] public Vale ValeVendido { get { return _valeVendido; } set { if (!ReferenceEquals(_valeVendido, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _valeVendido; _valeVendido = value; if (!ChangeTracker.ManualPropertySet) { FixupValeVendido(previousValue); OnNavigationPropertyChanged("ValeVendido"); } } } }
+        [DataMember] public Vale ValeVendido { get { return _valeVendido; } set { SetReference(ref _valeVendido, value, FixupValeVendido, "ValeVendido"); } }
         private Usuario _vendedor;
-        [DataMember] public Usuario Vendedor { get { return _vendedor; } set { if (!ReferenceEquals(_vendedor, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _vendedor; _vendedor = value; if (!ChangeTracker.ManualPropertySet) { FixupVendedor(previousValue); OnNavigationPropertyChanged("Vendedor"); } } } }
+        [DataMember] public Usuario Vendedor { get { return _vendedor; } set { SetReference(ref _vendedor, value, FixupVendedor, "Vendedor"); } }
         private TrackableCollection<FacturaImpuestosAdicionales> _factura_Impuestos_Adicionales;
         [DataMember] public TrackableCollection<FacturaImpuestosAdicionales> Factura_Impuestos_Adicionales
         {
@@ -203,18 +205,21 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (ArqueoApertura != null) { if (IDArqueoApertura != ArqueoApertura.IDArqueoCaja) IDArqueoApertura = ArqueoApertura.IDArqueoCaja; }
+            else if (IDArqueoApertura != null) IDArqueoApertura = null;
             this.RecordReferenceChange("ArqueoApertura", previousValue, ArqueoApertura);
         }
         private void FixupCajero(Usuario previousValue)
         {
             if (IsDeserializing) return;
             if (Cajero != null) { if (IDCajero != Cajero.IDUsuario) IDCajero = Cajero.IDUsuario; }
+            else if (IDCajero != null) IDCajero = null;
             this.RecordReferenceChange("Cajero", previousValue, Cajero);
         }
         private void FixupCanalVenta(CanalVenta previousValue)
         {
             if (IsDeserializing) return;
             if (CanalVenta != null) { if (IDCanalVenta != CanalVenta.IDCanalVenta) IDCanalVenta = CanalVenta.IDCanalVenta; }
+            else if (IDCanalVenta != null) IDCanalVenta = null;
             this.RecordReferenceChange("CanalVenta", previousValue, CanalVenta);
         }
         private void FixupCliente(Cliente previousValue)
@@ -256,12 +261,14 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (Pedido != null) { if (IDPedido != Pedido.IDDocumento) IDPedido = Pedido.IDDocumento; }
+            else if (IDPedido != null) IDPedido = null;
             this.RecordReferenceChange("Pedido", previousValue, Pedido);
         }
         private void FixupRecalculoComision(RecalculoComision previousValue)
         {
             if (IsDeserializing) return;
             if (RecalculoComision != null) { if (IDRecalculoComision != RecalculoComision.IDRecalculoComision) IDRecalculoComision = RecalculoComision.IDRecalculoComision; }
+            else if (IDRecalculoComision != null) IDRecalculoComision = null;
             this.RecordReferenceChange("RecalculoComision", previousValue, RecalculoComision);
         }
         private void FixupSucursalVenta(Sucursal previousValue)
@@ -275,6 +282,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (TipoEmpleadoVendedor != null) { if (IDTipoEmpleadoVendedor != TipoEmpleadoVendedor.IDTipoEmpleado) IDTipoEmpleadoVendedor = TipoEmpleadoVendedor.IDTipoEmpleado; }
+            else if (IDTipoEmpleadoVendedor != null) IDTipoEmpleadoVendedor = null;
             this.RecordReferenceChange("TipoEmpleadoVendedor", previousValue, TipoEmpleadoVendedor);
         }
         private void FixupUsuarioDtoAuditado(Usuario previousValue)
@@ -288,18 +296,21 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (ValeAutoGenerado != null) { if (IDValeAutoGenerado != ValeAutoGenerado.IDDocumento) IDValeAutoGenerado = ValeAutoGenerado.IDDocumento; }
+            else if (IDValeAutoGenerado != null) IDValeAutoGenerado = null;
             this.RecordReferenceChange("ValeAutoGenerado", previousValue, ValeAutoGenerado);
         }
         private void FixupValeVendido(Vale previousValue)
         {
             if (IsDeserializing) return;
             if (ValeVendido != null) { if (IDValeVendido != ValeVendido.IDDocumento) IDValeVendido = ValeVendido.IDDocumento; }
+            else if (IDValeVendido != null) IDValeVendido = null;
             this.RecordReferenceChange("ValeVendido", previousValue, ValeVendido);
         }
         private void FixupVendedor(Usuario previousValue)
         {
             if (IsDeserializing) return;
             if (Vendedor != null) { if (IDVendedor != Vendedor.IDUsuario) IDVendedor = Vendedor.IDUsuario; }
+            else if (IDVendedor != null) IDVendedor = null;
             this.RecordReferenceChange("Vendedor", previousValue, Vendedor);
         }
         private void FixupFactura_Impuestos_Adicionales(object sender, NotifyCollectionChangedEventArgs e)

@@ -32,12 +32,12 @@ namespace MileLio.Entities
         [DataMember] public decimal Descuento1 { get { return _descuento1; } set { SetProperty(ref _descuento1, value, "Descuento1"); } }
         private double _descuento2;
         [DataMember] public double Descuento2 { get { return _descuento2; } set { SetProperty(ref _descuento2, value, "Descuento2"); } }
-        private long _iDSucursalImputacion;
-        [DataMember] public long IDSucursalImputacion { get { return _iDSucursalImputacion; } set { if (_iDSucursalImputacion != value) { ChangeTracker.RecordOriginalValue("IDSucursalImputacion", _iDSucursalImputacion); if (!IsDeserializing && SucursalImputacion != null && SucursalImputacion.IDSucursal != value) SucursalImputacion = null; _iDSucursalImputacion = value; OnPropertyChanged("IDSucursalImputacion"); } } }
+        private long? _iDSucursalImputacion;
+        [DataMember] public long? IDSucursalImputacion { get { return _iDSucursalImputacion; } set { if (_iDSucursalImputacion != value && !IsDeserializing) { if (SucursalImputacion != null && SucursalImputacion.IDSucursal != value) SucursalImputacion = null; } SetProperty(ref _iDSucursalImputacion, value, "IDSucursalImputacion"); } }
         private long? _iDProveedor;
-        [DataMember] public long? IDProveedor { get { return _iDProveedor; } set { if (_iDProveedor != value) { ChangeTracker.RecordOriginalValue("IDProveedor", _iDProveedor); if (!IsDeserializing && Proveedor != null && Proveedor.IDProveedor != value) Proveedor = null; _iDProveedor = value; OnPropertyChanged("IDProveedor"); } } }
+        [DataMember] public long? IDProveedor { get { return _iDProveedor; } set { if (_iDProveedor != value && !IsDeserializing) { if (Proveedor != null && Proveedor.IDProveedor != value) Proveedor = null; } SetProperty(ref _iDProveedor, value, "IDProveedor"); } }
         private long? _iDCliente;
-        [DataMember] public long? IDCliente { get { return _iDCliente; } set { if (_iDCliente != value) { ChangeTracker.RecordOriginalValue("IDCliente", _iDCliente); if (!IsDeserializing && Cliente != null && Cliente.IDCliente != value) Cliente = null; _iDCliente = value; OnPropertyChanged("IDCliente"); } } }
+        [DataMember] public long? IDCliente { get { return _iDCliente; } set { if (_iDCliente != value && !IsDeserializing) { if (Cliente != null && Cliente.IDCliente != value) Cliente = null; } SetProperty(ref _iDCliente, value, "IDCliente"); } }
         private string _emisorNumRegImpositivo;
         [DataMember] public string EmisorNumRegImpositivo { get { return _emisorNumRegImpositivo; } set { SetProperty(ref _emisorNumRegImpositivo, value, "EmisorNumRegImpositivo"); } }
         private string _emisorEmpresa;
@@ -48,20 +48,20 @@ namespace MileLio.Entities
         [DataMember] public string Observaciones { get { return _observaciones; } set { SetProperty(ref _observaciones, value, "Observaciones"); } }
         private DateTime? _fechaVencimiento;
         [DataMember] public DateTime? FechaVencimiento { get { return _fechaVencimiento; } set { SetProperty(ref _fechaVencimiento, value, "FechaVencimiento"); } }
-        private long _iDUsuarioCajero;
-        [DataMember] public long IDUsuarioCajero { get { return _iDUsuarioCajero; } set { if (_iDUsuarioCajero != value) { ChangeTracker.RecordOriginalValue("IDUsuarioCajero", _iDUsuarioCajero); if (!IsDeserializing && Cajero != null && Cajero.IDUsuario != value) Cajero = null; _iDUsuarioCajero = value; OnPropertyChanged("IDUsuarioCajero"); } } }
-        private long _iDUsuarioRecepcion;
-        [DataMember] public long IDUsuarioRecepcion { get { return _iDUsuarioRecepcion; } set { if (_iDUsuarioRecepcion != value) { ChangeTracker.RecordOriginalValue("IDUsuarioRecepcion", _iDUsuarioRecepcion); if (!IsDeserializing && UsuarioRecepcion != null && UsuarioRecepcion.IDUsuario != value) UsuarioRecepcion = null; _iDUsuarioRecepcion = value; OnPropertyChanged("IDUsuarioRecepcion"); } } }
-        private long _iDOrdenCompra;
-        [DataMember] public long IDOrdenCompra { get { return _iDOrdenCompra; } set { if (_iDOrdenCompra != value) { ChangeTracker.RecordOriginalValue("IDOrdenCompra", _iDOrdenCompra); if (!IsDeserializing && Orden != null && Orden.IDOrden != value) Orden = null; _iDOrdenCompra = value; OnPropertyChanged("IDOrdenCompra"); } } }
+        private long? _iDUsuarioCajero;
+        [DataMember] public long? IDUsuarioCajero { get { return _iDUsuarioCajero; } set { if (_iDUsuarioCajero != value && !IsDeserializing) { if (Cajero != null && Cajero.IDUsuario != value) Cajero = null; } SetProperty(ref _iDUsuarioCajero, value, "IDUsuarioCajero"); } }
+        private long? _iDUsuarioRecepcion;
+        [DataMember] public long? IDUsuarioRecepcion { get { return _iDUsuarioRecepcion; } set { if (_iDUsuarioRecepcion != value && !IsDeserializing) { if (UsuarioRecepcion != null && UsuarioRecepcion.IDUsuario != value) UsuarioRecepcion = null; } SetProperty(ref _iDUsuarioRecepcion, value, "IDUsuarioRecepcion"); } }
+        private long? _iDOrdenCompra;
+        [DataMember] public long? IDOrdenCompra { get { return _iDOrdenCompra; } set { if (_iDOrdenCompra != value && !IsDeserializing) { if (Orden != null && Orden.IDOrden != value) Orden = null; } SetProperty(ref _iDOrdenCompra, value, "IDOrdenCompra"); } }
         private decimal? _valorCotizacion;
         [DataMember] public decimal? ValorCotizacion { get { return _valorCotizacion; } set { SetProperty(ref _valorCotizacion, value, "ValorCotizacion"); } }
         private decimal? _cotizacionUSD;
         [DataMember] public decimal? CotizacionUSD { get { return _cotizacionUSD; } set { SetProperty(ref _cotizacionUSD, value, "CotizacionUSD"); } }
-        private long _iDArqueoApertura;
-        [DataMember] public long IDArqueoApertura { get { return _iDArqueoApertura; } set { if (_iDArqueoApertura != value) { ChangeTracker.RecordOriginalValue("IDArqueoApertura", _iDArqueoApertura); if (!IsDeserializing && AperturaCaja != null && AperturaCaja.IDArqueoCaja != value) AperturaCaja = null; _iDArqueoApertura = value; OnPropertyChanged("IDArqueoApertura"); } } }
+        private long? _iDArqueoApertura;
+        [DataMember] public long? IDArqueoApertura { get { return _iDArqueoApertura; } set { if (_iDArqueoApertura != value && !IsDeserializing) { if (AperturaCaja != null && AperturaCaja.IDArqueoCaja != value) AperturaCaja = null; } SetProperty(ref _iDArqueoApertura, value, "IDArqueoApertura"); } }
         private long? _iDTerminoPago;
-        [DataMember] public long? IDTerminoPago { get { return _iDTerminoPago; } set { if (_iDTerminoPago != value) { ChangeTracker.RecordOriginalValue("IDTerminoPago", _iDTerminoPago); if (!IsDeserializing && Termino_Pago != null && Termino_Pago.IDTerminoPago != value) Termino_Pago = null; _iDTerminoPago = value; OnPropertyChanged("IDTerminoPago"); } } }
+        [DataMember] public long? IDTerminoPago { get { return _iDTerminoPago; } set { if (_iDTerminoPago != value && !IsDeserializing) { if (Termino_Pago != null && Termino_Pago.IDTerminoPago != value) Termino_Pago = null; } SetProperty(ref _iDTerminoPago, value, "IDTerminoPago"); } }
         private bool _activeForReplication;
         [DataMember] public bool ActiveForReplication { get { return _activeForReplication; } set { SetProperty(ref _activeForReplication, value, "ActiveForReplication"); } }
         private decimal? _ratioCostoPlaza;
@@ -73,23 +73,23 @@ namespace MileLio.Entities
         private decimal? _externalTotal;
         [DataMember] public decimal? ExternalTotal { get { return _externalTotal; } set { SetProperty(ref _externalTotal, value, "ExternalTotal"); } }
         private ArqueoCaja _aperturaCaja;
-        [DataMember] public ArqueoCaja AperturaCaja { get { return _aperturaCaja; } set { if (!ReferenceEquals(_aperturaCaja, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _aperturaCaja; _aperturaCaja = value; if (!ChangeTracker.ManualPropertySet) { FixupAperturaCaja(previousValue); OnNavigationPropertyChanged("AperturaCaja"); } } } }
+        [DataMember] public ArqueoCaja AperturaCaja { get { return _aperturaCaja; } set { SetReference(ref _aperturaCaja, value, FixupAperturaCaja, "AperturaCaja"); } }
         private Usuario _cajero;
-        [DataMember] public Usuario Cajero { get { return _cajero; } set { if (!ReferenceEquals(_cajero, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _cajero; _cajero = value; if (!ChangeTracker.ManualPropertySet) { FixupCajero(previousValue); OnNavigationPropertyChanged("Cajero"); } } } }
+        [DataMember] public Usuario Cajero { get { return _cajero; } set { SetReference(ref _cajero, value, FixupCajero, "Cajero"); } }
         private Cliente _cliente;
-        [DataMember] public Cliente Cliente { get { return _cliente; } set { if (!ReferenceEquals(_cliente, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _cliente; _cliente = value; if (!ChangeTracker.ManualPropertySet) { FixupCliente(previousValue); OnNavigationPropertyChanged("Cliente"); } } } }
-        private Documento _documento;
-        [DataMember] public Documento Documento { get { return _documento; } set { if (!ReferenceEquals(_documento, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _documento; _documento = value; if (!ChangeTracker.ManualPropertySet) { FixupDocumento(previousValue); OnNavigationPropertyChanged("Documento"); } } } }
+        [DataMember] public Cliente Cliente { get { return _cliente; } set { SetReference(ref _cliente, value, FixupCliente, "Cliente"); } }
         private Orden _orden;
-        [DataMember] public Orden Orden { get { return _orden; } set { if (!ReferenceEquals(_orden, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _orden; _orden = value; if (!ChangeTracker.ManualPropertySet) { FixupOrden(previousValue); OnNavigationPropertyChanged("Orden"); } } } }
+        [DataMember] public Orden Orden { get { return _orden; } set { SetReference(ref _orden, value, FixupOrden, "Orden"); } }
         private Proveedor _proveedor;
-        [DataMember] public Proveedor Proveedor { get { return _proveedor; } set { if (!ReferenceEquals(_proveedor, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _proveedor; _proveedor = value; if (!ChangeTracker.ManualPropertySet) { FixupProveedor(previousValue); OnNavigationPropertyChanged("Proveedor"); } } } }
+        [DataMember] public Proveedor Proveedor { get { return _proveedor; } set { SetReference(ref _proveedor, value, FixupProveedor, "Proveedor"); } }
         private Sucursal _sucursalImputacion;
-        [DataMember] public Sucursal SucursalImputacion { get { return _sucursalImputacion; } set { if (!ReferenceEquals(_sucursalImputacion, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _sucursalImputacion; _sucursalImputacion = value; if (!ChangeTracker.ManualPropertySet) { FixupSucursalImputacion(previousValue); OnNavigationPropertyChanged("SucursalImputacion"); } } } }
+        [DataMember] public Sucursal SucursalImputacion { get { return _sucursalImputacion; } set { SetReference(ref _sucursalImputacion, value, FixupSucursalImputacion, "SucursalImputacion"); } }
         private TerminoPago _termino_Pago;
-        [DataMember] public TerminoPago Termino_Pago { get { return _termino_Pago; } set { if (!ReferenceEquals(_termino_Pago, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _termino_Pago; _termino_Pago = value; if (!ChangeTracker.ManualPropertySet) { FixupTermino_Pago(previousValue); OnNavigationPropertyChanged("Termino_Pago"); } } } }
+        [DataMember] public TerminoPago Termino_Pago { get { return _termino_Pago; } set { SetReference(ref _termino_Pago, value, FixupTermino_Pago, "Termino_Pago"); } }
         private Usuario _usuarioRecepcion;
-        [DataMember] public Usuario UsuarioRecepcion { get { return _usuarioRecepcion; } set { if (!ReferenceEquals(_usuarioRecepcion, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _usuarioRecepcion; _usuarioRecepcion = value; if (!ChangeTracker.ManualPropertySet) { FixupUsuarioRecepcion(previousValue); OnNavigationPropertyChanged("UsuarioRecepcion"); } } } }
+        [DataMember] public Usuario UsuarioRecepcion { get { return _usuarioRecepcion; } set { SetReference(ref _usuarioRecepcion, value, FixupUsuarioRecepcion, "UsuarioRecepcion"); } }
+        /// <summary>The Documento row of this same object (shared key).</summary>
+        public Documento Documento { get { return this; } }
         private TrackableCollection<CarpetaImportacionLinea> _carpeta_Importacion_Linea;
         [DataMember] public TrackableCollection<CarpetaImportacionLinea> Carpeta_Importacion_Linea
         {
@@ -108,23 +108,31 @@ namespace MileLio.Entities
             get { if (_vencimientos == null) { _vencimientos = new TrackableCollection<FacturaCompraVencimiento>(); _vencimientos.CollectionChanged += FixupVencimientos; } return _vencimientos; }
             set { if (!ReferenceEquals(_vencimientos, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_vencimientos != null) _vencimientos.CollectionChanged -= FixupVencimientos; _vencimientos = value; if (_vencimientos != null) _vencimientos.CollectionChanged += FixupVencimientos; OnNavigationPropertyChanged("Vencimientos"); } }
         }
+        private TrackableCollection<ChequeRecibido> _cheque_Recibido;
+        [DataMember] public TrackableCollection<ChequeRecibido> Cheque_Recibido
+        {
+            get { if (_cheque_Recibido == null) { _cheque_Recibido = new TrackableCollection<ChequeRecibido>(); _cheque_Recibido.CollectionChanged += FixupCheque_Recibido; } return _cheque_Recibido; }
+            set { if (!ReferenceEquals(_cheque_Recibido, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_cheque_Recibido != null) _cheque_Recibido.CollectionChanged -= FixupCheque_Recibido; _cheque_Recibido = value; if (_cheque_Recibido != null) _cheque_Recibido.CollectionChanged += FixupCheque_Recibido; OnNavigationPropertyChanged("Cheque_Recibido"); } }
+        }
         private TrackableCollection<DocumentoFormulario> _formularios;
         [DataMember] public TrackableCollection<DocumentoFormulario> Formularios
         {
             get { if (_formularios == null) { _formularios = new TrackableCollection<DocumentoFormulario>(); _formularios.CollectionChanged += FixupFormularios; } return _formularios; }
             set { if (!ReferenceEquals(_formularios, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_formularios != null) _formularios.CollectionChanged -= FixupFormularios; _formularios = value; if (_formularios != null) _formularios.CollectionChanged += FixupFormularios; OnNavigationPropertyChanged("Formularios"); } }
         }
-        protected override void ClearNavigationProperties() { base.ClearNavigationProperties(); AperturaCaja = null; Cajero = null; Cliente = null; Documento = null; Orden = null; Proveedor = null; SucursalImputacion = null; Termino_Pago = null; UsuarioRecepcion = null; Carpeta_Importacion_Linea.Clear(); MediosPago.Clear(); Vencimientos.Clear(); Formularios.Clear(); }
+        protected override void ClearNavigationProperties() { base.ClearNavigationProperties(); AperturaCaja = null; Cajero = null; Cliente = null; Orden = null; Proveedor = null; SucursalImputacion = null; Termino_Pago = null; UsuarioRecepcion = null; Carpeta_Importacion_Linea.Clear(); MediosPago.Clear(); Vencimientos.Clear(); Cheque_Recibido.Clear(); Formularios.Clear(); }
         private void FixupAperturaCaja(ArqueoCaja previousValue)
         {
             if (IsDeserializing) return;
             if (AperturaCaja != null) { if (IDArqueoApertura != AperturaCaja.IDArqueoCaja) IDArqueoApertura = AperturaCaja.IDArqueoCaja; }
+            else if (IDArqueoApertura != null) IDArqueoApertura = null;
             this.RecordReferenceChange("AperturaCaja", previousValue, AperturaCaja);
         }
         private void FixupCajero(Usuario previousValue)
         {
             if (IsDeserializing) return;
             if (Cajero != null) { if (IDUsuarioCajero != Cajero.IDUsuario) IDUsuarioCajero = Cajero.IDUsuario; }
+            else if (IDUsuarioCajero != null) IDUsuarioCajero = null;
             this.RecordReferenceChange("Cajero", previousValue, Cajero);
         }
         private void FixupCliente(Cliente previousValue)
@@ -134,16 +142,11 @@ namespace MileLio.Entities
             else if (IDCliente != null) IDCliente = null;
             this.RecordReferenceChange("Cliente", previousValue, Cliente);
         }
-        private void FixupDocumento(Documento previousValue)
-        {
-            if (IsDeserializing) return;
-            if (Documento != null) { if (IDDocumento != Documento.IDDocumento) IDDocumento = Documento.IDDocumento; }
-            this.RecordReferenceChange("Documento", previousValue, Documento);
-        }
         private void FixupOrden(Orden previousValue)
         {
             if (IsDeserializing) return;
             if (Orden != null) { if (IDOrdenCompra != Orden.IDOrden) IDOrdenCompra = Orden.IDOrden; }
+            else if (IDOrdenCompra != null) IDOrdenCompra = null;
             this.RecordReferenceChange("Orden", previousValue, Orden);
         }
         private void FixupProveedor(Proveedor previousValue)
@@ -157,6 +160,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (SucursalImputacion != null) { if (IDSucursalImputacion != SucursalImputacion.IDSucursal) IDSucursalImputacion = SucursalImputacion.IDSucursal; }
+            else if (IDSucursalImputacion != null) IDSucursalImputacion = null;
             this.RecordReferenceChange("SucursalImputacion", previousValue, SucursalImputacion);
         }
         private void FixupTermino_Pago(TerminoPago previousValue)
@@ -170,6 +174,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (UsuarioRecepcion != null) { if (IDUsuarioRecepcion != UsuarioRecepcion.IDUsuario) IDUsuarioRecepcion = UsuarioRecepcion.IDUsuario; }
+            else if (IDUsuarioRecepcion != null) IDUsuarioRecepcion = null;
             this.RecordReferenceChange("UsuarioRecepcion", previousValue, UsuarioRecepcion);
         }
         private void FixupCarpeta_Importacion_Linea(object sender, NotifyCollectionChangedEventArgs e)
@@ -212,6 +217,20 @@ namespace MileLio.Entities
             {
                 if (ReferenceEquals(item.FacturaCompra, this)) item.FacturaCompra = null;
                 if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("Vencimientos", item);
+            }
+        }
+        private void FixupCheque_Recibido(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing) return;
+            if (e.NewItems != null) foreach (ChequeRecibido item in e.NewItems)
+            {
+                item.FacturaCompraUso = this;
+                if (ChangeTracker.ChangeTrackingEnabled) { if (!item.ChangeTracker.ChangeTrackingEnabled) item.StartTracking(); ChangeTracker.RecordAdditionToCollectionProperties("Cheque_Recibido", item); }
+            }
+            if (e.OldItems != null) foreach (ChequeRecibido item in e.OldItems)
+            {
+                if (ReferenceEquals(item.FacturaCompraUso, this)) item.FacturaCompraUso = null;
+                if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("Cheque_Recibido", item);
             }
         }
         private void FixupFormularios(object sender, NotifyCollectionChangedEventArgs e)

@@ -22,9 +22,9 @@ namespace MileLio.Entities
         private long _iDFacturaCompraLinea;
         [DataMember] public long IDFacturaCompraLinea { get { return _iDFacturaCompraLinea; } set { SetKey(ref _iDFacturaCompraLinea, value, "IDFacturaCompraLinea"); } }
         private long? _iDFacturaCompra;
-        [DataMember] public long? IDFacturaCompra { get { return _iDFacturaCompra; } set { if (_iDFacturaCompra != value) { ChangeTracker.RecordOriginalValue("IDFacturaCompra", _iDFacturaCompra); if (!IsDeserializing && FacturaCompra != null && FacturaCompra.IDDocumento != value) FacturaCompra = null; _iDFacturaCompra = value; OnPropertyChanged("IDFacturaCompra"); } } }
+        [DataMember] public long? IDFacturaCompra { get { return _iDFacturaCompra; } set { if (_iDFacturaCompra != value && !IsDeserializing) { if (FacturaCompra != null && FacturaCompra.IDDocumento != value) FacturaCompra = null; } SetProperty(ref _iDFacturaCompra, value, "IDFacturaCompra"); } }
         private long? _iDSKUEmpresa;
-        [DataMember] public long? IDSKUEmpresa { get { return _iDSKUEmpresa; } set { if (_iDSKUEmpresa != value) { ChangeTracker.RecordOriginalValue("IDSKUEmpresa", _iDSKUEmpresa); if (!IsDeserializing && SKUEmpresa != null && SKUEmpresa.IDSKUEmpresa != value) SKUEmpresa = null; _iDSKUEmpresa = value; OnPropertyChanged("IDSKUEmpresa"); } } }
+        [DataMember] public long? IDSKUEmpresa { get { return _iDSKUEmpresa; } set { if (_iDSKUEmpresa != value && !IsDeserializing) { if (SKUEmpresa != null && SKUEmpresa.IDSKUEmpresa != value) SKUEmpresa = null; } SetProperty(ref _iDSKUEmpresa, value, "IDSKUEmpresa"); } }
         private double _cantidad;
         [DataMember] public double Cantidad { get { return _cantidad; } set { SetProperty(ref _cantidad, value, "Cantidad"); } }
         private double _descuento1;
@@ -41,8 +41,8 @@ namespace MileLio.Entities
         [DataMember] public string CodigoEscaneado { get { return _codigoEscaneado; } set { SetProperty(ref _codigoEscaneado, value, "CodigoEscaneado"); } }
         private decimal _totalLinea;
         [DataMember] public decimal TotalLinea { get { return _totalLinea; } set { SetProperty(ref _totalLinea, value, "TotalLinea"); } }
-        private long _iDUnidadVenta;
-        [DataMember] public long IDUnidadVenta { get { return _iDUnidadVenta; } set { if (_iDUnidadVenta != value) { ChangeTracker.RecordOriginalValue("IDUnidadVenta", _iDUnidadVenta); if (!IsDeserializing && Unidad != null && Unidad.IDUnidad != value) Unidad = null; _iDUnidadVenta = value; OnPropertyChanged("IDUnidadVenta"); } } }
+        private long? _iDUnidadVenta;
+        [DataMember] public long? IDUnidadVenta { get { return _iDUnidadVenta; } set { if (_iDUnidadVenta != value && !IsDeserializing) { if (Unidad != null && Unidad.IDUnidad != value) Unidad = null; } SetProperty(ref _iDUnidadVenta, value, "IDUnidadVenta"); } }
         private bool _precioManual;
         [DataMember] public bool PrecioManual { get { return _precioManual; } set { SetProperty(ref _precioManual, value, "PrecioManual"); } }
         private long _usrCreacion;
@@ -56,43 +56,27 @@ namespace MileLio.Entities
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private long? _iDSucursalCentroCostos;
-        [DataMember] public long? IDSucursalCentroCostos { get { return _iDSucursalCentroCostos; } set { if (_iDSucursalCentroCostos != value) { ChangeTracker.RecordOriginalValue("IDSucursalCentroCostos", _iDSucursalCentroCostos); if (!IsDeserializing && Sucursal != null && Sucursal.IDSucursal != value) Sucursal = null; _iDSucursalCentroCostos = value; OnPropertyChanged("IDSucursalCentroCostos"); } } }
+        [DataMember] public long? IDSucursalCentroCostos { get { return _iDSucursalCentroCostos; } set { if (_iDSucursalCentroCostos != value && !IsDeserializing) { if (Sucursal != null && Sucursal.IDSucursal != value) Sucursal = null; } SetProperty(ref _iDSucursalCentroCostos, value, "IDSucursalCentroCostos"); } }
         private FacturaCompra _facturaCompra;
-        [DataMember] public FacturaCompra FacturaCompra { get { return _facturaCompra; } set { if (!ReferenceEquals(_facturaCompra, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _facturaCompra; _facturaCompra = value; if (!ChangeTracker.ManualPropertySet) { FixupFacturaCompra(previousValue); OnNavigationPropertyChanged("FacturaCompra"); } } } }
+        [DataMember] public FacturaCompra FacturaCompra { get { return _facturaCompra; } set { SetReference(ref _facturaCompra, value, FixupFacturaCompra, "FacturaCompra"); } }
         private SKUEmpresa _sKUEmpresa;
-        [DataMember] public SKUEmpresa SKUEmpresa { get { return _sKUEmpresa; } set { if (!ReferenceEquals(_sKUEmpresa, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _sKUEmpresa; _sKUEmpresa = value; if (!ChangeTracker.ManualPropertySet) { FixupSKUEmpresa(previousValue); OnNavigationPropertyChanged("SKUEmpresa"); } } } }
+        [DataMember] public SKUEmpresa SKUEmpresa { get { return _sKUEmpresa; } set { SetReference(ref _sKUEmpresa, value, FixupSKUEmpresa, "SKUEmpresa"); } }
         private Sucursal _sucursal;
-        [DataMember] public Sucursal Sucursal { get { return _sucursal; } set { if (!ReferenceEquals(_sucursal, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _sucursal; _sucursal = value; if (!ChangeTracker.ManualPropertySet) { FixupSucursal(previousValue); OnNavigationPropertyChanged("Sucursal"); } } } }
+        [DataMember] public Sucursal Sucursal { get { return _sucursal; } set { SetReference(ref _sucursal, value, FixupSucursal, "Sucursal"); } }
         private Unidad _unidad;
-        [DataMember] public Unidad Unidad { get { return _unidad; } set { if (!ReferenceEquals(_unidad, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _unidad; _unidad = value; if (!ChangeTracker.ManualPropertySet) { FixupUnidad(previousValue); OnNavigationPropertyChanged("Unidad"); } } } }
+        [DataMember] public Unidad Unidad { get { return _unidad; } set { SetReference(ref _unidad, value, FixupUnidad, "Unidad"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -104,6 +88,7 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { FacturaCompra = null; SKUEmpresa = null; Sucursal = null; Unidad = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupFacturaCompra(FacturaCompra previousValue)
         {
             if (IsDeserializing) return;
@@ -129,6 +114,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (Unidad != null) { if (IDUnidadVenta != Unidad.IDUnidad) IDUnidadVenta = Unidad.IDUnidad; }
+            else if (IDUnidadVenta != null) IDUnidadVenta = null;
             this.RecordReferenceChange("Unidad", previousValue, Unidad);
         }
     }

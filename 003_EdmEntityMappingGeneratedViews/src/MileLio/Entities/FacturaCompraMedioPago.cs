@@ -24,21 +24,21 @@ namespace MileLio.Entities
         private decimal _monto;
         [DataMember] public decimal Monto { get { return _monto; } set { SetProperty(ref _monto, value, "Monto"); } }
         private long? _iDFacturaCompra;
-        [DataMember] public long? IDFacturaCompra { get { return _iDFacturaCompra; } set { if (_iDFacturaCompra != value) { ChangeTracker.RecordOriginalValue("IDFacturaCompra", _iDFacturaCompra); if (!IsDeserializing && FacturaCompra != null && FacturaCompra.IDDocumento != value) FacturaCompra = null; _iDFacturaCompra = value; OnPropertyChanged("IDFacturaCompra"); } } }
+        [DataMember] public long? IDFacturaCompra { get { return _iDFacturaCompra; } set { if (_iDFacturaCompra != value && !IsDeserializing) { if (FacturaCompra != null && FacturaCompra.IDDocumento != value) FacturaCompra = null; } SetProperty(ref _iDFacturaCompra, value, "IDFacturaCompra"); } }
         private long? _iDMoneda;
-        [DataMember] public long? IDMoneda { get { return _iDMoneda; } set { if (_iDMoneda != value) { ChangeTracker.RecordOriginalValue("IDMoneda", _iDMoneda); if (!IsDeserializing && Moneda != null && Moneda.IDMoneda != value) Moneda = null; _iDMoneda = value; OnPropertyChanged("IDMoneda"); } } }
+        [DataMember] public long? IDMoneda { get { return _iDMoneda; } set { if (_iDMoneda != value && !IsDeserializing) { if (Moneda != null && Moneda.IDMoneda != value) Moneda = null; } SetProperty(ref _iDMoneda, value, "IDMoneda"); } }
         private decimal? _valorCotizacion;
         [DataMember] public decimal? ValorCotizacion { get { return _valorCotizacion; } set { SetProperty(ref _valorCotizacion, value, "ValorCotizacion"); } }
         private long? _iDTipoMedioPago;
-        [DataMember] public long? IDTipoMedioPago { get { return _iDTipoMedioPago; } set { if (_iDTipoMedioPago != value) { ChangeTracker.RecordOriginalValue("IDTipoMedioPago", _iDTipoMedioPago); if (!IsDeserializing && TipoMedioPago != null && TipoMedioPago.IDTipoMedioPago != value) TipoMedioPago = null; _iDTipoMedioPago = value; OnPropertyChanged("IDTipoMedioPago"); } } }
-        private long _iDChequeEmitido;
-        [DataMember] public long IDChequeEmitido { get { return _iDChequeEmitido; } set { if (_iDChequeEmitido != value) { ChangeTracker.RecordOriginalValue("IDChequeEmitido", _iDChequeEmitido); if (!IsDeserializing && ChequeEmitido != null && ChequeEmitido.IDChequeEmitido != value) ChequeEmitido = null; _iDChequeEmitido = value; OnPropertyChanged("IDChequeEmitido"); } } }
-        private long _iDChequeRecibido;
-        [DataMember] public long IDChequeRecibido { get { return _iDChequeRecibido; } set { if (_iDChequeRecibido != value) { ChangeTracker.RecordOriginalValue("IDChequeRecibido", _iDChequeRecibido); if (!IsDeserializing && ChequeRecibido != null && ChequeRecibido.IDChequeRecibido != value) ChequeRecibido = null; _iDChequeRecibido = value; OnPropertyChanged("IDChequeRecibido"); } } }
+        [DataMember] public long? IDTipoMedioPago { get { return _iDTipoMedioPago; } set { if (_iDTipoMedioPago != value && !IsDeserializing) { if (TipoMedioPago != null && TipoMedioPago.IDTipoMedioPago != value) TipoMedioPago = null; } SetProperty(ref _iDTipoMedioPago, value, "IDTipoMedioPago"); } }
+        private long? _iDChequeEmitido;
+        [DataMember] public long? IDChequeEmitido { get { return _iDChequeEmitido; } set { if (_iDChequeEmitido != value && !IsDeserializing) { if (ChequeEmitido != null && ChequeEmitido.IDChequeEmitido != value) ChequeEmitido = null; } SetProperty(ref _iDChequeEmitido, value, "IDChequeEmitido"); } }
+        private long? _iDChequeRecibido;
+        [DataMember] public long? IDChequeRecibido { get { return _iDChequeRecibido; } set { if (_iDChequeRecibido != value && !IsDeserializing) { if (ChequeRecibido != null && ChequeRecibido.IDChequeRecibido != value) ChequeRecibido = null; } SetProperty(ref _iDChequeRecibido, value, "IDChequeRecibido"); } }
         private string _chequeIDBanco;
         [DataMember] public string ChequeIDBanco { get { return _chequeIDBanco; } set { SetProperty(ref _chequeIDBanco, value, "ChequeIDBanco"); } }
-        private long _iDTarjetaCredito;
-        [DataMember] public long IDTarjetaCredito { get { return _iDTarjetaCredito; } set { if (_iDTarjetaCredito != value) { ChangeTracker.RecordOriginalValue("IDTarjetaCredito", _iDTarjetaCredito); if (!IsDeserializing && TarjetaCredito != null && TarjetaCredito.IDTarjetaCredito != value) TarjetaCredito = null; _iDTarjetaCredito = value; OnPropertyChanged("IDTarjetaCredito"); } } }
+        private long? _iDTarjetaCredito;
+        [DataMember] public long? IDTarjetaCredito { get { return _iDTarjetaCredito; } set { if (_iDTarjetaCredito != value && !IsDeserializing) { if (TarjetaCredito != null && TarjetaCredito.IDTarjetaCredito != value) TarjetaCredito = null; } SetProperty(ref _iDTarjetaCredito, value, "IDTarjetaCredito"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -50,45 +50,29 @@ namespace MileLio.Entities
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private ChequeEmitido _chequeEmitido;
-        [DataMember] public ChequeEmitido ChequeEmitido { get { return _chequeEmitido; } set { if (!ReferenceEquals(_chequeEmitido, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _chequeEmitido; _chequeEmitido = value; if (!ChangeTracker.ManualPropertySet) { FixupChequeEmitido(previousValue); OnNavigationPropertyChanged("ChequeEmitido"); } } } }
+        [DataMember] public ChequeEmitido ChequeEmitido { get { return _chequeEmitido; } set { SetReference(ref _chequeEmitido, value, FixupChequeEmitido, "ChequeEmitido"); } }
         private ChequeRecibido _chequeRecibido;
-        [DataMember] public ChequeRecibido ChequeRecibido { get { return _chequeRecibido; } set { if (!ReferenceEquals(_chequeRecibido, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _chequeRecibido; _chequeRecibido = value; if (!ChangeTracker.ManualPropertySet) { FixupChequeRecibido(previousValue); OnNavigationPropertyChanged("ChequeRecibido"); } } } }
+        [DataMember] public ChequeRecibido ChequeRecibido { get { return _chequeRecibido; } set { SetReference(ref _chequeRecibido, value, FixupChequeRecibido, "ChequeRecibido"); } }
         private FacturaCompra _facturaCompra;
-        [DataMember] public FacturaCompra FacturaCompra { get { return _facturaCompra; } set { if (!ReferenceEquals(_facturaCompra, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _facturaCompra; _facturaCompra = value; if (!ChangeTracker.ManualPropertySet) { FixupFacturaCompra(previousValue); OnNavigationPropertyChanged("FacturaCompra"); } } } }
+        [DataMember] public FacturaCompra FacturaCompra { get { return _facturaCompra; } set { SetReference(ref _facturaCompra, value, FixupFacturaCompra, "FacturaCompra"); } }
         private Moneda _moneda;
-        [DataMember] public Moneda Moneda { get { return _moneda; } set { if (!ReferenceEquals(_moneda, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _moneda; _moneda = value; if (!ChangeTracker.ManualPropertySet) { FixupMoneda(previousValue); OnNavigationPropertyChanged("Moneda"); } } } }
+        [DataMember] public Moneda Moneda { get { return _moneda; } set { SetReference(ref _moneda, value, FixupMoneda, "Moneda"); } }
         private TarjetaCredito _tarjetaCredito;
-        [DataMember] public TarjetaCredito TarjetaCredito { get { return _tarjetaCredito; } set { if (!ReferenceEquals(_tarjetaCredito, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tarjetaCredito; _tarjetaCredito = value; if (!ChangeTracker.ManualPropertySet) { FixupTarjetaCredito(previousValue); OnNavigationPropertyChanged("TarjetaCredito"); } } } }
+        [DataMember] public TarjetaCredito TarjetaCredito { get { return _tarjetaCredito; } set { SetReference(ref _tarjetaCredito, value, FixupTarjetaCredito, "TarjetaCredito"); } }
         private TipoMedioPago _tipoMedioPago;
-        [DataMember] public TipoMedioPago TipoMedioPago { get { return _tipoMedioPago; } set { if (!ReferenceEquals(_tipoMedioPago, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tipoMedioPago; _tipoMedioPago = value; if (!ChangeTracker.ManualPropertySet) { FixupTipoMedioPago(previousValue); OnNavigationPropertyChanged("TipoMedioPago"); } } } }
+        [DataMember] public TipoMedioPago TipoMedioPago { get { return _tipoMedioPago; } set { SetReference(ref _tipoMedioPago, value, FixupTipoMedioPago, "TipoMedioPago"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -100,16 +84,19 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { ChequeEmitido = null; ChequeRecibido = null; FacturaCompra = null; Moneda = null; TarjetaCredito = null; TipoMedioPago = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupChequeEmitido(ChequeEmitido previousValue)
         {
             if (IsDeserializing) return;
             if (ChequeEmitido != null) { if (IDChequeEmitido != ChequeEmitido.IDChequeEmitido) IDChequeEmitido = ChequeEmitido.IDChequeEmitido; }
+            else if (IDChequeEmitido != null) IDChequeEmitido = null;
             this.RecordReferenceChange("ChequeEmitido", previousValue, ChequeEmitido);
         }
         private void FixupChequeRecibido(ChequeRecibido previousValue)
         {
             if (IsDeserializing) return;
             if (ChequeRecibido != null) { if (IDChequeRecibido != ChequeRecibido.IDChequeRecibido) IDChequeRecibido = ChequeRecibido.IDChequeRecibido; }
+            else if (IDChequeRecibido != null) IDChequeRecibido = null;
             this.RecordReferenceChange("ChequeRecibido", previousValue, ChequeRecibido);
         }
         private void FixupFacturaCompra(FacturaCompra previousValue)
@@ -131,6 +118,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (TarjetaCredito != null) { if (IDTarjetaCredito != TarjetaCredito.IDTarjetaCredito) IDTarjetaCredito = TarjetaCredito.IDTarjetaCredito; }
+            else if (IDTarjetaCredito != null) IDTarjetaCredito = null;
             this.RecordReferenceChange("TarjetaCredito", previousValue, TarjetaCredito);
         }
         private void FixupTipoMedioPago(TipoMedioPago previousValue)

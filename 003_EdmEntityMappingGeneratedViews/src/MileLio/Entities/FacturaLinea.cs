@@ -21,12 +21,12 @@ namespace MileLio.Entities
 
         private long _iDFacturaLinea;
         [DataMember] public long IDFacturaLinea { get { return _iDFacturaLinea; } set { SetKey(ref _iDFacturaLinea, value, "IDFacturaLinea"); } }
-        private long _iDFacura;
-        [DataMember] public long IDFacura { get { return _iDFacura; } set { SetProperty(ref _iDFacura, value, "IDFacura"); } }
+        private long? _iDFacura;
+        [DataMember] public long? IDFacura { get { return _iDFacura; } set { SetProperty(ref _iDFacura, value, "IDFacura"); } }
         private long? _iDFacturaOrigenVenta;
-        [DataMember] public long? IDFacturaOrigenVenta { get { return _iDFacturaOrigenVenta; } set { if (_iDFacturaOrigenVenta != value) { ChangeTracker.RecordOriginalValue("IDFacturaOrigenVenta", _iDFacturaOrigenVenta); if (!IsDeserializing && Factura != null && Factura.IDDocumento != value) Factura = null; _iDFacturaOrigenVenta = value; OnPropertyChanged("IDFacturaOrigenVenta"); } } }
+        [DataMember] public long? IDFacturaOrigenVenta { get { return _iDFacturaOrigenVenta; } set { if (_iDFacturaOrigenVenta != value && !IsDeserializing) { if (Factura != null && Factura.IDDocumento != value) Factura = null; } SetProperty(ref _iDFacturaOrigenVenta, value, "IDFacturaOrigenVenta"); } }
         private long _iDSKUEmpresa;
-        [DataMember] public long IDSKUEmpresa { get { return _iDSKUEmpresa; } set { if (_iDSKUEmpresa != value) { ChangeTracker.RecordOriginalValue("IDSKUEmpresa", _iDSKUEmpresa); if (!IsDeserializing && SKUEmpresa != null && SKUEmpresa.IDSKUEmpresa != value) SKUEmpresa = null; _iDSKUEmpresa = value; OnPropertyChanged("IDSKUEmpresa"); } } }
+        [DataMember] public long IDSKUEmpresa { get { return _iDSKUEmpresa; } set { if (_iDSKUEmpresa != value && !IsDeserializing) { if (SKUEmpresa != null && SKUEmpresa.IDSKUEmpresa != value) SKUEmpresa = null; } SetProperty(ref _iDSKUEmpresa, value, "IDSKUEmpresa"); } }
         private double _cantidad;
         [DataMember] public double Cantidad { get { return _cantidad; } set { SetProperty(ref _cantidad, value, "Cantidad"); } }
         private decimal _descuento;
@@ -41,8 +41,8 @@ namespace MileLio.Entities
         [DataMember] public string TextoLinea { get { return _textoLinea; } set { SetProperty(ref _textoLinea, value, "TextoLinea"); } }
         private decimal _totalLinea;
         [DataMember] public decimal TotalLinea { get { return _totalLinea; } set { SetProperty(ref _totalLinea, value, "TotalLinea"); } }
-        private long _iDUnidadVenta;
-        [DataMember] public long IDUnidadVenta { get { return _iDUnidadVenta; } set { if (_iDUnidadVenta != value) { ChangeTracker.RecordOriginalValue("IDUnidadVenta", _iDUnidadVenta); if (!IsDeserializing && UnidadVenta != null && UnidadVenta.IDUnidad != value) UnidadVenta = null; _iDUnidadVenta = value; OnPropertyChanged("IDUnidadVenta"); } } }
+        private long? _iDUnidadVenta;
+        [DataMember] public long? IDUnidadVenta { get { return _iDUnidadVenta; } set { if (_iDUnidadVenta != value && !IsDeserializing) { if (UnidadVenta != null && UnidadVenta.IDUnidad != value) UnidadVenta = null; } SetProperty(ref _iDUnidadVenta, value, "IDUnidadVenta"); } }
         private bool _precioManual;
         [DataMember] public bool PrecioManual { get { return _precioManual; } set { SetProperty(ref _precioManual, value, "PrecioManual"); } }
         private long _usrCreacion;
@@ -62,7 +62,7 @@ namespace MileLio.Entities
         private decimal _precioUnitarioLista;
         [DataMember] public decimal PrecioUnitarioLista { get { return _precioUnitarioLista; } set { SetProperty(ref _precioUnitarioLista, value, "PrecioUnitarioLista"); } }
         private long? _iDImpuestoIVA;
-        [DataMember] public long? IDImpuestoIVA { get { return _iDImpuestoIVA; } set { if (_iDImpuestoIVA != value) { ChangeTracker.RecordOriginalValue("IDImpuestoIVA", _iDImpuestoIVA); if (!IsDeserializing && ImpuestoIVA != null && ImpuestoIVA.IDImpuesto != value) ImpuestoIVA = null; _iDImpuestoIVA = value; OnPropertyChanged("IDImpuestoIVA"); } } }
+        [DataMember] public long? IDImpuestoIVA { get { return _iDImpuestoIVA; } set { if (_iDImpuestoIVA != value && !IsDeserializing) { if (ImpuestoIVA != null && ImpuestoIVA.IDImpuesto != value) ImpuestoIVA = null; } SetProperty(ref _iDImpuestoIVA, value, "IDImpuestoIVA"); } }
         private double _descuentoPromoReglas;
         [DataMember] public double DescuentoPromoReglas { get { return _descuentoPromoReglas; } set { SetProperty(ref _descuentoPromoReglas, value, "DescuentoPromoReglas"); } }
         private double _factorPuntosGeneradosPromociones;
@@ -76,13 +76,13 @@ namespace MileLio.Entities
         private long? _cantDispCambio;
         [DataMember] public long? CantDispCambio { get { return _cantDispCambio; } set { SetProperty(ref _cantDispCambio, value, "CantDispCambio"); } }
         private Factura _factura;
-        [DataMember] public Factura Factura { get { return _factura; } set { if (!ReferenceEquals(_factura, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _factura; _factura = value; if (!ChangeTracker.ManualPropertySet) { FixupFactura(previousValue); OnNavigationPropertyChanged("Factura"); } } } }
+        [DataMember] public Factura Factura { get { return _factura; } set { SetReference(ref _factura, value, FixupFactura, "Factura"); } }
         private Impuesto _impuestoIVA;
-        [DataMember] public Impuesto ImpuestoIVA { get { return _impuestoIVA; } set { if (!ReferenceEquals(_impuestoIVA, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _impuestoIVA; _impuestoIVA = value; if (!ChangeTracker.ManualPropertySet) { FixupImpuestoIVA(previousValue); OnNavigationPropertyChanged("ImpuestoIVA"); } } } }
+        [DataMember] public Impuesto ImpuestoIVA { get { return _impuestoIVA; } set { SetReference(ref _impuestoIVA, value, FixupImpuestoIVA, "ImpuestoIVA"); } }
         private SKUEmpresa _sKUEmpresa;
-        [DataMember] public SKUEmpresa SKUEmpresa { get { return _sKUEmpresa; } set { if (!ReferenceEquals(_sKUEmpresa, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _sKUEmpresa; _sKUEmpresa = value; if (!ChangeTracker.ManualPropertySet) { FixupSKUEmpresa(previousValue); OnNavigationPropertyChanged("SKUEmpresa"); } } } }
+        [DataMember] public SKUEmpresa SKUEmpresa { get { return _sKUEmpresa; } set { SetReference(ref _sKUEmpresa, value, FixupSKUEmpresa, "SKUEmpresa"); } }
         private Unidad _unidadVenta;
-        [DataMember] public Unidad UnidadVenta { get { return _unidadVenta; } set { if (!ReferenceEquals(_unidadVenta, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _unidadVenta; _unidadVenta = value; if (!ChangeTracker.ManualPropertySet) { FixupUnidadVenta(previousValue); OnNavigationPropertyChanged("UnidadVenta"); } } } }
+        [DataMember] public Unidad UnidadVenta { get { return _unidadVenta; } set { SetReference(ref _unidadVenta, value, FixupUnidadVenta, "UnidadVenta"); } }
         private TrackableCollection<PromocionAplicada> _promocionesAplicadas;
         [DataMember] public TrackableCollection<PromocionAplicada> PromocionesAplicadas
         {
@@ -90,33 +90,17 @@ namespace MileLio.Entities
             set { if (!ReferenceEquals(_promocionesAplicadas, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_promocionesAplicadas != null) _promocionesAplicadas.CollectionChanged -= FixupPromocionesAplicadas; _promocionesAplicadas = value; if (_promocionesAplicadas != null) _promocionesAplicadas.CollectionChanged += FixupPromocionesAplicadas; OnNavigationPropertyChanged("PromocionesAplicadas"); } }
         }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -128,6 +112,7 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { Factura = null; ImpuestoIVA = null; SKUEmpresa = null; UnidadVenta = null; PromocionesAplicadas.Clear(); }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupFactura(Factura previousValue)
         {
             if (IsDeserializing) return;
@@ -152,6 +137,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (UnidadVenta != null) { if (IDUnidadVenta != UnidadVenta.IDUnidad) IDUnidadVenta = UnidadVenta.IDUnidad; }
+            else if (IDUnidadVenta != null) IDUnidadVenta = null;
             this.RecordReferenceChange("UnidadVenta", previousValue, UnidadVenta);
         }
         private void FixupPromocionesAplicadas(object sender, NotifyCollectionChangedEventArgs e)

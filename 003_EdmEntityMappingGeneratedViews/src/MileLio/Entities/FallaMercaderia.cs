@@ -21,8 +21,8 @@ namespace MileLio.Entities
 
         private long _iDFallaSKU;
         [DataMember] public long IDFallaSKU { get { return _iDFallaSKU; } set { SetKey(ref _iDFallaSKU, value, "IDFallaSKU"); } }
-        private long _iDTipoFalla;
-        [DataMember] public long IDTipoFalla { get { return _iDTipoFalla; } set { if (_iDTipoFalla != value) { ChangeTracker.RecordOriginalValue("IDTipoFalla", _iDTipoFalla); if (!IsDeserializing && TipoFalla != null && TipoFalla.IDTipoFalla != value) TipoFalla = null; _iDTipoFalla = value; OnPropertyChanged("IDTipoFalla"); } } }
+        private long? _iDTipoFalla;
+        [DataMember] public long? IDTipoFalla { get { return _iDTipoFalla; } set { if (_iDTipoFalla != value && !IsDeserializing) { if (TipoFalla != null && TipoFalla.IDTipoFalla != value) TipoFalla = null; } SetProperty(ref _iDTipoFalla, value, "IDTipoFalla"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -36,35 +36,19 @@ namespace MileLio.Entities
         private bool _borrado;
         [DataMember] public bool Borrado { get { return _borrado; } set { SetProperty(ref _borrado, value, "Borrado"); } }
         private TipoFalla _tipoFalla;
-        [DataMember] public TipoFalla TipoFalla { get { return _tipoFalla; } set { if (!ReferenceEquals(_tipoFalla, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tipoFalla; _tipoFalla = value; if (!ChangeTracker.ManualPropertySet) { FixupTipoFalla(previousValue); OnNavigationPropertyChanged("TipoFalla"); } } } }
+        [DataMember] public TipoFalla TipoFalla { get { return _tipoFalla; } set { SetReference(ref _tipoFalla, value, FixupTipoFalla, "TipoFalla"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -76,10 +60,12 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { TipoFalla = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupTipoFalla(TipoFalla previousValue)
         {
             if (IsDeserializing) return;
             if (TipoFalla != null) { if (IDTipoFalla != TipoFalla.IDTipoFalla) IDTipoFalla = TipoFalla.IDTipoFalla; }
+            else if (IDTipoFalla != null) IDTipoFalla = null;
             this.RecordReferenceChange("TipoFalla", previousValue, TipoFalla);
         }
     }

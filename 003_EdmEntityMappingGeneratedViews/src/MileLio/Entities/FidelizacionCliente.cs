@@ -26,9 +26,9 @@ namespace MileLio.Entities
         private decimal _puntos;
         [DataMember] public decimal Puntos { get { return _puntos; } set { SetProperty(ref _puntos, value, "Puntos"); } }
         private long _iDClienteRetail;
-        [DataMember] public long IDClienteRetail { get { return _iDClienteRetail; } set { if (_iDClienteRetail != value) { ChangeTracker.RecordOriginalValue("IDClienteRetail", _iDClienteRetail); if (!IsDeserializing && ClienteRetail != null && ClienteRetail.IDCliente != value) ClienteRetail = null; _iDClienteRetail = value; OnPropertyChanged("IDClienteRetail"); } } }
+        [DataMember] public long IDClienteRetail { get { return _iDClienteRetail; } set { if (_iDClienteRetail != value && !IsDeserializing) { if (ClienteRetail != null && ClienteRetail.IDCliente != value) ClienteRetail = null; } SetProperty(ref _iDClienteRetail, value, "IDClienteRetail"); } }
         private long _iDTarjetaFidelizacion;
-        [DataMember] public long IDTarjetaFidelizacion { get { return _iDTarjetaFidelizacion; } set { if (_iDTarjetaFidelizacion != value) { ChangeTracker.RecordOriginalValue("IDTarjetaFidelizacion", _iDTarjetaFidelizacion); if (!IsDeserializing && TarjetaFidelizacion != null && TarjetaFidelizacion.IDTarjetaFidelizacion != value) TarjetaFidelizacion = null; _iDTarjetaFidelizacion = value; OnPropertyChanged("IDTarjetaFidelizacion"); } } }
+        [DataMember] public long IDTarjetaFidelizacion { get { return _iDTarjetaFidelizacion; } set { if (_iDTarjetaFidelizacion != value && !IsDeserializing) { if (TarjetaFidelizacion != null && TarjetaFidelizacion.IDTarjetaFidelizacion != value) TarjetaFidelizacion = null; } SetProperty(ref _iDTarjetaFidelizacion, value, "IDTarjetaFidelizacion"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -44,37 +44,21 @@ namespace MileLio.Entities
         private DateTime? _vencimiento;
         [DataMember] public DateTime? Vencimiento { get { return _vencimiento; } set { SetProperty(ref _vencimiento, value, "Vencimiento"); } }
         private ClienteRetail _clienteRetail;
-        [DataMember] public ClienteRetail ClienteRetail { get { return _clienteRetail; } set { if (!ReferenceEquals(_clienteRetail, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _clienteRetail; _clienteRetail = value; if (!ChangeTracker.ManualPropertySet) { FixupClienteRetail(previousValue); OnNavigationPropertyChanged("ClienteRetail"); } } } }
+        [DataMember] public ClienteRetail ClienteRetail { get { return _clienteRetail; } set { SetReference(ref _clienteRetail, value, FixupClienteRetail, "ClienteRetail"); } }
         private TarjetaFidelizacion _tarjetaFidelizacion;
-        [DataMember] public TarjetaFidelizacion TarjetaFidelizacion { get { return _tarjetaFidelizacion; } set { if (!ReferenceEquals(_tarjetaFidelizacion, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tarjetaFidelizacion; _tarjetaFidelizacion = value; if (!ChangeTracker.ManualPropertySet) { FixupTarjetaFidelizacion(previousValue); OnNavigationPropertyChanged("TarjetaFidelizacion"); } } } }
+        [DataMember] public TarjetaFidelizacion TarjetaFidelizacion { get { return _tarjetaFidelizacion; } set { SetReference(ref _tarjetaFidelizacion, value, FixupTarjetaFidelizacion, "TarjetaFidelizacion"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -86,6 +70,7 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { ClienteRetail = null; TarjetaFidelizacion = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupClienteRetail(ClienteRetail previousValue)
         {
             if (IsDeserializing) return;

@@ -23,8 +23,8 @@ namespace MileLio.Entities
         [DataMember] public long IDFuncion { get { return _iDFuncion; } set { SetKey(ref _iDFuncion, value, "IDFuncion"); } }
         private string _nombre;
         [DataMember] public string Nombre { get { return _nombre; } set { SetProperty(ref _nombre, value, "Nombre"); } }
-        private long _iDFuncionAgrupador;
-        [DataMember] public long IDFuncionAgrupador { get { return _iDFuncionAgrupador; } set { if (_iDFuncionAgrupador != value) { ChangeTracker.RecordOriginalValue("IDFuncionAgrupador", _iDFuncionAgrupador); if (!IsDeserializing && FuncionAgrupador != null && FuncionAgrupador.IDFuncionAgrupador != value) FuncionAgrupador = null; _iDFuncionAgrupador = value; OnPropertyChanged("IDFuncionAgrupador"); } } }
+        private long? _iDFuncionAgrupador;
+        [DataMember] public long? IDFuncionAgrupador { get { return _iDFuncionAgrupador; } set { if (_iDFuncionAgrupador != value && !IsDeserializing) { if (FuncionAgrupador != null && FuncionAgrupador.IDFuncionAgrupador != value) FuncionAgrupador = null; } SetProperty(ref _iDFuncionAgrupador, value, "IDFuncionAgrupador"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -36,35 +36,19 @@ namespace MileLio.Entities
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private FuncionAgrupador _funcionAgrupador;
-        [DataMember] public FuncionAgrupador FuncionAgrupador { get { return _funcionAgrupador; } set { if (!ReferenceEquals(_funcionAgrupador, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _funcionAgrupador; _funcionAgrupador = value; if (!ChangeTracker.ManualPropertySet) { FixupFuncionAgrupador(previousValue); OnNavigationPropertyChanged("FuncionAgrupador"); } } } }
+        [DataMember] public FuncionAgrupador FuncionAgrupador { get { return _funcionAgrupador; } set { SetReference(ref _funcionAgrupador, value, FixupFuncionAgrupador, "FuncionAgrupador"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -76,10 +60,12 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { FuncionAgrupador = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupFuncionAgrupador(FuncionAgrupador previousValue)
         {
             if (IsDeserializing) return;
             if (FuncionAgrupador != null) { if (IDFuncionAgrupador != FuncionAgrupador.IDFuncionAgrupador) IDFuncionAgrupador = FuncionAgrupador.IDFuncionAgrupador; }
+            else if (IDFuncionAgrupador != null) IDFuncionAgrupador = null;
             this.RecordReferenceChange("FuncionAgrupador", previousValue, FuncionAgrupador);
         }
     }

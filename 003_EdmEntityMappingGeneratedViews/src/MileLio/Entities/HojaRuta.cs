@@ -14,15 +14,16 @@ namespace MileLio.Entities
     public partial class HojaRuta : Documento
     {
 
-        private long _iDTransporte;
-        [DataMember] public long IDTransporte { get { return _iDTransporte; } set { if (_iDTransporte != value) { ChangeTracker.RecordOriginalValue("IDTransporte", _iDTransporte); if (!IsDeserializing && Transporte != null && Transporte.IDTransporte != value) Transporte = null; _iDTransporte = value; OnPropertyChanged("IDTransporte"); } } }
+        private long? _iDTransporte;
+        [DataMember] public long? IDTransporte { get { return _iDTransporte; } set { if (_iDTransporte != value && !IsDeserializing) { if (Transporte != null && Transporte.IDTransporte != value) Transporte = null; } SetProperty(ref _iDTransporte, value, "IDTransporte"); } }
         private Transporte _transporte;
-        [DataMember] public Transporte Transporte { get { return _transporte; } set { if (!ReferenceEquals(_transporte, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _transporte; _transporte = value; if (!ChangeTracker.ManualPropertySet) { FixupTransporte(previousValue); OnNavigationPropertyChanged("Transporte"); } } } }
+        [DataMember] public Transporte Transporte { get { return _transporte; } set { SetReference(ref _transporte, value, FixupTransporte, "Transporte"); } }
         protected override void ClearNavigationProperties() { base.ClearNavigationProperties(); Transporte = null; }
         private void FixupTransporte(Transporte previousValue)
         {
             if (IsDeserializing) return;
             if (Transporte != null) { if (IDTransporte != Transporte.IDTransporte) IDTransporte = Transporte.IDTransporte; }
+            else if (IDTransporte != null) IDTransporte = null;
             this.RecordReferenceChange("Transporte", previousValue, Transporte);
         }
     }

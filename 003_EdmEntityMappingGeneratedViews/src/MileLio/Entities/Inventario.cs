@@ -21,14 +21,14 @@ namespace MileLio.Entities
 
         private long _iDInventario;
         [DataMember] public long IDInventario { get { return _iDInventario; } set { SetKey(ref _iDInventario, value, "IDInventario"); } }
-        private long _iDUsuarioResponsable;
-        [DataMember] public long IDUsuarioResponsable { get { return _iDUsuarioResponsable; } set { if (_iDUsuarioResponsable != value) { ChangeTracker.RecordOriginalValue("IDUsuarioResponsable", _iDUsuarioResponsable); if (!IsDeserializing && UsuarioResponsable != null && UsuarioResponsable.IDUsuario != value) UsuarioResponsable = null; _iDUsuarioResponsable = value; OnPropertyChanged("IDUsuarioResponsable"); } } }
+        private long? _iDUsuarioResponsable;
+        [DataMember] public long? IDUsuarioResponsable { get { return _iDUsuarioResponsable; } set { if (_iDUsuarioResponsable != value && !IsDeserializing) { if (UsuarioResponsable != null && UsuarioResponsable.IDUsuario != value) UsuarioResponsable = null; } SetProperty(ref _iDUsuarioResponsable, value, "IDUsuarioResponsable"); } }
         private long? _iDUnidadGestion;
-        [DataMember] public long? IDUnidadGestion { get { return _iDUnidadGestion; } set { if (_iDUnidadGestion != value) { ChangeTracker.RecordOriginalValue("IDUnidadGestion", _iDUnidadGestion); if (!IsDeserializing && UnidadGestion != null && UnidadGestion.IDUnidadGestion != value) UnidadGestion = null; _iDUnidadGestion = value; OnPropertyChanged("IDUnidadGestion"); } } }
-        private long _iDDeposito;
-        [DataMember] public long IDDeposito { get { return _iDDeposito; } set { if (_iDDeposito != value) { ChangeTracker.RecordOriginalValue("IDDeposito", _iDDeposito); if (!IsDeserializing && Deposito != null && Deposito.IDDeposito != value) Deposito = null; _iDDeposito = value; OnPropertyChanged("IDDeposito"); } } }
-        private long _iDDepositoUbicacion;
-        [DataMember] public long IDDepositoUbicacion { get { return _iDDepositoUbicacion; } set { if (_iDDepositoUbicacion != value) { ChangeTracker.RecordOriginalValue("IDDepositoUbicacion", _iDDepositoUbicacion); if (!IsDeserializing && DepositoUbicacion != null && DepositoUbicacion.IDDepositoUbicacion != value) DepositoUbicacion = null; _iDDepositoUbicacion = value; OnPropertyChanged("IDDepositoUbicacion"); } } }
+        [DataMember] public long? IDUnidadGestion { get { return _iDUnidadGestion; } set { if (_iDUnidadGestion != value && !IsDeserializing) { if (UnidadGestion != null && UnidadGestion.IDUnidadGestion != value) UnidadGestion = null; } SetProperty(ref _iDUnidadGestion, value, "IDUnidadGestion"); } }
+        private long? _iDDeposito;
+        [DataMember] public long? IDDeposito { get { return _iDDeposito; } set { if (_iDDeposito != value && !IsDeserializing) { if (Deposito != null && Deposito.IDDeposito != value) Deposito = null; } SetProperty(ref _iDDeposito, value, "IDDeposito"); } }
+        private long? _iDDepositoUbicacion;
+        [DataMember] public long? IDDepositoUbicacion { get { return _iDDepositoUbicacion; } set { if (_iDDepositoUbicacion != value && !IsDeserializing) { if (DepositoUbicacion != null && DepositoUbicacion.IDDepositoUbicacion != value) DepositoUbicacion = null; } SetProperty(ref _iDDepositoUbicacion, value, "IDDepositoUbicacion"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -40,41 +40,25 @@ namespace MileLio.Entities
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private Deposito _deposito;
-        [DataMember] public Deposito Deposito { get { return _deposito; } set { if (!ReferenceEquals(_deposito, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _deposito; _deposito = value; if (!ChangeTracker.ManualPropertySet) { FixupDeposito(previousValue); OnNavigationPropertyChanged("Deposito"); } } } }
+        [DataMember] public Deposito Deposito { get { return _deposito; } set { SetReference(ref _deposito, value, FixupDeposito, "Deposito"); } }
         private DepositoUbicacion _depositoUbicacion;
-        [DataMember] public DepositoUbicacion DepositoUbicacion { get { return _depositoUbicacion; } set { if (!ReferenceEquals(_depositoUbicacion, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _depositoUbicacion; _depositoUbicacion = value; if (!ChangeTracker.ManualPropertySet) { FixupDepositoUbicacion(previousValue); OnNavigationPropertyChanged("DepositoUbicacion"); } } } }
+        [DataMember] public DepositoUbicacion DepositoUbicacion { get { return _depositoUbicacion; } set { SetReference(ref _depositoUbicacion, value, FixupDepositoUbicacion, "DepositoUbicacion"); } }
         private UnidadGestion _unidadGestion;
-        [DataMember] public UnidadGestion UnidadGestion { get { return _unidadGestion; } set { if (!ReferenceEquals(_unidadGestion, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _unidadGestion; _unidadGestion = value; if (!ChangeTracker.ManualPropertySet) { FixupUnidadGestion(previousValue); OnNavigationPropertyChanged("UnidadGestion"); } } } }
+        [DataMember] public UnidadGestion UnidadGestion { get { return _unidadGestion; } set { SetReference(ref _unidadGestion, value, FixupUnidadGestion, "UnidadGestion"); } }
         private Usuario _usuarioResponsable;
-        [DataMember] public Usuario UsuarioResponsable { get { return _usuarioResponsable; } set { if (!ReferenceEquals(_usuarioResponsable, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _usuarioResponsable; _usuarioResponsable = value; if (!ChangeTracker.ManualPropertySet) { FixupUsuarioResponsable(previousValue); OnNavigationPropertyChanged("UsuarioResponsable"); } } } }
+        [DataMember] public Usuario UsuarioResponsable { get { return _usuarioResponsable; } set { SetReference(ref _usuarioResponsable, value, FixupUsuarioResponsable, "UsuarioResponsable"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -86,16 +70,19 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { Deposito = null; DepositoUbicacion = null; UnidadGestion = null; UsuarioResponsable = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupDeposito(Deposito previousValue)
         {
             if (IsDeserializing) return;
             if (Deposito != null) { if (IDDeposito != Deposito.IDDeposito) IDDeposito = Deposito.IDDeposito; }
+            else if (IDDeposito != null) IDDeposito = null;
             this.RecordReferenceChange("Deposito", previousValue, Deposito);
         }
         private void FixupDepositoUbicacion(DepositoUbicacion previousValue)
         {
             if (IsDeserializing) return;
             if (DepositoUbicacion != null) { if (IDDepositoUbicacion != DepositoUbicacion.IDDepositoUbicacion) IDDepositoUbicacion = DepositoUbicacion.IDDepositoUbicacion; }
+            else if (IDDepositoUbicacion != null) IDDepositoUbicacion = null;
             this.RecordReferenceChange("DepositoUbicacion", previousValue, DepositoUbicacion);
         }
         private void FixupUnidadGestion(UnidadGestion previousValue)
@@ -109,6 +96,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (UsuarioResponsable != null) { if (IDUsuarioResponsable != UsuarioResponsable.IDUsuario) IDUsuarioResponsable = UsuarioResponsable.IDUsuario; }
+            else if (IDUsuarioResponsable != null) IDUsuarioResponsable = null;
             this.RecordReferenceChange("UsuarioResponsable", previousValue, UsuarioResponsable);
         }
     }

@@ -21,10 +21,10 @@ namespace MileLio.Entities
 
         private long _iDInventarioSKU;
         [DataMember] public long IDInventarioSKU { get { return _iDInventarioSKU; } set { SetKey(ref _iDInventarioSKU, value, "IDInventarioSKU"); } }
-        private long _iDInventario;
-        [DataMember] public long IDInventario { get { return _iDInventario; } set { if (_iDInventario != value) { ChangeTracker.RecordOriginalValue("IDInventario", _iDInventario); if (!IsDeserializing && Inventario != null && Inventario.IDInventario != value) Inventario = null; _iDInventario = value; OnPropertyChanged("IDInventario"); } } }
-        private long _iDSKUempresa;
-        [DataMember] public long IDSKUempresa { get { return _iDSKUempresa; } set { if (_iDSKUempresa != value) { ChangeTracker.RecordOriginalValue("IDSKUempresa", _iDSKUempresa); if (!IsDeserializing && SKUEmpresa != null && SKUEmpresa.IDSKUEmpresa != value) SKUEmpresa = null; _iDSKUempresa = value; OnPropertyChanged("IDSKUempresa"); } } }
+        private long? _iDInventario;
+        [DataMember] public long? IDInventario { get { return _iDInventario; } set { if (_iDInventario != value && !IsDeserializing) { if (Inventario != null && Inventario.IDInventario != value) Inventario = null; } SetProperty(ref _iDInventario, value, "IDInventario"); } }
+        private long? _iDSKUempresa;
+        [DataMember] public long? IDSKUempresa { get { return _iDSKUempresa; } set { if (_iDSKUempresa != value && !IsDeserializing) { if (SKUEmpresa != null && SKUEmpresa.IDSKUEmpresa != value) SKUEmpresa = null; } SetProperty(ref _iDSKUempresa, value, "IDSKUempresa"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -36,37 +36,21 @@ namespace MileLio.Entities
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private Inventario _inventario;
-        [DataMember] public Inventario Inventario { get { return _inventario; } set { if (!ReferenceEquals(_inventario, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _inventario; _inventario = value; if (!ChangeTracker.ManualPropertySet) { FixupInventario(previousValue); OnNavigationPropertyChanged("Inventario"); } } } }
+        [DataMember] public Inventario Inventario { get { return _inventario; } set { SetReference(ref _inventario, value, FixupInventario, "Inventario"); } }
         private SKUEmpresa _sKUEmpresa;
-        [DataMember] public SKUEmpresa SKUEmpresa { get { return _sKUEmpresa; } set { if (!ReferenceEquals(_sKUEmpresa, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _sKUEmpresa; _sKUEmpresa = value; if (!ChangeTracker.ManualPropertySet) { FixupSKUEmpresa(previousValue); OnNavigationPropertyChanged("SKUEmpresa"); } } } }
+        [DataMember] public SKUEmpresa SKUEmpresa { get { return _sKUEmpresa; } set { SetReference(ref _sKUEmpresa, value, FixupSKUEmpresa, "SKUEmpresa"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -78,16 +62,19 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { Inventario = null; SKUEmpresa = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupInventario(Inventario previousValue)
         {
             if (IsDeserializing) return;
             if (Inventario != null) { if (IDInventario != Inventario.IDInventario) IDInventario = Inventario.IDInventario; }
+            else if (IDInventario != null) IDInventario = null;
             this.RecordReferenceChange("Inventario", previousValue, Inventario);
         }
         private void FixupSKUEmpresa(SKUEmpresa previousValue)
         {
             if (IsDeserializing) return;
             if (SKUEmpresa != null) { if (IDSKUempresa != SKUEmpresa.IDSKUEmpresa) IDSKUempresa = SKUEmpresa.IDSKUEmpresa; }
+            else if (IDSKUempresa != null) IDSKUempresa = null;
             this.RecordReferenceChange("SKUEmpresa", previousValue, SKUEmpresa);
         }
     }

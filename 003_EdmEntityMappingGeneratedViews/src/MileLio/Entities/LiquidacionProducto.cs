@@ -21,10 +21,10 @@ namespace MileLio.Entities
 
         private long _iDLiquidacionProducto;
         [DataMember] public long IDLiquidacionProducto { get { return _iDLiquidacionProducto; } set { SetKey(ref _iDLiquidacionProducto, value, "IDLiquidacionProducto"); } }
-        private long _iDProducto;
-        [DataMember] public long IDProducto { get { return _iDProducto; } set { if (_iDProducto != value) { ChangeTracker.RecordOriginalValue("IDProducto", _iDProducto); if (!IsDeserializing && Producto != null && Producto.IDProducto != value) Producto = null; _iDProducto = value; OnPropertyChanged("IDProducto"); } } }
-        private long _iDLiquidacion;
-        [DataMember] public long IDLiquidacion { get { return _iDLiquidacion; } set { if (_iDLiquidacion != value) { ChangeTracker.RecordOriginalValue("IDLiquidacion", _iDLiquidacion); if (!IsDeserializing && Liquidacion != null && Liquidacion.IDLiquidacion != value) Liquidacion = null; _iDLiquidacion = value; OnPropertyChanged("IDLiquidacion"); } } }
+        private long? _iDProducto;
+        [DataMember] public long? IDProducto { get { return _iDProducto; } set { if (_iDProducto != value && !IsDeserializing) { if (Producto != null && Producto.IDProducto != value) Producto = null; } SetProperty(ref _iDProducto, value, "IDProducto"); } }
+        private long? _iDLiquidacion;
+        [DataMember] public long? IDLiquidacion { get { return _iDLiquidacion; } set { if (_iDLiquidacion != value && !IsDeserializing) { if (Liquidacion != null && Liquidacion.IDLiquidacion != value) Liquidacion = null; } SetProperty(ref _iDLiquidacion, value, "IDLiquidacion"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -36,37 +36,21 @@ namespace MileLio.Entities
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private Liquidacion _liquidacion;
-        [DataMember] public Liquidacion Liquidacion { get { return _liquidacion; } set { if (!ReferenceEquals(_liquidacion, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _liquidacion; _liquidacion = value; if (!ChangeTracker.ManualPropertySet) { FixupLiquidacion(previousValue); OnNavigationPropertyChanged("Liquidacion"); } } } }
+        [DataMember] public Liquidacion Liquidacion { get { return _liquidacion; } set { SetReference(ref _liquidacion, value, FixupLiquidacion, "Liquidacion"); } }
         private Producto _producto;
-        [DataMember] public Producto Producto { get { return _producto; } set { if (!ReferenceEquals(_producto, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _producto; _producto = value; if (!ChangeTracker.ManualPropertySet) { FixupProducto(previousValue); OnNavigationPropertyChanged("Producto"); } } } }
+        [DataMember] public Producto Producto { get { return _producto; } set { SetReference(ref _producto, value, FixupProducto, "Producto"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -78,16 +62,19 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { Liquidacion = null; Producto = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupLiquidacion(Liquidacion previousValue)
         {
             if (IsDeserializing) return;
             if (Liquidacion != null) { if (IDLiquidacion != Liquidacion.IDLiquidacion) IDLiquidacion = Liquidacion.IDLiquidacion; }
+            else if (IDLiquidacion != null) IDLiquidacion = null;
             this.RecordReferenceChange("Liquidacion", previousValue, Liquidacion);
         }
         private void FixupProducto(Producto previousValue)
         {
             if (IsDeserializing) return;
             if (Producto != null) { if (IDProducto != Producto.IDProducto) IDProducto = Producto.IDProducto; }
+            else if (IDProducto != null) IDProducto = null;
             this.RecordReferenceChange("Producto", previousValue, Producto);
         }
     }

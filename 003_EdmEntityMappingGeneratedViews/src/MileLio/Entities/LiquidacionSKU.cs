@@ -21,10 +21,10 @@ namespace MileLio.Entities
 
         private long _iDLiquidacionSKU;
         [DataMember] public long IDLiquidacionSKU { get { return _iDLiquidacionSKU; } set { SetKey(ref _iDLiquidacionSKU, value, "IDLiquidacionSKU"); } }
-        private long _iDLiquidacionProducto;
-        [DataMember] public long IDLiquidacionProducto { get { return _iDLiquidacionProducto; } set { if (_iDLiquidacionProducto != value) { ChangeTracker.RecordOriginalValue("IDLiquidacionProducto", _iDLiquidacionProducto); if (!IsDeserializing && LiquidacionProducto != null && LiquidacionProducto.IDLiquidacionProducto != value) LiquidacionProducto = null; _iDLiquidacionProducto = value; OnPropertyChanged("IDLiquidacionProducto"); } } }
+        private long? _iDLiquidacionProducto;
+        [DataMember] public long? IDLiquidacionProducto { get { return _iDLiquidacionProducto; } set { if (_iDLiquidacionProducto != value && !IsDeserializing) { if (LiquidacionProducto != null && LiquidacionProducto.IDLiquidacionProducto != value) LiquidacionProducto = null; } SetProperty(ref _iDLiquidacionProducto, value, "IDLiquidacionProducto"); } }
         private long? _iDSKUEmpresa;
-        [DataMember] public long? IDSKUEmpresa { get { return _iDSKUEmpresa; } set { if (_iDSKUEmpresa != value) { ChangeTracker.RecordOriginalValue("IDSKUEmpresa", _iDSKUEmpresa); if (!IsDeserializing && SKUEmpresa != null && SKUEmpresa.IDSKUEmpresa != value) SKUEmpresa = null; _iDSKUEmpresa = value; OnPropertyChanged("IDSKUEmpresa"); } } }
+        [DataMember] public long? IDSKUEmpresa { get { return _iDSKUEmpresa; } set { if (_iDSKUEmpresa != value && !IsDeserializing) { if (SKUEmpresa != null && SKUEmpresa.IDSKUEmpresa != value) SKUEmpresa = null; } SetProperty(ref _iDSKUEmpresa, value, "IDSKUEmpresa"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -36,37 +36,21 @@ namespace MileLio.Entities
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private LiquidacionProducto _liquidacionProducto;
-        [DataMember] public LiquidacionProducto LiquidacionProducto { get { return _liquidacionProducto; } set { if (!ReferenceEquals(_liquidacionProducto, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _liquidacionProducto; _liquidacionProducto = value; if (!ChangeTracker.ManualPropertySet) { FixupLiquidacionProducto(previousValue); OnNavigationPropertyChanged("LiquidacionProducto"); } } } }
+        [DataMember] public LiquidacionProducto LiquidacionProducto { get { return _liquidacionProducto; } set { SetReference(ref _liquidacionProducto, value, FixupLiquidacionProducto, "LiquidacionProducto"); } }
         private SKUEmpresa _sKUEmpresa;
-        [DataMember] public SKUEmpresa SKUEmpresa { get { return _sKUEmpresa; } set { if (!ReferenceEquals(_sKUEmpresa, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _sKUEmpresa; _sKUEmpresa = value; if (!ChangeTracker.ManualPropertySet) { FixupSKUEmpresa(previousValue); OnNavigationPropertyChanged("SKUEmpresa"); } } } }
+        [DataMember] public SKUEmpresa SKUEmpresa { get { return _sKUEmpresa; } set { SetReference(ref _sKUEmpresa, value, FixupSKUEmpresa, "SKUEmpresa"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -78,10 +62,12 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { LiquidacionProducto = null; SKUEmpresa = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupLiquidacionProducto(LiquidacionProducto previousValue)
         {
             if (IsDeserializing) return;
             if (LiquidacionProducto != null) { if (IDLiquidacionProducto != LiquidacionProducto.IDLiquidacionProducto) IDLiquidacionProducto = LiquidacionProducto.IDLiquidacionProducto; }
+            else if (IDLiquidacionProducto != null) IDLiquidacionProducto = null;
             this.RecordReferenceChange("LiquidacionProducto", previousValue, LiquidacionProducto);
         }
         private void FixupSKUEmpresa(SKUEmpresa previousValue)

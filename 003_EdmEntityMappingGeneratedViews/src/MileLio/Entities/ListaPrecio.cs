@@ -23,14 +23,14 @@ namespace MileLio.Entities
         [DataMember] public long IDListaPrecio { get { return _iDListaPrecio; } set { SetKey(ref _iDListaPrecio, value, "IDListaPrecio"); } }
         private string _nombre;
         [DataMember] public string Nombre { get { return _nombre; } set { SetProperty(ref _nombre, value, "Nombre"); } }
-        private long _iDEmpresa;
-        [DataMember] public long IDEmpresa { get { return _iDEmpresa; } set { if (_iDEmpresa != value) { ChangeTracker.RecordOriginalValue("IDEmpresa", _iDEmpresa); if (!IsDeserializing && Empresa != null && Empresa.IDEmpresa != value) Empresa = null; _iDEmpresa = value; OnPropertyChanged("IDEmpresa"); } } }
-        private long _iDListaBase;
-        [DataMember] public long IDListaBase { get { return _iDListaBase; } set { if (_iDListaBase != value) { ChangeTracker.RecordOriginalValue("IDListaBase", _iDListaBase); if (!IsDeserializing && ListaBase != null && ListaBase.IDListaPrecio != value) ListaBase = null; _iDListaBase = value; OnPropertyChanged("IDListaBase"); } } }
+        private long? _iDEmpresa;
+        [DataMember] public long? IDEmpresa { get { return _iDEmpresa; } set { if (_iDEmpresa != value && !IsDeserializing) { if (Empresa != null && Empresa.IDEmpresa != value) Empresa = null; } SetProperty(ref _iDEmpresa, value, "IDEmpresa"); } }
+        private long? _iDListaBase;
+        [DataMember] public long? IDListaBase { get { return _iDListaBase; } set { if (_iDListaBase != value && !IsDeserializing) { if (ListaBase != null && ListaBase.IDListaPrecio != value) ListaBase = null; } SetProperty(ref _iDListaBase, value, "IDListaBase"); } }
         private long? _iDMoneda;
-        [DataMember] public long? IDMoneda { get { return _iDMoneda; } set { if (_iDMoneda != value) { ChangeTracker.RecordOriginalValue("IDMoneda", _iDMoneda); if (!IsDeserializing && Moneda != null && Moneda.IDMoneda != value) Moneda = null; _iDMoneda = value; OnPropertyChanged("IDMoneda"); } } }
-        private long _iDTemporada;
-        [DataMember] public long IDTemporada { get { return _iDTemporada; } set { if (_iDTemporada != value) { ChangeTracker.RecordOriginalValue("IDTemporada", _iDTemporada); if (!IsDeserializing && Temporada != null && Temporada.IDTemporada != value) Temporada = null; _iDTemporada = value; OnPropertyChanged("IDTemporada"); } } }
+        [DataMember] public long? IDMoneda { get { return _iDMoneda; } set { if (_iDMoneda != value && !IsDeserializing) { if (Moneda != null && Moneda.IDMoneda != value) Moneda = null; } SetProperty(ref _iDMoneda, value, "IDMoneda"); } }
+        private long? _iDTemporada;
+        [DataMember] public long? IDTemporada { get { return _iDTemporada; } set { if (_iDTemporada != value && !IsDeserializing) { if (Temporada != null && Temporada.IDTemporada != value) Temporada = null; } SetProperty(ref _iDTemporada, value, "IDTemporada"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -46,41 +46,25 @@ namespace MileLio.Entities
         private bool _activa;
         [DataMember] public bool Activa { get { return _activa; } set { SetProperty(ref _activa, value, "Activa"); } }
         private Empresa _empresa;
-        [DataMember] public Empresa Empresa { get { return _empresa; } set { if (!ReferenceEquals(_empresa, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _empresa; _empresa = value; if (!ChangeTracker.ManualPropertySet) { FixupEmpresa(previousValue); OnNavigationPropertyChanged("Empresa"); } } } }
+        [DataMember] public Empresa Empresa { get { return _empresa; } set { SetReference(ref _empresa, value, FixupEmpresa, "Empresa"); } }
         private ListaPrecio _listaBase;
-        [DataMember] public ListaPrecio ListaBase { get { return _listaBase; } set { if (!ReferenceEquals(_listaBase, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _listaBase; _listaBase = value; if (!ChangeTracker.ManualPropertySet) { FixupListaBase(previousValue); OnNavigationPropertyChanged("ListaBase"); } } } }
+        [DataMember] public ListaPrecio ListaBase { get { return _listaBase; } set { SetReference(ref _listaBase, value, FixupListaBase, "ListaBase"); } }
         private Moneda _moneda;
-        [DataMember] public Moneda Moneda { get { return _moneda; } set { if (!ReferenceEquals(_moneda, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _moneda; _moneda = value; if (!ChangeTracker.ManualPropertySet) { FixupMoneda(previousValue); OnNavigationPropertyChanged("Moneda"); } } } }
+        [DataMember] public Moneda Moneda { get { return _moneda; } set { SetReference(ref _moneda, value, FixupMoneda, "Moneda"); } }
         private Temporada _temporada;
-        [DataMember] public Temporada Temporada { get { return _temporada; } set { if (!ReferenceEquals(_temporada, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _temporada; _temporada = value; if (!ChangeTracker.ManualPropertySet) { FixupTemporada(previousValue); OnNavigationPropertyChanged("Temporada"); } } } }
+        [DataMember] public Temporada Temporada { get { return _temporada; } set { SetReference(ref _temporada, value, FixupTemporada, "Temporada"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -92,16 +76,19 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { Empresa = null; ListaBase = null; Moneda = null; Temporada = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupEmpresa(Empresa previousValue)
         {
             if (IsDeserializing) return;
             if (Empresa != null) { if (IDEmpresa != Empresa.IDEmpresa) IDEmpresa = Empresa.IDEmpresa; }
+            else if (IDEmpresa != null) IDEmpresa = null;
             this.RecordReferenceChange("Empresa", previousValue, Empresa);
         }
         private void FixupListaBase(ListaPrecio previousValue)
         {
             if (IsDeserializing) return;
             if (ListaBase != null) { if (IDListaBase != ListaBase.IDListaPrecio) IDListaBase = ListaBase.IDListaPrecio; }
+            else if (IDListaBase != null) IDListaBase = null;
             this.RecordReferenceChange("ListaBase", previousValue, ListaBase);
         }
         private void FixupMoneda(Moneda previousValue)
@@ -115,6 +102,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (Temporada != null) { if (IDTemporada != Temporada.IDTemporada) IDTemporada = Temporada.IDTemporada; }
+            else if (IDTemporada != null) IDTemporada = null;
             this.RecordReferenceChange("Temporada", previousValue, Temporada);
         }
     }

@@ -27,16 +27,16 @@ namespace MileLio.Entities
         [DataMember] public DateTime FechaHora { get { return _fechaHora; } set { SetProperty(ref _fechaHora, value, "FechaHora"); } }
         private decimal _monto;
         [DataMember] public decimal Monto { get { return _monto; } set { SetProperty(ref _monto, value, "Monto"); } }
-        private long _iDCaja;
-        [DataMember] public long IDCaja { get { return _iDCaja; } set { if (_iDCaja != value) { ChangeTracker.RecordOriginalValue("IDCaja", _iDCaja); if (!IsDeserializing && Caja != null && Caja.IDCaja != value) Caja = null; _iDCaja = value; OnPropertyChanged("IDCaja"); } } }
+        private long? _iDCaja;
+        [DataMember] public long? IDCaja { get { return _iDCaja; } set { if (_iDCaja != value && !IsDeserializing) { if (Caja != null && Caja.IDCaja != value) Caja = null; } SetProperty(ref _iDCaja, value, "IDCaja"); } }
         private long? _iDTipoMovimientoCaja;
-        [DataMember] public long? IDTipoMovimientoCaja { get { return _iDTipoMovimientoCaja; } set { if (_iDTipoMovimientoCaja != value) { ChangeTracker.RecordOriginalValue("IDTipoMovimientoCaja", _iDTipoMovimientoCaja); if (!IsDeserializing && TipoMovimientoCaja != null && TipoMovimientoCaja.IDTipoMovimientoCaja != value) TipoMovimientoCaja = null; _iDTipoMovimientoCaja = value; OnPropertyChanged("IDTipoMovimientoCaja"); } } }
+        [DataMember] public long? IDTipoMovimientoCaja { get { return _iDTipoMovimientoCaja; } set { if (_iDTipoMovimientoCaja != value && !IsDeserializing) { if (TipoMovimientoCaja != null && TipoMovimientoCaja.IDTipoMovimientoCaja != value) TipoMovimientoCaja = null; } SetProperty(ref _iDTipoMovimientoCaja, value, "IDTipoMovimientoCaja"); } }
         private long? _iDTipoMedioPago;
-        [DataMember] public long? IDTipoMedioPago { get { return _iDTipoMedioPago; } set { if (_iDTipoMedioPago != value) { ChangeTracker.RecordOriginalValue("IDTipoMedioPago", _iDTipoMedioPago); if (!IsDeserializing && TipoMedioPago != null && TipoMedioPago.IDTipoMedioPago != value) TipoMedioPago = null; _iDTipoMedioPago = value; OnPropertyChanged("IDTipoMedioPago"); } } }
+        [DataMember] public long? IDTipoMedioPago { get { return _iDTipoMedioPago; } set { if (_iDTipoMedioPago != value && !IsDeserializing) { if (TipoMedioPago != null && TipoMedioPago.IDTipoMedioPago != value) TipoMedioPago = null; } SetProperty(ref _iDTipoMedioPago, value, "IDTipoMedioPago"); } }
         private long? _iDMoneda;
-        [DataMember] public long? IDMoneda { get { return _iDMoneda; } set { if (_iDMoneda != value) { ChangeTracker.RecordOriginalValue("IDMoneda", _iDMoneda); if (!IsDeserializing && Moneda != null && Moneda.IDMoneda != value) Moneda = null; _iDMoneda = value; OnPropertyChanged("IDMoneda"); } } }
+        [DataMember] public long? IDMoneda { get { return _iDMoneda; } set { if (_iDMoneda != value && !IsDeserializing) { if (Moneda != null && Moneda.IDMoneda != value) Moneda = null; } SetProperty(ref _iDMoneda, value, "IDMoneda"); } }
         private long? _iDDocumento;
-        [DataMember] public long? IDDocumento { get { return _iDDocumento; } set { if (_iDDocumento != value) { ChangeTracker.RecordOriginalValue("IDDocumento", _iDDocumento); if (!IsDeserializing && Documento != null && Documento.IDDocumento != value) Documento = null; _iDDocumento = value; OnPropertyChanged("IDDocumento"); } } }
+        [DataMember] public long? IDDocumento { get { return _iDDocumento; } set { if (_iDDocumento != value && !IsDeserializing) { if (Documento != null && Documento.IDDocumento != value) Documento = null; } SetProperty(ref _iDDocumento, value, "IDDocumento"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -55,64 +55,48 @@ namespace MileLio.Entities
         [DataMember] public bool Extornado { get { return _extornado; } set { SetProperty(ref _extornado, value, "Extornado"); } }
         private decimal _cotizacion;
         [DataMember] public decimal Cotizacion { get { return _cotizacion; } set { SetProperty(ref _cotizacion, value, "Cotizacion"); } }
-        private long _iDArqueoApertura;
-        [DataMember] public long IDArqueoApertura { get { return _iDArqueoApertura; } set { if (_iDArqueoApertura != value) { ChangeTracker.RecordOriginalValue("IDArqueoApertura", _iDArqueoApertura); if (!IsDeserializing && ArqueoApertura != null && ArqueoApertura.IDArqueoCaja != value) ArqueoApertura = null; _iDArqueoApertura = value; OnPropertyChanged("IDArqueoApertura"); } } }
+        private long? _iDArqueoApertura;
+        [DataMember] public long? IDArqueoApertura { get { return _iDArqueoApertura; } set { if (_iDArqueoApertura != value && !IsDeserializing) { if (ArqueoApertura != null && ArqueoApertura.IDArqueoCaja != value) ArqueoApertura = null; } SetProperty(ref _iDArqueoApertura, value, "IDArqueoApertura"); } }
         private long? _iDPlanPagos;
-        [DataMember] public long? IDPlanPagos { get { return _iDPlanPagos; } set { if (_iDPlanPagos != value) { ChangeTracker.RecordOriginalValue("IDPlanPagos", _iDPlanPagos); if (!IsDeserializing && PlanPagos != null && PlanPagos.IDPlanPagos != value) PlanPagos = null; _iDPlanPagos = value; OnPropertyChanged("IDPlanPagos"); } } }
+        [DataMember] public long? IDPlanPagos { get { return _iDPlanPagos; } set { if (_iDPlanPagos != value && !IsDeserializing) { if (PlanPagos != null && PlanPagos.IDPlanPagos != value) PlanPagos = null; } SetProperty(ref _iDPlanPagos, value, "IDPlanPagos"); } }
         private long? _iDTipoDocVale;
-        [DataMember] public long? IDTipoDocVale { get { return _iDTipoDocVale; } set { if (_iDTipoDocVale != value) { ChangeTracker.RecordOriginalValue("IDTipoDocVale", _iDTipoDocVale); if (!IsDeserializing && TipoDocVale != null && TipoDocVale.IDDocumento != value) TipoDocVale = null; _iDTipoDocVale = value; OnPropertyChanged("IDTipoDocVale"); } } }
+        [DataMember] public long? IDTipoDocVale { get { return _iDTipoDocVale; } set { if (_iDTipoDocVale != value && !IsDeserializing) { if (TipoDocVale != null && TipoDocVale.IDDocumento != value) TipoDocVale = null; } SetProperty(ref _iDTipoDocVale, value, "IDTipoDocVale"); } }
         private string _batchID;
         [DataMember] public string BatchID { get { return _batchID; } set { SetProperty(ref _batchID, value, "BatchID"); } }
         private long? _iDFacturaMedioPago;
-        [DataMember] public long? IDFacturaMedioPago { get { return _iDFacturaMedioPago; } set { if (_iDFacturaMedioPago != value) { ChangeTracker.RecordOriginalValue("IDFacturaMedioPago", _iDFacturaMedioPago); if (!IsDeserializing && FacturaMedioPago != null && FacturaMedioPago.IDFacturaMediopago != value) FacturaMedioPago = null; _iDFacturaMedioPago = value; OnPropertyChanged("IDFacturaMedioPago"); } } }
+        [DataMember] public long? IDFacturaMedioPago { get { return _iDFacturaMedioPago; } set { if (_iDFacturaMedioPago != value && !IsDeserializing) { if (FacturaMedioPago != null && FacturaMedioPago.IDFacturaMediopago != value) FacturaMedioPago = null; } SetProperty(ref _iDFacturaMedioPago, value, "IDFacturaMedioPago"); } }
         private string _nroComprobante;
         [DataMember] public string NroComprobante { get { return _nroComprobante; } set { SetProperty(ref _nroComprobante, value, "NroComprobante"); } }
         private ArqueoCaja _arqueoApertura;
-        [DataMember] public ArqueoCaja ArqueoApertura { get { return _arqueoApertura; } set { if (!ReferenceEquals(_arqueoApertura, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _arqueoApertura; _arqueoApertura = value; if (!ChangeTracker.ManualPropertySet) { FixupArqueoApertura(previousValue); OnNavigationPropertyChanged("ArqueoApertura"); } } } }
+        [DataMember] public ArqueoCaja ArqueoApertura { get { return _arqueoApertura; } set { SetReference(ref _arqueoApertura, value, FixupArqueoApertura, "ArqueoApertura"); } }
         private Caja _caja;
-        [DataMember] public Caja Caja { get { return _caja; } set { if (!ReferenceEquals(_caja, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _caja; _caja = value; if (!ChangeTracker.ManualPropertySet) { FixupCaja(previousValue); OnNavigationPropertyChanged("Caja"); } } } }
+        [DataMember] public Caja Caja { get { return _caja; } set { SetReference(ref _caja, value, FixupCaja, "Caja"); } }
         private Documento _documento;
-        [DataMember] public Documento Documento { get { return _documento; } set { if (!ReferenceEquals(_documento, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _documento; _documento = value; if (!ChangeTracker.ManualPropertySet) { FixupDocumento(previousValue); OnNavigationPropertyChanged("Documento"); } } } }
+        [DataMember] public Documento Documento { get { return _documento; } set { SetReference(ref _documento, value, FixupDocumento, "Documento"); } }
         private FacturaMedioPago _facturaMedioPago;
-        [DataMember] public FacturaMedioPago FacturaMedioPago { get { return _facturaMedioPago; } set { if (!ReferenceEquals(_facturaMedioPago, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _facturaMedioPago; _facturaMedioPago = value; if (!ChangeTracker.ManualPropertySet) { FixupFacturaMedioPago(previousValue); OnNavigationPropertyChanged("FacturaMedioPago"); } } } }
+        [DataMember] public FacturaMedioPago FacturaMedioPago { get { return _facturaMedioPago; } set { SetReference(ref _facturaMedioPago, value, FixupFacturaMedioPago, "FacturaMedioPago"); } }
         private Moneda _moneda;
-        [DataMember] public Moneda Moneda { get { return _moneda; } set { if (!ReferenceEquals(_moneda, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _moneda; _moneda = value; if (!ChangeTracker.ManualPropertySet) { FixupMoneda(previousValue); OnNavigationPropertyChanged("Moneda"); } } } }
+        [DataMember] public Moneda Moneda { get { return _moneda; } set { SetReference(ref _moneda, value, FixupMoneda, "Moneda"); } }
         private PlanPagos _planPagos;
-        [DataMember] public PlanPagos PlanPagos { get { return _planPagos; } set { if (!ReferenceEquals(_planPagos, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _planPagos; _planPagos = value; if (!ChangeTracker.ManualPropertySet) { FixupPlanPagos(previousValue); OnNavigationPropertyChanged("PlanPagos"); } } } }
+        [DataMember] public PlanPagos PlanPagos { get { return _planPagos; } set { SetReference(ref _planPagos, value, FixupPlanPagos, "PlanPagos"); } }
         private Vale _tipoDocVale;
-        [DataMember] public Vale TipoDocVale { get { return _tipoDocVale; } set { if (!ReferenceEquals(_tipoDocVale, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tipoDocVale; _tipoDocVale = value; if (!ChangeTracker.ManualPropertySet) { FixupTipoDocVale(previousValue); OnNavigationPropertyChanged("TipoDocVale"); } } } }
+        [DataMember] public Vale TipoDocVale { get { return _tipoDocVale; } set { SetReference(ref _tipoDocVale, value, FixupTipoDocVale, "TipoDocVale"); } }
         private TipoMedioPago _tipoMedioPago;
-        [DataMember] public TipoMedioPago TipoMedioPago { get { return _tipoMedioPago; } set { if (!ReferenceEquals(_tipoMedioPago, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tipoMedioPago; _tipoMedioPago = value; if (!ChangeTracker.ManualPropertySet) { FixupTipoMedioPago(previousValue); OnNavigationPropertyChanged("TipoMedioPago"); } } } }
+        [DataMember] public TipoMedioPago TipoMedioPago { get { return _tipoMedioPago; } set { SetReference(ref _tipoMedioPago, value, FixupTipoMedioPago, "TipoMedioPago"); } }
         private TipoMovimientoCaja _tipoMovimientoCaja;
-        [DataMember] public TipoMovimientoCaja TipoMovimientoCaja { get { return _tipoMovimientoCaja; } set { if (!ReferenceEquals(_tipoMovimientoCaja, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tipoMovimientoCaja; _tipoMovimientoCaja = value; if (!ChangeTracker.ManualPropertySet) { FixupTipoMovimientoCaja(previousValue); OnNavigationPropertyChanged("TipoMovimientoCaja"); } } } }
+        [DataMember] public TipoMovimientoCaja TipoMovimientoCaja { get { return _tipoMovimientoCaja; } set { SetReference(ref _tipoMovimientoCaja, value, FixupTipoMovimientoCaja, "TipoMovimientoCaja"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -124,16 +108,19 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { ArqueoApertura = null; Caja = null; Documento = null; FacturaMedioPago = null; Moneda = null; PlanPagos = null; TipoDocVale = null; TipoMedioPago = null; TipoMovimientoCaja = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupArqueoApertura(ArqueoCaja previousValue)
         {
             if (IsDeserializing) return;
             if (ArqueoApertura != null) { if (IDArqueoApertura != ArqueoApertura.IDArqueoCaja) IDArqueoApertura = ArqueoApertura.IDArqueoCaja; }
+            else if (IDArqueoApertura != null) IDArqueoApertura = null;
             this.RecordReferenceChange("ArqueoApertura", previousValue, ArqueoApertura);
         }
         private void FixupCaja(Caja previousValue)
         {
             if (IsDeserializing) return;
             if (Caja != null) { if (IDCaja != Caja.IDCaja) IDCaja = Caja.IDCaja; }
+            else if (IDCaja != null) IDCaja = null;
             this.RecordReferenceChange("Caja", previousValue, Caja);
         }
         private void FixupDocumento(Documento previousValue)
@@ -146,7 +133,8 @@ namespace MileLio.Entities
         private void FixupFacturaMedioPago(FacturaMedioPago previousValue)
         {
             if (IsDeserializing) return;
-            if (FacturaMedioPago != null) { if (IDFacturaMedioPago != FacturaMedioPago.IDFacturaMediopago) IDFacturaMedioPago = FacturaMedioPago.IDFacturaMediopago; }
+            if (previousValue != null && previousValue.MovimientoCaja.Contains(this)) previousValue.MovimientoCaja.Remove(this);
+            if (FacturaMedioPago != null) { if (!FacturaMedioPago.MovimientoCaja.Contains(this)) FacturaMedioPago.MovimientoCaja.Add(this); if (IDFacturaMedioPago != FacturaMedioPago.IDFacturaMediopago) IDFacturaMedioPago = FacturaMedioPago.IDFacturaMediopago; }
             else if (IDFacturaMedioPago != null) IDFacturaMedioPago = null;
             this.RecordReferenceChange("FacturaMedioPago", previousValue, FacturaMedioPago);
         }

@@ -24,21 +24,21 @@ namespace MileLio.Entities
         private DateTime _fecha;
         [DataMember] public DateTime Fecha { get { return _fecha; } set { SetProperty(ref _fecha, value, "Fecha"); } }
         private long _iDSKUEmpresa;
-        [DataMember] public long IDSKUEmpresa { get { return _iDSKUEmpresa; } set { if (_iDSKUEmpresa != value) { ChangeTracker.RecordOriginalValue("IDSKUEmpresa", _iDSKUEmpresa); if (!IsDeserializing && SKUEmpresa != null && SKUEmpresa.IDSKUEmpresa != value) SKUEmpresa = null; _iDSKUEmpresa = value; OnPropertyChanged("IDSKUEmpresa"); } } }
+        [DataMember] public long IDSKUEmpresa { get { return _iDSKUEmpresa; } set { if (_iDSKUEmpresa != value && !IsDeserializing) { if (SKUEmpresa != null && SKUEmpresa.IDSKUEmpresa != value) SKUEmpresa = null; } SetProperty(ref _iDSKUEmpresa, value, "IDSKUEmpresa"); } }
         private decimal _cantidad;
         [DataMember] public decimal Cantidad { get { return _cantidad; } set { SetProperty(ref _cantidad, value, "Cantidad"); } }
-        private long _iDUbicacion;
-        [DataMember] public long IDUbicacion { get { return _iDUbicacion; } set { if (_iDUbicacion != value) { ChangeTracker.RecordOriginalValue("IDUbicacion", _iDUbicacion); if (!IsDeserializing && Ubicacion != null && Ubicacion.IDDepositoUbicacion != value) Ubicacion = null; _iDUbicacion = value; OnPropertyChanged("IDUbicacion"); } } }
-        private long _iDTipoMovimiento;
-        [DataMember] public long IDTipoMovimiento { get { return _iDTipoMovimiento; } set { if (_iDTipoMovimiento != value) { ChangeTracker.RecordOriginalValue("IDTipoMovimiento", _iDTipoMovimiento); if (!IsDeserializing && TipoMovimiento != null && TipoMovimiento.IDTipoMovimientoStock != value) TipoMovimiento = null; _iDTipoMovimiento = value; OnPropertyChanged("IDTipoMovimiento"); } } }
-        private long _iDUsrResponsable;
-        [DataMember] public long IDUsrResponsable { get { return _iDUsrResponsable; } set { if (_iDUsrResponsable != value) { ChangeTracker.RecordOriginalValue("IDUsrResponsable", _iDUsrResponsable); if (!IsDeserializing && Usuario != null && Usuario.IDUsuario != value) Usuario = null; _iDUsrResponsable = value; OnPropertyChanged("IDUsrResponsable"); } } }
+        private long? _iDUbicacion;
+        [DataMember] public long? IDUbicacion { get { return _iDUbicacion; } set { if (_iDUbicacion != value && !IsDeserializing) { if (Ubicacion != null && Ubicacion.IDDepositoUbicacion != value) Ubicacion = null; } SetProperty(ref _iDUbicacion, value, "IDUbicacion"); } }
+        private long? _iDTipoMovimiento;
+        [DataMember] public long? IDTipoMovimiento { get { return _iDTipoMovimiento; } set { if (_iDTipoMovimiento != value && !IsDeserializing) { if (TipoMovimiento != null && TipoMovimiento.IDTipoMovimientoStock != value) TipoMovimiento = null; } SetProperty(ref _iDTipoMovimiento, value, "IDTipoMovimiento"); } }
+        private long? _iDUsrResponsable;
+        [DataMember] public long? IDUsrResponsable { get { return _iDUsrResponsable; } set { if (_iDUsrResponsable != value && !IsDeserializing) { if (Usuario != null && Usuario.IDUsuario != value) Usuario = null; } SetProperty(ref _iDUsrResponsable, value, "IDUsrResponsable"); } }
         private long? _iDRemitoLinea;
-        [DataMember] public long? IDRemitoLinea { get { return _iDRemitoLinea; } set { if (_iDRemitoLinea != value) { ChangeTracker.RecordOriginalValue("IDRemitoLinea", _iDRemitoLinea); if (!IsDeserializing && RemitoLinea != null && RemitoLinea.IDRemitoLinea != value) RemitoLinea = null; _iDRemitoLinea = value; OnPropertyChanged("IDRemitoLinea"); } } }
+        [DataMember] public long? IDRemitoLinea { get { return _iDRemitoLinea; } set { if (_iDRemitoLinea != value && !IsDeserializing) { if (RemitoLinea != null && RemitoLinea.IDRemitoLinea != value) RemitoLinea = null; } SetProperty(ref _iDRemitoLinea, value, "IDRemitoLinea"); } }
         private long? _iDDocumento;
-        [DataMember] public long? IDDocumento { get { return _iDDocumento; } set { if (_iDDocumento != value) { ChangeTracker.RecordOriginalValue("IDDocumento", _iDDocumento); if (!IsDeserializing && Documento != null && Documento.IDDocumento != value) Documento = null; _iDDocumento = value; OnPropertyChanged("IDDocumento"); } } }
-        private long _iDCarton;
-        [DataMember] public long IDCarton { get { return _iDCarton; } set { if (_iDCarton != value) { ChangeTracker.RecordOriginalValue("IDCarton", _iDCarton); if (!IsDeserializing && Carton != null && Carton.IDCarton != value) Carton = null; _iDCarton = value; OnPropertyChanged("IDCarton"); } } }
+        [DataMember] public long? IDDocumento { get { return _iDDocumento; } set { if (_iDDocumento != value && !IsDeserializing) { if (Documento != null && Documento.IDDocumento != value) Documento = null; } SetProperty(ref _iDDocumento, value, "IDDocumento"); } }
+        private long? _iDCarton;
+        [DataMember] public long? IDCarton { get { return _iDCarton; } set { if (_iDCarton != value && !IsDeserializing) { if (Carton != null && Carton.IDCarton != value) Carton = null; } SetProperty(ref _iDCarton, value, "IDCarton"); } }
         private string _observaciones;
         [DataMember] public string Observaciones { get { return _observaciones; } set { SetProperty(ref _observaciones, value, "Observaciones"); } }
         private bool _auditado;
@@ -54,53 +54,37 @@ namespace MileLio.Entities
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private long? _iDEntregaParcial;
-        [DataMember] public long? IDEntregaParcial { get { return _iDEntregaParcial; } set { if (_iDEntregaParcial != value) { ChangeTracker.RecordOriginalValue("IDEntregaParcial", _iDEntregaParcial); if (!IsDeserializing && OrdenEntregaParcial != null && OrdenEntregaParcial.IDOrdenEntregaParcial != value) OrdenEntregaParcial = null; _iDEntregaParcial = value; OnPropertyChanged("IDEntregaParcial"); } } }
+        [DataMember] public long? IDEntregaParcial { get { return _iDEntregaParcial; } set { if (_iDEntregaParcial != value && !IsDeserializing) { if (OrdenEntregaParcial != null && OrdenEntregaParcial.IDOrdenEntregaParcial != value) OrdenEntregaParcial = null; } SetProperty(ref _iDEntregaParcial, value, "IDEntregaParcial"); } }
         private long? _iDSucursal;
         [DataMember] public long? IDSucursal { get { return _iDSucursal; } set { SetProperty(ref _iDSucursal, value, "IDSucursal"); } }
         private Carton _carton;
-        [DataMember] public Carton Carton { get { return _carton; } set { if (!ReferenceEquals(_carton, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _carton; _carton = value; if (!ChangeTracker.ManualPropertySet) { FixupCarton(previousValue); OnNavigationPropertyChanged("Carton"); } } } }
+        [DataMember] public Carton Carton { get { return _carton; } set { SetReference(ref _carton, value, FixupCarton, "Carton"); } }
         private Documento _documento;
-        [DataMember] public Documento Documento { get { return _documento; } set { if (!ReferenceEquals(_documento, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _documento; _documento = value; if (!ChangeTracker.ManualPropertySet) { FixupDocumento(previousValue); OnNavigationPropertyChanged("Documento"); } } } }
+        [DataMember] public Documento Documento { get { return _documento; } set { SetReference(ref _documento, value, FixupDocumento, "Documento"); } }
         private OrdenEntregaParcial _ordenEntregaParcial;
-        [DataMember] public OrdenEntregaParcial OrdenEntregaParcial { get { return _ordenEntregaParcial; } set { if (!ReferenceEquals(_ordenEntregaParcial, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _ordenEntregaParcial; _ordenEntregaParcial = value; if (!ChangeTracker.ManualPropertySet) { FixupOrdenEntregaParcial(previousValue); OnNavigationPropertyChanged("OrdenEntregaParcial"); } } } }
+        [DataMember] public OrdenEntregaParcial OrdenEntregaParcial { get { return _ordenEntregaParcial; } set { SetReference(ref _ordenEntregaParcial, value, FixupOrdenEntregaParcial, "OrdenEntregaParcial"); } }
         private RemitoLinea _remitoLinea;
-        [DataMember] public RemitoLinea RemitoLinea { get { return _remitoLinea; } set { if (!ReferenceEquals(_remitoLinea, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _remitoLinea; _remitoLinea = value; if (!ChangeTracker.ManualPropertySet) { FixupRemitoLinea(previousValue); OnNavigationPropertyChanged("RemitoLinea"); } } } }
+        [DataMember] public RemitoLinea RemitoLinea { get { return _remitoLinea; } set { SetReference(ref _remitoLinea, value, FixupRemitoLinea, "RemitoLinea"); } }
         private SKUEmpresa _sKUEmpresa;
-        [DataMember] public SKUEmpresa SKUEmpresa { get { return _sKUEmpresa; } set { if (!ReferenceEquals(_sKUEmpresa, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _sKUEmpresa; _sKUEmpresa = value; if (!ChangeTracker.ManualPropertySet) { FixupSKUEmpresa(previousValue); OnNavigationPropertyChanged("SKUEmpresa"); } } } }
+        [DataMember] public SKUEmpresa SKUEmpresa { get { return _sKUEmpresa; } set { SetReference(ref _sKUEmpresa, value, FixupSKUEmpresa, "SKUEmpresa"); } }
         private TipoMovimientoStock _tipoMovimiento;
-        [DataMember] public TipoMovimientoStock TipoMovimiento { get { return _tipoMovimiento; } set { if (!ReferenceEquals(_tipoMovimiento, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tipoMovimiento; _tipoMovimiento = value; if (!ChangeTracker.ManualPropertySet) { FixupTipoMovimiento(previousValue); OnNavigationPropertyChanged("TipoMovimiento"); } } } }
+        [DataMember] public TipoMovimientoStock TipoMovimiento { get { return _tipoMovimiento; } set { SetReference(ref _tipoMovimiento, value, FixupTipoMovimiento, "TipoMovimiento"); } }
         private DepositoUbicacion _ubicacion;
-        [DataMember] public DepositoUbicacion Ubicacion { get { return _ubicacion; } set { if (!ReferenceEquals(_ubicacion, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _ubicacion; _ubicacion = value; if (!ChangeTracker.ManualPropertySet) { FixupUbicacion(previousValue); OnNavigationPropertyChanged("Ubicacion"); } } } }
+        [DataMember] public DepositoUbicacion Ubicacion { get { return _ubicacion; } set { SetReference(ref _ubicacion, value, FixupUbicacion, "Ubicacion"); } }
         private Usuario _usuario;
-        [DataMember] public Usuario Usuario { get { return _usuario; } set { if (!ReferenceEquals(_usuario, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _usuario; _usuario = value; if (!ChangeTracker.ManualPropertySet) { FixupUsuario(previousValue); OnNavigationPropertyChanged("Usuario"); } } } }
+        [DataMember] public Usuario Usuario { get { return _usuario; } set { SetReference(ref _usuario, value, FixupUsuario, "Usuario"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -112,10 +96,12 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { Carton = null; Documento = null; OrdenEntregaParcial = null; RemitoLinea = null; SKUEmpresa = null; TipoMovimiento = null; Ubicacion = null; Usuario = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupCarton(Carton previousValue)
         {
             if (IsDeserializing) return;
             if (Carton != null) { if (IDCarton != Carton.IDCarton) IDCarton = Carton.IDCarton; }
+            else if (IDCarton != null) IDCarton = null;
             this.RecordReferenceChange("Carton", previousValue, Carton);
         }
         private void FixupDocumento(Documento previousValue)
@@ -149,18 +135,21 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (TipoMovimiento != null) { if (IDTipoMovimiento != TipoMovimiento.IDTipoMovimientoStock) IDTipoMovimiento = TipoMovimiento.IDTipoMovimientoStock; }
+            else if (IDTipoMovimiento != null) IDTipoMovimiento = null;
             this.RecordReferenceChange("TipoMovimiento", previousValue, TipoMovimiento);
         }
         private void FixupUbicacion(DepositoUbicacion previousValue)
         {
             if (IsDeserializing) return;
             if (Ubicacion != null) { if (IDUbicacion != Ubicacion.IDDepositoUbicacion) IDUbicacion = Ubicacion.IDDepositoUbicacion; }
+            else if (IDUbicacion != null) IDUbicacion = null;
             this.RecordReferenceChange("Ubicacion", previousValue, Ubicacion);
         }
         private void FixupUsuario(Usuario previousValue)
         {
             if (IsDeserializing) return;
             if (Usuario != null) { if (IDUsrResponsable != Usuario.IDUsuario) IDUsrResponsable = Usuario.IDUsuario; }
+            else if (IDUsrResponsable != null) IDUsrResponsable = null;
             this.RecordReferenceChange("Usuario", previousValue, Usuario);
         }
     }

@@ -33,22 +33,22 @@ namespace MileLio.Entities
         [DataMember] public DateTime FechaNotificacion { get { return _fechaNotificacion; } set { SetProperty(ref _fechaNotificacion, value, "FechaNotificacion"); } }
         private DateTime _fechaCerrado;
         [DataMember] public DateTime FechaCerrado { get { return _fechaCerrado; } set { SetProperty(ref _fechaCerrado, value, "FechaCerrado"); } }
-        private long _iDUsuarioAsignado;
-        [DataMember] public long IDUsuarioAsignado { get { return _iDUsuarioAsignado; } set { if (_iDUsuarioAsignado != value) { ChangeTracker.RecordOriginalValue("IDUsuarioAsignado", _iDUsuarioAsignado); if (!IsDeserializing && UsuarioAsignado != null && UsuarioAsignado.IDUsuario != value) UsuarioAsignado = null; _iDUsuarioAsignado = value; OnPropertyChanged("IDUsuarioAsignado"); } } }
-        private long _iDEmpresa;
-        [DataMember] public long IDEmpresa { get { return _iDEmpresa; } set { if (_iDEmpresa != value) { ChangeTracker.RecordOriginalValue("IDEmpresa", _iDEmpresa); if (!IsDeserializing && Empresa != null && Empresa.IDEmpresa != value) Empresa = null; _iDEmpresa = value; OnPropertyChanged("IDEmpresa"); } } }
+        private long? _iDUsuarioAsignado;
+        [DataMember] public long? IDUsuarioAsignado { get { return _iDUsuarioAsignado; } set { if (_iDUsuarioAsignado != value && !IsDeserializing) { if (UsuarioAsignado != null && UsuarioAsignado.IDUsuario != value) UsuarioAsignado = null; } SetProperty(ref _iDUsuarioAsignado, value, "IDUsuarioAsignado"); } }
+        private long? _iDEmpresa;
+        [DataMember] public long? IDEmpresa { get { return _iDEmpresa; } set { if (_iDEmpresa != value && !IsDeserializing) { if (Empresa != null && Empresa.IDEmpresa != value) Empresa = null; } SetProperty(ref _iDEmpresa, value, "IDEmpresa"); } }
         private long? _iDSucursalOrigen;
-        [DataMember] public long? IDSucursalOrigen { get { return _iDSucursalOrigen; } set { if (_iDSucursalOrigen != value) { ChangeTracker.RecordOriginalValue("IDSucursalOrigen", _iDSucursalOrigen); if (!IsDeserializing && SucursalOrigen != null && SucursalOrigen.IDSucursal != value) SucursalOrigen = null; _iDSucursalOrigen = value; OnPropertyChanged("IDSucursalOrigen"); } } }
+        [DataMember] public long? IDSucursalOrigen { get { return _iDSucursalOrigen; } set { if (_iDSucursalOrigen != value && !IsDeserializing) { if (SucursalOrigen != null && SucursalOrigen.IDSucursal != value) SucursalOrigen = null; } SetProperty(ref _iDSucursalOrigen, value, "IDSucursalOrigen"); } }
         private long? _iDSucursalDestino;
-        [DataMember] public long? IDSucursalDestino { get { return _iDSucursalDestino; } set { if (_iDSucursalDestino != value) { ChangeTracker.RecordOriginalValue("IDSucursalDestino", _iDSucursalDestino); if (!IsDeserializing && SucursalDestino != null && SucursalDestino.IDSucursal != value) SucursalDestino = null; _iDSucursalDestino = value; OnPropertyChanged("IDSucursalDestino"); } } }
-        private long _iDArea;
-        [DataMember] public long IDArea { get { return _iDArea; } set { if (_iDArea != value) { ChangeTracker.RecordOriginalValue("IDArea", _iDArea); if (!IsDeserializing && Area != null && Area.IDArea != value) Area = null; _iDArea = value; OnPropertyChanged("IDArea"); } } }
+        [DataMember] public long? IDSucursalDestino { get { return _iDSucursalDestino; } set { if (_iDSucursalDestino != value && !IsDeserializing) { if (SucursalDestino != null && SucursalDestino.IDSucursal != value) SucursalDestino = null; } SetProperty(ref _iDSucursalDestino, value, "IDSucursalDestino"); } }
+        private long? _iDArea;
+        [DataMember] public long? IDArea { get { return _iDArea; } set { if (_iDArea != value && !IsDeserializing) { if (Area != null && Area.IDArea != value) Area = null; } SetProperty(ref _iDArea, value, "IDArea"); } }
         private int _tEntidad;
         [DataMember] public int tEntidad { get { return _tEntidad; } set { SetProperty(ref _tEntidad, value, "tEntidad"); } }
-        private long _iDEntidad;
-        [DataMember] public long IDEntidad { get { return _iDEntidad; } set { SetProperty(ref _iDEntidad, value, "IDEntidad"); } }
-        private long _iDNotificacionRelacionada;
-        [DataMember] public long IDNotificacionRelacionada { get { return _iDNotificacionRelacionada; } set { if (_iDNotificacionRelacionada != value) { ChangeTracker.RecordOriginalValue("IDNotificacionRelacionada", _iDNotificacionRelacionada); if (!IsDeserializing && NotificacionRelacionada != null && NotificacionRelacionada.IDNotificacion != value) NotificacionRelacionada = null; _iDNotificacionRelacionada = value; OnPropertyChanged("IDNotificacionRelacionada"); } } }
+        private long? _iDEntidad;
+        [DataMember] public long? IDEntidad { get { return _iDEntidad; } set { SetProperty(ref _iDEntidad, value, "IDEntidad"); } }
+        private long? _iDNotificacionRelacionada;
+        [DataMember] public long? IDNotificacionRelacionada { get { return _iDNotificacionRelacionada; } set { if (_iDNotificacionRelacionada != value && !IsDeserializing) { if (NotificacionRelacionada != null && NotificacionRelacionada.IDNotificacion != value) NotificacionRelacionada = null; } SetProperty(ref _iDNotificacionRelacionada, value, "IDNotificacionRelacionada"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -60,45 +60,29 @@ namespace MileLio.Entities
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private Area _area;
-        [DataMember] public Area Area { get { return _area; } set { if (!ReferenceEquals(_area, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _area; _area = value; if (!ChangeTracker.ManualPropertySet) { FixupArea(previousValue); OnNavigationPropertyChanged("Area"); } } } }
+        [DataMember] public Area Area { get { return _area; } set { SetReference(ref _area, value, FixupArea, "Area"); } }
         private Empresa _empresa;
-        [DataMember] public Empresa Empresa { get { return _empresa; } set { if (!ReferenceEquals(_empresa, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _empresa; _empresa = value; if (!ChangeTracker.ManualPropertySet) { FixupEmpresa(previousValue); OnNavigationPropertyChanged("Empresa"); } } } }
+        [DataMember] public Empresa Empresa { get { return _empresa; } set { SetReference(ref _empresa, value, FixupEmpresa, "Empresa"); } }
         private Notificacion _notificacionRelacionada;
-        [DataMember] public Notificacion NotificacionRelacionada { get { return _notificacionRelacionada; } set { if (!ReferenceEquals(_notificacionRelacionada, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _notificacionRelacionada; _notificacionRelacionada = value; if (!ChangeTracker.ManualPropertySet) { FixupNotificacionRelacionada(previousValue); OnNavigationPropertyChanged("NotificacionRelacionada"); } } } }
+        [DataMember] public Notificacion NotificacionRelacionada { get { return _notificacionRelacionada; } set { SetReference(ref _notificacionRelacionada, value, FixupNotificacionRelacionada, "NotificacionRelacionada"); } }
         private Sucursal _sucursalDestino;
-        [DataMember] public Sucursal SucursalDestino { get { return _sucursalDestino; } set { if (!ReferenceEquals(_sucursalDestino, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _sucursalDestino; _sucursalDestino = value; if (!ChangeTracker.ManualPropertySet) { FixupSucursalDestino(previousValue); OnNavigationPropertyChanged("SucursalDestino"); } } } }
+        [DataMember] public Sucursal SucursalDestino { get { return _sucursalDestino; } set { SetReference(ref _sucursalDestino, value, FixupSucursalDestino, "SucursalDestino"); } }
         private Sucursal _sucursalOrigen;
-        [DataMember] public Sucursal SucursalOrigen { get { return _sucursalOrigen; } set { if (!ReferenceEquals(_sucursalOrigen, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _sucursalOrigen; _sucursalOrigen = value; if (!ChangeTracker.ManualPropertySet) { FixupSucursalOrigen(previousValue); OnNavigationPropertyChanged("SucursalOrigen"); } } } }
+        [DataMember] public Sucursal SucursalOrigen { get { return _sucursalOrigen; } set { SetReference(ref _sucursalOrigen, value, FixupSucursalOrigen, "SucursalOrigen"); } }
         private Usuario _usuarioAsignado;
-        [DataMember] public Usuario UsuarioAsignado { get { return _usuarioAsignado; } set { if (!ReferenceEquals(_usuarioAsignado, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _usuarioAsignado; _usuarioAsignado = value; if (!ChangeTracker.ManualPropertySet) { FixupUsuarioAsignado(previousValue); OnNavigationPropertyChanged("UsuarioAsignado"); } } } }
+        [DataMember] public Usuario UsuarioAsignado { get { return _usuarioAsignado; } set { SetReference(ref _usuarioAsignado, value, FixupUsuarioAsignado, "UsuarioAsignado"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -110,22 +94,26 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { Area = null; Empresa = null; NotificacionRelacionada = null; SucursalDestino = null; SucursalOrigen = null; UsuarioAsignado = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupArea(Area previousValue)
         {
             if (IsDeserializing) return;
             if (Area != null) { if (IDArea != Area.IDArea) IDArea = Area.IDArea; }
+            else if (IDArea != null) IDArea = null;
             this.RecordReferenceChange("Area", previousValue, Area);
         }
         private void FixupEmpresa(Empresa previousValue)
         {
             if (IsDeserializing) return;
             if (Empresa != null) { if (IDEmpresa != Empresa.IDEmpresa) IDEmpresa = Empresa.IDEmpresa; }
+            else if (IDEmpresa != null) IDEmpresa = null;
             this.RecordReferenceChange("Empresa", previousValue, Empresa);
         }
         private void FixupNotificacionRelacionada(Notificacion previousValue)
         {
             if (IsDeserializing) return;
             if (NotificacionRelacionada != null) { if (IDNotificacionRelacionada != NotificacionRelacionada.IDNotificacion) IDNotificacionRelacionada = NotificacionRelacionada.IDNotificacion; }
+            else if (IDNotificacionRelacionada != null) IDNotificacionRelacionada = null;
             this.RecordReferenceChange("NotificacionRelacionada", previousValue, NotificacionRelacionada);
         }
         private void FixupSucursalDestino(Sucursal previousValue)
@@ -146,6 +134,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (UsuarioAsignado != null) { if (IDUsuarioAsignado != UsuarioAsignado.IDUsuario) IDUsuarioAsignado = UsuarioAsignado.IDUsuario; }
+            else if (IDUsuarioAsignado != null) IDUsuarioAsignado = null;
             this.RecordReferenceChange("UsuarioAsignado", previousValue, UsuarioAsignado);
         }
     }

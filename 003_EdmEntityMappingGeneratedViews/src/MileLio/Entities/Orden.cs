@@ -26,7 +26,7 @@ namespace MileLio.Entities
         private int _tTipoOrden;
         [DataMember] public int tTipoOrden { get { return _tTipoOrden; } set { SetProperty(ref _tTipoOrden, value, "tTipoOrden"); } }
         private long? _iDProveedor;
-        [DataMember] public long? IDProveedor { get { return _iDProveedor; } set { if (_iDProveedor != value) { ChangeTracker.RecordOriginalValue("IDProveedor", _iDProveedor); if (!IsDeserializing && Proveedor != null && Proveedor.IDProveedor != value) Proveedor = null; _iDProveedor = value; OnPropertyChanged("IDProveedor"); } } }
+        [DataMember] public long? IDProveedor { get { return _iDProveedor; } set { if (_iDProveedor != value && !IsDeserializing) { if (Proveedor != null && Proveedor.IDProveedor != value) Proveedor = null; } SetProperty(ref _iDProveedor, value, "IDProveedor"); } }
         private bool _finalizada;
         [DataMember] public bool Finalizada { get { return _finalizada; } set { SetProperty(ref _finalizada, value, "Finalizada"); } }
         private long _usrCreacion;
@@ -41,52 +41,42 @@ namespace MileLio.Entities
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private string _nroOrdenProveedor;
         [DataMember] public string NroOrdenProveedor { get { return _nroOrdenProveedor; } set { SetProperty(ref _nroOrdenProveedor, value, "NroOrdenProveedor"); } }
-        private long _iDSucursalRecepcion;
-        [DataMember] public long IDSucursalRecepcion { get { return _iDSucursalRecepcion; } set { if (_iDSucursalRecepcion != value) { ChangeTracker.RecordOriginalValue("IDSucursalRecepcion", _iDSucursalRecepcion); if (!IsDeserializing && SucursalRecepcion != null && SucursalRecepcion.IDSucursal != value) SucursalRecepcion = null; _iDSucursalRecepcion = value; OnPropertyChanged("IDSucursalRecepcion"); } } }
+        private long? _iDSucursalRecepcion;
+        [DataMember] public long? IDSucursalRecepcion { get { return _iDSucursalRecepcion; } set { if (_iDSucursalRecepcion != value && !IsDeserializing) { if (SucursalRecepcion != null && SucursalRecepcion.IDSucursal != value) SucursalRecepcion = null; } SetProperty(ref _iDSucursalRecepcion, value, "IDSucursalRecepcion"); } }
         private long? _iDCliente;
-        [DataMember] public long? IDCliente { get { return _iDCliente; } set { if (_iDCliente != value) { ChangeTracker.RecordOriginalValue("IDCliente", _iDCliente); if (!IsDeserializing && Cliente != null && Cliente.IDCliente != value) Cliente = null; _iDCliente = value; OnPropertyChanged("IDCliente"); } } }
+        [DataMember] public long? IDCliente { get { return _iDCliente; } set { if (_iDCliente != value && !IsDeserializing) { if (Cliente != null && Cliente.IDCliente != value) Cliente = null; } SetProperty(ref _iDCliente, value, "IDCliente"); } }
         private string _comentarios;
         [DataMember] public string Comentarios { get { return _comentarios; } set { SetProperty(ref _comentarios, value, "Comentarios"); } }
         private Cliente _cliente;
-        [DataMember] public Cliente Cliente { get { return _cliente; } set { if (!ReferenceEquals(_cliente, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _cliente; _cliente = value; if (!ChangeTracker.ManualPropertySet) { FixupCliente(previousValue); OnNavigationPropertyChanged("Cliente"); } } } }
+        [DataMember] public Cliente Cliente { get { return _cliente; } set { SetReference(ref _cliente, value, FixupCliente, "Cliente"); } }
         private Proveedor _proveedor;
-        [DataMember] public Proveedor Proveedor { get { return _proveedor; } set { if (!ReferenceEquals(_proveedor, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _proveedor; _proveedor = value; if (!ChangeTracker.ManualPropertySet) { FixupProveedor(previousValue); OnNavigationPropertyChanged("Proveedor"); } } } }
+        [DataMember] public Proveedor Proveedor { get { return _proveedor; } set { SetReference(ref _proveedor, value, FixupProveedor, "Proveedor"); } }
         private Sucursal _sucursalRecepcion;
-        [DataMember] public Sucursal SucursalRecepcion { get { return _sucursalRecepcion; } set { if (!ReferenceEquals(_sucursalRecepcion, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _sucursalRecepcion; _sucursalRecepcion = value; if (!ChangeTracker.ManualPropertySet) { FixupSucursalRecepcion(previousValue); OnNavigationPropertyChanged("SucursalRecepcion"); } } } }
+        [DataMember] public Sucursal SucursalRecepcion { get { return _sucursalRecepcion; } set { SetReference(ref _sucursalRecepcion, value, FixupSucursalRecepcion, "SucursalRecepcion"); } }
         private TrackableCollection<OrdenEntregaParcial> _entregasParciales;
         [DataMember] public TrackableCollection<OrdenEntregaParcial> EntregasParciales
         {
             get { if (_entregasParciales == null) { _entregasParciales = new TrackableCollection<OrdenEntregaParcial>(); _entregasParciales.CollectionChanged += FixupEntregasParciales; } return _entregasParciales; }
             set { if (!ReferenceEquals(_entregasParciales, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_entregasParciales != null) _entregasParciales.CollectionChanged -= FixupEntregasParciales; _entregasParciales = value; if (_entregasParciales != null) _entregasParciales.CollectionChanged += FixupEntregasParciales; OnNavigationPropertyChanged("EntregasParciales"); } }
         }
+        private TrackableCollection<OrdenSKU> _sKUs;
+        [DataMember] public TrackableCollection<OrdenSKU> SKUs
+        {
+            get { if (_sKUs == null) { _sKUs = new TrackableCollection<OrdenSKU>(); _sKUs.CollectionChanged += FixupSKUs; } return _sKUs; }
+            set { if (!ReferenceEquals(_sKUs, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_sKUs != null) _sKUs.CollectionChanged -= FixupSKUs; _sKUs = value; if (_sKUs != null) _sKUs.CollectionChanged += FixupSKUs; OnNavigationPropertyChanged("SKUs"); } }
+        }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -97,7 +87,8 @@ namespace MileLio.Entities
         public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
-        protected virtual void ClearNavigationProperties() { Cliente = null; Proveedor = null; SucursalRecepcion = null; EntregasParciales.Clear(); }
+        protected virtual void ClearNavigationProperties() { Cliente = null; Proveedor = null; SucursalRecepcion = null; EntregasParciales.Clear(); SKUs.Clear(); }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupCliente(Cliente previousValue)
         {
             if (IsDeserializing) return;
@@ -116,6 +107,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (SucursalRecepcion != null) { if (IDSucursalRecepcion != SucursalRecepcion.IDSucursal) IDSucursalRecepcion = SucursalRecepcion.IDSucursal; }
+            else if (IDSucursalRecepcion != null) IDSucursalRecepcion = null;
             this.RecordReferenceChange("SucursalRecepcion", previousValue, SucursalRecepcion);
         }
         private void FixupEntregasParciales(object sender, NotifyCollectionChangedEventArgs e)
@@ -130,6 +122,20 @@ namespace MileLio.Entities
             {
                 if (ReferenceEquals(item.Orden, this)) item.Orden = null;
                 if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("EntregasParciales", item);
+            }
+        }
+        private void FixupSKUs(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing) return;
+            if (e.NewItems != null) foreach (OrdenSKU item in e.NewItems)
+            {
+                item.Orden = this;
+                if (ChangeTracker.ChangeTrackingEnabled) { if (!item.ChangeTracker.ChangeTrackingEnabled) item.StartTracking(); ChangeTracker.RecordAdditionToCollectionProperties("SKUs", item); }
+            }
+            if (e.OldItems != null) foreach (OrdenSKU item in e.OldItems)
+            {
+                if (ReferenceEquals(item.Orden, this)) item.Orden = null;
+                if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("SKUs", item);
             }
         }
     }

@@ -21,12 +21,12 @@ namespace MileLio.Entities
 
         private long _iDOrdenEntregaParcial;
         [DataMember] public long IDOrdenEntregaParcial { get { return _iDOrdenEntregaParcial; } set { SetKey(ref _iDOrdenEntregaParcial, value, "IDOrdenEntregaParcial"); } }
-        private long _iDOrden;
-        [DataMember] public long IDOrden { get { return _iDOrden; } set { if (_iDOrden != value) { ChangeTracker.RecordOriginalValue("IDOrden", _iDOrden); if (!IsDeserializing && Orden != null && Orden.IDOrden != value) Orden = null; _iDOrden = value; OnPropertyChanged("IDOrden"); } } }
+        private long? _iDOrden;
+        [DataMember] public long? IDOrden { get { return _iDOrden; } set { if (_iDOrden != value && !IsDeserializing) { if (Orden != null && Orden.IDOrden != value) Orden = null; } SetProperty(ref _iDOrden, value, "IDOrden"); } }
         private long? _iDProveedor;
-        [DataMember] public long? IDProveedor { get { return _iDProveedor; } set { if (_iDProveedor != value) { ChangeTracker.RecordOriginalValue("IDProveedor", _iDProveedor); if (!IsDeserializing && Proveedor != null && Proveedor.IDProveedor != value) Proveedor = null; _iDProveedor = value; OnPropertyChanged("IDProveedor"); } } }
+        [DataMember] public long? IDProveedor { get { return _iDProveedor; } set { if (_iDProveedor != value && !IsDeserializing) { if (Proveedor != null && Proveedor.IDProveedor != value) Proveedor = null; } SetProperty(ref _iDProveedor, value, "IDProveedor"); } }
         private long? _iDFacturaCompraTerceros;
-        [DataMember] public long? IDFacturaCompraTerceros { get { return _iDFacturaCompraTerceros; } set { if (_iDFacturaCompraTerceros != value) { ChangeTracker.RecordOriginalValue("IDFacturaCompraTerceros", _iDFacturaCompraTerceros); if (!IsDeserializing && FacturaCompra != null && FacturaCompra.IDDocumento != value) FacturaCompra = null; _iDFacturaCompraTerceros = value; OnPropertyChanged("IDFacturaCompraTerceros"); } } }
+        [DataMember] public long? IDFacturaCompraTerceros { get { return _iDFacturaCompraTerceros; } set { if (_iDFacturaCompraTerceros != value && !IsDeserializing) { if (FacturaCompra != null && FacturaCompra.IDDocumento != value) FacturaCompra = null; } SetProperty(ref _iDFacturaCompraTerceros, value, "IDFacturaCompraTerceros"); } }
         private string _comentarios;
         [DataMember] public string Comentarios { get { return _comentarios; } set { SetProperty(ref _comentarios, value, "Comentarios"); } }
         private long _usrCreacion;
@@ -43,46 +43,30 @@ namespace MileLio.Entities
         [DataMember] public string NroDocProveedor { get { return _nroDocProveedor; } set { SetProperty(ref _nroDocProveedor, value, "NroDocProveedor"); } }
         private DateTime _fechaRecepcionReal;
         [DataMember] public DateTime FechaRecepcionReal { get { return _fechaRecepcionReal; } set { SetProperty(ref _fechaRecepcionReal, value, "FechaRecepcionReal"); } }
-        private long _iDDepositoUbicacionIngreso;
-        [DataMember] public long IDDepositoUbicacionIngreso { get { return _iDDepositoUbicacionIngreso; } set { if (_iDDepositoUbicacionIngreso != value) { ChangeTracker.RecordOriginalValue("IDDepositoUbicacionIngreso", _iDDepositoUbicacionIngreso); if (!IsDeserializing && DepositoUbicacionIngreso != null && DepositoUbicacionIngreso.IDDepositoUbicacion != value) DepositoUbicacionIngreso = null; _iDDepositoUbicacionIngreso = value; OnPropertyChanged("IDDepositoUbicacionIngreso"); } } }
+        private long? _iDDepositoUbicacionIngreso;
+        [DataMember] public long? IDDepositoUbicacionIngreso { get { return _iDDepositoUbicacionIngreso; } set { if (_iDDepositoUbicacionIngreso != value && !IsDeserializing) { if (DepositoUbicacionIngreso != null && DepositoUbicacionIngreso.IDDepositoUbicacion != value) DepositoUbicacionIngreso = null; } SetProperty(ref _iDDepositoUbicacionIngreso, value, "IDDepositoUbicacionIngreso"); } }
         private DateTime _fechaDocProveedor;
         [DataMember] public DateTime FechaDocProveedor { get { return _fechaDocProveedor; } set { SetProperty(ref _fechaDocProveedor, value, "FechaDocProveedor"); } }
         private DepositoUbicacion _depositoUbicacionIngreso;
-        [DataMember] public DepositoUbicacion DepositoUbicacionIngreso { get { return _depositoUbicacionIngreso; } set { if (!ReferenceEquals(_depositoUbicacionIngreso, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _depositoUbicacionIngreso; _depositoUbicacionIngreso = value; if (!ChangeTracker.ManualPropertySet) { FixupDepositoUbicacionIngreso(previousValue); OnNavigationPropertyChanged("DepositoUbicacionIngreso"); } } } }
+        [DataMember] public DepositoUbicacion DepositoUbicacionIngreso { get { return _depositoUbicacionIngreso; } set { SetReference(ref _depositoUbicacionIngreso, value, FixupDepositoUbicacionIngreso, "DepositoUbicacionIngreso"); } }
         private FacturaCompra _facturaCompra;
-        [DataMember] public FacturaCompra FacturaCompra { get { return _facturaCompra; } set { if (!ReferenceEquals(_facturaCompra, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _facturaCompra; _facturaCompra = value; if (!ChangeTracker.ManualPropertySet) { FixupFacturaCompra(previousValue); OnNavigationPropertyChanged("FacturaCompra"); } } } }
+        [DataMember] public FacturaCompra FacturaCompra { get { return _facturaCompra; } set { SetReference(ref _facturaCompra, value, FixupFacturaCompra, "FacturaCompra"); } }
         private Orden _orden;
-        [DataMember] public Orden Orden { get { return _orden; } set { if (!ReferenceEquals(_orden, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _orden; _orden = value; if (!ChangeTracker.ManualPropertySet) { FixupOrden(previousValue); OnNavigationPropertyChanged("Orden"); } } } }
+        [DataMember] public Orden Orden { get { return _orden; } set { SetReference(ref _orden, value, FixupOrden, "Orden"); } }
         private Proveedor _proveedor;
-        [DataMember] public Proveedor Proveedor { get { return _proveedor; } set { if (!ReferenceEquals(_proveedor, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _proveedor; _proveedor = value; if (!ChangeTracker.ManualPropertySet) { FixupProveedor(previousValue); OnNavigationPropertyChanged("Proveedor"); } } } }
+        [DataMember] public Proveedor Proveedor { get { return _proveedor; } set { SetReference(ref _proveedor, value, FixupProveedor, "Proveedor"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -94,10 +78,12 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { DepositoUbicacionIngreso = null; FacturaCompra = null; Orden = null; Proveedor = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupDepositoUbicacionIngreso(DepositoUbicacion previousValue)
         {
             if (IsDeserializing) return;
             if (DepositoUbicacionIngreso != null) { if (IDDepositoUbicacionIngreso != DepositoUbicacionIngreso.IDDepositoUbicacion) IDDepositoUbicacionIngreso = DepositoUbicacionIngreso.IDDepositoUbicacion; }
+            else if (IDDepositoUbicacionIngreso != null) IDDepositoUbicacionIngreso = null;
             this.RecordReferenceChange("DepositoUbicacionIngreso", previousValue, DepositoUbicacionIngreso);
         }
         private void FixupFacturaCompra(FacturaCompra previousValue)
@@ -112,6 +98,7 @@ namespace MileLio.Entities
             if (IsDeserializing) return;
             if (previousValue != null && previousValue.EntregasParciales.Contains(this)) previousValue.EntregasParciales.Remove(this);
             if (Orden != null) { if (!Orden.EntregasParciales.Contains(this)) Orden.EntregasParciales.Add(this); if (IDOrden != Orden.IDOrden) IDOrden = Orden.IDOrden; }
+            else if (IDOrden != null) IDOrden = null;
             this.RecordReferenceChange("Orden", previousValue, Orden);
         }
         private void FixupProveedor(Proveedor previousValue)

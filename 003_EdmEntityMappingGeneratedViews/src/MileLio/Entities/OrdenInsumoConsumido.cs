@@ -21,12 +21,12 @@ namespace MileLio.Entities
 
         private long _iDOrdenInsumoConsumido;
         [DataMember] public long IDOrdenInsumoConsumido { get { return _iDOrdenInsumoConsumido; } set { SetKey(ref _iDOrdenInsumoConsumido, value, "IDOrdenInsumoConsumido"); } }
-        private long _iDInsumo;
-        [DataMember] public long IDInsumo { get { return _iDInsumo; } set { if (_iDInsumo != value) { ChangeTracker.RecordOriginalValue("IDInsumo", _iDInsumo); if (!IsDeserializing && Insumo != null && Insumo.IDSKUEmpresa != value) Insumo = null; _iDInsumo = value; OnPropertyChanged("IDInsumo"); } } }
+        private long? _iDInsumo;
+        [DataMember] public long? IDInsumo { get { return _iDInsumo; } set { if (_iDInsumo != value && !IsDeserializing) { if (Insumo != null && Insumo.IDSKUEmpresa != value) Insumo = null; } SetProperty(ref _iDInsumo, value, "IDInsumo"); } }
         private long? _iDRemito;
-        [DataMember] public long? IDRemito { get { return _iDRemito; } set { if (_iDRemito != value) { ChangeTracker.RecordOriginalValue("IDRemito", _iDRemito); if (!IsDeserializing && Remito != null && Remito.IDDocumento != value) Remito = null; _iDRemito = value; OnPropertyChanged("IDRemito"); } } }
-        private long _iDMovimientoStock;
-        [DataMember] public long IDMovimientoStock { get { return _iDMovimientoStock; } set { if (_iDMovimientoStock != value) { ChangeTracker.RecordOriginalValue("IDMovimientoStock", _iDMovimientoStock); if (!IsDeserializing && MovimientoStock != null && MovimientoStock.IDMovimientoStock != value) MovimientoStock = null; _iDMovimientoStock = value; OnPropertyChanged("IDMovimientoStock"); } } }
+        [DataMember] public long? IDRemito { get { return _iDRemito; } set { if (_iDRemito != value && !IsDeserializing) { if (Remito != null && Remito.IDDocumento != value) Remito = null; } SetProperty(ref _iDRemito, value, "IDRemito"); } }
+        private long? _iDMovimientoStock;
+        [DataMember] public long? IDMovimientoStock { get { return _iDMovimientoStock; } set { if (_iDMovimientoStock != value && !IsDeserializing) { if (MovimientoStock != null && MovimientoStock.IDMovimientoStock != value) MovimientoStock = null; } SetProperty(ref _iDMovimientoStock, value, "IDMovimientoStock"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -38,39 +38,23 @@ namespace MileLio.Entities
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private SKUEmpresa _insumo;
-        [DataMember] public SKUEmpresa Insumo { get { return _insumo; } set { if (!ReferenceEquals(_insumo, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _insumo; _insumo = value; if (!ChangeTracker.ManualPropertySet) { FixupInsumo(previousValue); OnNavigationPropertyChanged("Insumo"); } } } }
+        [DataMember] public SKUEmpresa Insumo { get { return _insumo; } set { SetReference(ref _insumo, value, FixupInsumo, "Insumo"); } }
         private MovimientoStock _movimientoStock;
-        [DataMember] public MovimientoStock MovimientoStock { get { return _movimientoStock; } set { if (!ReferenceEquals(_movimientoStock, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _movimientoStock; _movimientoStock = value; if (!ChangeTracker.ManualPropertySet) { FixupMovimientoStock(previousValue); OnNavigationPropertyChanged("MovimientoStock"); } } } }
+        [DataMember] public MovimientoStock MovimientoStock { get { return _movimientoStock; } set { SetReference(ref _movimientoStock, value, FixupMovimientoStock, "MovimientoStock"); } }
         private Remito _remito;
-        [DataMember] public Remito Remito { get { return _remito; } set { if (!ReferenceEquals(_remito, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _remito; _remito = value; if (!ChangeTracker.ManualPropertySet) { FixupRemito(previousValue); OnNavigationPropertyChanged("Remito"); } } } }
+        [DataMember] public Remito Remito { get { return _remito; } set { SetReference(ref _remito, value, FixupRemito, "Remito"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -82,16 +66,19 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { Insumo = null; MovimientoStock = null; Remito = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupInsumo(SKUEmpresa previousValue)
         {
             if (IsDeserializing) return;
             if (Insumo != null) { if (IDInsumo != Insumo.IDSKUEmpresa) IDInsumo = Insumo.IDSKUEmpresa; }
+            else if (IDInsumo != null) IDInsumo = null;
             this.RecordReferenceChange("Insumo", previousValue, Insumo);
         }
         private void FixupMovimientoStock(MovimientoStock previousValue)
         {
             if (IsDeserializing) return;
             if (MovimientoStock != null) { if (IDMovimientoStock != MovimientoStock.IDMovimientoStock) IDMovimientoStock = MovimientoStock.IDMovimientoStock; }
+            else if (IDMovimientoStock != null) IDMovimientoStock = null;
             this.RecordReferenceChange("MovimientoStock", previousValue, MovimientoStock);
         }
         private void FixupRemito(Remito previousValue)

@@ -22,13 +22,13 @@ namespace MileLio.Entities
         private long _iDOrdenWeb;
         [DataMember] public long IDOrdenWeb { get { return _iDOrdenWeb; } set { SetKey(ref _iDOrdenWeb, value, "IDOrdenWeb"); } }
         private long? _iDSucursalRetiro;
-        [DataMember] public long? IDSucursalRetiro { get { return _iDSucursalRetiro; } set { if (_iDSucursalRetiro != value) { ChangeTracker.RecordOriginalValue("IDSucursalRetiro", _iDSucursalRetiro); if (!IsDeserializing && SucursalRetiro != null && SucursalRetiro.IDSucursal != value) SucursalRetiro = null; _iDSucursalRetiro = value; OnPropertyChanged("IDSucursalRetiro"); } } }
-        private long _iDSucursalFacturacion;
-        [DataMember] public long IDSucursalFacturacion { get { return _iDSucursalFacturacion; } set { if (_iDSucursalFacturacion != value) { ChangeTracker.RecordOriginalValue("IDSucursalFacturacion", _iDSucursalFacturacion); if (!IsDeserializing && SucursalFacturacion != null && SucursalFacturacion.IDSucursal != value) SucursalFacturacion = null; _iDSucursalFacturacion = value; OnPropertyChanged("IDSucursalFacturacion"); } } }
+        [DataMember] public long? IDSucursalRetiro { get { return _iDSucursalRetiro; } set { if (_iDSucursalRetiro != value && !IsDeserializing) { if (SucursalRetiro != null && SucursalRetiro.IDSucursal != value) SucursalRetiro = null; } SetProperty(ref _iDSucursalRetiro, value, "IDSucursalRetiro"); } }
+        private long? _iDSucursalFacturacion;
+        [DataMember] public long? IDSucursalFacturacion { get { return _iDSucursalFacturacion; } set { if (_iDSucursalFacturacion != value && !IsDeserializing) { if (SucursalFacturacion != null && SucursalFacturacion.IDSucursal != value) SucursalFacturacion = null; } SetProperty(ref _iDSucursalFacturacion, value, "IDSucursalFacturacion"); } }
         private long? _iDFactura;
-        [DataMember] public long? IDFactura { get { return _iDFactura; } set { if (_iDFactura != value) { ChangeTracker.RecordOriginalValue("IDFactura", _iDFactura); if (!IsDeserializing && Factura != null && Factura.IDDocumento != value) Factura = null; _iDFactura = value; OnPropertyChanged("IDFactura"); } } }
+        [DataMember] public long? IDFactura { get { return _iDFactura; } set { if (_iDFactura != value && !IsDeserializing) { if (Factura != null && Factura.IDDocumento != value) Factura = null; } SetProperty(ref _iDFactura, value, "IDFactura"); } }
         private long? _iDRemitoFinal;
-        [DataMember] public long? IDRemitoFinal { get { return _iDRemitoFinal; } set { if (_iDRemitoFinal != value) { ChangeTracker.RecordOriginalValue("IDRemitoFinal", _iDRemitoFinal); if (!IsDeserializing && RemitoFinal != null && RemitoFinal.IDDocumento != value) RemitoFinal = null; _iDRemitoFinal = value; OnPropertyChanged("IDRemitoFinal"); } } }
+        [DataMember] public long? IDRemitoFinal { get { return _iDRemitoFinal; } set { if (_iDRemitoFinal != value && !IsDeserializing) { if (RemitoFinal != null && RemitoFinal.IDDocumento != value) RemitoFinal = null; } SetProperty(ref _iDRemitoFinal, value, "IDRemitoFinal"); } }
         private byte _tipoPickup;
         [DataMember] public byte TipoPickup { get { return _tipoPickup; } set { SetProperty(ref _tipoPickup, value, "TipoPickup"); } }
         private bool _facturado;
@@ -52,13 +52,13 @@ namespace MileLio.Entities
         private string _webOrigen;
         [DataMember] public string WebOrigen { get { return _webOrigen; } set { SetProperty(ref _webOrigen, value, "WebOrigen"); } }
         private Factura _factura;
-        [DataMember] public Factura Factura { get { return _factura; } set { if (!ReferenceEquals(_factura, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _factura; _factura = value; if (!ChangeTracker.ManualPropertySet) { FixupFactura(previousValue); OnNavigationPropertyChanged("Factura"); } } } }
+        [DataMember] public Factura Factura { get { return _factura; } set { SetReference(ref _factura, value, FixupFactura, "Factura"); } }
         private Remito _remitoFinal;
-        [DataMember] public Remito RemitoFinal { get { return _remitoFinal; } set { if (!ReferenceEquals(_remitoFinal, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _remitoFinal; _remitoFinal = value; if (!ChangeTracker.ManualPropertySet) { FixupRemitoFinal(previousValue); OnNavigationPropertyChanged("RemitoFinal"); } } } }
+        [DataMember] public Remito RemitoFinal { get { return _remitoFinal; } set { SetReference(ref _remitoFinal, value, FixupRemitoFinal, "RemitoFinal"); } }
         private Sucursal _sucursalFacturacion;
-        [DataMember] public Sucursal SucursalFacturacion { get { return _sucursalFacturacion; } set { if (!ReferenceEquals(_sucursalFacturacion, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _sucursalFacturacion; _sucursalFacturacion = value; if (!ChangeTracker.ManualPropertySet) { FixupSucursalFacturacion(previousValue); OnNavigationPropertyChanged("SucursalFacturacion"); } } } }
+        [DataMember] public Sucursal SucursalFacturacion { get { return _sucursalFacturacion; } set { SetReference(ref _sucursalFacturacion, value, FixupSucursalFacturacion, "SucursalFacturacion"); } }
         private Sucursal _sucursalRetiro;
-        [DataMember] public Sucursal SucursalRetiro { get { return _sucursalRetiro; } set { if (!ReferenceEquals(_sucursalRetiro, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _sucursalRetiro; _sucursalRetiro = value; if (!ChangeTracker.ManualPropertySet) { FixupSucursalRetiro(previousValue); OnNavigationPropertyChanged("SucursalRetiro"); } } } }
+        [DataMember] public Sucursal SucursalRetiro { get { return _sucursalRetiro; } set { SetReference(ref _sucursalRetiro, value, FixupSucursalRetiro, "SucursalRetiro"); } }
         private TrackableCollection<OrdenWebLinea> _ordenWebLineas;
         [DataMember] public TrackableCollection<OrdenWebLinea> OrdenWebLineas
         {
@@ -66,33 +66,17 @@ namespace MileLio.Entities
             set { if (!ReferenceEquals(_ordenWebLineas, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_ordenWebLineas != null) _ordenWebLineas.CollectionChanged -= FixupOrdenWebLineas; _ordenWebLineas = value; if (_ordenWebLineas != null) _ordenWebLineas.CollectionChanged += FixupOrdenWebLineas; OnNavigationPropertyChanged("OrdenWebLineas"); } }
         }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -104,6 +88,7 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { Factura = null; RemitoFinal = null; SucursalFacturacion = null; SucursalRetiro = null; OrdenWebLineas.Clear(); }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupFactura(Factura previousValue)
         {
             if (IsDeserializing) return;
@@ -122,6 +107,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (SucursalFacturacion != null) { if (IDSucursalFacturacion != SucursalFacturacion.IDSucursal) IDSucursalFacturacion = SucursalFacturacion.IDSucursal; }
+            else if (IDSucursalFacturacion != null) IDSucursalFacturacion = null;
             this.RecordReferenceChange("SucursalFacturacion", previousValue, SucursalFacturacion);
         }
         private void FixupSucursalRetiro(Sucursal previousValue)

@@ -26,17 +26,17 @@ namespace MileLio.Entities
         private string _descripcion;
         [DataMember] public string Descripcion { get { return _descripcion; } set { SetProperty(ref _descripcion, value, "Descripcion"); } }
         private long _iDSucursal;
-        [DataMember] public long IDSucursal { get { return _iDSucursal; } set { if (_iDSucursal != value) { ChangeTracker.RecordOriginalValue("IDSucursal", _iDSucursal); if (!IsDeserializing && Sucursal != null && Sucursal.IDSucursal != value) Sucursal = null; _iDSucursal = value; OnPropertyChanged("IDSucursal"); } } }
+        [DataMember] public long IDSucursal { get { return _iDSucursal; } set { if (_iDSucursal != value && !IsDeserializing) { if (Sucursal != null && Sucursal.IDSucursal != value) Sucursal = null; } SetProperty(ref _iDSucursal, value, "IDSucursal"); } }
         private long? _iDCajaAcumula;
-        [DataMember] public long? IDCajaAcumula { get { return _iDCajaAcumula; } set { if (_iDCajaAcumula != value) { ChangeTracker.RecordOriginalValue("IDCajaAcumula", _iDCajaAcumula); if (!IsDeserializing && CajaAcumula != null && CajaAcumula.IDCaja != value) CajaAcumula = null; _iDCajaAcumula = value; OnPropertyChanged("IDCajaAcumula"); } } }
-        private long _iDImpresoraFacturas;
-        [DataMember] public long IDImpresoraFacturas { get { return _iDImpresoraFacturas; } set { if (_iDImpresoraFacturas != value) { ChangeTracker.RecordOriginalValue("IDImpresoraFacturas", _iDImpresoraFacturas); if (!IsDeserializing && ImpresoraFacturas != null && ImpresoraFacturas.IDImpresora != value) ImpresoraFacturas = null; _iDImpresoraFacturas = value; OnPropertyChanged("IDImpresoraFacturas"); } } }
-        private long _iDImpresoraRemitos;
-        [DataMember] public long IDImpresoraRemitos { get { return _iDImpresoraRemitos; } set { if (_iDImpresoraRemitos != value) { ChangeTracker.RecordOriginalValue("IDImpresoraRemitos", _iDImpresoraRemitos); if (!IsDeserializing && ImpresoraRemitos != null && ImpresoraRemitos.IDImpresora != value) ImpresoraRemitos = null; _iDImpresoraRemitos = value; OnPropertyChanged("IDImpresoraRemitos"); } } }
-        private long _iDMonedaFacturacionDefault;
-        [DataMember] public long IDMonedaFacturacionDefault { get { return _iDMonedaFacturacionDefault; } set { if (_iDMonedaFacturacionDefault != value) { ChangeTracker.RecordOriginalValue("IDMonedaFacturacionDefault", _iDMonedaFacturacionDefault); if (!IsDeserializing && MonedaFacturacionDefault != null && MonedaFacturacionDefault.IDMoneda != value) MonedaFacturacionDefault = null; _iDMonedaFacturacionDefault = value; OnPropertyChanged("IDMonedaFacturacionDefault"); } } }
-        private long _iDTipoDocumentoFacturacionDefault;
-        [DataMember] public long IDTipoDocumentoFacturacionDefault { get { return _iDTipoDocumentoFacturacionDefault; } set { if (_iDTipoDocumentoFacturacionDefault != value) { ChangeTracker.RecordOriginalValue("IDTipoDocumentoFacturacionDefault", _iDTipoDocumentoFacturacionDefault); if (!IsDeserializing && TipoDocumentoFacturacionDefault != null && TipoDocumentoFacturacionDefault.IDTipoDocumento != value) TipoDocumentoFacturacionDefault = null; _iDTipoDocumentoFacturacionDefault = value; OnPropertyChanged("IDTipoDocumentoFacturacionDefault"); } } }
+        [DataMember] public long? IDCajaAcumula { get { return _iDCajaAcumula; } set { if (_iDCajaAcumula != value && !IsDeserializing) { if (CajaAcumula != null && CajaAcumula.IDCaja != value) CajaAcumula = null; } SetProperty(ref _iDCajaAcumula, value, "IDCajaAcumula"); } }
+        private long? _iDImpresoraFacturas;
+        [DataMember] public long? IDImpresoraFacturas { get { return _iDImpresoraFacturas; } set { if (_iDImpresoraFacturas != value && !IsDeserializing) { if (ImpresoraFacturas != null && ImpresoraFacturas.IDImpresora != value) ImpresoraFacturas = null; } SetProperty(ref _iDImpresoraFacturas, value, "IDImpresoraFacturas"); } }
+        private long? _iDImpresoraRemitos;
+        [DataMember] public long? IDImpresoraRemitos { get { return _iDImpresoraRemitos; } set { if (_iDImpresoraRemitos != value && !IsDeserializing) { if (ImpresoraRemitos != null && ImpresoraRemitos.IDImpresora != value) ImpresoraRemitos = null; } SetProperty(ref _iDImpresoraRemitos, value, "IDImpresoraRemitos"); } }
+        private long? _iDMonedaFacturacionDefault;
+        [DataMember] public long? IDMonedaFacturacionDefault { get { return _iDMonedaFacturacionDefault; } set { if (_iDMonedaFacturacionDefault != value && !IsDeserializing) { if (MonedaFacturacionDefault != null && MonedaFacturacionDefault.IDMoneda != value) MonedaFacturacionDefault = null; } SetProperty(ref _iDMonedaFacturacionDefault, value, "IDMonedaFacturacionDefault"); } }
+        private long? _iDTipoDocumentoFacturacionDefault;
+        [DataMember] public long? IDTipoDocumentoFacturacionDefault { get { return _iDTipoDocumentoFacturacionDefault; } set { if (_iDTipoDocumentoFacturacionDefault != value && !IsDeserializing) { if (TipoDocumentoFacturacionDefault != null && TipoDocumentoFacturacionDefault.IDTipoDocumento != value) TipoDocumentoFacturacionDefault = null; } SetProperty(ref _iDTipoDocumentoFacturacionDefault, value, "IDTipoDocumentoFacturacionDefault"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -49,60 +49,44 @@ namespace MileLio.Entities
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private bool _borrado;
         [DataMember] public bool Borrado { get { return _borrado; } set { SetProperty(ref _borrado, value, "Borrado"); } }
-        private long _iDImagenFondo;
-        [DataMember] public long IDImagenFondo { get { return _iDImagenFondo; } set { if (_iDImagenFondo != value) { ChangeTracker.RecordOriginalValue("IDImagenFondo", _iDImagenFondo); if (!IsDeserializing && ImagenFondo != null && ImagenFondo.IDImagen != value) ImagenFondo = null; _iDImagenFondo = value; OnPropertyChanged("IDImagenFondo"); } } }
+        private long? _iDImagenFondo;
+        [DataMember] public long? IDImagenFondo { get { return _iDImagenFondo; } set { if (_iDImagenFondo != value && !IsDeserializing) { if (ImagenFondo != null && ImagenFondo.IDImagen != value) ImagenFondo = null; } SetProperty(ref _iDImagenFondo, value, "IDImagenFondo"); } }
         private string _numeroFiscal;
         [DataMember] public string NumeroFiscal { get { return _numeroFiscal; } set { SetProperty(ref _numeroFiscal, value, "NumeroFiscal"); } }
         private int _memoriaFiscalDisponible;
         [DataMember] public int MemoriaFiscalDisponible { get { return _memoriaFiscalDisponible; } set { SetProperty(ref _memoriaFiscalDisponible, value, "MemoriaFiscalDisponible"); } }
         private string _cAEPosID;
         [DataMember] public string CAEPosID { get { return _cAEPosID; } set { SetProperty(ref _cAEPosID, value, "CAEPosID"); } }
-        private long _iDDepositoFacturacion;
-        [DataMember] public long IDDepositoFacturacion { get { return _iDDepositoFacturacion; } set { if (_iDDepositoFacturacion != value) { ChangeTracker.RecordOriginalValue("IDDepositoFacturacion", _iDDepositoFacturacion); if (!IsDeserializing && DepositoFacturacion != null && DepositoFacturacion.IDDeposito != value) DepositoFacturacion = null; _iDDepositoFacturacion = value; OnPropertyChanged("IDDepositoFacturacion"); } } }
+        private long? _iDDepositoFacturacion;
+        [DataMember] public long? IDDepositoFacturacion { get { return _iDDepositoFacturacion; } set { if (_iDDepositoFacturacion != value && !IsDeserializing) { if (DepositoFacturacion != null && DepositoFacturacion.IDDeposito != value) DepositoFacturacion = null; } SetProperty(ref _iDDepositoFacturacion, value, "IDDepositoFacturacion"); } }
         private Caja _cajaAcumula;
-        [DataMember] public Caja CajaAcumula { get { return _cajaAcumula; } set { if (!ReferenceEquals(_cajaAcumula, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _cajaAcumula; _cajaAcumula = value; if (!ChangeTracker.ManualPropertySet) { FixupCajaAcumula(previousValue); OnNavigationPropertyChanged("CajaAcumula"); } } } }
+        [DataMember] public Caja CajaAcumula { get { return _cajaAcumula; } set { SetReference(ref _cajaAcumula, value, FixupCajaAcumula, "CajaAcumula"); } }
         private Deposito _depositoFacturacion;
-        [DataMember] public Deposito DepositoFacturacion { get { return _depositoFacturacion; } set { if (!ReferenceEquals(_depositoFacturacion, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _depositoFacturacion; _depositoFacturacion = value; if (!ChangeTracker.ManualPropertySet) { FixupDepositoFacturacion(previousValue); OnNavigationPropertyChanged("DepositoFacturacion"); } } } }
+        [DataMember] public Deposito DepositoFacturacion { get { return _depositoFacturacion; } set { SetReference(ref _depositoFacturacion, value, FixupDepositoFacturacion, "DepositoFacturacion"); } }
         private Imagen _imagenFondo;
-        [DataMember] public Imagen ImagenFondo { get { return _imagenFondo; } set { if (!ReferenceEquals(_imagenFondo, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _imagenFondo; _imagenFondo = value; if (!ChangeTracker.ManualPropertySet) { FixupImagenFondo(previousValue); OnNavigationPropertyChanged("ImagenFondo"); } } } }
+        [DataMember] public Imagen ImagenFondo { get { return _imagenFondo; } set { SetReference(ref _imagenFondo, value, FixupImagenFondo, "ImagenFondo"); } }
         private FormularioNumerador _impresoraFacturas;
-        [DataMember] public FormularioNumerador ImpresoraFacturas { get { return _impresoraFacturas; } set { if (!ReferenceEquals(_impresoraFacturas, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _impresoraFacturas; _impresoraFacturas = value; if (!ChangeTracker.ManualPropertySet) { FixupImpresoraFacturas(previousValue); OnNavigationPropertyChanged("ImpresoraFacturas"); } } } }
+        [DataMember] public FormularioNumerador ImpresoraFacturas { get { return _impresoraFacturas; } set { SetReference(ref _impresoraFacturas, value, FixupImpresoraFacturas, "ImpresoraFacturas"); } }
         private FormularioNumerador _impresoraRemitos;
-        [DataMember] public FormularioNumerador ImpresoraRemitos { get { return _impresoraRemitos; } set { if (!ReferenceEquals(_impresoraRemitos, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _impresoraRemitos; _impresoraRemitos = value; if (!ChangeTracker.ManualPropertySet) { FixupImpresoraRemitos(previousValue); OnNavigationPropertyChanged("ImpresoraRemitos"); } } } }
+        [DataMember] public FormularioNumerador ImpresoraRemitos { get { return _impresoraRemitos; } set { SetReference(ref _impresoraRemitos, value, FixupImpresoraRemitos, "ImpresoraRemitos"); } }
         private Moneda _monedaFacturacionDefault;
-        [DataMember] public Moneda MonedaFacturacionDefault { get { return _monedaFacturacionDefault; } set { if (!ReferenceEquals(_monedaFacturacionDefault, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _monedaFacturacionDefault; _monedaFacturacionDefault = value; if (!ChangeTracker.ManualPropertySet) { FixupMonedaFacturacionDefault(previousValue); OnNavigationPropertyChanged("MonedaFacturacionDefault"); } } } }
+        [DataMember] public Moneda MonedaFacturacionDefault { get { return _monedaFacturacionDefault; } set { SetReference(ref _monedaFacturacionDefault, value, FixupMonedaFacturacionDefault, "MonedaFacturacionDefault"); } }
         private Sucursal _sucursal;
-        [DataMember] public Sucursal Sucursal { get { return _sucursal; } set { if (!ReferenceEquals(_sucursal, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _sucursal; _sucursal = value; if (!ChangeTracker.ManualPropertySet) { FixupSucursal(previousValue); OnNavigationPropertyChanged("Sucursal"); } } } }
+        [DataMember] public Sucursal Sucursal { get { return _sucursal; } set { SetReference(ref _sucursal, value, FixupSucursal, "Sucursal"); } }
         private TipoDocumento _tipoDocumentoFacturacionDefault;
-        [DataMember] public TipoDocumento TipoDocumentoFacturacionDefault { get { return _tipoDocumentoFacturacionDefault; } set { if (!ReferenceEquals(_tipoDocumentoFacturacionDefault, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tipoDocumentoFacturacionDefault; _tipoDocumentoFacturacionDefault = value; if (!ChangeTracker.ManualPropertySet) { FixupTipoDocumentoFacturacionDefault(previousValue); OnNavigationPropertyChanged("TipoDocumentoFacturacionDefault"); } } } }
+        [DataMember] public TipoDocumento TipoDocumentoFacturacionDefault { get { return _tipoDocumentoFacturacionDefault; } set { SetReference(ref _tipoDocumentoFacturacionDefault, value, FixupTipoDocumentoFacturacionDefault, "TipoDocumentoFacturacionDefault"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -114,10 +98,12 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { CajaAcumula = null; DepositoFacturacion = null; ImagenFondo = null; ImpresoraFacturas = null; ImpresoraRemitos = null; MonedaFacturacionDefault = null; Sucursal = null; TipoDocumentoFacturacionDefault = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupCajaAcumula(Caja previousValue)
         {
             if (IsDeserializing) return;
-            if (CajaAcumula != null) { if (IDCajaAcumula != CajaAcumula.IDCaja) IDCajaAcumula = CajaAcumula.IDCaja; }
+            if (previousValue != null && previousValue.POSs.Contains(this)) previousValue.POSs.Remove(this);
+            if (CajaAcumula != null) { if (!CajaAcumula.POSs.Contains(this)) CajaAcumula.POSs.Add(this); if (IDCajaAcumula != CajaAcumula.IDCaja) IDCajaAcumula = CajaAcumula.IDCaja; }
             else if (IDCajaAcumula != null) IDCajaAcumula = null;
             this.RecordReferenceChange("CajaAcumula", previousValue, CajaAcumula);
         }
@@ -125,42 +111,49 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (DepositoFacturacion != null) { if (IDDepositoFacturacion != DepositoFacturacion.IDDeposito) IDDepositoFacturacion = DepositoFacturacion.IDDeposito; }
+            else if (IDDepositoFacturacion != null) IDDepositoFacturacion = null;
             this.RecordReferenceChange("DepositoFacturacion", previousValue, DepositoFacturacion);
         }
         private void FixupImagenFondo(Imagen previousValue)
         {
             if (IsDeserializing) return;
             if (ImagenFondo != null) { if (IDImagenFondo != ImagenFondo.IDImagen) IDImagenFondo = ImagenFondo.IDImagen; }
+            else if (IDImagenFondo != null) IDImagenFondo = null;
             this.RecordReferenceChange("ImagenFondo", previousValue, ImagenFondo);
         }
         private void FixupImpresoraFacturas(FormularioNumerador previousValue)
         {
             if (IsDeserializing) return;
             if (ImpresoraFacturas != null) { if (IDImpresoraFacturas != ImpresoraFacturas.IDImpresora) IDImpresoraFacturas = ImpresoraFacturas.IDImpresora; }
+            else if (IDImpresoraFacturas != null) IDImpresoraFacturas = null;
             this.RecordReferenceChange("ImpresoraFacturas", previousValue, ImpresoraFacturas);
         }
         private void FixupImpresoraRemitos(FormularioNumerador previousValue)
         {
             if (IsDeserializing) return;
             if (ImpresoraRemitos != null) { if (IDImpresoraRemitos != ImpresoraRemitos.IDImpresora) IDImpresoraRemitos = ImpresoraRemitos.IDImpresora; }
+            else if (IDImpresoraRemitos != null) IDImpresoraRemitos = null;
             this.RecordReferenceChange("ImpresoraRemitos", previousValue, ImpresoraRemitos);
         }
         private void FixupMonedaFacturacionDefault(Moneda previousValue)
         {
             if (IsDeserializing) return;
             if (MonedaFacturacionDefault != null) { if (IDMonedaFacturacionDefault != MonedaFacturacionDefault.IDMoneda) IDMonedaFacturacionDefault = MonedaFacturacionDefault.IDMoneda; }
+            else if (IDMonedaFacturacionDefault != null) IDMonedaFacturacionDefault = null;
             this.RecordReferenceChange("MonedaFacturacionDefault", previousValue, MonedaFacturacionDefault);
         }
         private void FixupSucursal(Sucursal previousValue)
         {
             if (IsDeserializing) return;
-            if (Sucursal != null) { if (IDSucursal != Sucursal.IDSucursal) IDSucursal = Sucursal.IDSucursal; }
+            if (previousValue != null && previousValue.POSs.Contains(this)) previousValue.POSs.Remove(this);
+            if (Sucursal != null) { if (!Sucursal.POSs.Contains(this)) Sucursal.POSs.Add(this); if (IDSucursal != Sucursal.IDSucursal) IDSucursal = Sucursal.IDSucursal; }
             this.RecordReferenceChange("Sucursal", previousValue, Sucursal);
         }
         private void FixupTipoDocumentoFacturacionDefault(TipoDocumento previousValue)
         {
             if (IsDeserializing) return;
             if (TipoDocumentoFacturacionDefault != null) { if (IDTipoDocumentoFacturacionDefault != TipoDocumentoFacturacionDefault.IDTipoDocumento) IDTipoDocumentoFacturacionDefault = TipoDocumentoFacturacionDefault.IDTipoDocumento; }
+            else if (IDTipoDocumentoFacturacionDefault != null) IDTipoDocumentoFacturacionDefault = null;
             this.RecordReferenceChange("TipoDocumentoFacturacionDefault", previousValue, TipoDocumentoFacturacionDefault);
         }
     }

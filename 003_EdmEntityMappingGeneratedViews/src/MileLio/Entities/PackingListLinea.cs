@@ -21,12 +21,12 @@ namespace MileLio.Entities
 
         private long _iDPackingListLinea;
         [DataMember] public long IDPackingListLinea { get { return _iDPackingListLinea; } set { SetKey(ref _iDPackingListLinea, value, "IDPackingListLinea"); } }
-        private long _iDSurtido;
-        [DataMember] public long IDSurtido { get { return _iDSurtido; } set { if (_iDSurtido != value) { ChangeTracker.RecordOriginalValue("IDSurtido", _iDSurtido); if (!IsDeserializing && Surtido != null && Surtido.IDSurtido != value) Surtido = null; _iDSurtido = value; OnPropertyChanged("IDSurtido"); } } }
-        private long _iDCarton;
-        [DataMember] public long IDCarton { get { return _iDCarton; } set { if (_iDCarton != value) { ChangeTracker.RecordOriginalValue("IDCarton", _iDCarton); if (!IsDeserializing && Carton != null && Carton.IDCarton != value) Carton = null; _iDCarton = value; OnPropertyChanged("IDCarton"); } } }
+        private long? _iDSurtido;
+        [DataMember] public long? IDSurtido { get { return _iDSurtido; } set { if (_iDSurtido != value && !IsDeserializing) { if (Surtido != null && Surtido.IDSurtido != value) Surtido = null; } SetProperty(ref _iDSurtido, value, "IDSurtido"); } }
+        private long? _iDCarton;
+        [DataMember] public long? IDCarton { get { return _iDCarton; } set { if (_iDCarton != value && !IsDeserializing) { if (Carton != null && Carton.IDCarton != value) Carton = null; } SetProperty(ref _iDCarton, value, "IDCarton"); } }
         private long? _iDRemito;
-        [DataMember] public long? IDRemito { get { return _iDRemito; } set { if (_iDRemito != value) { ChangeTracker.RecordOriginalValue("IDRemito", _iDRemito); if (!IsDeserializing && Remito != null && Remito.IDDocumento != value) Remito = null; _iDRemito = value; OnPropertyChanged("IDRemito"); } } }
+        [DataMember] public long? IDRemito { get { return _iDRemito; } set { if (_iDRemito != value && !IsDeserializing) { if (Remito != null && Remito.IDDocumento != value) Remito = null; } SetProperty(ref _iDRemito, value, "IDRemito"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -38,39 +38,23 @@ namespace MileLio.Entities
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private Carton _carton;
-        [DataMember] public Carton Carton { get { return _carton; } set { if (!ReferenceEquals(_carton, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _carton; _carton = value; if (!ChangeTracker.ManualPropertySet) { FixupCarton(previousValue); OnNavigationPropertyChanged("Carton"); } } } }
+        [DataMember] public Carton Carton { get { return _carton; } set { SetReference(ref _carton, value, FixupCarton, "Carton"); } }
         private Remito _remito;
-        [DataMember] public Remito Remito { get { return _remito; } set { if (!ReferenceEquals(_remito, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _remito; _remito = value; if (!ChangeTracker.ManualPropertySet) { FixupRemito(previousValue); OnNavigationPropertyChanged("Remito"); } } } }
+        [DataMember] public Remito Remito { get { return _remito; } set { SetReference(ref _remito, value, FixupRemito, "Remito"); } }
         private Surtido _surtido;
-        [DataMember] public Surtido Surtido { get { return _surtido; } set { if (!ReferenceEquals(_surtido, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _surtido; _surtido = value; if (!ChangeTracker.ManualPropertySet) { FixupSurtido(previousValue); OnNavigationPropertyChanged("Surtido"); } } } }
+        [DataMember] public Surtido Surtido { get { return _surtido; } set { SetReference(ref _surtido, value, FixupSurtido, "Surtido"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -82,10 +66,12 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { Carton = null; Remito = null; Surtido = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupCarton(Carton previousValue)
         {
             if (IsDeserializing) return;
             if (Carton != null) { if (IDCarton != Carton.IDCarton) IDCarton = Carton.IDCarton; }
+            else if (IDCarton != null) IDCarton = null;
             this.RecordReferenceChange("Carton", previousValue, Carton);
         }
         private void FixupRemito(Remito previousValue)
@@ -99,6 +85,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (Surtido != null) { if (IDSurtido != Surtido.IDSurtido) IDSurtido = Surtido.IDSurtido; }
+            else if (IDSurtido != null) IDSurtido = null;
             this.RecordReferenceChange("Surtido", previousValue, Surtido);
         }
     }

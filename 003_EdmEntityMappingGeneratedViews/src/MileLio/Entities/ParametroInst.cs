@@ -21,14 +21,14 @@ namespace MileLio.Entities
 
         private long _iDParametroInst;
         [DataMember] public long IDParametroInst { get { return _iDParametroInst; } set { SetKey(ref _iDParametroInst, value, "IDParametroInst"); } }
-        private long _iDParametro;
-        [DataMember] public long IDParametro { get { return _iDParametro; } set { if (_iDParametro != value) { ChangeTracker.RecordOriginalValue("IDParametro", _iDParametro); if (!IsDeserializing && Parametro != null && Parametro.IDParametro != value) Parametro = null; _iDParametro = value; OnPropertyChanged("IDParametro"); } } }
+        private long? _iDParametro;
+        [DataMember] public long? IDParametro { get { return _iDParametro; } set { if (_iDParametro != value && !IsDeserializing) { if (Parametro != null && Parametro.IDParametro != value) Parametro = null; } SetProperty(ref _iDParametro, value, "IDParametro"); } }
         private int _tEntidad;
         [DataMember] public int tEntidad { get { return _tEntidad; } set { SetProperty(ref _tEntidad, value, "tEntidad"); } }
-        private long _iDEntidadSistema;
-        [DataMember] public long IDEntidadSistema { get { return _iDEntidadSistema; } set { SetProperty(ref _iDEntidadSistema, value, "IDEntidadSistema"); } }
+        private long? _iDEntidadSistema;
+        [DataMember] public long? IDEntidadSistema { get { return _iDEntidadSistema; } set { SetProperty(ref _iDEntidadSistema, value, "IDEntidadSistema"); } }
         private long? _iDValor;
-        [DataMember] public long? IDValor { get { return _iDValor; } set { if (_iDValor != value) { ChangeTracker.RecordOriginalValue("IDValor", _iDValor); if (!IsDeserializing && Valor != null && Valor.IDParametroValor != value) Valor = null; _iDValor = value; OnPropertyChanged("IDValor"); } } }
+        [DataMember] public long? IDValor { get { return _iDValor; } set { if (_iDValor != value && !IsDeserializing) { if (Valor != null && Valor.IDParametroValor != value) Valor = null; } SetProperty(ref _iDValor, value, "IDValor"); } }
         private string _valorPrimitivo;
         [DataMember] public string ValorPrimitivo { get { return _valorPrimitivo; } set { SetProperty(ref _valorPrimitivo, value, "ValorPrimitivo"); } }
         private long _usrCreacion;
@@ -42,37 +42,21 @@ namespace MileLio.Entities
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private Parametro _parametro;
-        [DataMember] public Parametro Parametro { get { return _parametro; } set { if (!ReferenceEquals(_parametro, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _parametro; _parametro = value; if (!ChangeTracker.ManualPropertySet) { FixupParametro(previousValue); OnNavigationPropertyChanged("Parametro"); } } } }
+        [DataMember] public Parametro Parametro { get { return _parametro; } set { SetReference(ref _parametro, value, FixupParametro, "Parametro"); } }
         private ParametroValor _valor;
-        [DataMember] public ParametroValor Valor { get { return _valor; } set { if (!ReferenceEquals(_valor, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _valor; _valor = value; if (!ChangeTracker.ManualPropertySet) { FixupValor(previousValue); OnNavigationPropertyChanged("Valor"); } } } }
+        [DataMember] public ParametroValor Valor { get { return _valor; } set { SetReference(ref _valor, value, FixupValor, "Valor"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -84,10 +68,12 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { Parametro = null; Valor = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupParametro(Parametro previousValue)
         {
             if (IsDeserializing) return;
             if (Parametro != null) { if (IDParametro != Parametro.IDParametro) IDParametro = Parametro.IDParametro; }
+            else if (IDParametro != null) IDParametro = null;
             this.RecordReferenceChange("Parametro", previousValue, Parametro);
         }
         private void FixupValor(ParametroValor previousValue)

@@ -23,8 +23,8 @@ namespace MileLio.Entities
         [DataMember] public long IDParametroValor { get { return _iDParametroValor; } set { SetKey(ref _iDParametroValor, value, "IDParametroValor"); } }
         private string _valor;
         [DataMember] public string Valor { get { return _valor; } set { SetProperty(ref _valor, value, "Valor"); } }
-        private long _iDParametro;
-        [DataMember] public long IDParametro { get { return _iDParametro; } set { if (_iDParametro != value) { ChangeTracker.RecordOriginalValue("IDParametro", _iDParametro); if (!IsDeserializing && Parametro != null && Parametro.IDParametro != value) Parametro = null; _iDParametro = value; OnPropertyChanged("IDParametro"); } } }
+        private long? _iDParametro;
+        [DataMember] public long? IDParametro { get { return _iDParametro; } set { if (_iDParametro != value && !IsDeserializing) { if (Parametro != null && Parametro.IDParametro != value) Parametro = null; } SetProperty(ref _iDParametro, value, "IDParametro"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -38,35 +38,19 @@ namespace MileLio.Entities
         private string _codigo;
         [DataMember] public string Codigo { get { return _codigo; } set { SetProperty(ref _codigo, value, "Codigo"); } }
         private Parametro _parametro;
-        [DataMember] public Parametro Parametro { get { return _parametro; } set { if (!ReferenceEquals(_parametro, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _parametro; _parametro = value; if (!ChangeTracker.ManualPropertySet) { FixupParametro(previousValue); OnNavigationPropertyChanged("Parametro"); } } } }
+        [DataMember] public Parametro Parametro { get { return _parametro; } set { SetReference(ref _parametro, value, FixupParametro, "Parametro"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -78,10 +62,12 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { Parametro = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupParametro(Parametro previousValue)
         {
             if (IsDeserializing) return;
             if (Parametro != null) { if (IDParametro != Parametro.IDParametro) IDParametro = Parametro.IDParametro; }
+            else if (IDParametro != null) IDParametro = null;
             this.RecordReferenceChange("Parametro", previousValue, Parametro);
         }
     }

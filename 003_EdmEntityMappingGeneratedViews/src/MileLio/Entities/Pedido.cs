@@ -21,58 +21,64 @@ namespace MileLio.Entities
         private DateTime? _fechaPedido;
         [DataMember] public DateTime? FechaPedido { get { return _fechaPedido; } set { SetProperty(ref _fechaPedido, value, "FechaPedido"); } }
         private long? _iDSucursalOrigen;
-        [DataMember] public long? IDSucursalOrigen { get { return _iDSucursalOrigen; } set { if (_iDSucursalOrigen != value) { ChangeTracker.RecordOriginalValue("IDSucursalOrigen", _iDSucursalOrigen); if (!IsDeserializing && SucursalOrigen != null && SucursalOrigen.IDSucursal != value) SucursalOrigen = null; _iDSucursalOrigen = value; OnPropertyChanged("IDSucursalOrigen"); } } }
-        private long _iDSucursalDestino;
-        [DataMember] public long IDSucursalDestino { get { return _iDSucursalDestino; } set { if (_iDSucursalDestino != value) { ChangeTracker.RecordOriginalValue("IDSucursalDestino", _iDSucursalDestino); if (!IsDeserializing && SucursalDestino != null && SucursalDestino.IDSucursal != value) SucursalDestino = null; _iDSucursalDestino = value; OnPropertyChanged("IDSucursalDestino"); } } }
+        [DataMember] public long? IDSucursalOrigen { get { return _iDSucursalOrigen; } set { if (_iDSucursalOrigen != value && !IsDeserializing) { if (SucursalOrigen != null && SucursalOrigen.IDSucursal != value) SucursalOrigen = null; } SetProperty(ref _iDSucursalOrigen, value, "IDSucursalOrigen"); } }
+        private long? _iDSucursalDestino;
+        [DataMember] public long? IDSucursalDestino { get { return _iDSucursalDestino; } set { if (_iDSucursalDestino != value && !IsDeserializing) { if (SucursalDestino != null && SucursalDestino.IDSucursal != value) SucursalDestino = null; } SetProperty(ref _iDSucursalDestino, value, "IDSucursalDestino"); } }
         private DateTime _fechalimite;
         [DataMember] public DateTime Fechalimite { get { return _fechalimite; } set { SetProperty(ref _fechalimite, value, "Fechalimite"); } }
         private long? _iDCliente;
-        [DataMember] public long? IDCliente { get { return _iDCliente; } set { if (_iDCliente != value) { ChangeTracker.RecordOriginalValue("IDCliente", _iDCliente); if (!IsDeserializing && Cliente != null && Cliente.IDCliente != value) Cliente = null; _iDCliente = value; OnPropertyChanged("IDCliente"); } } }
-        private long _iDVendedorMayorista;
-        [DataMember] public long IDVendedorMayorista { get { return _iDVendedorMayorista; } set { if (_iDVendedorMayorista != value) { ChangeTracker.RecordOriginalValue("IDVendedorMayorista", _iDVendedorMayorista); if (!IsDeserializing && VendedorMayorista != null && VendedorMayorista.IDVendedorMayorista != value) VendedorMayorista = null; _iDVendedorMayorista = value; OnPropertyChanged("IDVendedorMayorista"); } } }
-        private long _iDDireccion;
-        [DataMember] public long IDDireccion { get { return _iDDireccion; } set { if (_iDDireccion != value) { ChangeTracker.RecordOriginalValue("IDDireccion", _iDDireccion); if (!IsDeserializing && Direccion != null && Direccion.IDDireccion != value) Direccion = null; _iDDireccion = value; OnPropertyChanged("IDDireccion"); } } }
+        [DataMember] public long? IDCliente { get { return _iDCliente; } set { if (_iDCliente != value && !IsDeserializing) { if (Cliente != null && Cliente.IDCliente != value) Cliente = null; } SetProperty(ref _iDCliente, value, "IDCliente"); } }
+        private long? _iDVendedorMayorista;
+        [DataMember] public long? IDVendedorMayorista { get { return _iDVendedorMayorista; } set { if (_iDVendedorMayorista != value && !IsDeserializing) { if (VendedorMayorista != null && VendedorMayorista.IDVendedorMayorista != value) VendedorMayorista = null; } SetProperty(ref _iDVendedorMayorista, value, "IDVendedorMayorista"); } }
+        private long? _iDDireccion;
+        [DataMember] public long? IDDireccion { get { return _iDDireccion; } set { if (_iDDireccion != value && !IsDeserializing) { if (Direccion != null && Direccion.IDDireccion != value) Direccion = null; } SetProperty(ref _iDDireccion, value, "IDDireccion"); } }
         private long? _iDProveedor;
-        [DataMember] public long? IDProveedor { get { return _iDProveedor; } set { if (_iDProveedor != value) { ChangeTracker.RecordOriginalValue("IDProveedor", _iDProveedor); if (!IsDeserializing && Proveedor != null && Proveedor.IDProveedor != value) Proveedor = null; _iDProveedor = value; OnPropertyChanged("IDProveedor"); } } }
-        private long _iDTemporada;
-        [DataMember] public long IDTemporada { get { return _iDTemporada; } set { if (_iDTemporada != value) { ChangeTracker.RecordOriginalValue("IDTemporada", _iDTemporada); if (!IsDeserializing && Temporada != null && Temporada.IDTemporada != value) Temporada = null; _iDTemporada = value; OnPropertyChanged("IDTemporada"); } } }
-        private long _iDDepositoOrigen;
-        [DataMember] public long IDDepositoOrigen { get { return _iDDepositoOrigen; } set { if (_iDDepositoOrigen != value) { ChangeTracker.RecordOriginalValue("IDDepositoOrigen", _iDDepositoOrigen); if (!IsDeserializing && DepositoOrigen != null && DepositoOrigen.IDDeposito != value) DepositoOrigen = null; _iDDepositoOrigen = value; OnPropertyChanged("IDDepositoOrigen"); } } }
-        private long _iDDepositoDestino;
-        [DataMember] public long IDDepositoDestino { get { return _iDDepositoDestino; } set { if (_iDDepositoDestino != value) { ChangeTracker.RecordOriginalValue("IDDepositoDestino", _iDDepositoDestino); if (!IsDeserializing && DepositoDestino != null && DepositoDestino.IDDeposito != value) DepositoDestino = null; _iDDepositoDestino = value; OnPropertyChanged("IDDepositoDestino"); } } }
-        private long _iDUsuarioPicking;
-        [DataMember] public long IDUsuarioPicking { get { return _iDUsuarioPicking; } set { if (_iDUsuarioPicking != value) { ChangeTracker.RecordOriginalValue("IDUsuarioPicking", _iDUsuarioPicking); if (!IsDeserializing && UsuarioPicking != null && UsuarioPicking.IDUsuario != value) UsuarioPicking = null; _iDUsuarioPicking = value; OnPropertyChanged("IDUsuarioPicking"); } } }
+        [DataMember] public long? IDProveedor { get { return _iDProveedor; } set { if (_iDProveedor != value && !IsDeserializing) { if (Proveedor != null && Proveedor.IDProveedor != value) Proveedor = null; } SetProperty(ref _iDProveedor, value, "IDProveedor"); } }
+        private long? _iDTemporada;
+        [DataMember] public long? IDTemporada { get { return _iDTemporada; } set { if (_iDTemporada != value && !IsDeserializing) { if (Temporada != null && Temporada.IDTemporada != value) Temporada = null; } SetProperty(ref _iDTemporada, value, "IDTemporada"); } }
+        private long? _iDDepositoOrigen;
+        [DataMember] public long? IDDepositoOrigen { get { return _iDDepositoOrigen; } set { if (_iDDepositoOrigen != value && !IsDeserializing) { if (DepositoOrigen != null && DepositoOrigen.IDDeposito != value) DepositoOrigen = null; } SetProperty(ref _iDDepositoOrigen, value, "IDDepositoOrigen"); } }
+        private long? _iDDepositoDestino;
+        [DataMember] public long? IDDepositoDestino { get { return _iDDepositoDestino; } set { if (_iDDepositoDestino != value && !IsDeserializing) { if (DepositoDestino != null && DepositoDestino.IDDeposito != value) DepositoDestino = null; } SetProperty(ref _iDDepositoDestino, value, "IDDepositoDestino"); } }
+        private long? _iDUsuarioPicking;
+        [DataMember] public long? IDUsuarioPicking { get { return _iDUsuarioPicking; } set { if (_iDUsuarioPicking != value && !IsDeserializing) { if (UsuarioPicking != null && UsuarioPicking.IDUsuario != value) UsuarioPicking = null; } SetProperty(ref _iDUsuarioPicking, value, "IDUsuarioPicking"); } }
         private string _mensaje_en_Factura;
         [DataMember] public string Mensaje_en_Factura { get { return _mensaje_en_Factura; } set { SetProperty(ref _mensaje_en_Factura, value, "Mensaje_en_Factura"); } }
         private long? _iDTerminoPago;
-        [DataMember] public long? IDTerminoPago { get { return _iDTerminoPago; } set { if (_iDTerminoPago != value) { ChangeTracker.RecordOriginalValue("IDTerminoPago", _iDTerminoPago); if (!IsDeserializing && TerminoPago != null && TerminoPago.IDTerminoPago != value) TerminoPago = null; _iDTerminoPago = value; OnPropertyChanged("IDTerminoPago"); } } }
+        [DataMember] public long? IDTerminoPago { get { return _iDTerminoPago; } set { if (_iDTerminoPago != value && !IsDeserializing) { if (TerminoPago != null && TerminoPago.IDTerminoPago != value) TerminoPago = null; } SetProperty(ref _iDTerminoPago, value, "IDTerminoPago"); } }
         private long? _iDTipoDocumentoFactura;
-        [DataMember] public long? IDTipoDocumentoFactura { get { return _iDTipoDocumentoFactura; } set { if (_iDTipoDocumentoFactura != value) { ChangeTracker.RecordOriginalValue("IDTipoDocumentoFactura", _iDTipoDocumentoFactura); if (!IsDeserializing && TipoDocumentoFactura != null && TipoDocumentoFactura.IDTipoDocumento != value) TipoDocumentoFactura = null; _iDTipoDocumentoFactura = value; OnPropertyChanged("IDTipoDocumentoFactura"); } } }
+        [DataMember] public long? IDTipoDocumentoFactura { get { return _iDTipoDocumentoFactura; } set { if (_iDTipoDocumentoFactura != value && !IsDeserializing) { if (TipoDocumentoFactura != null && TipoDocumentoFactura.IDTipoDocumento != value) TipoDocumentoFactura = null; } SetProperty(ref _iDTipoDocumentoFactura, value, "IDTipoDocumentoFactura"); } }
         private Cliente _cliente;
-        [DataMember] public Cliente Cliente { get { return _cliente; } set { if (!ReferenceEquals(_cliente, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _cliente; _cliente = value; if (!ChangeTracker.ManualPropertySet) { FixupCliente(previousValue); OnNavigationPropertyChanged("Cliente"); } } } }
+        [DataMember] public Cliente Cliente { get { return _cliente; } set { SetReference(ref _cliente, value, FixupCliente, "Cliente"); } }
         private Deposito _depositoDestino;
-        [DataMember] public Deposito DepositoDestino { get { return _depositoDestino; } set { if (!ReferenceEquals(_depositoDestino, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _depositoDestino; _depositoDestino = value; if (!ChangeTracker.ManualPropertySet) { FixupDepositoDestino(previousValue); OnNavigationPropertyChanged("DepositoDestino"); } } } }
+        [DataMember] public Deposito DepositoDestino { get { return _depositoDestino; } set { SetReference(ref _depositoDestino, value, FixupDepositoDestino, "DepositoDestino"); } }
         private Deposito _depositoOrigen;
-        [DataMember] public Deposito DepositoOrigen { get { return _depositoOrigen; } set { if (!ReferenceEquals(_depositoOrigen, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _depositoOrigen; _depositoOrigen = value; if (!ChangeTracker.ManualPropertySet) { FixupDepositoOrigen(previousValue); OnNavigationPropertyChanged("DepositoOrigen"); } } } }
+        [DataMember] public Deposito DepositoOrigen { get { return _depositoOrigen; } set { SetReference(ref _depositoOrigen, value, FixupDepositoOrigen, "DepositoOrigen"); } }
         private Direccion _direccion;
-        [DataMember] public Direccion Direccion { get { return _direccion; } set { if (!ReferenceEquals(_direccion, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _direccion; _direccion = value; if (!ChangeTracker.ManualPropertySet) { FixupDireccion(previousValue); OnNavigationPropertyChanged("Direccion"); } } } }
+        [DataMember] public Direccion Direccion { get { return _direccion; } set { SetReference(ref _direccion, value, FixupDireccion, "Direccion"); } }
         private Proveedor _proveedor;
-        [DataMember] public Proveedor Proveedor { get { return _proveedor; } set { if (!ReferenceEquals(_proveedor, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _proveedor; _proveedor = value; if (!ChangeTracker.ManualPropertySet) { FixupProveedor(previousValue); OnNavigationPropertyChanged("Proveedor"); } } } }
+        [DataMember] public Proveedor Proveedor { get { return _proveedor; } set { SetReference(ref _proveedor, value, FixupProveedor, "Proveedor"); } }
         private Sucursal _sucursalDestino;
-        [DataMember] public Sucursal SucursalDestino { get { return _sucursalDestino; } set { if (!ReferenceEquals(_sucursalDestino, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _sucursalDestino; _sucursalDestino = value; if (!ChangeTracker.ManualPropertySet) { FixupSucursalDestino(previousValue); OnNavigationPropertyChanged("SucursalDestino"); } } } }
+        [DataMember] public Sucursal SucursalDestino { get { return _sucursalDestino; } set { SetReference(ref _sucursalDestino, value, FixupSucursalDestino, "SucursalDestino"); } }
         private Sucursal _sucursalOrigen;
-        [DataMember] public Sucursal SucursalOrigen { get { return _sucursalOrigen; } set { if (!ReferenceEquals(_sucursalOrigen, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _sucursalOrigen; _sucursalOrigen = value; if (!ChangeTracker.ManualPropertySet) { FixupSucursalOrigen(previousValue); OnNavigationPropertyChanged("SucursalOrigen"); } } } }
+        [DataMember] public Sucursal SucursalOrigen { get { return _sucursalOrigen; } set { SetReference(ref _sucursalOrigen, value, FixupSucursalOrigen, "SucursalOrigen"); } }
         private Temporada _temporada;
-        [DataMember] public Temporada Temporada { get { return _temporada; } set { if (!ReferenceEquals(_temporada, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _temporada; _temporada = value; if (!ChangeTracker.ManualPropertySet) { FixupTemporada(previousValue); OnNavigationPropertyChanged("Temporada"); } } } }
+        [DataMember] public Temporada Temporada { get { return _temporada; } set { SetReference(ref _temporada, value, FixupTemporada, "Temporada"); } }
         private TerminoPago _terminoPago;
-        [DataMember] public TerminoPago TerminoPago { get { return _terminoPago; } set { if (!ReferenceEquals(_terminoPago, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _terminoPago; _terminoPago = value; if (!ChangeTracker.ManualPropertySet) { FixupTerminoPago(previousValue); OnNavigationPropertyChanged("TerminoPago"); } } } }
+        [DataMember] public TerminoPago TerminoPago { get { return _terminoPago; } set { SetReference(ref _terminoPago, value, FixupTerminoPago, "TerminoPago"); } }
         private TipoDocumento _tipoDocumentoFactura;
-        [DataMember] public TipoDocumento TipoDocumentoFactura { get { return _tipoDocumentoFactura; } set { if (!ReferenceEquals(_tipoDocumentoFactura, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tipoDocumentoFactura; _tipoDocumentoFactura = value; if (!ChangeTracker.ManualPropertySet) { FixupTipoDocumentoFactura(previousValue); OnNavigationPropertyChanged("TipoDocumentoFactura"); } } } }
+        [DataMember] public TipoDocumento TipoDocumentoFactura { get { return _tipoDocumentoFactura; } set { SetReference(ref _tipoDocumentoFactura, value, FixupTipoDocumentoFactura, "TipoDocumentoFactura"); } }
         private Usuario _usuarioPicking;
-        [DataMember] public Usuario UsuarioPicking { get { return _usuarioPicking; } set { if (!ReferenceEquals(_usuarioPicking, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _usuarioPicking; _usuarioPicking = value; if (!ChangeTracker.ManualPropertySet) { FixupUsuarioPicking(previousValue); OnNavigationPropertyChanged("UsuarioPicking"); } } } }
+        [DataMember] public Usuario UsuarioPicking { get { return _usuarioPicking; } set { SetReference(ref _usuarioPicking, value, FixupUsuarioPicking, "UsuarioPicking"); } }
         private VendedorMayorista _vendedorMayorista;
-        [DataMember] public VendedorMayorista VendedorMayorista { get { return _vendedorMayorista; } set { if (!ReferenceEquals(_vendedorMayorista, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _vendedorMayorista; _vendedorMayorista = value; if (!ChangeTracker.ManualPropertySet) { FixupVendedorMayorista(previousValue); OnNavigationPropertyChanged("VendedorMayorista"); } } } }
-        protected override void ClearNavigationProperties() { base.ClearNavigationProperties(); Cliente = null; DepositoDestino = null; DepositoOrigen = null; Direccion = null; Proveedor = null; SucursalDestino = null; SucursalOrigen = null; Temporada = null; TerminoPago = null; TipoDocumentoFactura = null; UsuarioPicking = null; VendedorMayorista = null; }
+        [DataMember] public VendedorMayorista VendedorMayorista { get { return _vendedorMayorista; } set { SetReference(ref _vendedorMayorista, value, FixupVendedorMayorista, "VendedorMayorista"); } }
+        private TrackableCollection<PedidoSKU> _sKUs;
+        [DataMember] public TrackableCollection<PedidoSKU> SKUs
+        {
+            get { if (_sKUs == null) { _sKUs = new TrackableCollection<PedidoSKU>(); _sKUs.CollectionChanged += FixupSKUs; } return _sKUs; }
+            set { if (!ReferenceEquals(_sKUs, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_sKUs != null) _sKUs.CollectionChanged -= FixupSKUs; _sKUs = value; if (_sKUs != null) _sKUs.CollectionChanged += FixupSKUs; OnNavigationPropertyChanged("SKUs"); } }
+        }
+        protected override void ClearNavigationProperties() { base.ClearNavigationProperties(); Cliente = null; DepositoDestino = null; DepositoOrigen = null; Direccion = null; Proveedor = null; SucursalDestino = null; SucursalOrigen = null; Temporada = null; TerminoPago = null; TipoDocumentoFactura = null; UsuarioPicking = null; VendedorMayorista = null; SKUs.Clear(); }
         private void FixupCliente(Cliente previousValue)
         {
             if (IsDeserializing) return;
@@ -84,18 +90,21 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (DepositoDestino != null) { if (IDDepositoDestino != DepositoDestino.IDDeposito) IDDepositoDestino = DepositoDestino.IDDeposito; }
+            else if (IDDepositoDestino != null) IDDepositoDestino = null;
             this.RecordReferenceChange("DepositoDestino", previousValue, DepositoDestino);
         }
         private void FixupDepositoOrigen(Deposito previousValue)
         {
             if (IsDeserializing) return;
             if (DepositoOrigen != null) { if (IDDepositoOrigen != DepositoOrigen.IDDeposito) IDDepositoOrigen = DepositoOrigen.IDDeposito; }
+            else if (IDDepositoOrigen != null) IDDepositoOrigen = null;
             this.RecordReferenceChange("DepositoOrigen", previousValue, DepositoOrigen);
         }
         private void FixupDireccion(Direccion previousValue)
         {
             if (IsDeserializing) return;
             if (Direccion != null) { if (IDDireccion != Direccion.IDDireccion) IDDireccion = Direccion.IDDireccion; }
+            else if (IDDireccion != null) IDDireccion = null;
             this.RecordReferenceChange("Direccion", previousValue, Direccion);
         }
         private void FixupProveedor(Proveedor previousValue)
@@ -109,6 +118,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (SucursalDestino != null) { if (IDSucursalDestino != SucursalDestino.IDSucursal) IDSucursalDestino = SucursalDestino.IDSucursal; }
+            else if (IDSucursalDestino != null) IDSucursalDestino = null;
             this.RecordReferenceChange("SucursalDestino", previousValue, SucursalDestino);
         }
         private void FixupSucursalOrigen(Sucursal previousValue)
@@ -122,6 +132,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (Temporada != null) { if (IDTemporada != Temporada.IDTemporada) IDTemporada = Temporada.IDTemporada; }
+            else if (IDTemporada != null) IDTemporada = null;
             this.RecordReferenceChange("Temporada", previousValue, Temporada);
         }
         private void FixupTerminoPago(TerminoPago previousValue)
@@ -142,13 +153,29 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (UsuarioPicking != null) { if (IDUsuarioPicking != UsuarioPicking.IDUsuario) IDUsuarioPicking = UsuarioPicking.IDUsuario; }
+            else if (IDUsuarioPicking != null) IDUsuarioPicking = null;
             this.RecordReferenceChange("UsuarioPicking", previousValue, UsuarioPicking);
         }
         private void FixupVendedorMayorista(VendedorMayorista previousValue)
         {
             if (IsDeserializing) return;
             if (VendedorMayorista != null) { if (IDVendedorMayorista != VendedorMayorista.IDVendedorMayorista) IDVendedorMayorista = VendedorMayorista.IDVendedorMayorista; }
+            else if (IDVendedorMayorista != null) IDVendedorMayorista = null;
             this.RecordReferenceChange("VendedorMayorista", previousValue, VendedorMayorista);
+        }
+        private void FixupSKUs(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing) return;
+            if (e.NewItems != null) foreach (PedidoSKU item in e.NewItems)
+            {
+                item.Pedido = this;
+                if (ChangeTracker.ChangeTrackingEnabled) { if (!item.ChangeTracker.ChangeTrackingEnabled) item.StartTracking(); ChangeTracker.RecordAdditionToCollectionProperties("SKUs", item); }
+            }
+            if (e.OldItems != null) foreach (PedidoSKU item in e.OldItems)
+            {
+                if (ReferenceEquals(item.Pedido, this)) item.Pedido = null;
+                if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("SKUs", item);
+            }
         }
     }
 }

@@ -24,11 +24,11 @@ namespace MileLio.Entities
         private short _cuotas;
         [DataMember] public short Cuotas { get { return _cuotas; } set { SetProperty(ref _cuotas, value, "Cuotas"); } }
         private long _iDTarjetaCredito;
-        [DataMember] public long IDTarjetaCredito { get { return _iDTarjetaCredito; } set { if (_iDTarjetaCredito != value) { ChangeTracker.RecordOriginalValue("IDTarjetaCredito", _iDTarjetaCredito); if (!IsDeserializing && TarjetaCredito != null && TarjetaCredito.IDTarjetaCredito != value) TarjetaCredito = null; _iDTarjetaCredito = value; OnPropertyChanged("IDTarjetaCredito"); } } }
-        private long _iDEmpresa;
-        [DataMember] public long IDEmpresa { get { return _iDEmpresa; } set { if (_iDEmpresa != value) { ChangeTracker.RecordOriginalValue("IDEmpresa", _iDEmpresa); if (!IsDeserializing && Empresa != null && Empresa.IDEmpresa != value) Empresa = null; _iDEmpresa = value; OnPropertyChanged("IDEmpresa"); } } }
-        private long _iDImpuestoIvaInteres;
-        [DataMember] public long IDImpuestoIvaInteres { get { return _iDImpuestoIvaInteres; } set { if (_iDImpuestoIvaInteres != value) { ChangeTracker.RecordOriginalValue("IDImpuestoIvaInteres", _iDImpuestoIvaInteres); if (!IsDeserializing && ImpuestoIvaInteres != null && ImpuestoIvaInteres.IDImpuesto != value) ImpuestoIvaInteres = null; _iDImpuestoIvaInteres = value; OnPropertyChanged("IDImpuestoIvaInteres"); } } }
+        [DataMember] public long IDTarjetaCredito { get { return _iDTarjetaCredito; } set { if (_iDTarjetaCredito != value && !IsDeserializing) { if (TarjetaCredito != null && TarjetaCredito.IDTarjetaCredito != value) TarjetaCredito = null; } SetProperty(ref _iDTarjetaCredito, value, "IDTarjetaCredito"); } }
+        private long? _iDEmpresa;
+        [DataMember] public long? IDEmpresa { get { return _iDEmpresa; } set { if (_iDEmpresa != value && !IsDeserializing) { if (Empresa != null && Empresa.IDEmpresa != value) Empresa = null; } SetProperty(ref _iDEmpresa, value, "IDEmpresa"); } }
+        private long? _iDImpuestoIvaInteres;
+        [DataMember] public long? IDImpuestoIvaInteres { get { return _iDImpuestoIvaInteres; } set { if (_iDImpuestoIvaInteres != value && !IsDeserializing) { if (ImpuestoIvaInteres != null && ImpuestoIvaInteres.IDImpuesto != value) ImpuestoIvaInteres = null; } SetProperty(ref _iDImpuestoIvaInteres, value, "IDImpuestoIvaInteres"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -44,39 +44,29 @@ namespace MileLio.Entities
         private string _nombre;
         [DataMember] public string Nombre { get { return _nombre; } set { SetProperty(ref _nombre, value, "Nombre"); } }
         private Empresa _empresa;
-        [DataMember] public Empresa Empresa { get { return _empresa; } set { if (!ReferenceEquals(_empresa, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _empresa; _empresa = value; if (!ChangeTracker.ManualPropertySet) { FixupEmpresa(previousValue); OnNavigationPropertyChanged("Empresa"); } } } }
+        [DataMember] public Empresa Empresa { get { return _empresa; } set { SetReference(ref _empresa, value, FixupEmpresa, "Empresa"); } }
         private Impuesto _impuestoIvaInteres;
-        [DataMember] public Impuesto ImpuestoIvaInteres { get { return _impuestoIvaInteres; } set { if (!ReferenceEquals(_impuestoIvaInteres, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _impuestoIvaInteres; _impuestoIvaInteres = value; if (!ChangeTracker.ManualPropertySet) { FixupImpuestoIvaInteres(previousValue); OnNavigationPropertyChanged("ImpuestoIvaInteres"); } } } }
+        [DataMember] public Impuesto ImpuestoIvaInteres { get { return _impuestoIvaInteres; } set { SetReference(ref _impuestoIvaInteres, value, FixupImpuestoIvaInteres, "ImpuestoIvaInteres"); } }
         private TarjetaCredito _tarjetaCredito;
-        [DataMember] public TarjetaCredito TarjetaCredito { get { return _tarjetaCredito; } set { if (!ReferenceEquals(_tarjetaCredito, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tarjetaCredito; _tarjetaCredito = value; if (!ChangeTracker.ManualPropertySet) { FixupTarjetaCredito(previousValue); OnNavigationPropertyChanged("TarjetaCredito"); } } } }
+        [DataMember] public TarjetaCredito TarjetaCredito { get { return _tarjetaCredito; } set { SetReference(ref _tarjetaCredito, value, FixupTarjetaCredito, "TarjetaCredito"); } }
+        private TrackableCollection<PromocionEnGrupo> _promocionesDeshabilita;
+        [DataMember] public TrackableCollection<PromocionEnGrupo> PromocionesDeshabilita
+        {
+            get { if (_promocionesDeshabilita == null) { _promocionesDeshabilita = new TrackableCollection<PromocionEnGrupo>(); _promocionesDeshabilita.CollectionChanged += FixupPromocionesDeshabilita; } return _promocionesDeshabilita; }
+            set { if (!ReferenceEquals(_promocionesDeshabilita, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_promocionesDeshabilita != null) _promocionesDeshabilita.CollectionChanged -= FixupPromocionesDeshabilita; _promocionesDeshabilita = value; if (_promocionesDeshabilita != null) _promocionesDeshabilita.CollectionChanged += FixupPromocionesDeshabilita; OnNavigationPropertyChanged("PromocionesDeshabilita"); } }
+        }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -87,17 +77,20 @@ namespace MileLio.Entities
         public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
-        protected virtual void ClearNavigationProperties() { Empresa = null; ImpuestoIvaInteres = null; TarjetaCredito = null; }
+        protected virtual void ClearNavigationProperties() { Empresa = null; ImpuestoIvaInteres = null; TarjetaCredito = null; PromocionesDeshabilita.Clear(); }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupEmpresa(Empresa previousValue)
         {
             if (IsDeserializing) return;
             if (Empresa != null) { if (IDEmpresa != Empresa.IDEmpresa) IDEmpresa = Empresa.IDEmpresa; }
+            else if (IDEmpresa != null) IDEmpresa = null;
             this.RecordReferenceChange("Empresa", previousValue, Empresa);
         }
         private void FixupImpuestoIvaInteres(Impuesto previousValue)
         {
             if (IsDeserializing) return;
             if (ImpuestoIvaInteres != null) { if (IDImpuestoIvaInteres != ImpuestoIvaInteres.IDImpuesto) IDImpuestoIvaInteres = ImpuestoIvaInteres.IDImpuesto; }
+            else if (IDImpuestoIvaInteres != null) IDImpuestoIvaInteres = null;
             this.RecordReferenceChange("ImpuestoIvaInteres", previousValue, ImpuestoIvaInteres);
         }
         private void FixupTarjetaCredito(TarjetaCredito previousValue)
@@ -105,6 +98,18 @@ namespace MileLio.Entities
             if (IsDeserializing) return;
             if (TarjetaCredito != null) { if (IDTarjetaCredito != TarjetaCredito.IDTarjetaCredito) IDTarjetaCredito = TarjetaCredito.IDTarjetaCredito; }
             this.RecordReferenceChange("TarjetaCredito", previousValue, TarjetaCredito);
+        }
+        private void FixupPromocionesDeshabilita(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing) return;
+            if (e.NewItems != null) foreach (PromocionEnGrupo item in e.NewItems)
+            {
+                if (ChangeTracker.ChangeTrackingEnabled) { if (!item.ChangeTracker.ChangeTrackingEnabled) item.StartTracking(); ChangeTracker.RecordAdditionToCollectionProperties("PromocionesDeshabilita", item); }
+            }
+            if (e.OldItems != null) foreach (PromocionEnGrupo item in e.OldItems)
+            {
+                if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("PromocionesDeshabilita", item);
+            }
         }
     }
 }

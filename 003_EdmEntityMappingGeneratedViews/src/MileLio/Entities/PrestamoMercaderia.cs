@@ -22,11 +22,11 @@ namespace MileLio.Entities
         private long _iDPrestamoMercaderia;
         [DataMember] public long IDPrestamoMercaderia { get { return _iDPrestamoMercaderia; } set { SetKey(ref _iDPrestamoMercaderia, value, "IDPrestamoMercaderia"); } }
         private long? _iDCliente;
-        [DataMember] public long? IDCliente { get { return _iDCliente; } set { if (_iDCliente != value) { ChangeTracker.RecordOriginalValue("IDCliente", _iDCliente); if (!IsDeserializing && Cliente != null && Cliente.IDCliente != value) Cliente = null; _iDCliente = value; OnPropertyChanged("IDCliente"); } } }
-        private long _iDDepositoOrigen;
-        [DataMember] public long IDDepositoOrigen { get { return _iDDepositoOrigen; } set { if (_iDDepositoOrigen != value) { ChangeTracker.RecordOriginalValue("IDDepositoOrigen", _iDDepositoOrigen); if (!IsDeserializing && DepositoOrigen != null && DepositoOrigen.IDDeposito != value) DepositoOrigen = null; _iDDepositoOrigen = value; OnPropertyChanged("IDDepositoOrigen"); } } }
-        private long _iDUsuarioResponsable;
-        [DataMember] public long IDUsuarioResponsable { get { return _iDUsuarioResponsable; } set { if (_iDUsuarioResponsable != value) { ChangeTracker.RecordOriginalValue("IDUsuarioResponsable", _iDUsuarioResponsable); if (!IsDeserializing && UsuarioResponsable != null && UsuarioResponsable.IDUsuario != value) UsuarioResponsable = null; _iDUsuarioResponsable = value; OnPropertyChanged("IDUsuarioResponsable"); } } }
+        [DataMember] public long? IDCliente { get { return _iDCliente; } set { if (_iDCliente != value && !IsDeserializing) { if (Cliente != null && Cliente.IDCliente != value) Cliente = null; } SetProperty(ref _iDCliente, value, "IDCliente"); } }
+        private long? _iDDepositoOrigen;
+        [DataMember] public long? IDDepositoOrigen { get { return _iDDepositoOrigen; } set { if (_iDDepositoOrigen != value && !IsDeserializing) { if (DepositoOrigen != null && DepositoOrigen.IDDeposito != value) DepositoOrigen = null; } SetProperty(ref _iDDepositoOrigen, value, "IDDepositoOrigen"); } }
+        private long? _iDUsuarioResponsable;
+        [DataMember] public long? IDUsuarioResponsable { get { return _iDUsuarioResponsable; } set { if (_iDUsuarioResponsable != value && !IsDeserializing) { if (UsuarioResponsable != null && UsuarioResponsable.IDUsuario != value) UsuarioResponsable = null; } SetProperty(ref _iDUsuarioResponsable, value, "IDUsuarioResponsable"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -38,51 +38,35 @@ namespace MileLio.Entities
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private long? _iDSKUEmpresa;
-        [DataMember] public long? IDSKUEmpresa { get { return _iDSKUEmpresa; } set { if (_iDSKUEmpresa != value) { ChangeTracker.RecordOriginalValue("IDSKUEmpresa", _iDSKUEmpresa); if (!IsDeserializing && SKUEmpresa != null && SKUEmpresa.IDSKUEmpresa != value) SKUEmpresa = null; _iDSKUEmpresa = value; OnPropertyChanged("IDSKUEmpresa"); } } }
-        private long _iDUnidadFisica;
-        [DataMember] public long IDUnidadFisica { get { return _iDUnidadFisica; } set { if (_iDUnidadFisica != value) { ChangeTracker.RecordOriginalValue("IDUnidadFisica", _iDUnidadFisica); if (!IsDeserializing && UnidadFisica != null && UnidadFisica.IDUnidadFisica != value) UnidadFisica = null; _iDUnidadFisica = value; OnPropertyChanged("IDUnidadFisica"); } } }
+        [DataMember] public long? IDSKUEmpresa { get { return _iDSKUEmpresa; } set { if (_iDSKUEmpresa != value && !IsDeserializing) { if (SKUEmpresa != null && SKUEmpresa.IDSKUEmpresa != value) SKUEmpresa = null; } SetProperty(ref _iDSKUEmpresa, value, "IDSKUEmpresa"); } }
+        private long? _iDUnidadFisica;
+        [DataMember] public long? IDUnidadFisica { get { return _iDUnidadFisica; } set { if (_iDUnidadFisica != value && !IsDeserializing) { if (UnidadFisica != null && UnidadFisica.IDUnidadFisica != value) UnidadFisica = null; } SetProperty(ref _iDUnidadFisica, value, "IDUnidadFisica"); } }
         private long? _iDMoneda;
-        [DataMember] public long? IDMoneda { get { return _iDMoneda; } set { if (_iDMoneda != value) { ChangeTracker.RecordOriginalValue("IDMoneda", _iDMoneda); if (!IsDeserializing && Moneda != null && Moneda.IDMoneda != value) Moneda = null; _iDMoneda = value; OnPropertyChanged("IDMoneda"); } } }
+        [DataMember] public long? IDMoneda { get { return _iDMoneda; } set { if (_iDMoneda != value && !IsDeserializing) { if (Moneda != null && Moneda.IDMoneda != value) Moneda = null; } SetProperty(ref _iDMoneda, value, "IDMoneda"); } }
         private Cliente _cliente;
-        [DataMember] public Cliente Cliente { get { return _cliente; } set { if (!ReferenceEquals(_cliente, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _cliente; _cliente = value; if (!ChangeTracker.ManualPropertySet) { FixupCliente(previousValue); OnNavigationPropertyChanged("Cliente"); } } } }
+        [DataMember] public Cliente Cliente { get { return _cliente; } set { SetReference(ref _cliente, value, FixupCliente, "Cliente"); } }
         private Deposito _depositoOrigen;
-        [DataMember] public Deposito DepositoOrigen { get { return _depositoOrigen; } set { if (!ReferenceEquals(_depositoOrigen, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _depositoOrigen; _depositoOrigen = value; if (!ChangeTracker.ManualPropertySet) { FixupDepositoOrigen(previousValue); OnNavigationPropertyChanged("DepositoOrigen"); } } } }
+        [DataMember] public Deposito DepositoOrigen { get { return _depositoOrigen; } set { SetReference(ref _depositoOrigen, value, FixupDepositoOrigen, "DepositoOrigen"); } }
         private Moneda _moneda;
-        [DataMember] public Moneda Moneda { get { return _moneda; } set { if (!ReferenceEquals(_moneda, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _moneda; _moneda = value; if (!ChangeTracker.ManualPropertySet) { FixupMoneda(previousValue); OnNavigationPropertyChanged("Moneda"); } } } }
+        [DataMember] public Moneda Moneda { get { return _moneda; } set { SetReference(ref _moneda, value, FixupMoneda, "Moneda"); } }
         private SKUEmpresa _sKUEmpresa;
-        [DataMember] public SKUEmpresa SKUEmpresa { get { return _sKUEmpresa; } set { if (!ReferenceEquals(_sKUEmpresa, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _sKUEmpresa; _sKUEmpresa = value; if (!ChangeTracker.ManualPropertySet) { FixupSKUEmpresa(previousValue); OnNavigationPropertyChanged("SKUEmpresa"); } } } }
+        [DataMember] public SKUEmpresa SKUEmpresa { get { return _sKUEmpresa; } set { SetReference(ref _sKUEmpresa, value, FixupSKUEmpresa, "SKUEmpresa"); } }
         private UnidadFisica _unidadFisica;
-        [DataMember] public UnidadFisica UnidadFisica { get { return _unidadFisica; } set { if (!ReferenceEquals(_unidadFisica, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _unidadFisica; _unidadFisica = value; if (!ChangeTracker.ManualPropertySet) { FixupUnidadFisica(previousValue); OnNavigationPropertyChanged("UnidadFisica"); } } } }
+        [DataMember] public UnidadFisica UnidadFisica { get { return _unidadFisica; } set { SetReference(ref _unidadFisica, value, FixupUnidadFisica, "UnidadFisica"); } }
         private Usuario _usuarioResponsable;
-        [DataMember] public Usuario UsuarioResponsable { get { return _usuarioResponsable; } set { if (!ReferenceEquals(_usuarioResponsable, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _usuarioResponsable; _usuarioResponsable = value; if (!ChangeTracker.ManualPropertySet) { FixupUsuarioResponsable(previousValue); OnNavigationPropertyChanged("UsuarioResponsable"); } } } }
+        [DataMember] public Usuario UsuarioResponsable { get { return _usuarioResponsable; } set { SetReference(ref _usuarioResponsable, value, FixupUsuarioResponsable, "UsuarioResponsable"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -94,6 +78,7 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { Cliente = null; DepositoOrigen = null; Moneda = null; SKUEmpresa = null; UnidadFisica = null; UsuarioResponsable = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupCliente(Cliente previousValue)
         {
             if (IsDeserializing) return;
@@ -105,6 +90,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (DepositoOrigen != null) { if (IDDepositoOrigen != DepositoOrigen.IDDeposito) IDDepositoOrigen = DepositoOrigen.IDDeposito; }
+            else if (IDDepositoOrigen != null) IDDepositoOrigen = null;
             this.RecordReferenceChange("DepositoOrigen", previousValue, DepositoOrigen);
         }
         private void FixupMoneda(Moneda previousValue)
@@ -125,12 +111,14 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (UnidadFisica != null) { if (IDUnidadFisica != UnidadFisica.IDUnidadFisica) IDUnidadFisica = UnidadFisica.IDUnidadFisica; }
+            else if (IDUnidadFisica != null) IDUnidadFisica = null;
             this.RecordReferenceChange("UnidadFisica", previousValue, UnidadFisica);
         }
         private void FixupUsuarioResponsable(Usuario previousValue)
         {
             if (IsDeserializing) return;
             if (UsuarioResponsable != null) { if (IDUsuarioResponsable != UsuarioResponsable.IDUsuario) IDUsuarioResponsable = UsuarioResponsable.IDUsuario; }
+            else if (IDUsuarioResponsable != null) IDUsuarioResponsable = null;
             this.RecordReferenceChange("UsuarioResponsable", previousValue, UsuarioResponsable);
         }
     }

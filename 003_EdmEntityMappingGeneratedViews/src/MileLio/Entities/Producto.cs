@@ -29,26 +29,26 @@ namespace MileLio.Entities
         [DataMember] public bool RequiereTalle { get { return _requiereTalle; } set { SetProperty(ref _requiereTalle, value, "RequiereTalle"); } }
         private bool _usaLote;
         [DataMember] public bool UsaLote { get { return _usaLote; } set { SetProperty(ref _usaLote, value, "UsaLote"); } }
-        private long _iDProductoSustituto;
-        [DataMember] public long IDProductoSustituto { get { return _iDProductoSustituto; } set { if (_iDProductoSustituto != value) { ChangeTracker.RecordOriginalValue("IDProductoSustituto", _iDProductoSustituto); if (!IsDeserializing && ProductoSustituto != null && ProductoSustituto.IDProducto != value) ProductoSustituto = null; _iDProductoSustituto = value; OnPropertyChanged("IDProductoSustituto"); } } }
-        private long _iDTalleria;
-        [DataMember] public long IDTalleria { get { return _iDTalleria; } set { if (_iDTalleria != value) { ChangeTracker.RecordOriginalValue("IDTalleria", _iDTalleria); if (!IsDeserializing && Talleria != null && Talleria.IDTalle != value) Talleria = null; _iDTalleria = value; OnPropertyChanged("IDTalleria"); } } }
-        private long _iDTemporada;
-        [DataMember] public long IDTemporada { get { return _iDTemporada; } set { if (_iDTemporada != value) { ChangeTracker.RecordOriginalValue("IDTemporada", _iDTemporada); if (!IsDeserializing && Temporada != null && Temporada.IDTemporada != value) Temporada = null; _iDTemporada = value; OnPropertyChanged("IDTemporada"); } } }
-        private long _iDTipoProducto;
-        [DataMember] public long IDTipoProducto { get { return _iDTipoProducto; } set { if (_iDTipoProducto != value) { ChangeTracker.RecordOriginalValue("IDTipoProducto", _iDTipoProducto); if (!IsDeserializing && TipoProducto != null && TipoProducto.IDTipoProducto != value) TipoProducto = null; _iDTipoProducto = value; OnPropertyChanged("IDTipoProducto"); } } }
+        private long? _iDProductoSustituto;
+        [DataMember] public long? IDProductoSustituto { get { return _iDProductoSustituto; } set { if (_iDProductoSustituto != value && !IsDeserializing) { if (ProductoSustituto != null && ProductoSustituto.IDProducto != value) ProductoSustituto = null; } SetProperty(ref _iDProductoSustituto, value, "IDProductoSustituto"); } }
+        private long? _iDTalleria;
+        [DataMember] public long? IDTalleria { get { return _iDTalleria; } set { if (_iDTalleria != value && !IsDeserializing) { if (Talleria != null && Talleria.IDTalle != value) Talleria = null; } SetProperty(ref _iDTalleria, value, "IDTalleria"); } }
+        private long? _iDTemporada;
+        [DataMember] public long? IDTemporada { get { return _iDTemporada; } set { if (_iDTemporada != value && !IsDeserializing) { if (Temporada != null && Temporada.IDTemporada != value) Temporada = null; } SetProperty(ref _iDTemporada, value, "IDTemporada"); } }
+        private long? _iDTipoProducto;
+        [DataMember] public long? IDTipoProducto { get { return _iDTipoProducto; } set { if (_iDTipoProducto != value && !IsDeserializing) { if (TipoProducto != null && TipoProducto.IDTipoProducto != value) TipoProducto = null; } SetProperty(ref _iDTipoProducto, value, "IDTipoProducto"); } }
         private long? _iDUnidadGestion;
-        [DataMember] public long? IDUnidadGestion { get { return _iDUnidadGestion; } set { if (_iDUnidadGestion != value) { ChangeTracker.RecordOriginalValue("IDUnidadGestion", _iDUnidadGestion); if (!IsDeserializing && UnidadGestion != null && UnidadGestion.IDUnidadGestion != value) UnidadGestion = null; _iDUnidadGestion = value; OnPropertyChanged("IDUnidadGestion"); } } }
-        private long _iDUnidadMedida;
-        [DataMember] public long IDUnidadMedida { get { return _iDUnidadMedida; } set { if (_iDUnidadMedida != value) { ChangeTracker.RecordOriginalValue("IDUnidadMedida", _iDUnidadMedida); if (!IsDeserializing && UnidadMedida != null && UnidadMedida.IDUnidad != value) UnidadMedida = null; _iDUnidadMedida = value; OnPropertyChanged("IDUnidadMedida"); } } }
-        private long _iDUnidadVtaDefecto;
-        [DataMember] public long IDUnidadVtaDefecto { get { return _iDUnidadVtaDefecto; } set { if (_iDUnidadVtaDefecto != value) { ChangeTracker.RecordOriginalValue("IDUnidadVtaDefecto", _iDUnidadVtaDefecto); if (!IsDeserializing && UnidadVtaDefecto != null && UnidadVtaDefecto.IDUnidad != value) UnidadVtaDefecto = null; _iDUnidadVtaDefecto = value; OnPropertyChanged("IDUnidadVtaDefecto"); } } }
-        private long _iDUnidadStockDefecto;
-        [DataMember] public long IDUnidadStockDefecto { get { return _iDUnidadStockDefecto; } set { if (_iDUnidadStockDefecto != value) { ChangeTracker.RecordOriginalValue("IDUnidadStockDefecto", _iDUnidadStockDefecto); if (!IsDeserializing && UnidadStockDefecto != null && UnidadStockDefecto.IDUnidad != value) UnidadStockDefecto = null; _iDUnidadStockDefecto = value; OnPropertyChanged("IDUnidadStockDefecto"); } } }
-        private long _iDImagenPrincipal;
-        [DataMember] public long IDImagenPrincipal { get { return _iDImagenPrincipal; } set { if (_iDImagenPrincipal != value) { ChangeTracker.RecordOriginalValue("IDImagenPrincipal", _iDImagenPrincipal); if (!IsDeserializing && ImagenPrincipal != null && ImagenPrincipal.IDImagen != value) ImagenPrincipal = null; _iDImagenPrincipal = value; OnPropertyChanged("IDImagenPrincipal"); } } }
-        private long _iDCurvaTalles;
-        [DataMember] public long IDCurvaTalles { get { return _iDCurvaTalles; } set { if (_iDCurvaTalles != value) { ChangeTracker.RecordOriginalValue("IDCurvaTalles", _iDCurvaTalles); if (!IsDeserializing && CurvaTalles != null && CurvaTalles.IDCurvaTalles != value) CurvaTalles = null; _iDCurvaTalles = value; OnPropertyChanged("IDCurvaTalles"); } } }
+        [DataMember] public long? IDUnidadGestion { get { return _iDUnidadGestion; } set { if (_iDUnidadGestion != value && !IsDeserializing) { if (UnidadGestion != null && UnidadGestion.IDUnidadGestion != value) UnidadGestion = null; } SetProperty(ref _iDUnidadGestion, value, "IDUnidadGestion"); } }
+        private long? _iDUnidadMedida;
+        [DataMember] public long? IDUnidadMedida { get { return _iDUnidadMedida; } set { if (_iDUnidadMedida != value && !IsDeserializing) { if (UnidadMedida != null && UnidadMedida.IDUnidad != value) UnidadMedida = null; } SetProperty(ref _iDUnidadMedida, value, "IDUnidadMedida"); } }
+        private long? _iDUnidadVtaDefecto;
+        [DataMember] public long? IDUnidadVtaDefecto { get { return _iDUnidadVtaDefecto; } set { if (_iDUnidadVtaDefecto != value && !IsDeserializing) { if (UnidadVtaDefecto != null && UnidadVtaDefecto.IDUnidad != value) UnidadVtaDefecto = null; } SetProperty(ref _iDUnidadVtaDefecto, value, "IDUnidadVtaDefecto"); } }
+        private long? _iDUnidadStockDefecto;
+        [DataMember] public long? IDUnidadStockDefecto { get { return _iDUnidadStockDefecto; } set { if (_iDUnidadStockDefecto != value && !IsDeserializing) { if (UnidadStockDefecto != null && UnidadStockDefecto.IDUnidad != value) UnidadStockDefecto = null; } SetProperty(ref _iDUnidadStockDefecto, value, "IDUnidadStockDefecto"); } }
+        private long? _iDImagenPrincipal;
+        [DataMember] public long? IDImagenPrincipal { get { return _iDImagenPrincipal; } set { if (_iDImagenPrincipal != value && !IsDeserializing) { if (ImagenPrincipal != null && ImagenPrincipal.IDImagen != value) ImagenPrincipal = null; } SetProperty(ref _iDImagenPrincipal, value, "IDImagenPrincipal"); } }
+        private long? _iDCurvaTalles;
+        [DataMember] public long? IDCurvaTalles { get { return _iDCurvaTalles; } set { if (_iDCurvaTalles != value && !IsDeserializing) { if (CurvaTalles != null && CurvaTalles.IDCurvaTalles != value) CurvaTalles = null; } SetProperty(ref _iDCurvaTalles, value, "IDCurvaTalles"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -72,25 +72,31 @@ namespace MileLio.Entities
         private string _rubroInterfazShopping;
         [DataMember] public string RubroInterfazShopping { get { return _rubroInterfazShopping; } set { SetProperty(ref _rubroInterfazShopping, value, "RubroInterfazShopping"); } }
         private CurvaTalles _curvaTalles;
-        [DataMember] public CurvaTalles CurvaTalles { get { return _curvaTalles; } set { if (!ReferenceEquals(_curvaTalles, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _curvaTalles; _curvaTalles = value; if (!ChangeTracker.ManualPropertySet) { FixupCurvaTalles(previousValue); OnNavigationPropertyChanged("CurvaTalles"); } } } }
+        [DataMember] public CurvaTalles CurvaTalles { get { return _curvaTalles; } set { SetReference(ref _curvaTalles, value, FixupCurvaTalles, "CurvaTalles"); } }
         private Imagen _imagenPrincipal;
-        [DataMember] public Imagen ImagenPrincipal { get { return _imagenPrincipal; } set { if (!ReferenceEquals(_imagenPrincipal, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _imagenPrincipal; _imagenPrincipal = value; if (!ChangeTracker.ManualPropertySet) { FixupImagenPrincipal(previousValue); OnNavigationPropertyChanged("ImagenPrincipal"); } } } }
+        [DataMember] public Imagen ImagenPrincipal { get { return _imagenPrincipal; } set { SetReference(ref _imagenPrincipal, value, FixupImagenPrincipal, "ImagenPrincipal"); } }
         private Producto _productoSustituto;
-        [DataMember] public Producto ProductoSustituto { get { return _productoSustituto; } set { if (!ReferenceEquals(_productoSustituto, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _productoSustituto; _productoSustituto = value; if (!ChangeTracker.ManualPropertySet) { FixupProductoSustituto(previousValue); OnNavigationPropertyChanged("ProductoSustituto"); } } } }
+        [DataMember] public Producto ProductoSustituto { get { return _productoSustituto; } set { SetReference(ref _productoSustituto, value, FixupProductoSustituto, "ProductoSustituto"); } }
         private Talle _talleria;
-        [DataMember] public Talle Talleria { get { return _talleria; } set { if (!ReferenceEquals(_talleria, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _talleria; _talleria = value; if (!ChangeTracker.ManualPropertySet) { FixupTalleria(previousValue); OnNavigationPropertyChanged("Talleria"); } } } }
+        [DataMember] public Talle Talleria { get { return _talleria; } set { SetReference(ref _talleria, value, FixupTalleria, "Talleria"); } }
         private Temporada _temporada;
-        [DataMember] public Temporada Temporada { get { return _temporada; } set { if (!ReferenceEquals(_temporada, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _temporada; _temporada = value; if (!ChangeTracker.ManualPropertySet) { FixupTemporada(previousValue); OnNavigationPropertyChanged("Temporada"); } } } }
+        [DataMember] public Temporada Temporada { get { return _temporada; } set { SetReference(ref _temporada, value, FixupTemporada, "Temporada"); } }
         private TipoProducto _tipoProducto;
-        [DataMember] public TipoProducto TipoProducto { get { return _tipoProducto; } set { if (!ReferenceEquals(_tipoProducto, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tipoProducto; _tipoProducto = value; if (!ChangeTracker.ManualPropertySet) { FixupTipoProducto(previousValue); OnNavigationPropertyChanged("TipoProducto"); } } } }
+        [DataMember] public TipoProducto TipoProducto { get { return _tipoProducto; } set { SetReference(ref _tipoProducto, value, FixupTipoProducto, "TipoProducto"); } }
         private UnidadGestion _unidadGestion;
-        [DataMember] public UnidadGestion UnidadGestion { get { return _unidadGestion; } set { if (!ReferenceEquals(_unidadGestion, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _unidadGestion; _unidadGestion = value; if (!ChangeTracker.ManualPropertySet) { FixupUnidadGestion(previousValue); OnNavigationPropertyChanged("UnidadGestion"); } } } }
+        [DataMember] public UnidadGestion UnidadGestion { get { return _unidadGestion; } set { SetReference(ref _unidadGestion, value, FixupUnidadGestion, "UnidadGestion"); } }
         private Unidad _unidadMedida;
-        [DataMember] public Unidad UnidadMedida { get { return _unidadMedida; } set { if (!ReferenceEquals(_unidadMedida, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _unidadMedida; _unidadMedida = value; if (!ChangeTracker.ManualPropertySet) { FixupUnidadMedida(previousValue); OnNavigationPropertyChanged("UnidadMedida"); } } } }
+        [DataMember] public Unidad UnidadMedida { get { return _unidadMedida; } set { SetReference(ref _unidadMedida, value, FixupUnidadMedida, "UnidadMedida"); } }
         private Unidad _unidadStockDefecto;
-        [DataMember] public Unidad UnidadStockDefecto { get { return _unidadStockDefecto; } set { if (!ReferenceEquals(_unidadStockDefecto, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _unidadStockDefecto; _unidadStockDefecto = value; if (!ChangeTracker.ManualPropertySet) { FixupUnidadStockDefecto(previousValue); OnNavigationPropertyChanged("UnidadStockDefecto"); } } } }
+        [DataMember] public Unidad UnidadStockDefecto { get { return _unidadStockDefecto; } set { SetReference(ref _unidadStockDefecto, value, FixupUnidadStockDefecto, "UnidadStockDefecto"); } }
         private Unidad _unidadVtaDefecto;
-        [DataMember] public Unidad UnidadVtaDefecto { get { return _unidadVtaDefecto; } set { if (!ReferenceEquals(_unidadVtaDefecto, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _unidadVtaDefecto; _unidadVtaDefecto = value; if (!ChangeTracker.ManualPropertySet) { FixupUnidadVtaDefecto(previousValue); OnNavigationPropertyChanged("UnidadVtaDefecto"); } } } }
+        [DataMember] public Unidad UnidadVtaDefecto { get { return _unidadVtaDefecto; } set { SetReference(ref _unidadVtaDefecto, value, FixupUnidadVtaDefecto, "UnidadVtaDefecto"); } }
+        private TrackableCollection<SKU> _sKUs;
+        [DataMember] public TrackableCollection<SKU> SKUs
+        {
+            get { if (_sKUs == null) { _sKUs = new TrackableCollection<SKU>(); _sKUs.CollectionChanged += FixupSKUs; } return _sKUs; }
+            set { if (!ReferenceEquals(_sKUs, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_sKUs != null) _sKUs.CollectionChanged -= FixupSKUs; _sKUs = value; if (_sKUs != null) _sKUs.CollectionChanged += FixupSKUs; OnNavigationPropertyChanged("SKUs"); } }
+        }
         private TrackableCollection<ProductoEmpresa> _productosEmpresa;
         [DataMember] public TrackableCollection<ProductoEmpresa> ProductosEmpresa
         {
@@ -104,33 +110,17 @@ namespace MileLio.Entities
             set { if (!ReferenceEquals(_valoresCategoria, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_valoresCategoria != null) _valoresCategoria.CollectionChanged -= FixupValoresCategoria; _valoresCategoria = value; if (_valoresCategoria != null) _valoresCategoria.CollectionChanged += FixupValoresCategoria; OnNavigationPropertyChanged("ValoresCategoria"); } }
         }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -141,42 +131,49 @@ namespace MileLio.Entities
         public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
-        protected virtual void ClearNavigationProperties() { CurvaTalles = null; ImagenPrincipal = null; ProductoSustituto = null; Talleria = null; Temporada = null; TipoProducto = null; UnidadGestion = null; UnidadMedida = null; UnidadStockDefecto = null; UnidadVtaDefecto = null; ProductosEmpresa.Clear(); ValoresCategoria.Clear(); }
+        protected virtual void ClearNavigationProperties() { CurvaTalles = null; ImagenPrincipal = null; ProductoSustituto = null; Talleria = null; Temporada = null; TipoProducto = null; UnidadGestion = null; UnidadMedida = null; UnidadStockDefecto = null; UnidadVtaDefecto = null; SKUs.Clear(); ProductosEmpresa.Clear(); ValoresCategoria.Clear(); }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupCurvaTalles(CurvaTalles previousValue)
         {
             if (IsDeserializing) return;
             if (previousValue != null && previousValue.Productos.Contains(this)) previousValue.Productos.Remove(this);
             if (CurvaTalles != null) { if (!CurvaTalles.Productos.Contains(this)) CurvaTalles.Productos.Add(this); if (IDCurvaTalles != CurvaTalles.IDCurvaTalles) IDCurvaTalles = CurvaTalles.IDCurvaTalles; }
+            else if (IDCurvaTalles != null) IDCurvaTalles = null;
             this.RecordReferenceChange("CurvaTalles", previousValue, CurvaTalles);
         }
         private void FixupImagenPrincipal(Imagen previousValue)
         {
             if (IsDeserializing) return;
             if (ImagenPrincipal != null) { if (IDImagenPrincipal != ImagenPrincipal.IDImagen) IDImagenPrincipal = ImagenPrincipal.IDImagen; }
+            else if (IDImagenPrincipal != null) IDImagenPrincipal = null;
             this.RecordReferenceChange("ImagenPrincipal", previousValue, ImagenPrincipal);
         }
         private void FixupProductoSustituto(Producto previousValue)
         {
             if (IsDeserializing) return;
             if (ProductoSustituto != null) { if (IDProductoSustituto != ProductoSustituto.IDProducto) IDProductoSustituto = ProductoSustituto.IDProducto; }
+            else if (IDProductoSustituto != null) IDProductoSustituto = null;
             this.RecordReferenceChange("ProductoSustituto", previousValue, ProductoSustituto);
         }
         private void FixupTalleria(Talle previousValue)
         {
             if (IsDeserializing) return;
             if (Talleria != null) { if (IDTalleria != Talleria.IDTalle) IDTalleria = Talleria.IDTalle; }
+            else if (IDTalleria != null) IDTalleria = null;
             this.RecordReferenceChange("Talleria", previousValue, Talleria);
         }
         private void FixupTemporada(Temporada previousValue)
         {
             if (IsDeserializing) return;
             if (Temporada != null) { if (IDTemporada != Temporada.IDTemporada) IDTemporada = Temporada.IDTemporada; }
+            else if (IDTemporada != null) IDTemporada = null;
             this.RecordReferenceChange("Temporada", previousValue, Temporada);
         }
         private void FixupTipoProducto(TipoProducto previousValue)
         {
             if (IsDeserializing) return;
             if (TipoProducto != null) { if (IDTipoProducto != TipoProducto.IDTipoProducto) IDTipoProducto = TipoProducto.IDTipoProducto; }
+            else if (IDTipoProducto != null) IDTipoProducto = null;
             this.RecordReferenceChange("TipoProducto", previousValue, TipoProducto);
         }
         private void FixupUnidadGestion(UnidadGestion previousValue)
@@ -190,19 +187,36 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (UnidadMedida != null) { if (IDUnidadMedida != UnidadMedida.IDUnidad) IDUnidadMedida = UnidadMedida.IDUnidad; }
+            else if (IDUnidadMedida != null) IDUnidadMedida = null;
             this.RecordReferenceChange("UnidadMedida", previousValue, UnidadMedida);
         }
         private void FixupUnidadStockDefecto(Unidad previousValue)
         {
             if (IsDeserializing) return;
             if (UnidadStockDefecto != null) { if (IDUnidadStockDefecto != UnidadStockDefecto.IDUnidad) IDUnidadStockDefecto = UnidadStockDefecto.IDUnidad; }
+            else if (IDUnidadStockDefecto != null) IDUnidadStockDefecto = null;
             this.RecordReferenceChange("UnidadStockDefecto", previousValue, UnidadStockDefecto);
         }
         private void FixupUnidadVtaDefecto(Unidad previousValue)
         {
             if (IsDeserializing) return;
             if (UnidadVtaDefecto != null) { if (IDUnidadVtaDefecto != UnidadVtaDefecto.IDUnidad) IDUnidadVtaDefecto = UnidadVtaDefecto.IDUnidad; }
+            else if (IDUnidadVtaDefecto != null) IDUnidadVtaDefecto = null;
             this.RecordReferenceChange("UnidadVtaDefecto", previousValue, UnidadVtaDefecto);
+        }
+        private void FixupSKUs(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing) return;
+            if (e.NewItems != null) foreach (SKU item in e.NewItems)
+            {
+                item.Producto = this;
+                if (ChangeTracker.ChangeTrackingEnabled) { if (!item.ChangeTracker.ChangeTrackingEnabled) item.StartTracking(); ChangeTracker.RecordAdditionToCollectionProperties("SKUs", item); }
+            }
+            if (e.OldItems != null) foreach (SKU item in e.OldItems)
+            {
+                if (ReferenceEquals(item.Producto, this)) item.Producto = null;
+                if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("SKUs", item);
+            }
         }
         private void FixupProductosEmpresa(object sender, NotifyCollectionChangedEventArgs e)
         {

@@ -26,7 +26,7 @@ namespace MileLio.Entities
         private string _nroImagen;
         [DataMember] public string NroImagen { get { return _nroImagen; } set { SetKey(ref _nroImagen, value, "NroImagen"); } }
         private long? _iDCategoriaVariante;
-        [DataMember] public long? IDCategoriaVariante { get { return _iDCategoriaVariante; } set { if (_iDCategoriaVariante != value) { ChangeTracker.RecordOriginalValue("IDCategoriaVariante", _iDCategoriaVariante); if (!IsDeserializing && CategoriaVariante != null && CategoriaVariante.IDCategoriaProducto != value) CategoriaVariante = null; _iDCategoriaVariante = value; OnPropertyChanged("IDCategoriaVariante"); } } }
+        [DataMember] public long? IDCategoriaVariante { get { return _iDCategoriaVariante; } set { if (_iDCategoriaVariante != value && !IsDeserializing) { if (CategoriaVariante != null && CategoriaVariante.IDCategoriaProducto != value) CategoriaVariante = null; } SetProperty(ref _iDCategoriaVariante, value, "IDCategoriaVariante"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -38,39 +38,23 @@ namespace MileLio.Entities
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private CategoriaProducto _categoriaVariante;
-        [DataMember] public CategoriaProducto CategoriaVariante { get { return _categoriaVariante; } set { if (!ReferenceEquals(_categoriaVariante, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _categoriaVariante; _categoriaVariante = value; if (!ChangeTracker.ManualPropertySet) { FixupCategoriaVariante(previousValue); OnNavigationPropertyChanged("CategoriaVariante"); } } } }
+        [DataMember] public CategoriaProducto CategoriaVariante { get { return _categoriaVariante; } set { SetReference(ref _categoriaVariante, value, FixupCategoriaVariante, "CategoriaVariante"); } }
         private Producto _producto;
-        [DataMember] public Producto Producto { get { return _producto; } set { if (!ReferenceEquals(_producto, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _producto; _producto = value; if (!ChangeTracker.ManualPropertySet) { FixupProducto(previousValue); OnNavigationPropertyChanged("Producto"); } } } }
+        [DataMember] public Producto Producto { get { return _producto; } set { SetReference(ref _producto, value, FixupProducto, "Producto"); } }
         private Imagen _imagen;
-        [DataMember] public Imagen Imagen { get { return _imagen; } set { if (!ReferenceEquals(_imagen, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _imagen; _imagen = value; if (!ChangeTracker.ManualPropertySet) { FixupImagen(previousValue); OnNavigationPropertyChanged("Imagen"); } } } }
+        [DataMember] public Imagen Imagen { get { return _imagen; } set { SetReference(ref _imagen, value, FixupImagen, "Imagen"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -80,6 +64,7 @@ namespace MileLio.Entities
         public virtual void Validate() { }
         public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
         protected virtual void ClearNavigationProperties() { CategoriaVariante = null; Producto = null; Imagen = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupCategoriaVariante(CategoriaProducto previousValue)
         {
             if (IsDeserializing) return;

@@ -21,14 +21,14 @@ namespace MileLio.Entities
 
         private long _iDPromocionAplicada;
         [DataMember] public long IDPromocionAplicada { get { return _iDPromocionAplicada; } set { SetKey(ref _iDPromocionAplicada, value, "IDPromocionAplicada"); } }
-        private long _iDPromocionesGrupo;
-        [DataMember] public long IDPromocionesGrupo { get { return _iDPromocionesGrupo; } set { if (_iDPromocionesGrupo != value) { ChangeTracker.RecordOriginalValue("IDPromocionesGrupo", _iDPromocionesGrupo); if (!IsDeserializing && PromocionesGrupo != null && PromocionesGrupo.IDPromocionesGrupo != value) PromocionesGrupo = null; _iDPromocionesGrupo = value; OnPropertyChanged("IDPromocionesGrupo"); } } }
-        private long _iDPromocion;
-        [DataMember] public long IDPromocion { get { return _iDPromocion; } set { if (_iDPromocion != value) { ChangeTracker.RecordOriginalValue("IDPromocion", _iDPromocion); if (!IsDeserializing && Promocion != null && Promocion.IDPromocion != value) Promocion = null; _iDPromocion = value; OnPropertyChanged("IDPromocion"); } } }
+        private long? _iDPromocionesGrupo;
+        [DataMember] public long? IDPromocionesGrupo { get { return _iDPromocionesGrupo; } set { if (_iDPromocionesGrupo != value && !IsDeserializing) { if (PromocionesGrupo != null && PromocionesGrupo.IDPromocionesGrupo != value) PromocionesGrupo = null; } SetProperty(ref _iDPromocionesGrupo, value, "IDPromocionesGrupo"); } }
+        private long? _iDPromocion;
+        [DataMember] public long? IDPromocion { get { return _iDPromocion; } set { if (_iDPromocion != value && !IsDeserializing) { if (Promocion != null && Promocion.IDPromocion != value) Promocion = null; } SetProperty(ref _iDPromocion, value, "IDPromocion"); } }
         private long? _iDFactura;
-        [DataMember] public long? IDFactura { get { return _iDFactura; } set { if (_iDFactura != value) { ChangeTracker.RecordOriginalValue("IDFactura", _iDFactura); if (!IsDeserializing && Factura != null && Factura.IDDocumento != value) Factura = null; _iDFactura = value; OnPropertyChanged("IDFactura"); } } }
+        [DataMember] public long? IDFactura { get { return _iDFactura; } set { if (_iDFactura != value && !IsDeserializing) { if (Factura != null && Factura.IDDocumento != value) Factura = null; } SetProperty(ref _iDFactura, value, "IDFactura"); } }
         private long? _iDFacturaLinea;
-        [DataMember] public long? IDFacturaLinea { get { return _iDFacturaLinea; } set { if (_iDFacturaLinea != value) { ChangeTracker.RecordOriginalValue("IDFacturaLinea", _iDFacturaLinea); if (!IsDeserializing && FacturaLinea != null && FacturaLinea.IDFacturaLinea != value) FacturaLinea = null; _iDFacturaLinea = value; OnPropertyChanged("IDFacturaLinea"); } } }
+        [DataMember] public long? IDFacturaLinea { get { return _iDFacturaLinea; } set { if (_iDFacturaLinea != value && !IsDeserializing) { if (FacturaLinea != null && FacturaLinea.IDFacturaLinea != value) FacturaLinea = null; } SetProperty(ref _iDFacturaLinea, value, "IDFacturaLinea"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -39,46 +39,30 @@ namespace MileLio.Entities
         [DataMember] public DateTime? FechaModificacion { get { return _fechaModificacion; } set { SetProperty(ref _fechaModificacion, value, "FechaModificacion"); } }
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
-        private long _iDTipoEmpleado;
-        [DataMember] public long IDTipoEmpleado { get { return _iDTipoEmpleado; } set { if (_iDTipoEmpleado != value) { ChangeTracker.RecordOriginalValue("IDTipoEmpleado", _iDTipoEmpleado); if (!IsDeserializing && TipoEmpleado != null && TipoEmpleado.IDTipoEmpleado != value) TipoEmpleado = null; _iDTipoEmpleado = value; OnPropertyChanged("IDTipoEmpleado"); } } }
+        private long? _iDTipoEmpleado;
+        [DataMember] public long? IDTipoEmpleado { get { return _iDTipoEmpleado; } set { if (_iDTipoEmpleado != value && !IsDeserializing) { if (TipoEmpleado != null && TipoEmpleado.IDTipoEmpleado != value) TipoEmpleado = null; } SetProperty(ref _iDTipoEmpleado, value, "IDTipoEmpleado"); } }
         private Factura _factura;
-        [DataMember] public Factura Factura { get { return _factura; } set { if (!ReferenceEquals(_factura, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _factura; _factura = value; if (!ChangeTracker.ManualPropertySet) { FixupFactura(previousValue); OnNavigationPropertyChanged("Factura"); } } } }
+        [DataMember] public Factura Factura { get { return _factura; } set { SetReference(ref _factura, value, FixupFactura, "Factura"); } }
         private FacturaLinea _facturaLinea;
-        [DataMember] public FacturaLinea FacturaLinea { get { return _facturaLinea; } set { if (!ReferenceEquals(_facturaLinea, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _facturaLinea; _facturaLinea = value; if (!ChangeTracker.ManualPropertySet) { FixupFacturaLinea(previousValue); OnNavigationPropertyChanged("FacturaLinea"); } } } }
+        [DataMember] public FacturaLinea FacturaLinea { get { return _facturaLinea; } set { SetReference(ref _facturaLinea, value, FixupFacturaLinea, "FacturaLinea"); } }
         private Promocion _promocion;
-        [DataMember] public Promocion Promocion { get { return _promocion; } set { if (!ReferenceEquals(_promocion, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _promocion; _promocion = value; if (!ChangeTracker.ManualPropertySet) { FixupPromocion(previousValue); OnNavigationPropertyChanged("Promocion"); } } } }
+        [DataMember] public Promocion Promocion { get { return _promocion; } set { SetReference(ref _promocion, value, FixupPromocion, "Promocion"); } }
         private PromocionesGrupo _promocionesGrupo;
-        [DataMember] public PromocionesGrupo PromocionesGrupo { get { return _promocionesGrupo; } set { if (!ReferenceEquals(_promocionesGrupo, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _promocionesGrupo; _promocionesGrupo = value; if (!ChangeTracker.ManualPropertySet) { FixupPromocionesGrupo(previousValue); OnNavigationPropertyChanged("PromocionesGrupo"); } } } }
+        [DataMember] public PromocionesGrupo PromocionesGrupo { get { return _promocionesGrupo; } set { SetReference(ref _promocionesGrupo, value, FixupPromocionesGrupo, "PromocionesGrupo"); } }
         private TipoEmpleado _tipoEmpleado;
-        [DataMember] public TipoEmpleado TipoEmpleado { get { return _tipoEmpleado; } set { if (!ReferenceEquals(_tipoEmpleado, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tipoEmpleado; _tipoEmpleado = value; if (!ChangeTracker.ManualPropertySet) { FixupTipoEmpleado(previousValue); OnNavigationPropertyChanged("TipoEmpleado"); } } } }
+        [DataMember] public TipoEmpleado TipoEmpleado { get { return _tipoEmpleado; } set { SetReference(ref _tipoEmpleado, value, FixupTipoEmpleado, "TipoEmpleado"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -90,6 +74,7 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { Factura = null; FacturaLinea = null; Promocion = null; PromocionesGrupo = null; TipoEmpleado = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupFactura(Factura previousValue)
         {
             if (IsDeserializing) return;
@@ -110,18 +95,21 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (Promocion != null) { if (IDPromocion != Promocion.IDPromocion) IDPromocion = Promocion.IDPromocion; }
+            else if (IDPromocion != null) IDPromocion = null;
             this.RecordReferenceChange("Promocion", previousValue, Promocion);
         }
         private void FixupPromocionesGrupo(PromocionesGrupo previousValue)
         {
             if (IsDeserializing) return;
             if (PromocionesGrupo != null) { if (IDPromocionesGrupo != PromocionesGrupo.IDPromocionesGrupo) IDPromocionesGrupo = PromocionesGrupo.IDPromocionesGrupo; }
+            else if (IDPromocionesGrupo != null) IDPromocionesGrupo = null;
             this.RecordReferenceChange("PromocionesGrupo", previousValue, PromocionesGrupo);
         }
         private void FixupTipoEmpleado(TipoEmpleado previousValue)
         {
             if (IsDeserializing) return;
             if (TipoEmpleado != null) { if (IDTipoEmpleado != TipoEmpleado.IDTipoEmpleado) IDTipoEmpleado = TipoEmpleado.IDTipoEmpleado; }
+            else if (IDTipoEmpleado != null) IDTipoEmpleado = null;
             this.RecordReferenceChange("TipoEmpleado", previousValue, TipoEmpleado);
         }
     }

@@ -22,9 +22,9 @@ namespace MileLio.Entities
         private long _iDPromocionFinanciera;
         [DataMember] public long IDPromocionFinanciera { get { return _iDPromocionFinanciera; } set { SetKey(ref _iDPromocionFinanciera, value, "IDPromocionFinanciera"); } }
         private long _iDPlanPagos;
-        [DataMember] public long IDPlanPagos { get { return _iDPlanPagos; } set { if (_iDPlanPagos != value) { ChangeTracker.RecordOriginalValue("IDPlanPagos", _iDPlanPagos); if (!IsDeserializing && PlanPagos != null && PlanPagos.IDPlanPagos != value) PlanPagos = null; _iDPlanPagos = value; OnPropertyChanged("IDPlanPagos"); } } }
+        [DataMember] public long IDPlanPagos { get { return _iDPlanPagos; } set { if (_iDPlanPagos != value && !IsDeserializing) { if (PlanPagos != null && PlanPagos.IDPlanPagos != value) PlanPagos = null; } SetProperty(ref _iDPlanPagos, value, "IDPlanPagos"); } }
         private long? _iDBanco;
-        [DataMember] public long? IDBanco { get { return _iDBanco; } set { if (_iDBanco != value) { ChangeTracker.RecordOriginalValue("IDBanco", _iDBanco); if (!IsDeserializing && Banco != null && Banco.IDBanco != value) Banco = null; _iDBanco = value; OnPropertyChanged("IDBanco"); } } }
+        [DataMember] public long? IDBanco { get { return _iDBanco; } set { if (_iDBanco != value && !IsDeserializing) { if (Banco != null && Banco.IDBanco != value) Banco = null; } SetProperty(ref _iDBanco, value, "IDBanco"); } }
         private int? _diasParaCobro;
         [DataMember] public int? DiasParaCobro { get { return _diasParaCobro; } set { SetProperty(ref _diasParaCobro, value, "DiasParaCobro"); } }
         private double? _porcentajeInteresAbsorcionBanco;
@@ -76,43 +76,33 @@ namespace MileLio.Entities
         private decimal? _topeReintegro;
         [DataMember] public decimal? TopeReintegro { get { return _topeReintegro; } set { SetProperty(ref _topeReintegro, value, "TopeReintegro"); } }
         private Banco _banco;
-        [DataMember] public Banco Banco { get { return _banco; } set { if (!ReferenceEquals(_banco, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _banco; _banco = value; if (!ChangeTracker.ManualPropertySet) { FixupBanco(previousValue); OnNavigationPropertyChanged("Banco"); } } } }
+        [DataMember] public Banco Banco { get { return _banco; } set { SetReference(ref _banco, value, FixupBanco, "Banco"); } }
         private PlanPagos _planPagos;
-        [DataMember] public PlanPagos PlanPagos { get { return _planPagos; } set { if (!ReferenceEquals(_planPagos, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _planPagos; _planPagos = value; if (!ChangeTracker.ManualPropertySet) { FixupPlanPagos(previousValue); OnNavigationPropertyChanged("PlanPagos"); } } } }
+        [DataMember] public PlanPagos PlanPagos { get { return _planPagos; } set { SetReference(ref _planPagos, value, FixupPlanPagos, "PlanPagos"); } }
         private TrackableCollection<Sucursal> _sucursales;
         [DataMember] public TrackableCollection<Sucursal> Sucursales
         {
             get { if (_sucursales == null) { _sucursales = new TrackableCollection<Sucursal>(); _sucursales.CollectionChanged += FixupSucursales; } return _sucursales; }
             set { if (!ReferenceEquals(_sucursales, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_sucursales != null) _sucursales.CollectionChanged -= FixupSucursales; _sucursales = value; if (_sucursales != null) _sucursales.CollectionChanged += FixupSucursales; OnNavigationPropertyChanged("Sucursales"); } }
         }
+        private TrackableCollection<PromocionEnGrupo> _promocionesDesahbilita;
+        [DataMember] public TrackableCollection<PromocionEnGrupo> PromocionesDesahbilita
+        {
+            get { if (_promocionesDesahbilita == null) { _promocionesDesahbilita = new TrackableCollection<PromocionEnGrupo>(); _promocionesDesahbilita.CollectionChanged += FixupPromocionesDesahbilita; } return _promocionesDesahbilita; }
+            set { if (!ReferenceEquals(_promocionesDesahbilita, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_promocionesDesahbilita != null) _promocionesDesahbilita.CollectionChanged -= FixupPromocionesDesahbilita; _promocionesDesahbilita = value; if (_promocionesDesahbilita != null) _promocionesDesahbilita.CollectionChanged += FixupPromocionesDesahbilita; OnNavigationPropertyChanged("PromocionesDesahbilita"); } }
+        }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -123,7 +113,8 @@ namespace MileLio.Entities
         public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
-        protected virtual void ClearNavigationProperties() { Banco = null; PlanPagos = null; Sucursales.Clear(); }
+        protected virtual void ClearNavigationProperties() { Banco = null; PlanPagos = null; Sucursales.Clear(); PromocionesDesahbilita.Clear(); }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupBanco(Banco previousValue)
         {
             if (IsDeserializing) return;
@@ -147,6 +138,18 @@ namespace MileLio.Entities
             if (e.OldItems != null) foreach (Sucursal item in e.OldItems)
             {
                 if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("Sucursales", item);
+            }
+        }
+        private void FixupPromocionesDesahbilita(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing) return;
+            if (e.NewItems != null) foreach (PromocionEnGrupo item in e.NewItems)
+            {
+                if (ChangeTracker.ChangeTrackingEnabled) { if (!item.ChangeTracker.ChangeTrackingEnabled) item.StartTracking(); ChangeTracker.RecordAdditionToCollectionProperties("PromocionesDesahbilita", item); }
+            }
+            if (e.OldItems != null) foreach (PromocionEnGrupo item in e.OldItems)
+            {
+                if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("PromocionesDesahbilita", item);
             }
         }
     }

@@ -15,27 +15,27 @@ namespace MileLio.Entities
     {
 
         private long? _iDCliente;
-        [DataMember] public long? IDCliente { get { return _iDCliente; } set { if (_iDCliente != value) { ChangeTracker.RecordOriginalValue("IDCliente", _iDCliente); if (!IsDeserializing && Cliente != null && Cliente.IDCliente != value) Cliente = null; _iDCliente = value; OnPropertyChanged("IDCliente"); } } }
-        private long _iDArqueoApertura;
-        [DataMember] public long IDArqueoApertura { get { return _iDArqueoApertura; } set { if (_iDArqueoApertura != value) { ChangeTracker.RecordOriginalValue("IDArqueoApertura", _iDArqueoApertura); if (!IsDeserializing && ArqueoApertura != null && ArqueoApertura.IDArqueoCaja != value) ArqueoApertura = null; _iDArqueoApertura = value; OnPropertyChanged("IDArqueoApertura"); } } }
+        [DataMember] public long? IDCliente { get { return _iDCliente; } set { if (_iDCliente != value && !IsDeserializing) { if (Cliente != null && Cliente.IDCliente != value) Cliente = null; } SetProperty(ref _iDCliente, value, "IDCliente"); } }
+        private long? _iDArqueoApertura;
+        [DataMember] public long? IDArqueoApertura { get { return _iDArqueoApertura; } set { if (_iDArqueoApertura != value && !IsDeserializing) { if (ArqueoApertura != null && ArqueoApertura.IDArqueoCaja != value) ArqueoApertura = null; } SetProperty(ref _iDArqueoApertura, value, "IDArqueoApertura"); } }
         private decimal _montoTotal;
         [DataMember] public decimal MontoTotal { get { return _montoTotal; } set { SetProperty(ref _montoTotal, value, "MontoTotal"); } }
         private decimal _montoPendienteAsignar;
         [DataMember] public decimal MontoPendienteAsignar { get { return _montoPendienteAsignar; } set { SetProperty(ref _montoPendienteAsignar, value, "MontoPendienteAsignar"); } }
         private long? _iDUsuarioCobrador;
-        [DataMember] public long? IDUsuarioCobrador { get { return _iDUsuarioCobrador; } set { if (_iDUsuarioCobrador != value) { ChangeTracker.RecordOriginalValue("IDUsuarioCobrador", _iDUsuarioCobrador); if (!IsDeserializing && UsuarioCobrador != null && UsuarioCobrador.IDUsuario != value) UsuarioCobrador = null; _iDUsuarioCobrador = value; OnPropertyChanged("IDUsuarioCobrador"); } } }
+        [DataMember] public long? IDUsuarioCobrador { get { return _iDUsuarioCobrador; } set { if (_iDUsuarioCobrador != value && !IsDeserializing) { if (UsuarioCobrador != null && UsuarioCobrador.IDUsuario != value) UsuarioCobrador = null; } SetProperty(ref _iDUsuarioCobrador, value, "IDUsuarioCobrador"); } }
         private long? _iDProveedor;
-        [DataMember] public long? IDProveedor { get { return _iDProveedor; } set { if (_iDProveedor != value) { ChangeTracker.RecordOriginalValue("IDProveedor", _iDProveedor); if (!IsDeserializing && Proveedor != null && Proveedor.IDProveedor != value) Proveedor = null; _iDProveedor = value; OnPropertyChanged("IDProveedor"); } } }
+        [DataMember] public long? IDProveedor { get { return _iDProveedor; } set { if (_iDProveedor != value && !IsDeserializing) { if (Proveedor != null && Proveedor.IDProveedor != value) Proveedor = null; } SetProperty(ref _iDProveedor, value, "IDProveedor"); } }
         private ArqueoCaja _arqueoApertura;
-        [DataMember] public ArqueoCaja ArqueoApertura { get { return _arqueoApertura; } set { if (!ReferenceEquals(_arqueoApertura, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _arqueoApertura; _arqueoApertura = value; if (!ChangeTracker.ManualPropertySet) { FixupArqueoApertura(previousValue); OnNavigationPropertyChanged("ArqueoApertura"); } } } }
+        [DataMember] public ArqueoCaja ArqueoApertura { get { return _arqueoApertura; } set { SetReference(ref _arqueoApertura, value, FixupArqueoApertura, "ArqueoApertura"); } }
         private Cliente _cliente;
-        [DataMember] public Cliente Cliente { get { return _cliente; } set { if (!ReferenceEquals(_cliente, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _cliente; _cliente = value; if (!ChangeTracker.ManualPropertySet) { FixupCliente(previousValue); OnNavigationPropertyChanged("Cliente"); } } } }
+        [DataMember] public Cliente Cliente { get { return _cliente; } set { SetReference(ref _cliente, value, FixupCliente, "Cliente"); } }
         private Proveedor _proveedor;
-        [DataMember] public Proveedor Proveedor { get { return _proveedor; } set { if (!ReferenceEquals(_proveedor, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _proveedor; _proveedor = value; if (!ChangeTracker.ManualPropertySet) { FixupProveedor(previousValue); OnNavigationPropertyChanged("Proveedor"); } } } }
+        [DataMember] public Proveedor Proveedor { get { return _proveedor; } set { SetReference(ref _proveedor, value, FixupProveedor, "Proveedor"); } }
         private Usuario _usuarioCobrador;
-        [DataMember] public Usuario UsuarioCobrador { get { return _usuarioCobrador; } set { if (!ReferenceEquals(_usuarioCobrador, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _usuarioCobrador; _usuarioCobrador = value; if (!ChangeTracker.ManualPropertySet) { FixupUsuarioCobrador(previousValue); OnNavigationPropertyChanged("UsuarioCobrador"); } } } }
-        private Documento _documento;
-        [DataMember] public Documento Documento { get { return _documento; } set { if (!ReferenceEquals(_documento, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _documento; _documento = value; if (!ChangeTracker.ManualPropertySet) { FixupDocumento(previousValue); OnNavigationPropertyChanged("Documento"); } } } }
+        [DataMember] public Usuario UsuarioCobrador { get { return _usuarioCobrador; } set { SetReference(ref _usuarioCobrador, value, FixupUsuarioCobrador, "UsuarioCobrador"); } }
+        /// <summary>The Documento row of this same object (shared key).</summary>
+        public Documento Documento { get { return this; } }
         private TrackableCollection<ReciboMedioPago> _mediosPago;
         [DataMember] public TrackableCollection<ReciboMedioPago> MediosPago
         {
@@ -54,11 +54,18 @@ namespace MileLio.Entities
             get { if (_documentosPagos == null) { _documentosPagos = new TrackableCollection<ReciboDocumentoPago>(); _documentosPagos.CollectionChanged += FixupDocumentosPagos; } return _documentosPagos; }
             set { if (!ReferenceEquals(_documentosPagos, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_documentosPagos != null) _documentosPagos.CollectionChanged -= FixupDocumentosPagos; _documentosPagos = value; if (_documentosPagos != null) _documentosPagos.CollectionChanged += FixupDocumentosPagos; OnNavigationPropertyChanged("DocumentosPagos"); } }
         }
-        protected override void ClearNavigationProperties() { base.ClearNavigationProperties(); ArqueoApertura = null; Cliente = null; Proveedor = null; UsuarioCobrador = null; Documento = null; MediosPago.Clear(); VencimientosPagos.Clear(); DocumentosPagos.Clear(); }
+        private TrackableCollection<ReciboDocumentoPago> _pagoEnRecibos;
+        [DataMember] public TrackableCollection<ReciboDocumentoPago> PagoEnRecibos
+        {
+            get { if (_pagoEnRecibos == null) { _pagoEnRecibos = new TrackableCollection<ReciboDocumentoPago>(); _pagoEnRecibos.CollectionChanged += FixupPagoEnRecibos; } return _pagoEnRecibos; }
+            set { if (!ReferenceEquals(_pagoEnRecibos, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_pagoEnRecibos != null) _pagoEnRecibos.CollectionChanged -= FixupPagoEnRecibos; _pagoEnRecibos = value; if (_pagoEnRecibos != null) _pagoEnRecibos.CollectionChanged += FixupPagoEnRecibos; OnNavigationPropertyChanged("PagoEnRecibos"); } }
+        }
+        protected override void ClearNavigationProperties() { base.ClearNavigationProperties(); ArqueoApertura = null; Cliente = null; Proveedor = null; UsuarioCobrador = null; MediosPago.Clear(); VencimientosPagos.Clear(); DocumentosPagos.Clear(); PagoEnRecibos.Clear(); }
         private void FixupArqueoApertura(ArqueoCaja previousValue)
         {
             if (IsDeserializing) return;
             if (ArqueoApertura != null) { if (IDArqueoApertura != ArqueoApertura.IDArqueoCaja) IDArqueoApertura = ArqueoApertura.IDArqueoCaja; }
+            else if (IDArqueoApertura != null) IDArqueoApertura = null;
             this.RecordReferenceChange("ArqueoApertura", previousValue, ArqueoApertura);
         }
         private void FixupCliente(Cliente previousValue)
@@ -81,12 +88,6 @@ namespace MileLio.Entities
             if (UsuarioCobrador != null) { if (IDUsuarioCobrador != UsuarioCobrador.IDUsuario) IDUsuarioCobrador = UsuarioCobrador.IDUsuario; }
             else if (IDUsuarioCobrador != null) IDUsuarioCobrador = null;
             this.RecordReferenceChange("UsuarioCobrador", previousValue, UsuarioCobrador);
-        }
-        private void FixupDocumento(Documento previousValue)
-        {
-            if (IsDeserializing) return;
-            if (Documento != null) { if (IDDocumento != Documento.IDDocumento) IDDocumento = Documento.IDDocumento; }
-            this.RecordReferenceChange("Documento", previousValue, Documento);
         }
         private void FixupMediosPago(object sender, NotifyCollectionChangedEventArgs e)
         {
@@ -128,6 +129,18 @@ namespace MileLio.Entities
             {
                 if (ReferenceEquals(item.Recibo, this)) item.Recibo = null;
                 if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("DocumentosPagos", item);
+            }
+        }
+        private void FixupPagoEnRecibos(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing) return;
+            if (e.NewItems != null) foreach (ReciboDocumentoPago item in e.NewItems)
+            {
+                if (ChangeTracker.ChangeTrackingEnabled) { if (!item.ChangeTracker.ChangeTrackingEnabled) item.StartTracking(); ChangeTracker.RecordAdditionToCollectionProperties("PagoEnRecibos", item); }
+            }
+            if (e.OldItems != null) foreach (ReciboDocumentoPago item in e.OldItems)
+            {
+                if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("PagoEnRecibos", item);
             }
         }
     }

@@ -21,10 +21,10 @@ namespace MileLio.Entities
 
         private long _iDReciboDocumentoPago;
         [DataMember] public long IDReciboDocumentoPago { get { return _iDReciboDocumentoPago; } set { SetKey(ref _iDReciboDocumentoPago, value, "IDReciboDocumentoPago"); } }
-        private long _iDRecibo;
-        [DataMember] public long IDRecibo { get { return _iDRecibo; } set { if (_iDRecibo != value) { ChangeTracker.RecordOriginalValue("IDRecibo", _iDRecibo); if (!IsDeserializing && Recibo != null && Recibo.IDDocumento != value) Recibo = null; _iDRecibo = value; OnPropertyChanged("IDRecibo"); } } }
+        private long? _iDRecibo;
+        [DataMember] public long? IDRecibo { get { return _iDRecibo; } set { if (_iDRecibo != value && !IsDeserializing) { if (Recibo != null && Recibo.IDDocumento != value) Recibo = null; } SetProperty(ref _iDRecibo, value, "IDRecibo"); } }
         private long _iDDocumentoPago;
-        [DataMember] public long IDDocumentoPago { get { return _iDDocumentoPago; } set { if (_iDDocumentoPago != value) { ChangeTracker.RecordOriginalValue("IDDocumentoPago", _iDDocumentoPago); if (!IsDeserializing && DocumentoPago != null && DocumentoPago.IDDocumento != value) DocumentoPago = null; _iDDocumentoPago = value; OnPropertyChanged("IDDocumentoPago"); } } }
+        [DataMember] public long IDDocumentoPago { get { return _iDDocumentoPago; } set { if (_iDDocumentoPago != value && !IsDeserializing) { if (DocumentoPago != null && DocumentoPago.IDDocumento != value) DocumentoPago = null; } SetProperty(ref _iDDocumentoPago, value, "IDDocumentoPago"); } }
         private decimal _montoPago;
         [DataMember] public decimal MontoPago { get { return _montoPago; } set { SetProperty(ref _montoPago, value, "MontoPago"); } }
         private decimal _importeDescuento;
@@ -42,37 +42,21 @@ namespace MileLio.Entities
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private Documento _documentoPago;
-        [DataMember] public Documento DocumentoPago { get { return _documentoPago; } set { if (!ReferenceEquals(_documentoPago, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _documentoPago; _documentoPago = value; if (!ChangeTracker.ManualPropertySet) { FixupDocumentoPago(previousValue); OnNavigationPropertyChanged("DocumentoPago"); } } } }
+        [DataMember] public Documento DocumentoPago { get { return _documentoPago; } set { SetReference(ref _documentoPago, value, FixupDocumentoPago, "DocumentoPago"); } }
         private Recibo _recibo;
-        [DataMember] public Recibo Recibo { get { return _recibo; } set { if (!ReferenceEquals(_recibo, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _recibo; _recibo = value; if (!ChangeTracker.ManualPropertySet) { FixupRecibo(previousValue); OnNavigationPropertyChanged("Recibo"); } } } }
+        [DataMember] public Recibo Recibo { get { return _recibo; } set { SetReference(ref _recibo, value, FixupRecibo, "Recibo"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -84,6 +68,7 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { DocumentoPago = null; Recibo = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupDocumentoPago(Documento previousValue)
         {
             if (IsDeserializing) return;
@@ -95,6 +80,7 @@ namespace MileLio.Entities
             if (IsDeserializing) return;
             if (previousValue != null && previousValue.DocumentosPagos.Contains(this)) previousValue.DocumentosPagos.Remove(this);
             if (Recibo != null) { if (!Recibo.DocumentosPagos.Contains(this)) Recibo.DocumentosPagos.Add(this); if (IDRecibo != Recibo.IDDocumento) IDRecibo = Recibo.IDDocumento; }
+            else if (IDRecibo != null) IDRecibo = null;
             this.RecordReferenceChange("Recibo", previousValue, Recibo);
         }
     }

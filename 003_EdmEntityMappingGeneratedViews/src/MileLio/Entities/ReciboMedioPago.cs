@@ -23,20 +23,30 @@ namespace MileLio.Entities
         [DataMember] public long IDReciboMedioPago { get { return _iDReciboMedioPago; } set { SetKey(ref _iDReciboMedioPago, value, "IDReciboMedioPago"); } }
         private decimal _monto;
         [DataMember] public decimal Monto { get { return _monto; } set { SetProperty(ref _monto, value, "Monto"); } }
-        private long _iDRecibo;
-        [DataMember] public long IDRecibo { get { return _iDRecibo; } set { if (_iDRecibo != value) { ChangeTracker.RecordOriginalValue("IDRecibo", _iDRecibo); if (!IsDeserializing && Recibo != null && Recibo.IDDocumento != value) Recibo = null; _iDRecibo = value; OnPropertyChanged("IDRecibo"); } } }
+        private long? _iDRecibo;
+        [DataMember] public long? IDRecibo { get { return _iDRecibo; } set { if (_iDRecibo != value && !IsDeserializing) { if (Recibo != null && Recibo.IDDocumento != value) Recibo = null; } SetProperty(ref _iDRecibo, value, "IDRecibo"); } }
         private long? _iDMoneda;
-        [DataMember] public long? IDMoneda { get { return _iDMoneda; } set { if (_iDMoneda != value) { ChangeTracker.RecordOriginalValue("IDMoneda", _iDMoneda); if (!IsDeserializing && Moneda != null && Moneda.IDMoneda != value) Moneda = null; _iDMoneda = value; OnPropertyChanged("IDMoneda"); } } }
+        [DataMember] public long? IDMoneda { get { return _iDMoneda; } set { if (_iDMoneda != value && !IsDeserializing) { if (Moneda != null && Moneda.IDMoneda != value) Moneda = null; } SetProperty(ref _iDMoneda, value, "IDMoneda"); } }
         private long? _iDTipoMedioPago;
-        [DataMember] public long? IDTipoMedioPago { get { return _iDTipoMedioPago; } set { if (_iDTipoMedioPago != value) { ChangeTracker.RecordOriginalValue("IDTipoMedioPago", _iDTipoMedioPago); if (!IsDeserializing && TipoMedioPago != null && TipoMedioPago.IDTipoMedioPago != value) TipoMedioPago = null; _iDTipoMedioPago = value; OnPropertyChanged("IDTipoMedioPago"); } } }
+        [DataMember] public long? IDTipoMedioPago { get { return _iDTipoMedioPago; } set { if (_iDTipoMedioPago != value && !IsDeserializing) { if (TipoMedioPago != null && TipoMedioPago.IDTipoMedioPago != value) TipoMedioPago = null; } SetProperty(ref _iDTipoMedioPago, value, "IDTipoMedioPago"); } }
         private string _chequeNumero;
         [DataMember] public string ChequeNumero { get { return _chequeNumero; } set { SetProperty(ref _chequeNumero, value, "ChequeNumero"); } }
         private long? _iDChequeBanco;
-        [DataMember] public long? IDChequeBanco { get { return _iDChequeBanco; } set { if (_iDChequeBanco != value) { ChangeTracker.RecordOriginalValue("IDChequeBanco", _iDChequeBanco); if (!IsDeserializing && ChequeBanco != null && ChequeBanco.IDBanco != value) ChequeBanco = null; _iDChequeBanco = value; OnPropertyChanged("IDChequeBanco"); } } }
+        [DataMember] public long? IDChequeBanco { get { return _iDChequeBanco; } set { if (_iDChequeBanco != value && !IsDeserializing) { if (ChequeBanco != null && ChequeBanco.IDBanco != value) ChequeBanco = null; } SetProperty(ref _iDChequeBanco, value, "IDChequeBanco"); } }
         private DateTime? _chequeFecha;
         [DataMember] public DateTime? ChequeFecha { get { return _chequeFecha; } set { SetProperty(ref _chequeFecha, value, "ChequeFecha"); } }
-        private string _tarjetaFidIDFidelizacionCliente;
-        [DataMember] public string TarjetaFidIDFidelizacionCliente { get { return _tarjetaFidIDFidelizacionCliente; } set { SetProperty(ref _tarjetaFidIDFidelizacionCliente, value, "TarjetaFidIDFidelizacionCliente"); } }
+        private long? _tarjetaCreditoIDPlanPagos;
+        [DataMember] public long? TarjetaCreditoIDPlanPagos { get { return _tarjetaCreditoIDPlanPagos; } set { if (_tarjetaCreditoIDPlanPagos != value && !IsDeserializing) { if (TarjetaCreditoPlanPagos != null && TarjetaCreditoPlanPagos.IDPlanPagos != value) TarjetaCreditoPlanPagos = null; } SetProperty(ref _tarjetaCreditoIDPlanPagos, value, "TarjetaCreditoIDPlanPagos"); } }
+        private long? _tarjetaCreditoIDBanco;
+        [DataMember] public long? TarjetaCreditoIDBanco { get { return _tarjetaCreditoIDBanco; } set { if (_tarjetaCreditoIDBanco != value && !IsDeserializing) { if (TarjetaCreditoBanco != null && TarjetaCreditoBanco.IDBanco != value) TarjetaCreditoBanco = null; } SetProperty(ref _tarjetaCreditoIDBanco, value, "TarjetaCreditoIDBanco"); } }
+        private long? _tarjetaCreditoIDPromocion;
+        [DataMember] public long? TarjetaCreditoIDPromocion { get { return _tarjetaCreditoIDPromocion; } set { if (_tarjetaCreditoIDPromocion != value && !IsDeserializing) { if (TarjetaCreditoPromocionFinanciera != null && TarjetaCreditoPromocionFinanciera.IDPromocionFinanciera != value) TarjetaCreditoPromocionFinanciera = null; } SetProperty(ref _tarjetaCreditoIDPromocion, value, "TarjetaCreditoIDPromocion"); } }
+        private long? _tarjetaCreditoIDDocDevolucionIVAPromo;
+        [DataMember] public long? TarjetaCreditoIDDocDevolucionIVAPromo { get { return _tarjetaCreditoIDDocDevolucionIVAPromo; } set { if (_tarjetaCreditoIDDocDevolucionIVAPromo != value && !IsDeserializing) { if (DocDevolucionIVAPromo != null && DocDevolucionIVAPromo.IDDocumento != value) DocDevolucionIVAPromo = null; } SetProperty(ref _tarjetaCreditoIDDocDevolucionIVAPromo, value, "TarjetaCreditoIDDocDevolucionIVAPromo"); } }
+        private long? _tarjetaFidIDFidelizacionCliente;
+        [DataMember] public long? TarjetaFidIDFidelizacionCliente { get { return _tarjetaFidIDFidelizacionCliente; } set { if (_tarjetaFidIDFidelizacionCliente != value && !IsDeserializing) { if (TarjetaFidFidelizacionCliente != null && TarjetaFidFidelizacionCliente.IDFidelizacionCliente != value) TarjetaFidFidelizacionCliente = null; } SetProperty(ref _tarjetaFidIDFidelizacionCliente, value, "TarjetaFidIDFidelizacionCliente"); } }
+        private long? _valeIDDocumento;
+        [DataMember] public long? ValeIDDocumento { get { return _valeIDDocumento; } set { if (_valeIDDocumento != value && !IsDeserializing) { if (Vale != null && Vale.IDDocumento != value) Vale = null; } SetProperty(ref _valeIDDocumento, value, "ValeIDDocumento"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -48,41 +58,37 @@ namespace MileLio.Entities
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private Banco _chequeBanco;
-        [DataMember] public Banco ChequeBanco { get { return _chequeBanco; } set { if (!ReferenceEquals(_chequeBanco, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _chequeBanco; _chequeBanco = value; if (!ChangeTracker.ManualPropertySet) { FixupChequeBanco(previousValue); OnNavigationPropertyChanged("ChequeBanco"); } } } }
+        [DataMember] public Banco ChequeBanco { get { return _chequeBanco; } set { SetReference(ref _chequeBanco, value, FixupChequeBanco, "ChequeBanco"); } }
+        private Documento _docDevolucionIVAPromo;
+        [DataMember] public Documento DocDevolucionIVAPromo { get { return _docDevolucionIVAPromo; } set { SetReference(ref _docDevolucionIVAPromo, value, FixupDocDevolucionIVAPromo, "DocDevolucionIVAPromo"); } }
         private Moneda _moneda;
-        [DataMember] public Moneda Moneda { get { return _moneda; } set { if (!ReferenceEquals(_moneda, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _moneda; _moneda = value; if (!ChangeTracker.ManualPropertySet) { FixupMoneda(previousValue); OnNavigationPropertyChanged("Moneda"); } } } }
+        [DataMember] public Moneda Moneda { get { return _moneda; } set { SetReference(ref _moneda, value, FixupMoneda, "Moneda"); } }
         private Recibo _recibo;
-        [DataMember] public Recibo Recibo { get { return _recibo; } set { if (!ReferenceEquals(_recibo, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _recibo; _recibo = value; if (!ChangeTracker.ManualPropertySet) { FixupRecibo(previousValue); OnNavigationPropertyChanged("Recibo"); } } } }
+        [DataMember] public Recibo Recibo { get { return _recibo; } set { SetReference(ref _recibo, value, FixupRecibo, "Recibo"); } }
+        private Banco _tarjetaCreditoBanco;
+        [DataMember] public Banco TarjetaCreditoBanco { get { return _tarjetaCreditoBanco; } set { SetReference(ref _tarjetaCreditoBanco, value, FixupTarjetaCreditoBanco, "TarjetaCreditoBanco"); } }
+        private PlanPagos _tarjetaCreditoPlanPagos;
+        [DataMember] public PlanPagos TarjetaCreditoPlanPagos { get { return _tarjetaCreditoPlanPagos; } set { SetReference(ref _tarjetaCreditoPlanPagos, value, FixupTarjetaCreditoPlanPagos, "TarjetaCreditoPlanPagos"); } }
+        private PromocionFinanciera _tarjetaCreditoPromocionFinanciera;
+        [DataMember] public PromocionFinanciera TarjetaCreditoPromocionFinanciera { get { return _tarjetaCreditoPromocionFinanciera; } set { SetReference(ref _tarjetaCreditoPromocionFinanciera, value, FixupTarjetaCreditoPromocionFinanciera, "TarjetaCreditoPromocionFinanciera"); } }
+        private FidelizacionCliente _tarjetaFidFidelizacionCliente;
+        [DataMember] public FidelizacionCliente TarjetaFidFidelizacionCliente { get { return _tarjetaFidFidelizacionCliente; } set { SetReference(ref _tarjetaFidFidelizacionCliente, value, FixupTarjetaFidFidelizacionCliente, "TarjetaFidFidelizacionCliente"); } }
         private TipoMedioPago _tipoMedioPago;
-        [DataMember] public TipoMedioPago TipoMedioPago { get { return _tipoMedioPago; } set { if (!ReferenceEquals(_tipoMedioPago, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tipoMedioPago; _tipoMedioPago = value; if (!ChangeTracker.ManualPropertySet) { FixupTipoMedioPago(previousValue); OnNavigationPropertyChanged("TipoMedioPago"); } } } }
+        [DataMember] public TipoMedioPago TipoMedioPago { get { return _tipoMedioPago; } set { SetReference(ref _tipoMedioPago, value, FixupTipoMedioPago, "TipoMedioPago"); } }
+        private Vale _vale;
+        [DataMember] public Vale Vale { get { return _vale; } set { SetReference(ref _vale, value, FixupVale, "Vale"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -93,13 +99,21 @@ namespace MileLio.Entities
         public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
-        protected virtual void ClearNavigationProperties() { ChequeBanco = null; Moneda = null; Recibo = null; TipoMedioPago = null; }
+        protected virtual void ClearNavigationProperties() { ChequeBanco = null; DocDevolucionIVAPromo = null; Moneda = null; Recibo = null; TarjetaCreditoBanco = null; TarjetaCreditoPlanPagos = null; TarjetaCreditoPromocionFinanciera = null; TarjetaFidFidelizacionCliente = null; TipoMedioPago = null; Vale = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupChequeBanco(Banco previousValue)
         {
             if (IsDeserializing) return;
             if (ChequeBanco != null) { if (IDChequeBanco != ChequeBanco.IDBanco) IDChequeBanco = ChequeBanco.IDBanco; }
             else if (IDChequeBanco != null) IDChequeBanco = null;
             this.RecordReferenceChange("ChequeBanco", previousValue, ChequeBanco);
+        }
+        private void FixupDocDevolucionIVAPromo(Documento previousValue)
+        {
+            if (IsDeserializing) return;
+            if (DocDevolucionIVAPromo != null) { if (TarjetaCreditoIDDocDevolucionIVAPromo != DocDevolucionIVAPromo.IDDocumento) TarjetaCreditoIDDocDevolucionIVAPromo = DocDevolucionIVAPromo.IDDocumento; }
+            else if (TarjetaCreditoIDDocDevolucionIVAPromo != null) TarjetaCreditoIDDocDevolucionIVAPromo = null;
+            this.RecordReferenceChange("DocDevolucionIVAPromo", previousValue, DocDevolucionIVAPromo);
         }
         private void FixupMoneda(Moneda previousValue)
         {
@@ -113,7 +127,36 @@ namespace MileLio.Entities
             if (IsDeserializing) return;
             if (previousValue != null && previousValue.MediosPago.Contains(this)) previousValue.MediosPago.Remove(this);
             if (Recibo != null) { if (!Recibo.MediosPago.Contains(this)) Recibo.MediosPago.Add(this); if (IDRecibo != Recibo.IDDocumento) IDRecibo = Recibo.IDDocumento; }
+            else if (IDRecibo != null) IDRecibo = null;
             this.RecordReferenceChange("Recibo", previousValue, Recibo);
+        }
+        private void FixupTarjetaCreditoBanco(Banco previousValue)
+        {
+            if (IsDeserializing) return;
+            if (TarjetaCreditoBanco != null) { if (TarjetaCreditoIDBanco != TarjetaCreditoBanco.IDBanco) TarjetaCreditoIDBanco = TarjetaCreditoBanco.IDBanco; }
+            else if (TarjetaCreditoIDBanco != null) TarjetaCreditoIDBanco = null;
+            this.RecordReferenceChange("TarjetaCreditoBanco", previousValue, TarjetaCreditoBanco);
+        }
+        private void FixupTarjetaCreditoPlanPagos(PlanPagos previousValue)
+        {
+            if (IsDeserializing) return;
+            if (TarjetaCreditoPlanPagos != null) { if (TarjetaCreditoIDPlanPagos != TarjetaCreditoPlanPagos.IDPlanPagos) TarjetaCreditoIDPlanPagos = TarjetaCreditoPlanPagos.IDPlanPagos; }
+            else if (TarjetaCreditoIDPlanPagos != null) TarjetaCreditoIDPlanPagos = null;
+            this.RecordReferenceChange("TarjetaCreditoPlanPagos", previousValue, TarjetaCreditoPlanPagos);
+        }
+        private void FixupTarjetaCreditoPromocionFinanciera(PromocionFinanciera previousValue)
+        {
+            if (IsDeserializing) return;
+            if (TarjetaCreditoPromocionFinanciera != null) { if (TarjetaCreditoIDPromocion != TarjetaCreditoPromocionFinanciera.IDPromocionFinanciera) TarjetaCreditoIDPromocion = TarjetaCreditoPromocionFinanciera.IDPromocionFinanciera; }
+            else if (TarjetaCreditoIDPromocion != null) TarjetaCreditoIDPromocion = null;
+            this.RecordReferenceChange("TarjetaCreditoPromocionFinanciera", previousValue, TarjetaCreditoPromocionFinanciera);
+        }
+        private void FixupTarjetaFidFidelizacionCliente(FidelizacionCliente previousValue)
+        {
+            if (IsDeserializing) return;
+            if (TarjetaFidFidelizacionCliente != null) { if (TarjetaFidIDFidelizacionCliente != TarjetaFidFidelizacionCliente.IDFidelizacionCliente) TarjetaFidIDFidelizacionCliente = TarjetaFidFidelizacionCliente.IDFidelizacionCliente; }
+            else if (TarjetaFidIDFidelizacionCliente != null) TarjetaFidIDFidelizacionCliente = null;
+            this.RecordReferenceChange("TarjetaFidFidelizacionCliente", previousValue, TarjetaFidFidelizacionCliente);
         }
         private void FixupTipoMedioPago(TipoMedioPago previousValue)
         {
@@ -121,6 +164,13 @@ namespace MileLio.Entities
             if (TipoMedioPago != null) { if (IDTipoMedioPago != TipoMedioPago.IDTipoMedioPago) IDTipoMedioPago = TipoMedioPago.IDTipoMedioPago; }
             else if (IDTipoMedioPago != null) IDTipoMedioPago = null;
             this.RecordReferenceChange("TipoMedioPago", previousValue, TipoMedioPago);
+        }
+        private void FixupVale(Vale previousValue)
+        {
+            if (IsDeserializing) return;
+            if (Vale != null) { if (ValeIDDocumento != Vale.IDDocumento) ValeIDDocumento = Vale.IDDocumento; }
+            else if (ValeIDDocumento != null) ValeIDDocumento = null;
+            this.RecordReferenceChange("Vale", previousValue, Vale);
         }
     }
 }

@@ -21,10 +21,10 @@ namespace MileLio.Entities
 
         private long _iDReimpresionDocumento;
         [DataMember] public long IDReimpresionDocumento { get { return _iDReimpresionDocumento; } set { SetKey(ref _iDReimpresionDocumento, value, "IDReimpresionDocumento"); } }
-        private long _iDMotivo;
-        [DataMember] public long IDMotivo { get { return _iDMotivo; } set { if (_iDMotivo != value) { ChangeTracker.RecordOriginalValue("IDMotivo", _iDMotivo); if (!IsDeserializing && Motivo != null && Motivo.IDMotivoReimpDoc != value) Motivo = null; _iDMotivo = value; OnPropertyChanged("IDMotivo"); } } }
+        private long? _iDMotivo;
+        [DataMember] public long? IDMotivo { get { return _iDMotivo; } set { if (_iDMotivo != value && !IsDeserializing) { if (Motivo != null && Motivo.IDMotivoReimpDoc != value) Motivo = null; } SetProperty(ref _iDMotivo, value, "IDMotivo"); } }
         private long? _iDDocumento;
-        [DataMember] public long? IDDocumento { get { return _iDDocumento; } set { if (_iDDocumento != value) { ChangeTracker.RecordOriginalValue("IDDocumento", _iDDocumento); if (!IsDeserializing && Documento != null && Documento.IDDocumento != value) Documento = null; _iDDocumento = value; OnPropertyChanged("IDDocumento"); } } }
+        [DataMember] public long? IDDocumento { get { return _iDDocumento; } set { if (_iDDocumento != value && !IsDeserializing) { if (Documento != null && Documento.IDDocumento != value) Documento = null; } SetProperty(ref _iDDocumento, value, "IDDocumento"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -35,42 +35,26 @@ namespace MileLio.Entities
         [DataMember] public DateTime? FechaModificacion { get { return _fechaModificacion; } set { SetProperty(ref _fechaModificacion, value, "FechaModificacion"); } }
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
-        private long _iDPos;
-        [DataMember] public long IDPos { get { return _iDPos; } set { if (_iDPos != value) { ChangeTracker.RecordOriginalValue("IDPos", _iDPos); if (!IsDeserializing && POS != null && POS.IDPOS != value) POS = null; _iDPos = value; OnPropertyChanged("IDPos"); } } }
+        private long? _iDPos;
+        [DataMember] public long? IDPos { get { return _iDPos; } set { if (_iDPos != value && !IsDeserializing) { if (POS != null && POS.IDPOS != value) POS = null; } SetProperty(ref _iDPos, value, "IDPos"); } }
         private Documento _documento;
-        [DataMember] public Documento Documento { get { return _documento; } set { if (!ReferenceEquals(_documento, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _documento; _documento = value; if (!ChangeTracker.ManualPropertySet) { FixupDocumento(previousValue); OnNavigationPropertyChanged("Documento"); } } } }
+        [DataMember] public Documento Documento { get { return _documento; } set { SetReference(ref _documento, value, FixupDocumento, "Documento"); } }
         private MotivoReimpresionDocumento _motivo;
-        [DataMember] public MotivoReimpresionDocumento Motivo { get { return _motivo; } set { if (!ReferenceEquals(_motivo, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _motivo; _motivo = value; if (!ChangeTracker.ManualPropertySet) { FixupMotivo(previousValue); OnNavigationPropertyChanged("Motivo"); } } } }
+        [DataMember] public MotivoReimpresionDocumento Motivo { get { return _motivo; } set { SetReference(ref _motivo, value, FixupMotivo, "Motivo"); } }
         private POS _pOS;
-        [DataMember] public POS POS { get { return _pOS; } set { if (!ReferenceEquals(_pOS, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _pOS; _pOS = value; if (!ChangeTracker.ManualPropertySet) { FixupPOS(previousValue); OnNavigationPropertyChanged("POS"); } } } }
+        [DataMember] public POS POS { get { return _pOS; } set { SetReference(ref _pOS, value, FixupPOS, "POS"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -82,6 +66,7 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { Documento = null; Motivo = null; POS = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupDocumento(Documento previousValue)
         {
             if (IsDeserializing) return;
@@ -93,12 +78,14 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (Motivo != null) { if (IDMotivo != Motivo.IDMotivoReimpDoc) IDMotivo = Motivo.IDMotivoReimpDoc; }
+            else if (IDMotivo != null) IDMotivo = null;
             this.RecordReferenceChange("Motivo", previousValue, Motivo);
         }
         private void FixupPOS(POS previousValue)
         {
             if (IsDeserializing) return;
             if (POS != null) { if (IDPos != POS.IDPOS) IDPos = POS.IDPOS; }
+            else if (IDPos != null) IDPos = null;
             this.RecordReferenceChange("POS", previousValue, POS);
         }
     }

@@ -18,24 +18,24 @@ namespace MileLio.Entities
         [DataMember] public int tEstado { get { return _tEstado; } set { SetProperty(ref _tEstado, value, "tEstado"); } }
         private string _descripcion;
         [DataMember] public string Descripcion { get { return _descripcion; } set { SetProperty(ref _descripcion, value, "Descripcion"); } }
-        private long _iDTransporte;
-        [DataMember] public long IDTransporte { get { return _iDTransporte; } set { if (_iDTransporte != value) { ChangeTracker.RecordOriginalValue("IDTransporte", _iDTransporte); if (!IsDeserializing && Transporte != null && Transporte.IDTransporte != value) Transporte = null; _iDTransporte = value; OnPropertyChanged("IDTransporte"); } } }
-        private long _iDPedido;
-        [DataMember] public long IDPedido { get { return _iDPedido; } set { if (_iDPedido != value) { ChangeTracker.RecordOriginalValue("IDPedido", _iDPedido); if (!IsDeserializing && Pedido != null && Pedido.IDDocumento != value) Pedido = null; _iDPedido = value; OnPropertyChanged("IDPedido"); } } }
-        private long _iDDepositoOrigen;
-        [DataMember] public long IDDepositoOrigen { get { return _iDDepositoOrigen; } set { if (_iDDepositoOrigen != value) { ChangeTracker.RecordOriginalValue("IDDepositoOrigen", _iDDepositoOrigen); if (!IsDeserializing && DepositoOrigen != null && DepositoOrigen.IDDeposito != value) DepositoOrigen = null; _iDDepositoOrigen = value; OnPropertyChanged("IDDepositoOrigen"); } } }
+        private long? _iDTransporte;
+        [DataMember] public long? IDTransporte { get { return _iDTransporte; } set { if (_iDTransporte != value && !IsDeserializing) { if (Transporte != null && Transporte.IDTransporte != value) Transporte = null; } SetProperty(ref _iDTransporte, value, "IDTransporte"); } }
+        private long? _iDPedido;
+        [DataMember] public long? IDPedido { get { return _iDPedido; } set { if (_iDPedido != value && !IsDeserializing) { if (Pedido != null && Pedido.IDDocumento != value) Pedido = null; } SetProperty(ref _iDPedido, value, "IDPedido"); } }
+        private long? _iDDepositoOrigen;
+        [DataMember] public long? IDDepositoOrigen { get { return _iDDepositoOrigen; } set { if (_iDDepositoOrigen != value && !IsDeserializing) { if (DepositoOrigen != null && DepositoOrigen.IDDeposito != value) DepositoOrigen = null; } SetProperty(ref _iDDepositoOrigen, value, "IDDepositoOrigen"); } }
         private long? _iDDepositoDestino;
-        [DataMember] public long? IDDepositoDestino { get { return _iDDepositoDestino; } set { if (_iDDepositoDestino != value) { ChangeTracker.RecordOriginalValue("IDDepositoDestino", _iDDepositoDestino); if (!IsDeserializing && DepositoDestino != null && DepositoDestino.IDDeposito != value) DepositoDestino = null; _iDDepositoDestino = value; OnPropertyChanged("IDDepositoDestino"); } } }
+        [DataMember] public long? IDDepositoDestino { get { return _iDDepositoDestino; } set { if (_iDDepositoDestino != value && !IsDeserializing) { if (DepositoDestino != null && DepositoDestino.IDDeposito != value) DepositoDestino = null; } SetProperty(ref _iDDepositoDestino, value, "IDDepositoDestino"); } }
         private long? _iDCliente;
-        [DataMember] public long? IDCliente { get { return _iDCliente; } set { if (_iDCliente != value) { ChangeTracker.RecordOriginalValue("IDCliente", _iDCliente); if (!IsDeserializing && Cliente != null && Cliente.IDCliente != value) Cliente = null; if (!IsDeserializing && ClienteMayorista != null && ClienteMayorista.IDCliente != value) ClienteMayorista = null; _iDCliente = value; OnPropertyChanged("IDCliente"); } } }
-        private long _iDUsuarioConfirmacion;
-        [DataMember] public long IDUsuarioConfirmacion { get { return _iDUsuarioConfirmacion; } set { if (_iDUsuarioConfirmacion != value) { ChangeTracker.RecordOriginalValue("IDUsuarioConfirmacion", _iDUsuarioConfirmacion); if (!IsDeserializing && UsuarioConfirmacion != null && UsuarioConfirmacion.IDUsuario != value) UsuarioConfirmacion = null; _iDUsuarioConfirmacion = value; OnPropertyChanged("IDUsuarioConfirmacion"); } } }
+        [DataMember] public long? IDCliente { get { return _iDCliente; } set { if (_iDCliente != value && !IsDeserializing) { if (Cliente != null && Cliente.IDCliente != value) Cliente = null; if (ClienteMayorista != null && ClienteMayorista.IDCliente != value) ClienteMayorista = null; } SetProperty(ref _iDCliente, value, "IDCliente"); } }
+        private long? _iDUsuarioConfirmacion;
+        [DataMember] public long? IDUsuarioConfirmacion { get { return _iDUsuarioConfirmacion; } set { if (_iDUsuarioConfirmacion != value && !IsDeserializing) { if (UsuarioConfirmacion != null && UsuarioConfirmacion.IDUsuario != value) UsuarioConfirmacion = null; } SetProperty(ref _iDUsuarioConfirmacion, value, "IDUsuarioConfirmacion"); } }
         private long? _iDProveedor;
-        [DataMember] public long? IDProveedor { get { return _iDProveedor; } set { if (_iDProveedor != value) { ChangeTracker.RecordOriginalValue("IDProveedor", _iDProveedor); if (!IsDeserializing && Proveedor != null && Proveedor.IDProveedor != value) Proveedor = null; _iDProveedor = value; OnPropertyChanged("IDProveedor"); } } }
-        private long _iDUsuarioSalida;
-        [DataMember] public long IDUsuarioSalida { get { return _iDUsuarioSalida; } set { if (_iDUsuarioSalida != value) { ChangeTracker.RecordOriginalValue("IDUsuarioSalida", _iDUsuarioSalida); if (!IsDeserializing && UsuarioSalida != null && UsuarioSalida.IDUsuario != value) UsuarioSalida = null; _iDUsuarioSalida = value; OnPropertyChanged("IDUsuarioSalida"); } } }
+        [DataMember] public long? IDProveedor { get { return _iDProveedor; } set { if (_iDProveedor != value && !IsDeserializing) { if (Proveedor != null && Proveedor.IDProveedor != value) Proveedor = null; } SetProperty(ref _iDProveedor, value, "IDProveedor"); } }
+        private long? _iDUsuarioSalida;
+        [DataMember] public long? IDUsuarioSalida { get { return _iDUsuarioSalida; } set { if (_iDUsuarioSalida != value && !IsDeserializing) { if (UsuarioSalida != null && UsuarioSalida.IDUsuario != value) UsuarioSalida = null; } SetProperty(ref _iDUsuarioSalida, value, "IDUsuarioSalida"); } }
         private long? _iDFactura;
-        [DataMember] public long? IDFactura { get { return _iDFactura; } set { if (_iDFactura != value) { ChangeTracker.RecordOriginalValue("IDFactura", _iDFactura); if (!IsDeserializing && Factura != null && Factura.IDDocumento != value) Factura = null; _iDFactura = value; OnPropertyChanged("IDFactura"); } } }
+        [DataMember] public long? IDFactura { get { return _iDFactura; } set { if (_iDFactura != value && !IsDeserializing) { if (Factura != null && Factura.IDDocumento != value) Factura = null; } SetProperty(ref _iDFactura, value, "IDFactura"); } }
         private DateTime? _fechaEnviar;
         [DataMember] public DateTime? FechaEnviar { get { return _fechaEnviar; } set { SetProperty(ref _fechaEnviar, value, "FechaEnviar"); } }
         private DateTime _fechaConfirmado;
@@ -43,47 +43,47 @@ namespace MileLio.Entities
         private DateTime? _fechaEstimadaArribo;
         [DataMember] public DateTime? FechaEstimadaArribo { get { return _fechaEstimadaArribo; } set { SetProperty(ref _fechaEstimadaArribo, value, "FechaEstimadaArribo"); } }
         private long? _iDDireccionDestino;
-        [DataMember] public long? IDDireccionDestino { get { return _iDDireccionDestino; } set { if (_iDDireccionDestino != value) { ChangeTracker.RecordOriginalValue("IDDireccionDestino", _iDDireccionDestino); if (!IsDeserializing && DireccionDestino != null && DireccionDestino.IDDireccion != value) DireccionDestino = null; _iDDireccionDestino = value; OnPropertyChanged("IDDireccionDestino"); } } }
-        private long _iDArqueoApertura;
-        [DataMember] public long IDArqueoApertura { get { return _iDArqueoApertura; } set { if (_iDArqueoApertura != value) { ChangeTracker.RecordOriginalValue("IDArqueoApertura", _iDArqueoApertura); if (!IsDeserializing && ArqueoApertura != null && ArqueoApertura.IDArqueoCaja != value) ArqueoApertura = null; _iDArqueoApertura = value; OnPropertyChanged("IDArqueoApertura"); } } }
+        [DataMember] public long? IDDireccionDestino { get { return _iDDireccionDestino; } set { if (_iDDireccionDestino != value && !IsDeserializing) { if (DireccionDestino != null && DireccionDestino.IDDireccion != value) DireccionDestino = null; } SetProperty(ref _iDDireccionDestino, value, "IDDireccionDestino"); } }
+        private long? _iDArqueoApertura;
+        [DataMember] public long? IDArqueoApertura { get { return _iDArqueoApertura; } set { if (_iDArqueoApertura != value && !IsDeserializing) { if (ArqueoApertura != null && ArqueoApertura.IDArqueoCaja != value) ArqueoApertura = null; } SetProperty(ref _iDArqueoApertura, value, "IDArqueoApertura"); } }
         private DateTime _fechaEntregado;
         [DataMember] public DateTime FechaEntregado { get { return _fechaEntregado; } set { SetProperty(ref _fechaEntregado, value, "FechaEntregado"); } }
-        private long _iDUsuarioRecepcion;
-        [DataMember] public long IDUsuarioRecepcion { get { return _iDUsuarioRecepcion; } set { if (_iDUsuarioRecepcion != value) { ChangeTracker.RecordOriginalValue("IDUsuarioRecepcion", _iDUsuarioRecepcion); if (!IsDeserializing && UsuarioRecepcion != null && UsuarioRecepcion.IDUsuario != value) UsuarioRecepcion = null; _iDUsuarioRecepcion = value; OnPropertyChanged("IDUsuarioRecepcion"); } } }
-        private long _iDOrdenAnulacion;
-        [DataMember] public long IDOrdenAnulacion { get { return _iDOrdenAnulacion; } set { if (_iDOrdenAnulacion != value) { ChangeTracker.RecordOriginalValue("IDOrdenAnulacion", _iDOrdenAnulacion); if (!IsDeserializing && OrdenAnulacion != null && OrdenAnulacion.IDOrden != value) OrdenAnulacion = null; _iDOrdenAnulacion = value; OnPropertyChanged("IDOrdenAnulacion"); } } }
+        private long? _iDUsuarioRecepcion;
+        [DataMember] public long? IDUsuarioRecepcion { get { return _iDUsuarioRecepcion; } set { if (_iDUsuarioRecepcion != value && !IsDeserializing) { if (UsuarioRecepcion != null && UsuarioRecepcion.IDUsuario != value) UsuarioRecepcion = null; } SetProperty(ref _iDUsuarioRecepcion, value, "IDUsuarioRecepcion"); } }
+        private long? _iDOrdenAnulacion;
+        [DataMember] public long? IDOrdenAnulacion { get { return _iDOrdenAnulacion; } set { if (_iDOrdenAnulacion != value && !IsDeserializing) { if (OrdenAnulacion != null && OrdenAnulacion.IDOrden != value) OrdenAnulacion = null; } SetProperty(ref _iDOrdenAnulacion, value, "IDOrdenAnulacion"); } }
         private long? _iDOrdenWeb;
-        [DataMember] public long? IDOrdenWeb { get { return _iDOrdenWeb; } set { if (_iDOrdenWeb != value) { ChangeTracker.RecordOriginalValue("IDOrdenWeb", _iDOrdenWeb); if (!IsDeserializing && Orden_Web1 != null && Orden_Web1.IDOrdenWeb != value) Orden_Web1 = null; _iDOrdenWeb = value; OnPropertyChanged("IDOrdenWeb"); } } }
+        [DataMember] public long? IDOrdenWeb { get { return _iDOrdenWeb; } set { if (_iDOrdenWeb != value && !IsDeserializing) { if (Orden_Web1 != null && Orden_Web1.IDOrdenWeb != value) Orden_Web1 = null; } SetProperty(ref _iDOrdenWeb, value, "IDOrdenWeb"); } }
         private ArqueoCaja _arqueoApertura;
-        [DataMember] public ArqueoCaja ArqueoApertura { get { return _arqueoApertura; } set { if (!ReferenceEquals(_arqueoApertura, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _arqueoApertura; _arqueoApertura = value; if (!ChangeTracker.ManualPropertySet) { FixupArqueoApertura(previousValue); OnNavigationPropertyChanged("ArqueoApertura"); } } } }
+        [DataMember] public ArqueoCaja ArqueoApertura { get { return _arqueoApertura; } set { SetReference(ref _arqueoApertura, value, FixupArqueoApertura, "ArqueoApertura"); } }
         private Cliente _cliente;
-        [DataMember] public Cliente Cliente { get { return _cliente; } set { if (!ReferenceEquals(_cliente, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _cliente; _cliente = value; if (!ChangeTracker.ManualPropertySet) { FixupCliente(previousValue); OnNavigationPropertyChanged("Cliente"); } } } }
+        [DataMember] public Cliente Cliente { get { return _cliente; } set { SetReference(ref _cliente, value, FixupCliente, "Cliente"); } }
         private Deposito _depositoDestino;
-        [DataMember] public Deposito DepositoDestino { get { return _depositoDestino; } set { if (!ReferenceEquals(_depositoDestino, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _depositoDestino; _depositoDestino = value; if (!ChangeTracker.ManualPropertySet) { FixupDepositoDestino(previousValue); OnNavigationPropertyChanged("DepositoDestino"); } } } }
+        [DataMember] public Deposito DepositoDestino { get { return _depositoDestino; } set { SetReference(ref _depositoDestino, value, FixupDepositoDestino, "DepositoDestino"); } }
         private Deposito _depositoOrigen;
-        [DataMember] public Deposito DepositoOrigen { get { return _depositoOrigen; } set { if (!ReferenceEquals(_depositoOrigen, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _depositoOrigen; _depositoOrigen = value; if (!ChangeTracker.ManualPropertySet) { FixupDepositoOrigen(previousValue); OnNavigationPropertyChanged("DepositoOrigen"); } } } }
+        [DataMember] public Deposito DepositoOrigen { get { return _depositoOrigen; } set { SetReference(ref _depositoOrigen, value, FixupDepositoOrigen, "DepositoOrigen"); } }
         private Direccion _direccionDestino;
-        [DataMember] public Direccion DireccionDestino { get { return _direccionDestino; } set { if (!ReferenceEquals(_direccionDestino, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _direccionDestino; _direccionDestino = value; if (!ChangeTracker.ManualPropertySet) { FixupDireccionDestino(previousValue); OnNavigationPropertyChanged("DireccionDestino"); } } } }
+        [DataMember] public Direccion DireccionDestino { get { return _direccionDestino; } set { SetReference(ref _direccionDestino, value, FixupDireccionDestino, "DireccionDestino"); } }
         private Factura _factura;
-        [DataMember] public Factura Factura { get { return _factura; } set { if (!ReferenceEquals(_factura, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _factura; _factura = value; if (!ChangeTracker.ManualPropertySet) { FixupFactura(previousValue); OnNavigationPropertyChanged("Factura"); } } } }
+        [DataMember] public Factura Factura { get { return _factura; } set { SetReference(ref _factura, value, FixupFactura, "Factura"); } }
         private Orden _ordenAnulacion;
-        [DataMember] public Orden OrdenAnulacion { get { return _ordenAnulacion; } set { if (!ReferenceEquals(_ordenAnulacion, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _ordenAnulacion; _ordenAnulacion = value; if (!ChangeTracker.ManualPropertySet) { FixupOrdenAnulacion(previousValue); OnNavigationPropertyChanged("OrdenAnulacion"); } } } }
+        [DataMember] public Orden OrdenAnulacion { get { return _ordenAnulacion; } set { SetReference(ref _ordenAnulacion, value, FixupOrdenAnulacion, "OrdenAnulacion"); } }
         private OrdenWeb _orden_Web1;
-        [DataMember] public OrdenWeb Orden_Web1 { get { return _orden_Web1; } set { if (!ReferenceEquals(_orden_Web1, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _orden_Web1; _orden_Web1 = value; if (!ChangeTracker.ManualPropertySet) { FixupOrden_Web1(previousValue); OnNavigationPropertyChanged("Orden_Web1"); } } } }
+        [DataMember] public OrdenWeb Orden_Web1 { get { return _orden_Web1; } set { SetReference(ref _orden_Web1, value, FixupOrden_Web1, "Orden_Web1"); } }
         private Pedido _pedido;
-        [DataMember] public Pedido Pedido { get { return _pedido; } set { if (!ReferenceEquals(_pedido, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _pedido; _pedido = value; if (!ChangeTracker.ManualPropertySet) { FixupPedido(previousValue); OnNavigationPropertyChanged("Pedido"); } } } }
+        [DataMember] public Pedido Pedido { get { return _pedido; } set { SetReference(ref _pedido, value, FixupPedido, "Pedido"); } }
         private Proveedor _proveedor;
-        [DataMember] public Proveedor Proveedor { get { return _proveedor; } set { if (!ReferenceEquals(_proveedor, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _proveedor; _proveedor = value; if (!ChangeTracker.ManualPropertySet) { FixupProveedor(previousValue); OnNavigationPropertyChanged("Proveedor"); } } } }
+        [DataMember] public Proveedor Proveedor { get { return _proveedor; } set { SetReference(ref _proveedor, value, FixupProveedor, "Proveedor"); } }
         private Transporte _transporte;
-        [DataMember] public Transporte Transporte { get { return _transporte; } set { if (!ReferenceEquals(_transporte, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _transporte; _transporte = value; if (!ChangeTracker.ManualPropertySet) { FixupTransporte(previousValue); OnNavigationPropertyChanged("Transporte"); } } } }
+        [DataMember] public Transporte Transporte { get { return _transporte; } set { SetReference(ref _transporte, value, FixupTransporte, "Transporte"); } }
         private Usuario _usuarioConfirmacion;
-        [DataMember] public Usuario UsuarioConfirmacion { get { return _usuarioConfirmacion; } set { if (!ReferenceEquals(_usuarioConfirmacion, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _usuarioConfirmacion; _usuarioConfirmacion = value; if (!ChangeTracker.ManualPropertySet) { FixupUsuarioConfirmacion(previousValue); OnNavigationPropertyChanged("UsuarioConfirmacion"); } } } }
+        [DataMember] public Usuario UsuarioConfirmacion { get { return _usuarioConfirmacion; } set { SetReference(ref _usuarioConfirmacion, value, FixupUsuarioConfirmacion, "UsuarioConfirmacion"); } }
         private Usuario _usuarioRecepcion;
-        [DataMember] public Usuario UsuarioRecepcion { get { return _usuarioRecepcion; } set { if (!ReferenceEquals(_usuarioRecepcion, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _usuarioRecepcion; _usuarioRecepcion = value; if (!ChangeTracker.ManualPropertySet) { FixupUsuarioRecepcion(previousValue); OnNavigationPropertyChanged("UsuarioRecepcion"); } } } }
+        [DataMember] public Usuario UsuarioRecepcion { get { return _usuarioRecepcion; } set { SetReference(ref _usuarioRecepcion, value, FixupUsuarioRecepcion, "UsuarioRecepcion"); } }
         private Usuario _usuarioSalida;
-        [DataMember] public Usuario UsuarioSalida { get { return _usuarioSalida; } set { if (!ReferenceEquals(_usuarioSalida, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _usuarioSalida; _usuarioSalida = value; if (!ChangeTracker.ManualPropertySet) { FixupUsuarioSalida(previousValue); OnNavigationPropertyChanged("UsuarioSalida"); } } } }
+        [DataMember] public Usuario UsuarioSalida { get { return _usuarioSalida; } set { SetReference(ref _usuarioSalida, value, FixupUsuarioSalida, "UsuarioSalida"); } }
         private ClienteMayorista _clienteMayorista;
-        [DataMember] public ClienteMayorista ClienteMayorista { get { return _clienteMayorista; } set { if (!ReferenceEquals(_clienteMayorista, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _clienteMayorista; _clienteMayorista = value; if (!ChangeTracker.ManualPropertySet) { FixupClienteMayorista(previousValue); OnNavigationPropertyChanged("ClienteMayorista"); } } } }
+        [DataMember] public ClienteMayorista ClienteMayorista { get { return _clienteMayorista; } set { SetReference(ref _clienteMayorista, value, FixupClienteMayorista, "ClienteMayorista"); } }
         private TrackableCollection<RemitoLinea> _lineas;
         [DataMember] public TrackableCollection<RemitoLinea> Lineas
         {
@@ -95,6 +95,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (ArqueoApertura != null) { if (IDArqueoApertura != ArqueoApertura.IDArqueoCaja) IDArqueoApertura = ArqueoApertura.IDArqueoCaja; }
+            else if (IDArqueoApertura != null) IDArqueoApertura = null;
             this.RecordReferenceChange("ArqueoApertura", previousValue, ArqueoApertura);
         }
         private void FixupCliente(Cliente previousValue)
@@ -115,6 +116,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (DepositoOrigen != null) { if (IDDepositoOrigen != DepositoOrigen.IDDeposito) IDDepositoOrigen = DepositoOrigen.IDDeposito; }
+            else if (IDDepositoOrigen != null) IDDepositoOrigen = null;
             this.RecordReferenceChange("DepositoOrigen", previousValue, DepositoOrigen);
         }
         private void FixupDireccionDestino(Direccion previousValue)
@@ -136,6 +138,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (OrdenAnulacion != null) { if (IDOrdenAnulacion != OrdenAnulacion.IDOrden) IDOrdenAnulacion = OrdenAnulacion.IDOrden; }
+            else if (IDOrdenAnulacion != null) IDOrdenAnulacion = null;
             this.RecordReferenceChange("OrdenAnulacion", previousValue, OrdenAnulacion);
         }
         private void FixupOrden_Web1(OrdenWeb previousValue)
@@ -149,6 +152,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (Pedido != null) { if (IDPedido != Pedido.IDDocumento) IDPedido = Pedido.IDDocumento; }
+            else if (IDPedido != null) IDPedido = null;
             this.RecordReferenceChange("Pedido", previousValue, Pedido);
         }
         private void FixupProveedor(Proveedor previousValue)
@@ -162,24 +166,28 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (Transporte != null) { if (IDTransporte != Transporte.IDTransporte) IDTransporte = Transporte.IDTransporte; }
+            else if (IDTransporte != null) IDTransporte = null;
             this.RecordReferenceChange("Transporte", previousValue, Transporte);
         }
         private void FixupUsuarioConfirmacion(Usuario previousValue)
         {
             if (IsDeserializing) return;
             if (UsuarioConfirmacion != null) { if (IDUsuarioConfirmacion != UsuarioConfirmacion.IDUsuario) IDUsuarioConfirmacion = UsuarioConfirmacion.IDUsuario; }
+            else if (IDUsuarioConfirmacion != null) IDUsuarioConfirmacion = null;
             this.RecordReferenceChange("UsuarioConfirmacion", previousValue, UsuarioConfirmacion);
         }
         private void FixupUsuarioRecepcion(Usuario previousValue)
         {
             if (IsDeserializing) return;
             if (UsuarioRecepcion != null) { if (IDUsuarioRecepcion != UsuarioRecepcion.IDUsuario) IDUsuarioRecepcion = UsuarioRecepcion.IDUsuario; }
+            else if (IDUsuarioRecepcion != null) IDUsuarioRecepcion = null;
             this.RecordReferenceChange("UsuarioRecepcion", previousValue, UsuarioRecepcion);
         }
         private void FixupUsuarioSalida(Usuario previousValue)
         {
             if (IsDeserializing) return;
             if (UsuarioSalida != null) { if (IDUsuarioSalida != UsuarioSalida.IDUsuario) IDUsuarioSalida = UsuarioSalida.IDUsuario; }
+            else if (IDUsuarioSalida != null) IDUsuarioSalida = null;
             this.RecordReferenceChange("UsuarioSalida", previousValue, UsuarioSalida);
         }
         private void FixupClienteMayorista(ClienteMayorista previousValue)

@@ -22,19 +22,19 @@ namespace MileLio.Entities
         private long _iDRemitoLinea;
         [DataMember] public long IDRemitoLinea { get { return _iDRemitoLinea; } set { SetKey(ref _iDRemitoLinea, value, "IDRemitoLinea"); } }
         private long? _iDRemito;
-        [DataMember] public long? IDRemito { get { return _iDRemito; } set { if (_iDRemito != value) { ChangeTracker.RecordOriginalValue("IDRemito", _iDRemito); if (!IsDeserializing && Remito != null && Remito.IDDocumento != value) Remito = null; _iDRemito = value; OnPropertyChanged("IDRemito"); } } }
+        [DataMember] public long? IDRemito { get { return _iDRemito; } set { if (_iDRemito != value && !IsDeserializing) { if (Remito != null && Remito.IDDocumento != value) Remito = null; } SetProperty(ref _iDRemito, value, "IDRemito"); } }
         private long? _iDSKUEmpresa;
-        [DataMember] public long? IDSKUEmpresa { get { return _iDSKUEmpresa; } set { if (_iDSKUEmpresa != value) { ChangeTracker.RecordOriginalValue("IDSKUEmpresa", _iDSKUEmpresa); if (!IsDeserializing && SKUEmpresa != null && SKUEmpresa.IDSKUEmpresa != value) SKUEmpresa = null; _iDSKUEmpresa = value; OnPropertyChanged("IDSKUEmpresa"); } } }
+        [DataMember] public long? IDSKUEmpresa { get { return _iDSKUEmpresa; } set { if (_iDSKUEmpresa != value && !IsDeserializing) { if (SKUEmpresa != null && SKUEmpresa.IDSKUEmpresa != value) SKUEmpresa = null; } SetProperty(ref _iDSKUEmpresa, value, "IDSKUEmpresa"); } }
         private double _cantidadEnviar;
         [DataMember] public double CantidadEnviar { get { return _cantidadEnviar; } set { SetProperty(ref _cantidadEnviar, value, "CantidadEnviar"); } }
         private double _cantidadRecibida;
         [DataMember] public double CantidadRecibida { get { return _cantidadRecibida; } set { SetProperty(ref _cantidadRecibida, value, "CantidadRecibida"); } }
         private double _cantidadNoEncontrada;
         [DataMember] public double CantidadNoEncontrada { get { return _cantidadNoEncontrada; } set { SetProperty(ref _cantidadNoEncontrada, value, "CantidadNoEncontrada"); } }
-        private long _iDUsuarioConfirmacion;
-        [DataMember] public long IDUsuarioConfirmacion { get { return _iDUsuarioConfirmacion; } set { if (_iDUsuarioConfirmacion != value) { ChangeTracker.RecordOriginalValue("IDUsuarioConfirmacion", _iDUsuarioConfirmacion); if (!IsDeserializing && UsuarioConfirmacion != null && UsuarioConfirmacion.IDUsuario != value) UsuarioConfirmacion = null; _iDUsuarioConfirmacion = value; OnPropertyChanged("IDUsuarioConfirmacion"); } } }
-        private long _iDPedidoSKUAbastece;
-        [DataMember] public long IDPedidoSKUAbastece { get { return _iDPedidoSKUAbastece; } set { if (_iDPedidoSKUAbastece != value) { ChangeTracker.RecordOriginalValue("IDPedidoSKUAbastece", _iDPedidoSKUAbastece); if (!IsDeserializing && PedidoSKUAbastece != null && PedidoSKUAbastece.IDPedidoProducto != value) PedidoSKUAbastece = null; _iDPedidoSKUAbastece = value; OnPropertyChanged("IDPedidoSKUAbastece"); } } }
+        private long? _iDUsuarioConfirmacion;
+        [DataMember] public long? IDUsuarioConfirmacion { get { return _iDUsuarioConfirmacion; } set { if (_iDUsuarioConfirmacion != value && !IsDeserializing) { if (UsuarioConfirmacion != null && UsuarioConfirmacion.IDUsuario != value) UsuarioConfirmacion = null; } SetProperty(ref _iDUsuarioConfirmacion, value, "IDUsuarioConfirmacion"); } }
+        private long? _iDPedidoSKUAbastece;
+        [DataMember] public long? IDPedidoSKUAbastece { get { return _iDPedidoSKUAbastece; } set { if (_iDPedidoSKUAbastece != value && !IsDeserializing) { if (PedidoSKUAbastece != null && PedidoSKUAbastece.IDPedidoProducto != value) PedidoSKUAbastece = null; } SetProperty(ref _iDPedidoSKUAbastece, value, "IDPedidoSKUAbastece"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -64,41 +64,31 @@ namespace MileLio.Entities
         private decimal _descuento2;
         [DataMember] public decimal Descuento2 { get { return _descuento2; } set { SetProperty(ref _descuento2, value, "Descuento2"); } }
         private PedidoSKU _pedidoSKUAbastece;
-        [DataMember] public PedidoSKU PedidoSKUAbastece { get { return _pedidoSKUAbastece; } set { if (!ReferenceEquals(_pedidoSKUAbastece, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _pedidoSKUAbastece; _pedidoSKUAbastece = value; if (!ChangeTracker.ManualPropertySet) { FixupPedidoSKUAbastece(previousValue); OnNavigationPropertyChanged("PedidoSKUAbastece"); } } } }
+        [DataMember] public PedidoSKU PedidoSKUAbastece { get { return _pedidoSKUAbastece; } set { SetReference(ref _pedidoSKUAbastece, value, FixupPedidoSKUAbastece, "PedidoSKUAbastece"); } }
         private Remito _remito;
-        [DataMember] public Remito Remito { get { return _remito; } set { if (!ReferenceEquals(_remito, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _remito; _remito = value; if (!ChangeTracker.ManualPropertySet) { FixupRemito(previousValue); OnNavigationPropertyChanged("Remito"); } } } }
+        [DataMember] public Remito Remito { get { return _remito; } set { SetReference(ref _remito, value, FixupRemito, "Remito"); } }
         private SKUEmpresa _sKUEmpresa;
-        [DataMember] public SKUEmpresa SKUEmpresa { get { return _sKUEmpresa; } set { if (!ReferenceEquals(_sKUEmpresa, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _sKUEmpresa; _sKUEmpresa = value; if (!ChangeTracker.ManualPropertySet) { FixupSKUEmpresa(previousValue); OnNavigationPropertyChanged("SKUEmpresa"); } } } }
+        [DataMember] public SKUEmpresa SKUEmpresa { get { return _sKUEmpresa; } set { SetReference(ref _sKUEmpresa, value, FixupSKUEmpresa, "SKUEmpresa"); } }
         private Usuario _usuarioConfirmacion;
-        [DataMember] public Usuario UsuarioConfirmacion { get { return _usuarioConfirmacion; } set { if (!ReferenceEquals(_usuarioConfirmacion, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _usuarioConfirmacion; _usuarioConfirmacion = value; if (!ChangeTracker.ManualPropertySet) { FixupUsuarioConfirmacion(previousValue); OnNavigationPropertyChanged("UsuarioConfirmacion"); } } } }
+        [DataMember] public Usuario UsuarioConfirmacion { get { return _usuarioConfirmacion; } set { SetReference(ref _usuarioConfirmacion, value, FixupUsuarioConfirmacion, "UsuarioConfirmacion"); } }
+        private TrackableCollection<RemitoLineaUF> _remitoLineaUnidadFisica;
+        [DataMember] public TrackableCollection<RemitoLineaUF> RemitoLineaUnidadFisica
+        {
+            get { if (_remitoLineaUnidadFisica == null) { _remitoLineaUnidadFisica = new TrackableCollection<RemitoLineaUF>(); _remitoLineaUnidadFisica.CollectionChanged += FixupRemitoLineaUnidadFisica; } return _remitoLineaUnidadFisica; }
+            set { if (!ReferenceEquals(_remitoLineaUnidadFisica, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_remitoLineaUnidadFisica != null) _remitoLineaUnidadFisica.CollectionChanged -= FixupRemitoLineaUnidadFisica; _remitoLineaUnidadFisica = value; if (_remitoLineaUnidadFisica != null) _remitoLineaUnidadFisica.CollectionChanged += FixupRemitoLineaUnidadFisica; OnNavigationPropertyChanged("RemitoLineaUnidadFisica"); } }
+        }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -109,11 +99,13 @@ namespace MileLio.Entities
         public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
-        protected virtual void ClearNavigationProperties() { PedidoSKUAbastece = null; Remito = null; SKUEmpresa = null; UsuarioConfirmacion = null; }
+        protected virtual void ClearNavigationProperties() { PedidoSKUAbastece = null; Remito = null; SKUEmpresa = null; UsuarioConfirmacion = null; RemitoLineaUnidadFisica.Clear(); }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupPedidoSKUAbastece(PedidoSKU previousValue)
         {
             if (IsDeserializing) return;
             if (PedidoSKUAbastece != null) { if (IDPedidoSKUAbastece != PedidoSKUAbastece.IDPedidoProducto) IDPedidoSKUAbastece = PedidoSKUAbastece.IDPedidoProducto; }
+            else if (IDPedidoSKUAbastece != null) IDPedidoSKUAbastece = null;
             this.RecordReferenceChange("PedidoSKUAbastece", previousValue, PedidoSKUAbastece);
         }
         private void FixupRemito(Remito previousValue)
@@ -135,7 +127,22 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (UsuarioConfirmacion != null) { if (IDUsuarioConfirmacion != UsuarioConfirmacion.IDUsuario) IDUsuarioConfirmacion = UsuarioConfirmacion.IDUsuario; }
+            else if (IDUsuarioConfirmacion != null) IDUsuarioConfirmacion = null;
             this.RecordReferenceChange("UsuarioConfirmacion", previousValue, UsuarioConfirmacion);
+        }
+        private void FixupRemitoLineaUnidadFisica(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing) return;
+            if (e.NewItems != null) foreach (RemitoLineaUF item in e.NewItems)
+            {
+                item.RemitoLinea = this;
+                if (ChangeTracker.ChangeTrackingEnabled) { if (!item.ChangeTracker.ChangeTrackingEnabled) item.StartTracking(); ChangeTracker.RecordAdditionToCollectionProperties("RemitoLineaUnidadFisica", item); }
+            }
+            if (e.OldItems != null) foreach (RemitoLineaUF item in e.OldItems)
+            {
+                if (ReferenceEquals(item.RemitoLinea, this)) item.RemitoLinea = null;
+                if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("RemitoLineaUnidadFisica", item);
+            }
         }
     }
 }

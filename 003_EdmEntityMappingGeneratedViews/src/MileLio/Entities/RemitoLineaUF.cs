@@ -34,37 +34,21 @@ namespace MileLio.Entities
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private RemitoLinea _remitoLinea;
-        [DataMember] public RemitoLinea RemitoLinea { get { return _remitoLinea; } set { if (!ReferenceEquals(_remitoLinea, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _remitoLinea; _remitoLinea = value; if (!ChangeTracker.ManualPropertySet) { FixupRemitoLinea(previousValue); OnNavigationPropertyChanged("RemitoLinea"); } } } }
+        [DataMember] public RemitoLinea RemitoLinea { get { return _remitoLinea; } set { SetReference(ref _remitoLinea, value, FixupRemitoLinea, "RemitoLinea"); } }
         private UnidadFisica _unidadFisica;
-        [DataMember] public UnidadFisica UnidadFisica { get { return _unidadFisica; } set { if (!ReferenceEquals(_unidadFisica, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _unidadFisica; _unidadFisica = value; if (!ChangeTracker.ManualPropertySet) { FixupUnidadFisica(previousValue); OnNavigationPropertyChanged("UnidadFisica"); } } } }
+        [DataMember] public UnidadFisica UnidadFisica { get { return _unidadFisica; } set { SetReference(ref _unidadFisica, value, FixupUnidadFisica, "UnidadFisica"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -74,10 +58,12 @@ namespace MileLio.Entities
         public virtual void Validate() { }
         public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
         protected virtual void ClearNavigationProperties() { RemitoLinea = null; UnidadFisica = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupRemitoLinea(RemitoLinea previousValue)
         {
             if (IsDeserializing) return;
-            if (RemitoLinea != null) { if (IDRemitoLinea != RemitoLinea.IDRemitoLinea) IDRemitoLinea = RemitoLinea.IDRemitoLinea; }
+            if (previousValue != null && previousValue.RemitoLineaUnidadFisica.Contains(this)) previousValue.RemitoLineaUnidadFisica.Remove(this);
+            if (RemitoLinea != null) { if (!RemitoLinea.RemitoLineaUnidadFisica.Contains(this)) RemitoLinea.RemitoLineaUnidadFisica.Add(this); if (IDRemitoLinea != RemitoLinea.IDRemitoLinea) IDRemitoLinea = RemitoLinea.IDRemitoLinea; }
             this.RecordReferenceChange("RemitoLinea", previousValue, RemitoLinea);
         }
         private void FixupUnidadFisica(UnidadFisica previousValue)

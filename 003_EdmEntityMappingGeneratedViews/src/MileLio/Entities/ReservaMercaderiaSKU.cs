@@ -21,14 +21,14 @@ namespace MileLio.Entities
 
         private long _iDReservaMercaderiaSKU;
         [DataMember] public long IDReservaMercaderiaSKU { get { return _iDReservaMercaderiaSKU; } set { SetKey(ref _iDReservaMercaderiaSKU, value, "IDReservaMercaderiaSKU"); } }
-        private long _iDReservaMercaderia;
-        [DataMember] public long IDReservaMercaderia { get { return _iDReservaMercaderia; } set { if (_iDReservaMercaderia != value) { ChangeTracker.RecordOriginalValue("IDReservaMercaderia", _iDReservaMercaderia); if (!IsDeserializing && ReservaMercaderia != null && ReservaMercaderia.IDReservaMercaderia != value) ReservaMercaderia = null; _iDReservaMercaderia = value; OnPropertyChanged("IDReservaMercaderia"); } } }
+        private long? _iDReservaMercaderia;
+        [DataMember] public long? IDReservaMercaderia { get { return _iDReservaMercaderia; } set { if (_iDReservaMercaderia != value && !IsDeserializing) { if (ReservaMercaderia != null && ReservaMercaderia.IDReservaMercaderia != value) ReservaMercaderia = null; } SetProperty(ref _iDReservaMercaderia, value, "IDReservaMercaderia"); } }
         private long? _iDSKUEmpresa;
-        [DataMember] public long? IDSKUEmpresa { get { return _iDSKUEmpresa; } set { if (_iDSKUEmpresa != value) { ChangeTracker.RecordOriginalValue("IDSKUEmpresa", _iDSKUEmpresa); if (!IsDeserializing && SKUEmpresa != null && SKUEmpresa.IDSKUEmpresa != value) SKUEmpresa = null; _iDSKUEmpresa = value; OnPropertyChanged("IDSKUEmpresa"); } } }
-        private long _iDUnidadFisica;
-        [DataMember] public long IDUnidadFisica { get { return _iDUnidadFisica; } set { if (_iDUnidadFisica != value) { ChangeTracker.RecordOriginalValue("IDUnidadFisica", _iDUnidadFisica); if (!IsDeserializing && UnidadFisica != null && UnidadFisica.IDUnidadFisica != value) UnidadFisica = null; _iDUnidadFisica = value; OnPropertyChanged("IDUnidadFisica"); } } }
+        [DataMember] public long? IDSKUEmpresa { get { return _iDSKUEmpresa; } set { if (_iDSKUEmpresa != value && !IsDeserializing) { if (SKUEmpresa != null && SKUEmpresa.IDSKUEmpresa != value) SKUEmpresa = null; } SetProperty(ref _iDSKUEmpresa, value, "IDSKUEmpresa"); } }
+        private long? _iDUnidadFisica;
+        [DataMember] public long? IDUnidadFisica { get { return _iDUnidadFisica; } set { if (_iDUnidadFisica != value && !IsDeserializing) { if (UnidadFisica != null && UnidadFisica.IDUnidadFisica != value) UnidadFisica = null; } SetProperty(ref _iDUnidadFisica, value, "IDUnidadFisica"); } }
         private long? _iDRemitoLinea;
-        [DataMember] public long? IDRemitoLinea { get { return _iDRemitoLinea; } set { if (_iDRemitoLinea != value) { ChangeTracker.RecordOriginalValue("IDRemitoLinea", _iDRemitoLinea); if (!IsDeserializing && RemitoLinea != null && RemitoLinea.IDRemitoLinea != value) RemitoLinea = null; _iDRemitoLinea = value; OnPropertyChanged("IDRemitoLinea"); } } }
+        [DataMember] public long? IDRemitoLinea { get { return _iDRemitoLinea; } set { if (_iDRemitoLinea != value && !IsDeserializing) { if (RemitoLinea != null && RemitoLinea.IDRemitoLinea != value) RemitoLinea = null; } SetProperty(ref _iDRemitoLinea, value, "IDRemitoLinea"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -40,41 +40,25 @@ namespace MileLio.Entities
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private RemitoLinea _remitoLinea;
-        [DataMember] public RemitoLinea RemitoLinea { get { return _remitoLinea; } set { if (!ReferenceEquals(_remitoLinea, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _remitoLinea; _remitoLinea = value; if (!ChangeTracker.ManualPropertySet) { FixupRemitoLinea(previousValue); OnNavigationPropertyChanged("RemitoLinea"); } } } }
+        [DataMember] public RemitoLinea RemitoLinea { get { return _remitoLinea; } set { SetReference(ref _remitoLinea, value, FixupRemitoLinea, "RemitoLinea"); } }
         private ReservaMercaderia _reservaMercaderia;
-        [DataMember] public ReservaMercaderia ReservaMercaderia { get { return _reservaMercaderia; } set { if (!ReferenceEquals(_reservaMercaderia, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _reservaMercaderia; _reservaMercaderia = value; if (!ChangeTracker.ManualPropertySet) { FixupReservaMercaderia(previousValue); OnNavigationPropertyChanged("ReservaMercaderia"); } } } }
+        [DataMember] public ReservaMercaderia ReservaMercaderia { get { return _reservaMercaderia; } set { SetReference(ref _reservaMercaderia, value, FixupReservaMercaderia, "ReservaMercaderia"); } }
         private SKUEmpresa _sKUEmpresa;
-        [DataMember] public SKUEmpresa SKUEmpresa { get { return _sKUEmpresa; } set { if (!ReferenceEquals(_sKUEmpresa, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _sKUEmpresa; _sKUEmpresa = value; if (!ChangeTracker.ManualPropertySet) { FixupSKUEmpresa(previousValue); OnNavigationPropertyChanged("SKUEmpresa"); } } } }
+        [DataMember] public SKUEmpresa SKUEmpresa { get { return _sKUEmpresa; } set { SetReference(ref _sKUEmpresa, value, FixupSKUEmpresa, "SKUEmpresa"); } }
         private UnidadFisica _unidadFisica;
-        [DataMember] public UnidadFisica UnidadFisica { get { return _unidadFisica; } set { if (!ReferenceEquals(_unidadFisica, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _unidadFisica; _unidadFisica = value; if (!ChangeTracker.ManualPropertySet) { FixupUnidadFisica(previousValue); OnNavigationPropertyChanged("UnidadFisica"); } } } }
+        [DataMember] public UnidadFisica UnidadFisica { get { return _unidadFisica; } set { SetReference(ref _unidadFisica, value, FixupUnidadFisica, "UnidadFisica"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -86,6 +70,7 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { RemitoLinea = null; ReservaMercaderia = null; SKUEmpresa = null; UnidadFisica = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupRemitoLinea(RemitoLinea previousValue)
         {
             if (IsDeserializing) return;
@@ -97,6 +82,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (ReservaMercaderia != null) { if (IDReservaMercaderia != ReservaMercaderia.IDReservaMercaderia) IDReservaMercaderia = ReservaMercaderia.IDReservaMercaderia; }
+            else if (IDReservaMercaderia != null) IDReservaMercaderia = null;
             this.RecordReferenceChange("ReservaMercaderia", previousValue, ReservaMercaderia);
         }
         private void FixupSKUEmpresa(SKUEmpresa previousValue)
@@ -110,6 +96,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (UnidadFisica != null) { if (IDUnidadFisica != UnidadFisica.IDUnidadFisica) IDUnidadFisica = UnidadFisica.IDUnidadFisica; }
+            else if (IDUnidadFisica != null) IDUnidadFisica = null;
             this.RecordReferenceChange("UnidadFisica", previousValue, UnidadFisica);
         }
     }

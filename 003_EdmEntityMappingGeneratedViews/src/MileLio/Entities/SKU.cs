@@ -24,9 +24,9 @@ namespace MileLio.Entities
         private bool _contabilizaStock;
         [DataMember] public bool ContabilizaStock { get { return _contabilizaStock; } set { SetProperty(ref _contabilizaStock, value, "ContabilizaStock"); } }
         private long? _iDTalle;
-        [DataMember] public long? IDTalle { get { return _iDTalle; } set { if (_iDTalle != value) { ChangeTracker.RecordOriginalValue("IDTalle", _iDTalle); if (!IsDeserializing && Talle != null && Talle.IDTalle != value) Talle = null; _iDTalle = value; OnPropertyChanged("IDTalle"); } } }
+        [DataMember] public long? IDTalle { get { return _iDTalle; } set { if (_iDTalle != value && !IsDeserializing) { if (Talle != null && Talle.IDTalle != value) Talle = null; } SetProperty(ref _iDTalle, value, "IDTalle"); } }
         private long _iDProducto;
-        [DataMember] public long IDProducto { get { return _iDProducto; } set { if (_iDProducto != value) { ChangeTracker.RecordOriginalValue("IDProducto", _iDProducto); if (!IsDeserializing && Producto != null && Producto.IDProducto != value) Producto = null; _iDProducto = value; OnPropertyChanged("IDProducto"); } } }
+        [DataMember] public long IDProducto { get { return _iDProducto; } set { if (_iDProducto != value && !IsDeserializing) { if (Producto != null && Producto.IDProducto != value) Producto = null; } SetProperty(ref _iDProducto, value, "IDProducto"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -40,15 +40,21 @@ namespace MileLio.Entities
         private bool _borrado;
         [DataMember] public bool Borrado { get { return _borrado; } set { SetProperty(ref _borrado, value, "Borrado"); } }
         private long? _iDTemporada;
-        [DataMember] public long? IDTemporada { get { return _iDTemporada; } set { if (_iDTemporada != value) { ChangeTracker.RecordOriginalValue("IDTemporada", _iDTemporada); if (!IsDeserializing && Temporada != null && Temporada.IDTemporada != value) Temporada = null; _iDTemporada = value; OnPropertyChanged("IDTemporada"); } } }
+        [DataMember] public long? IDTemporada { get { return _iDTemporada; } set { if (_iDTemporada != value && !IsDeserializing) { if (Temporada != null && Temporada.IDTemporada != value) Temporada = null; } SetProperty(ref _iDTemporada, value, "IDTemporada"); } }
         private string _comentarios;
         [DataMember] public string Comentarios { get { return _comentarios; } set { SetProperty(ref _comentarios, value, "Comentarios"); } }
         private Producto _producto;
-        [DataMember] public Producto Producto { get { return _producto; } set { if (!ReferenceEquals(_producto, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _producto; _producto = value; if (!ChangeTracker.ManualPropertySet) { FixupProducto(previousValue); OnNavigationPropertyChanged("Producto"); } } } }
+        [DataMember] public Producto Producto { get { return _producto; } set { SetReference(ref _producto, value, FixupProducto, "Producto"); } }
         private Talle _talle;
-        [DataMember] public Talle Talle { get { return _talle; } set { if (!ReferenceEquals(_talle, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _talle; _talle = value; if (!ChangeTracker.ManualPropertySet) { FixupTalle(previousValue); OnNavigationPropertyChanged("Talle"); } } } }
+        [DataMember] public Talle Talle { get { return _talle; } set { SetReference(ref _talle, value, FixupTalle, "Talle"); } }
         private Temporada _temporada;
-        [DataMember] public Temporada Temporada { get { return _temporada; } set { if (!ReferenceEquals(_temporada, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _temporada; _temporada = value; if (!ChangeTracker.ManualPropertySet) { FixupTemporada(previousValue); OnNavigationPropertyChanged("Temporada"); } } } }
+        [DataMember] public Temporada Temporada { get { return _temporada; } set { SetReference(ref _temporada, value, FixupTemporada, "Temporada"); } }
+        private TrackableCollection<SKUEmpresa> _sKUsEmpresa;
+        [DataMember] public TrackableCollection<SKUEmpresa> SKUsEmpresa
+        {
+            get { if (_sKUsEmpresa == null) { _sKUsEmpresa = new TrackableCollection<SKUEmpresa>(); _sKUsEmpresa.CollectionChanged += FixupSKUsEmpresa; } return _sKUsEmpresa; }
+            set { if (!ReferenceEquals(_sKUsEmpresa, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_sKUsEmpresa != null) _sKUsEmpresa.CollectionChanged -= FixupSKUsEmpresa; _sKUsEmpresa = value; if (_sKUsEmpresa != null) _sKUsEmpresa.CollectionChanged += FixupSKUsEmpresa; OnNavigationPropertyChanged("SKUsEmpresa"); } }
+        }
         private TrackableCollection<ValorCategoria> _valores;
         [DataMember] public TrackableCollection<ValorCategoria> Valores
         {
@@ -56,33 +62,17 @@ namespace MileLio.Entities
             set { if (!ReferenceEquals(_valores, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_valores != null) _valores.CollectionChanged -= FixupValores; _valores = value; if (_valores != null) _valores.CollectionChanged += FixupValores; OnNavigationPropertyChanged("Valores"); } }
         }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -93,11 +83,13 @@ namespace MileLio.Entities
         public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
-        protected virtual void ClearNavigationProperties() { Producto = null; Talle = null; Temporada = null; Valores.Clear(); }
+        protected virtual void ClearNavigationProperties() { Producto = null; Talle = null; Temporada = null; SKUsEmpresa.Clear(); Valores.Clear(); }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupProducto(Producto previousValue)
         {
             if (IsDeserializing) return;
-            if (Producto != null) { if (IDProducto != Producto.IDProducto) IDProducto = Producto.IDProducto; }
+            if (previousValue != null && previousValue.SKUs.Contains(this)) previousValue.SKUs.Remove(this);
+            if (Producto != null) { if (!Producto.SKUs.Contains(this)) Producto.SKUs.Add(this); if (IDProducto != Producto.IDProducto) IDProducto = Producto.IDProducto; }
             this.RecordReferenceChange("Producto", previousValue, Producto);
         }
         private void FixupTalle(Talle previousValue)
@@ -113,6 +105,20 @@ namespace MileLio.Entities
             if (Temporada != null) { if (IDTemporada != Temporada.IDTemporada) IDTemporada = Temporada.IDTemporada; }
             else if (IDTemporada != null) IDTemporada = null;
             this.RecordReferenceChange("Temporada", previousValue, Temporada);
+        }
+        private void FixupSKUsEmpresa(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing) return;
+            if (e.NewItems != null) foreach (SKUEmpresa item in e.NewItems)
+            {
+                item.SKU = this;
+                if (ChangeTracker.ChangeTrackingEnabled) { if (!item.ChangeTracker.ChangeTrackingEnabled) item.StartTracking(); ChangeTracker.RecordAdditionToCollectionProperties("SKUsEmpresa", item); }
+            }
+            if (e.OldItems != null) foreach (SKUEmpresa item in e.OldItems)
+            {
+                if (ReferenceEquals(item.SKU, this)) item.SKU = null;
+                if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("SKUsEmpresa", item);
+            }
         }
         private void FixupValores(object sender, NotifyCollectionChangedEventArgs e)
         {

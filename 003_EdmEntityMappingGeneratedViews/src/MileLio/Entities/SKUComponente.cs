@@ -22,9 +22,9 @@ namespace MileLio.Entities
         private long _iDSKUEmpresaComponente;
         [DataMember] public long IDSKUEmpresaComponente { get { return _iDSKUEmpresaComponente; } set { SetKey(ref _iDSKUEmpresaComponente, value, "IDSKUEmpresaComponente"); } }
         private long _iDCompuesto;
-        [DataMember] public long IDCompuesto { get { return _iDCompuesto; } set { if (_iDCompuesto != value) { ChangeTracker.RecordOriginalValue("IDCompuesto", _iDCompuesto); if (!IsDeserializing && Compuesto != null && Compuesto.IDSKUEmpresa != value) Compuesto = null; _iDCompuesto = value; OnPropertyChanged("IDCompuesto"); } } }
-        private long _iDComponente;
-        [DataMember] public long IDComponente { get { return _iDComponente; } set { if (_iDComponente != value) { ChangeTracker.RecordOriginalValue("IDComponente", _iDComponente); if (!IsDeserializing && Componente != null && Componente.IDSKUEmpresa != value) Componente = null; _iDComponente = value; OnPropertyChanged("IDComponente"); } } }
+        [DataMember] public long IDCompuesto { get { return _iDCompuesto; } set { if (_iDCompuesto != value && !IsDeserializing) { if (Compuesto != null && Compuesto.IDSKUEmpresa != value) Compuesto = null; } SetProperty(ref _iDCompuesto, value, "IDCompuesto"); } }
+        private long? _iDComponente;
+        [DataMember] public long? IDComponente { get { return _iDComponente; } set { if (_iDComponente != value && !IsDeserializing) { if (Componente != null && Componente.IDSKUEmpresa != value) Componente = null; } SetProperty(ref _iDComponente, value, "IDComponente"); } }
         private int? _cantidad;
         [DataMember] public int? Cantidad { get { return _cantidad; } set { SetProperty(ref _cantidad, value, "Cantidad"); } }
         private long _usrCreacion;
@@ -38,37 +38,21 @@ namespace MileLio.Entities
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private SKUEmpresa _componente;
-        [DataMember] public SKUEmpresa Componente { get { return _componente; } set { if (!ReferenceEquals(_componente, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _componente; _componente = value; if (!ChangeTracker.ManualPropertySet) { FixupComponente(previousValue); OnNavigationPropertyChanged("Componente"); } } } }
+        [DataMember] public SKUEmpresa Componente { get { return _componente; } set { SetReference(ref _componente, value, FixupComponente, "Componente"); } }
         private SKUEmpresa _compuesto;
-        [DataMember] public SKUEmpresa Compuesto { get { return _compuesto; } set { if (!ReferenceEquals(_compuesto, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _compuesto; _compuesto = value; if (!ChangeTracker.ManualPropertySet) { FixupCompuesto(previousValue); OnNavigationPropertyChanged("Compuesto"); } } } }
+        [DataMember] public SKUEmpresa Compuesto { get { return _compuesto; } set { SetReference(ref _compuesto, value, FixupCompuesto, "Compuesto"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -80,16 +64,19 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { Componente = null; Compuesto = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupComponente(SKUEmpresa previousValue)
         {
             if (IsDeserializing) return;
             if (Componente != null) { if (IDComponente != Componente.IDSKUEmpresa) IDComponente = Componente.IDSKUEmpresa; }
+            else if (IDComponente != null) IDComponente = null;
             this.RecordReferenceChange("Componente", previousValue, Componente);
         }
         private void FixupCompuesto(SKUEmpresa previousValue)
         {
             if (IsDeserializing) return;
-            if (Compuesto != null) { if (IDCompuesto != Compuesto.IDSKUEmpresa) IDCompuesto = Compuesto.IDSKUEmpresa; }
+            if (previousValue != null && previousValue.Componentes.Contains(this)) previousValue.Componentes.Remove(this);
+            if (Compuesto != null) { if (!Compuesto.Componentes.Contains(this)) Compuesto.Componentes.Add(this); if (IDCompuesto != Compuesto.IDSKUEmpresa) IDCompuesto = Compuesto.IDSKUEmpresa; }
             this.RecordReferenceChange("Compuesto", previousValue, Compuesto);
         }
     }

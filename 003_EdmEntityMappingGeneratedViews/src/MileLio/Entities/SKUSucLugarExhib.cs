@@ -21,10 +21,10 @@ namespace MileLio.Entities
 
         private long _iDSKUSucLugExhi;
         [DataMember] public long IDSKUSucLugExhi { get { return _iDSKUSucLugExhi; } set { SetKey(ref _iDSKUSucLugExhi, value, "IDSKUSucLugExhi"); } }
-        private long _iDLugarExhibicion;
-        [DataMember] public long IDLugarExhibicion { get { return _iDLugarExhibicion; } set { if (_iDLugarExhibicion != value) { ChangeTracker.RecordOriginalValue("IDLugarExhibicion", _iDLugarExhibicion); if (!IsDeserializing && LugarExhibicion != null && LugarExhibicion.IDLugarExhibicion != value) LugarExhibicion = null; _iDLugarExhibicion = value; OnPropertyChanged("IDLugarExhibicion"); } } }
-        private long _iDSKUSucursal;
-        [DataMember] public long IDSKUSucursal { get { return _iDSKUSucursal; } set { if (_iDSKUSucursal != value) { ChangeTracker.RecordOriginalValue("IDSKUSucursal", _iDSKUSucursal); if (!IsDeserializing && SKUSucursal != null && SKUSucursal.IDSKUSucursal != value) SKUSucursal = null; _iDSKUSucursal = value; OnPropertyChanged("IDSKUSucursal"); } } }
+        private long? _iDLugarExhibicion;
+        [DataMember] public long? IDLugarExhibicion { get { return _iDLugarExhibicion; } set { if (_iDLugarExhibicion != value && !IsDeserializing) { if (LugarExhibicion != null && LugarExhibicion.IDLugarExhibicion != value) LugarExhibicion = null; } SetProperty(ref _iDLugarExhibicion, value, "IDLugarExhibicion"); } }
+        private long? _iDSKUSucursal;
+        [DataMember] public long? IDSKUSucursal { get { return _iDSKUSucursal; } set { if (_iDSKUSucursal != value && !IsDeserializing) { if (SKUSucursal != null && SKUSucursal.IDSKUSucursal != value) SKUSucursal = null; } SetProperty(ref _iDSKUSucursal, value, "IDSKUSucursal"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -36,37 +36,21 @@ namespace MileLio.Entities
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private LugarExhibicion _lugarExhibicion;
-        [DataMember] public LugarExhibicion LugarExhibicion { get { return _lugarExhibicion; } set { if (!ReferenceEquals(_lugarExhibicion, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _lugarExhibicion; _lugarExhibicion = value; if (!ChangeTracker.ManualPropertySet) { FixupLugarExhibicion(previousValue); OnNavigationPropertyChanged("LugarExhibicion"); } } } }
+        [DataMember] public LugarExhibicion LugarExhibicion { get { return _lugarExhibicion; } set { SetReference(ref _lugarExhibicion, value, FixupLugarExhibicion, "LugarExhibicion"); } }
         private SKUSucursal _sKUSucursal;
-        [DataMember] public SKUSucursal SKUSucursal { get { return _sKUSucursal; } set { if (!ReferenceEquals(_sKUSucursal, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _sKUSucursal; _sKUSucursal = value; if (!ChangeTracker.ManualPropertySet) { FixupSKUSucursal(previousValue); OnNavigationPropertyChanged("SKUSucursal"); } } } }
+        [DataMember] public SKUSucursal SKUSucursal { get { return _sKUSucursal; } set { SetReference(ref _sKUSucursal, value, FixupSKUSucursal, "SKUSucursal"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -78,16 +62,19 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { LugarExhibicion = null; SKUSucursal = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupLugarExhibicion(LugarExhibicion previousValue)
         {
             if (IsDeserializing) return;
             if (LugarExhibicion != null) { if (IDLugarExhibicion != LugarExhibicion.IDLugarExhibicion) IDLugarExhibicion = LugarExhibicion.IDLugarExhibicion; }
+            else if (IDLugarExhibicion != null) IDLugarExhibicion = null;
             this.RecordReferenceChange("LugarExhibicion", previousValue, LugarExhibicion);
         }
         private void FixupSKUSucursal(SKUSucursal previousValue)
         {
             if (IsDeserializing) return;
             if (SKUSucursal != null) { if (IDSKUSucursal != SKUSucursal.IDSKUSucursal) IDSKUSucursal = SKUSucursal.IDSKUSucursal; }
+            else if (IDSKUSucursal != null) IDSKUSucursal = null;
             this.RecordReferenceChange("SKUSucursal", previousValue, SKUSucursal);
         }
     }

@@ -27,16 +27,16 @@ namespace MileLio.Entities
         [DataMember] public string Nombre { get { return _nombre; } set { SetProperty(ref _nombre, value, "Nombre"); } }
         private int _tTipoSucursal;
         [DataMember] public int tTipoSucursal { get { return _tTipoSucursal; } set { SetProperty(ref _tTipoSucursal, value, "tTipoSucursal"); } }
-        private long _iDDireccion;
-        [DataMember] public long IDDireccion { get { return _iDDireccion; } set { if (_iDDireccion != value) { ChangeTracker.RecordOriginalValue("IDDireccion", _iDDireccion); if (!IsDeserializing && Direccion != null && Direccion.IDDireccion != value) Direccion = null; _iDDireccion = value; OnPropertyChanged("IDDireccion"); } } }
-        private long _iDEmpresa;
-        [DataMember] public long IDEmpresa { get { return _iDEmpresa; } set { if (_iDEmpresa != value) { ChangeTracker.RecordOriginalValue("IDEmpresa", _iDEmpresa); if (!IsDeserializing && Empresa != null && Empresa.IDEmpresa != value) Empresa = null; _iDEmpresa = value; OnPropertyChanged("IDEmpresa"); } } }
-        private long _iDZona;
-        [DataMember] public long IDZona { get { return _iDZona; } set { if (_iDZona != value) { ChangeTracker.RecordOriginalValue("IDZona", _iDZona); if (!IsDeserializing && Zona != null && Zona.IDZona != value) Zona = null; _iDZona = value; OnPropertyChanged("IDZona"); } } }
+        private long? _iDDireccion;
+        [DataMember] public long? IDDireccion { get { return _iDDireccion; } set { if (_iDDireccion != value && !IsDeserializing) { if (Direccion != null && Direccion.IDDireccion != value) Direccion = null; } SetProperty(ref _iDDireccion, value, "IDDireccion"); } }
+        private long? _iDEmpresa;
+        [DataMember] public long? IDEmpresa { get { return _iDEmpresa; } set { if (_iDEmpresa != value && !IsDeserializing) { if (Empresa != null && Empresa.IDEmpresa != value) Empresa = null; } SetProperty(ref _iDEmpresa, value, "IDEmpresa"); } }
+        private long? _iDZona;
+        [DataMember] public long? IDZona { get { return _iDZona; } set { if (_iDZona != value && !IsDeserializing) { if (Zona != null && Zona.IDZona != value) Zona = null; } SetProperty(ref _iDZona, value, "IDZona"); } }
         private long? _iDImagen;
-        [DataMember] public long? IDImagen { get { return _iDImagen; } set { if (_iDImagen != value) { ChangeTracker.RecordOriginalValue("IDImagen", _iDImagen); if (!IsDeserializing && Imagen != null && Imagen.IDImagen != value) Imagen = null; _iDImagen = value; OnPropertyChanged("IDImagen"); } } }
-        private long _iDDepositoVentas;
-        [DataMember] public long IDDepositoVentas { get { return _iDDepositoVentas; } set { if (_iDDepositoVentas != value) { ChangeTracker.RecordOriginalValue("IDDepositoVentas", _iDDepositoVentas); if (!IsDeserializing && DepositoVentas != null && DepositoVentas.IDDeposito != value) DepositoVentas = null; _iDDepositoVentas = value; OnPropertyChanged("IDDepositoVentas"); } } }
+        [DataMember] public long? IDImagen { get { return _iDImagen; } set { if (_iDImagen != value && !IsDeserializing) { if (Imagen != null && Imagen.IDImagen != value) Imagen = null; } SetProperty(ref _iDImagen, value, "IDImagen"); } }
+        private long? _iDDepositoVentas;
+        [DataMember] public long? IDDepositoVentas { get { return _iDDepositoVentas; } set { if (_iDDepositoVentas != value && !IsDeserializing) { if (DepositoVentas != null && DepositoVentas.IDDeposito != value) DepositoVentas = null; } SetProperty(ref _iDDepositoVentas, value, "IDDepositoVentas"); } }
         private string _mensajeImpresion;
         [DataMember] public string MensajeImpresion { get { return _mensajeImpresion; } set { SetProperty(ref _mensajeImpresion, value, "MensajeImpresion"); } }
         private long _usrCreacion;
@@ -55,32 +55,32 @@ namespace MileLio.Entities
         [DataMember] public string Cont_Nro_Aux { get { return _cont_Nro_Aux; } set { SetProperty(ref _cont_Nro_Aux, value, "Cont_Nro_Aux"); } }
         private string _cont_Nro_CC;
         [DataMember] public string Cont_Nro_CC { get { return _cont_Nro_CC; } set { SetProperty(ref _cont_Nro_CC, value, "Cont_Nro_CC"); } }
-        private long _iDDepositoTransferencias;
-        [DataMember] public long IDDepositoTransferencias { get { return _iDDepositoTransferencias; } set { if (_iDDepositoTransferencias != value) { ChangeTracker.RecordOriginalValue("IDDepositoTransferencias", _iDDepositoTransferencias); if (!IsDeserializing && DepositoTransferencias != null && DepositoTransferencias.IDDeposito != value) DepositoTransferencias = null; _iDDepositoTransferencias = value; OnPropertyChanged("IDDepositoTransferencias"); } } }
-        private long _iDImagenReportes;
-        [DataMember] public long IDImagenReportes { get { return _iDImagenReportes; } set { if (_iDImagenReportes != value) { ChangeTracker.RecordOriginalValue("IDImagenReportes", _iDImagenReportes); if (!IsDeserializing && ImagenReportes != null && ImagenReportes.IDImagen != value) ImagenReportes = null; _iDImagenReportes = value; OnPropertyChanged("IDImagenReportes"); } } }
+        private long? _iDDepositoTransferencias;
+        [DataMember] public long? IDDepositoTransferencias { get { return _iDDepositoTransferencias; } set { if (_iDDepositoTransferencias != value && !IsDeserializing) { if (DepositoTransferencias != null && DepositoTransferencias.IDDeposito != value) DepositoTransferencias = null; } SetProperty(ref _iDDepositoTransferencias, value, "IDDepositoTransferencias"); } }
+        private long? _iDImagenReportes;
+        [DataMember] public long? IDImagenReportes { get { return _iDImagenReportes; } set { if (_iDImagenReportes != value && !IsDeserializing) { if (ImagenReportes != null && ImagenReportes.IDImagen != value) ImagenReportes = null; } SetProperty(ref _iDImagenReportes, value, "IDImagenReportes"); } }
         private decimal? _ubicacionLatitud;
         [DataMember] public decimal? UbicacionLatitud { get { return _ubicacionLatitud; } set { SetProperty(ref _ubicacionLatitud, value, "UbicacionLatitud"); } }
         private decimal? _ubicacionLongitud;
         [DataMember] public decimal? UbicacionLongitud { get { return _ubicacionLongitud; } set { SetProperty(ref _ubicacionLongitud, value, "UbicacionLongitud"); } }
-        private long _iDEmpresaRazonSocial;
-        [DataMember] public long IDEmpresaRazonSocial { get { return _iDEmpresaRazonSocial; } set { if (_iDEmpresaRazonSocial != value) { ChangeTracker.RecordOriginalValue("IDEmpresaRazonSocial", _iDEmpresaRazonSocial); if (!IsDeserializing && EmpresaRazonSocial != null && EmpresaRazonSocial.IDEmpresa != value) EmpresaRazonSocial = null; _iDEmpresaRazonSocial = value; OnPropertyChanged("IDEmpresaRazonSocial"); } } }
+        private long? _iDEmpresaRazonSocial;
+        [DataMember] public long? IDEmpresaRazonSocial { get { return _iDEmpresaRazonSocial; } set { if (_iDEmpresaRazonSocial != value && !IsDeserializing) { if (EmpresaRazonSocial != null && EmpresaRazonSocial.IDEmpresa != value) EmpresaRazonSocial = null; } SetProperty(ref _iDEmpresaRazonSocial, value, "IDEmpresaRazonSocial"); } }
         private Deposito _depositoTransferencias;
-        [DataMember] public Deposito DepositoTransferencias { get { return _depositoTransferencias; } set { if (!ReferenceEquals(_depositoTransferencias, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _depositoTransferencias; _depositoTransferencias = value; if (!ChangeTracker.ManualPropertySet) { FixupDepositoTransferencias(previousValue); OnNavigationPropertyChanged("DepositoTransferencias"); } } } }
+        [DataMember] public Deposito DepositoTransferencias { get { return _depositoTransferencias; } set { SetReference(ref _depositoTransferencias, value, FixupDepositoTransferencias, "DepositoTransferencias"); } }
         private Deposito _depositoVentas;
-        [DataMember] public Deposito DepositoVentas { get { return _depositoVentas; } set { if (!ReferenceEquals(_depositoVentas, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _depositoVentas; _depositoVentas = value; if (!ChangeTracker.ManualPropertySet) { FixupDepositoVentas(previousValue); OnNavigationPropertyChanged("DepositoVentas"); } } } }
+        [DataMember] public Deposito DepositoVentas { get { return _depositoVentas; } set { SetReference(ref _depositoVentas, value, FixupDepositoVentas, "DepositoVentas"); } }
         private Direccion _direccion;
-        [DataMember] public Direccion Direccion { get { return _direccion; } set { if (!ReferenceEquals(_direccion, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _direccion; _direccion = value; if (!ChangeTracker.ManualPropertySet) { FixupDireccion(previousValue); OnNavigationPropertyChanged("Direccion"); } } } }
+        [DataMember] public Direccion Direccion { get { return _direccion; } set { SetReference(ref _direccion, value, FixupDireccion, "Direccion"); } }
         private Empresa _empresa;
-        [DataMember] public Empresa Empresa { get { return _empresa; } set { if (!ReferenceEquals(_empresa, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _empresa; _empresa = value; if (!ChangeTracker.ManualPropertySet) { FixupEmpresa(previousValue); OnNavigationPropertyChanged("Empresa"); } } } }
+        [DataMember] public Empresa Empresa { get { return _empresa; } set { SetReference(ref _empresa, value, FixupEmpresa, "Empresa"); } }
         private Empresa _empresaRazonSocial;
-        [DataMember] public Empresa EmpresaRazonSocial { get { return _empresaRazonSocial; } set { if (!ReferenceEquals(_empresaRazonSocial, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _empresaRazonSocial; _empresaRazonSocial = value; if (!ChangeTracker.ManualPropertySet) { FixupEmpresaRazonSocial(previousValue); OnNavigationPropertyChanged("EmpresaRazonSocial"); } } } }
+        [DataMember] public Empresa EmpresaRazonSocial { get { return _empresaRazonSocial; } set { SetReference(ref _empresaRazonSocial, value, FixupEmpresaRazonSocial, "EmpresaRazonSocial"); } }
         private Imagen _imagen;
-        [DataMember] public Imagen Imagen { get { return _imagen; } set { if (!ReferenceEquals(_imagen, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _imagen; _imagen = value; if (!ChangeTracker.ManualPropertySet) { FixupImagen(previousValue); OnNavigationPropertyChanged("Imagen"); } } } }
+        [DataMember] public Imagen Imagen { get { return _imagen; } set { SetReference(ref _imagen, value, FixupImagen, "Imagen"); } }
         private Imagen _imagenReportes;
-        [DataMember] public Imagen ImagenReportes { get { return _imagenReportes; } set { if (!ReferenceEquals(_imagenReportes, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _imagenReportes; _imagenReportes = value; if (!ChangeTracker.ManualPropertySet) { FixupImagenReportes(previousValue); OnNavigationPropertyChanged("ImagenReportes"); } } } }
+        [DataMember] public Imagen ImagenReportes { get { return _imagenReportes; } set { SetReference(ref _imagenReportes, value, FixupImagenReportes, "ImagenReportes"); } }
         private Zona _zona;
-        [DataMember] public Zona Zona { get { return _zona; } set { if (!ReferenceEquals(_zona, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _zona; _zona = value; if (!ChangeTracker.ManualPropertySet) { FixupZona(previousValue); OnNavigationPropertyChanged("Zona"); } } } }
+        [DataMember] public Zona Zona { get { return _zona; } set { SetReference(ref _zona, value, FixupZona, "Zona"); } }
         private TrackableCollection<AdelantoSueldo> _adelantosSueldo;
         [DataMember] public TrackableCollection<AdelantoSueldo> AdelantosSueldo
         {
@@ -105,6 +105,12 @@ namespace MileLio.Entities
             get { if (_sucursalPresupuesto == null) { _sucursalPresupuesto = new TrackableCollection<Sucursal>(); _sucursalPresupuesto.CollectionChanged += FixupSucursalPresupuesto; } return _sucursalPresupuesto; }
             set { if (!ReferenceEquals(_sucursalPresupuesto, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_sucursalPresupuesto != null) _sucursalPresupuesto.CollectionChanged -= FixupSucursalPresupuesto; _sucursalPresupuesto = value; if (_sucursalPresupuesto != null) _sucursalPresupuesto.CollectionChanged += FixupSucursalPresupuesto; OnNavigationPropertyChanged("SucursalPresupuesto"); } }
         }
+        private TrackableCollection<POS> _pOSs;
+        [DataMember] public TrackableCollection<POS> POSs
+        {
+            get { if (_pOSs == null) { _pOSs = new TrackableCollection<POS>(); _pOSs.CollectionChanged += FixupPOSs; } return _pOSs; }
+            set { if (!ReferenceEquals(_pOSs, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_pOSs != null) _pOSs.CollectionChanged -= FixupPOSs; _pOSs = value; if (_pOSs != null) _pOSs.CollectionChanged += FixupPOSs; OnNavigationPropertyChanged("POSs"); } }
+        }
         private TrackableCollection<Deposito> _depositos;
         [DataMember] public TrackableCollection<Deposito> Depositos
         {
@@ -123,34 +129,24 @@ namespace MileLio.Entities
             get { if (_promocionesFinancieras == null) { _promocionesFinancieras = new TrackableCollection<PromocionFinanciera>(); _promocionesFinancieras.CollectionChanged += FixupPromocionesFinancieras; } return _promocionesFinancieras; }
             set { if (!ReferenceEquals(_promocionesFinancieras, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_promocionesFinancieras != null) _promocionesFinancieras.CollectionChanged -= FixupPromocionesFinancieras; _promocionesFinancieras = value; if (_promocionesFinancieras != null) _promocionesFinancieras.CollectionChanged += FixupPromocionesFinancieras; OnNavigationPropertyChanged("PromocionesFinancieras"); } }
         }
+        private TrackableCollection<TipoMedioPago> _tiposMediosPagoHabilitados;
+        [DataMember] public TrackableCollection<TipoMedioPago> TiposMediosPagoHabilitados
+        {
+            get { if (_tiposMediosPagoHabilitados == null) { _tiposMediosPagoHabilitados = new TrackableCollection<TipoMedioPago>(); _tiposMediosPagoHabilitados.CollectionChanged += FixupTiposMediosPagoHabilitados; } return _tiposMediosPagoHabilitados; }
+            set { if (!ReferenceEquals(_tiposMediosPagoHabilitados, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_tiposMediosPagoHabilitados != null) _tiposMediosPagoHabilitados.CollectionChanged -= FixupTiposMediosPagoHabilitados; _tiposMediosPagoHabilitados = value; if (_tiposMediosPagoHabilitados != null) _tiposMediosPagoHabilitados.CollectionChanged += FixupTiposMediosPagoHabilitados; OnNavigationPropertyChanged("TiposMediosPagoHabilitados"); } }
+        }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -161,23 +157,27 @@ namespace MileLio.Entities
         public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
-        protected virtual void ClearNavigationProperties() { DepositoTransferencias = null; DepositoVentas = null; Direccion = null; Empresa = null; EmpresaRazonSocial = null; Imagen = null; ImagenReportes = null; Zona = null; AdelantosSueldo.Clear(); Movimiento_Reserva.Clear(); Resumen_Stock_Actual_Deposito.Clear(); SucursalPresupuesto.Clear(); Depositos.Clear(); PlanesPagos.Clear(); PromocionesFinancieras.Clear(); }
+        protected virtual void ClearNavigationProperties() { DepositoTransferencias = null; DepositoVentas = null; Direccion = null; Empresa = null; EmpresaRazonSocial = null; Imagen = null; ImagenReportes = null; Zona = null; AdelantosSueldo.Clear(); Movimiento_Reserva.Clear(); Resumen_Stock_Actual_Deposito.Clear(); SucursalPresupuesto.Clear(); POSs.Clear(); Depositos.Clear(); PlanesPagos.Clear(); PromocionesFinancieras.Clear(); TiposMediosPagoHabilitados.Clear(); }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupDepositoTransferencias(Deposito previousValue)
         {
             if (IsDeserializing) return;
             if (DepositoTransferencias != null) { if (IDDepositoTransferencias != DepositoTransferencias.IDDeposito) IDDepositoTransferencias = DepositoTransferencias.IDDeposito; }
+            else if (IDDepositoTransferencias != null) IDDepositoTransferencias = null;
             this.RecordReferenceChange("DepositoTransferencias", previousValue, DepositoTransferencias);
         }
         private void FixupDepositoVentas(Deposito previousValue)
         {
             if (IsDeserializing) return;
             if (DepositoVentas != null) { if (IDDepositoVentas != DepositoVentas.IDDeposito) IDDepositoVentas = DepositoVentas.IDDeposito; }
+            else if (IDDepositoVentas != null) IDDepositoVentas = null;
             this.RecordReferenceChange("DepositoVentas", previousValue, DepositoVentas);
         }
         private void FixupDireccion(Direccion previousValue)
         {
             if (IsDeserializing) return;
             if (Direccion != null) { if (IDDireccion != Direccion.IDDireccion) IDDireccion = Direccion.IDDireccion; }
+            else if (IDDireccion != null) IDDireccion = null;
             this.RecordReferenceChange("Direccion", previousValue, Direccion);
         }
         private void FixupEmpresa(Empresa previousValue)
@@ -185,12 +185,14 @@ namespace MileLio.Entities
             if (IsDeserializing) return;
             if (previousValue != null && previousValue.Sucursales.Contains(this)) previousValue.Sucursales.Remove(this);
             if (Empresa != null) { if (!Empresa.Sucursales.Contains(this)) Empresa.Sucursales.Add(this); if (IDEmpresa != Empresa.IDEmpresa) IDEmpresa = Empresa.IDEmpresa; }
+            else if (IDEmpresa != null) IDEmpresa = null;
             this.RecordReferenceChange("Empresa", previousValue, Empresa);
         }
         private void FixupEmpresaRazonSocial(Empresa previousValue)
         {
             if (IsDeserializing) return;
             if (EmpresaRazonSocial != null) { if (IDEmpresaRazonSocial != EmpresaRazonSocial.IDEmpresa) IDEmpresaRazonSocial = EmpresaRazonSocial.IDEmpresa; }
+            else if (IDEmpresaRazonSocial != null) IDEmpresaRazonSocial = null;
             this.RecordReferenceChange("EmpresaRazonSocial", previousValue, EmpresaRazonSocial);
         }
         private void FixupImagen(Imagen previousValue)
@@ -204,12 +206,14 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (ImagenReportes != null) { if (IDImagenReportes != ImagenReportes.IDImagen) IDImagenReportes = ImagenReportes.IDImagen; }
+            else if (IDImagenReportes != null) IDImagenReportes = null;
             this.RecordReferenceChange("ImagenReportes", previousValue, ImagenReportes);
         }
         private void FixupZona(Zona previousValue)
         {
             if (IsDeserializing) return;
             if (Zona != null) { if (IDZona != Zona.IDZona) IDZona = Zona.IDZona; }
+            else if (IDZona != null) IDZona = null;
             this.RecordReferenceChange("Zona", previousValue, Zona);
         }
         private void FixupAdelantosSueldo(object sender, NotifyCollectionChangedEventArgs e)
@@ -266,6 +270,20 @@ namespace MileLio.Entities
                 if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("SucursalPresupuesto", item);
             }
         }
+        private void FixupPOSs(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing) return;
+            if (e.NewItems != null) foreach (POS item in e.NewItems)
+            {
+                item.Sucursal = this;
+                if (ChangeTracker.ChangeTrackingEnabled) { if (!item.ChangeTracker.ChangeTrackingEnabled) item.StartTracking(); ChangeTracker.RecordAdditionToCollectionProperties("POSs", item); }
+            }
+            if (e.OldItems != null) foreach (POS item in e.OldItems)
+            {
+                if (ReferenceEquals(item.Sucursal, this)) item.Sucursal = null;
+                if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("POSs", item);
+            }
+        }
         private void FixupDepositos(object sender, NotifyCollectionChangedEventArgs e)
         {
             if (IsDeserializing) return;
@@ -302,6 +320,18 @@ namespace MileLio.Entities
             if (e.OldItems != null) foreach (PromocionFinanciera item in e.OldItems)
             {
                 if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("PromocionesFinancieras", item);
+            }
+        }
+        private void FixupTiposMediosPagoHabilitados(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing) return;
+            if (e.NewItems != null) foreach (TipoMedioPago item in e.NewItems)
+            {
+                if (ChangeTracker.ChangeTrackingEnabled) { if (!item.ChangeTracker.ChangeTrackingEnabled) item.StartTracking(); ChangeTracker.RecordAdditionToCollectionProperties("TiposMediosPagoHabilitados", item); }
+            }
+            if (e.OldItems != null) foreach (TipoMedioPago item in e.OldItems)
+            {
+                if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("TiposMediosPagoHabilitados", item);
             }
         }
     }

@@ -21,12 +21,12 @@ namespace MileLio.Entities
 
         private long _iDSurtidoLinea;
         [DataMember] public long IDSurtidoLinea { get { return _iDSurtidoLinea; } set { SetKey(ref _iDSurtidoLinea, value, "IDSurtidoLinea"); } }
-        private long _iDCarton;
-        [DataMember] public long IDCarton { get { return _iDCarton; } set { if (_iDCarton != value) { ChangeTracker.RecordOriginalValue("IDCarton", _iDCarton); if (!IsDeserializing && Carton != null && Carton.IDCarton != value) Carton = null; _iDCarton = value; OnPropertyChanged("IDCarton"); } } }
+        private long? _iDCarton;
+        [DataMember] public long? IDCarton { get { return _iDCarton; } set { if (_iDCarton != value && !IsDeserializing) { if (Carton != null && Carton.IDCarton != value) Carton = null; } SetProperty(ref _iDCarton, value, "IDCarton"); } }
         private long? _iDSKUEmpresa;
-        [DataMember] public long? IDSKUEmpresa { get { return _iDSKUEmpresa; } set { if (_iDSKUEmpresa != value) { ChangeTracker.RecordOriginalValue("IDSKUEmpresa", _iDSKUEmpresa); if (!IsDeserializing && SKUEmpresa != null && SKUEmpresa.IDSKUEmpresa != value) SKUEmpresa = null; _iDSKUEmpresa = value; OnPropertyChanged("IDSKUEmpresa"); } } }
-        private long _iDDepositoUbicacion;
-        [DataMember] public long IDDepositoUbicacion { get { return _iDDepositoUbicacion; } set { if (_iDDepositoUbicacion != value) { ChangeTracker.RecordOriginalValue("IDDepositoUbicacion", _iDDepositoUbicacion); if (!IsDeserializing && DepositoUbicacion != null && DepositoUbicacion.IDDepositoUbicacion != value) DepositoUbicacion = null; _iDDepositoUbicacion = value; OnPropertyChanged("IDDepositoUbicacion"); } } }
+        [DataMember] public long? IDSKUEmpresa { get { return _iDSKUEmpresa; } set { if (_iDSKUEmpresa != value && !IsDeserializing) { if (SKUEmpresa != null && SKUEmpresa.IDSKUEmpresa != value) SKUEmpresa = null; } SetProperty(ref _iDSKUEmpresa, value, "IDSKUEmpresa"); } }
+        private long? _iDDepositoUbicacion;
+        [DataMember] public long? IDDepositoUbicacion { get { return _iDDepositoUbicacion; } set { if (_iDDepositoUbicacion != value && !IsDeserializing) { if (DepositoUbicacion != null && DepositoUbicacion.IDDepositoUbicacion != value) DepositoUbicacion = null; } SetProperty(ref _iDDepositoUbicacion, value, "IDDepositoUbicacion"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -37,44 +37,28 @@ namespace MileLio.Entities
         [DataMember] public DateTime? FechaModificacion { get { return _fechaModificacion; } set { SetProperty(ref _fechaModificacion, value, "FechaModificacion"); } }
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
-        private long _iDSurtido;
-        [DataMember] public long IDSurtido { get { return _iDSurtido; } set { if (_iDSurtido != value) { ChangeTracker.RecordOriginalValue("IDSurtido", _iDSurtido); if (!IsDeserializing && Surtido != null && Surtido.IDSurtido != value) Surtido = null; _iDSurtido = value; OnPropertyChanged("IDSurtido"); } } }
+        private long? _iDSurtido;
+        [DataMember] public long? IDSurtido { get { return _iDSurtido; } set { if (_iDSurtido != value && !IsDeserializing) { if (Surtido != null && Surtido.IDSurtido != value) Surtido = null; } SetProperty(ref _iDSurtido, value, "IDSurtido"); } }
         private Carton _carton;
-        [DataMember] public Carton Carton { get { return _carton; } set { if (!ReferenceEquals(_carton, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _carton; _carton = value; if (!ChangeTracker.ManualPropertySet) { FixupCarton(previousValue); OnNavigationPropertyChanged("Carton"); } } } }
+        [DataMember] public Carton Carton { get { return _carton; } set { SetReference(ref _carton, value, FixupCarton, "Carton"); } }
         private DepositoUbicacion _depositoUbicacion;
-        [DataMember] public DepositoUbicacion DepositoUbicacion { get { return _depositoUbicacion; } set { if (!ReferenceEquals(_depositoUbicacion, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _depositoUbicacion; _depositoUbicacion = value; if (!ChangeTracker.ManualPropertySet) { FixupDepositoUbicacion(previousValue); OnNavigationPropertyChanged("DepositoUbicacion"); } } } }
+        [DataMember] public DepositoUbicacion DepositoUbicacion { get { return _depositoUbicacion; } set { SetReference(ref _depositoUbicacion, value, FixupDepositoUbicacion, "DepositoUbicacion"); } }
         private SKUEmpresa _sKUEmpresa;
-        [DataMember] public SKUEmpresa SKUEmpresa { get { return _sKUEmpresa; } set { if (!ReferenceEquals(_sKUEmpresa, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _sKUEmpresa; _sKUEmpresa = value; if (!ChangeTracker.ManualPropertySet) { FixupSKUEmpresa(previousValue); OnNavigationPropertyChanged("SKUEmpresa"); } } } }
+        [DataMember] public SKUEmpresa SKUEmpresa { get { return _sKUEmpresa; } set { SetReference(ref _sKUEmpresa, value, FixupSKUEmpresa, "SKUEmpresa"); } }
         private Surtido _surtido;
-        [DataMember] public Surtido Surtido { get { return _surtido; } set { if (!ReferenceEquals(_surtido, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _surtido; _surtido = value; if (!ChangeTracker.ManualPropertySet) { FixupSurtido(previousValue); OnNavigationPropertyChanged("Surtido"); } } } }
+        [DataMember] public Surtido Surtido { get { return _surtido; } set { SetReference(ref _surtido, value, FixupSurtido, "Surtido"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -86,16 +70,19 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { Carton = null; DepositoUbicacion = null; SKUEmpresa = null; Surtido = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupCarton(Carton previousValue)
         {
             if (IsDeserializing) return;
             if (Carton != null) { if (IDCarton != Carton.IDCarton) IDCarton = Carton.IDCarton; }
+            else if (IDCarton != null) IDCarton = null;
             this.RecordReferenceChange("Carton", previousValue, Carton);
         }
         private void FixupDepositoUbicacion(DepositoUbicacion previousValue)
         {
             if (IsDeserializing) return;
             if (DepositoUbicacion != null) { if (IDDepositoUbicacion != DepositoUbicacion.IDDepositoUbicacion) IDDepositoUbicacion = DepositoUbicacion.IDDepositoUbicacion; }
+            else if (IDDepositoUbicacion != null) IDDepositoUbicacion = null;
             this.RecordReferenceChange("DepositoUbicacion", previousValue, DepositoUbicacion);
         }
         private void FixupSKUEmpresa(SKUEmpresa previousValue)
@@ -109,6 +96,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (Surtido != null) { if (IDSurtido != Surtido.IDSurtido) IDSurtido = Surtido.IDSurtido; }
+            else if (IDSurtido != null) IDSurtido = null;
             this.RecordReferenceChange("Surtido", previousValue, Surtido);
         }
     }

@@ -25,10 +25,10 @@ namespace MileLio.Entities
         [DataMember] public string Nombre { get { return _nombre; } set { SetProperty(ref _nombre, value, "Nombre"); } }
         private string _codigo;
         [DataMember] public string Codigo { get { return _codigo; } set { SetProperty(ref _codigo, value, "Codigo"); } }
-        private long _iDFinanciera;
-        [DataMember] public long IDFinanciera { get { return _iDFinanciera; } set { if (_iDFinanciera != value) { ChangeTracker.RecordOriginalValue("IDFinanciera", _iDFinanciera); if (!IsDeserializing && Financiera != null && Financiera.IDFinanciera != value) Financiera = null; _iDFinanciera = value; OnPropertyChanged("IDFinanciera"); } } }
+        private long? _iDFinanciera;
+        [DataMember] public long? IDFinanciera { get { return _iDFinanciera; } set { if (_iDFinanciera != value && !IsDeserializing) { if (Financiera != null && Financiera.IDFinanciera != value) Financiera = null; } SetProperty(ref _iDFinanciera, value, "IDFinanciera"); } }
         private long? _iDImagen;
-        [DataMember] public long? IDImagen { get { return _iDImagen; } set { if (_iDImagen != value) { ChangeTracker.RecordOriginalValue("IDImagen", _iDImagen); if (!IsDeserializing && Imagen != null && Imagen.IDImagen != value) Imagen = null; _iDImagen = value; OnPropertyChanged("IDImagen"); } } }
+        [DataMember] public long? IDImagen { get { return _iDImagen; } set { if (_iDImagen != value && !IsDeserializing) { if (Imagen != null && Imagen.IDImagen != value) Imagen = null; } SetProperty(ref _iDImagen, value, "IDImagen"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -42,41 +42,25 @@ namespace MileLio.Entities
         private bool _borrado;
         [DataMember] public bool Borrado { get { return _borrado; } set { SetProperty(ref _borrado, value, "Borrado"); } }
         private long? _iDCliente;
-        [DataMember] public long? IDCliente { get { return _iDCliente; } set { if (_iDCliente != value) { ChangeTracker.RecordOriginalValue("IDCliente", _iDCliente); if (!IsDeserializing && ClienteMayorista != null && ClienteMayorista.IDCliente != value) ClienteMayorista = null; _iDCliente = value; OnPropertyChanged("IDCliente"); } } }
+        [DataMember] public long? IDCliente { get { return _iDCliente; } set { if (_iDCliente != value && !IsDeserializing) { if (ClienteMayorista != null && ClienteMayorista.IDCliente != value) ClienteMayorista = null; } SetProperty(ref _iDCliente, value, "IDCliente"); } }
         private ClienteMayorista _clienteMayorista;
-        [DataMember] public ClienteMayorista ClienteMayorista { get { return _clienteMayorista; } set { if (!ReferenceEquals(_clienteMayorista, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _clienteMayorista; _clienteMayorista = value; if (!ChangeTracker.ManualPropertySet) { FixupClienteMayorista(previousValue); OnNavigationPropertyChanged("ClienteMayorista"); } } } }
+        [DataMember] public ClienteMayorista ClienteMayorista { get { return _clienteMayorista; } set { SetReference(ref _clienteMayorista, value, FixupClienteMayorista, "ClienteMayorista"); } }
         private Financiera _financiera;
-        [DataMember] public Financiera Financiera { get { return _financiera; } set { if (!ReferenceEquals(_financiera, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _financiera; _financiera = value; if (!ChangeTracker.ManualPropertySet) { FixupFinanciera(previousValue); OnNavigationPropertyChanged("Financiera"); } } } }
+        [DataMember] public Financiera Financiera { get { return _financiera; } set { SetReference(ref _financiera, value, FixupFinanciera, "Financiera"); } }
         private Imagen _imagen;
-        [DataMember] public Imagen Imagen { get { return _imagen; } set { if (!ReferenceEquals(_imagen, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _imagen; _imagen = value; if (!ChangeTracker.ManualPropertySet) { FixupImagen(previousValue); OnNavigationPropertyChanged("Imagen"); } } } }
+        [DataMember] public Imagen Imagen { get { return _imagen; } set { SetReference(ref _imagen, value, FixupImagen, "Imagen"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -88,6 +72,7 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { ClienteMayorista = null; Financiera = null; Imagen = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupClienteMayorista(ClienteMayorista previousValue)
         {
             if (IsDeserializing) return;
@@ -99,6 +84,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (Financiera != null) { if (IDFinanciera != Financiera.IDFinanciera) IDFinanciera = Financiera.IDFinanciera; }
+            else if (IDFinanciera != null) IDFinanciera = null;
             this.RecordReferenceChange("Financiera", previousValue, Financiera);
         }
         private void FixupImagen(Imagen previousValue)

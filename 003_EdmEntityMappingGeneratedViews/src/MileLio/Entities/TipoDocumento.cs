@@ -44,13 +44,13 @@ namespace MileLio.Entities
         private int _diasVencimiento;
         [DataMember] public int DiasVencimiento { get { return _diasVencimiento; } set { SetProperty(ref _diasVencimiento, value, "DiasVencimiento"); } }
         private long? _iDTipoMovimientoStockSalida;
-        [DataMember] public long? IDTipoMovimientoStockSalida { get { return _iDTipoMovimientoStockSalida; } set { if (_iDTipoMovimientoStockSalida != value) { ChangeTracker.RecordOriginalValue("IDTipoMovimientoStockSalida", _iDTipoMovimientoStockSalida); if (!IsDeserializing && TipoMovimientoStockSalida != null && TipoMovimientoStockSalida.IDTipoMovimientoStock != value) TipoMovimientoStockSalida = null; _iDTipoMovimientoStockSalida = value; OnPropertyChanged("IDTipoMovimientoStockSalida"); } } }
+        [DataMember] public long? IDTipoMovimientoStockSalida { get { return _iDTipoMovimientoStockSalida; } set { if (_iDTipoMovimientoStockSalida != value && !IsDeserializing) { if (TipoMovimientoStockSalida != null && TipoMovimientoStockSalida.IDTipoMovimientoStock != value) TipoMovimientoStockSalida = null; } SetProperty(ref _iDTipoMovimientoStockSalida, value, "IDTipoMovimientoStockSalida"); } }
         private long? _iDTipoMovimientoStockEntrada;
-        [DataMember] public long? IDTipoMovimientoStockEntrada { get { return _iDTipoMovimientoStockEntrada; } set { if (_iDTipoMovimientoStockEntrada != value) { ChangeTracker.RecordOriginalValue("IDTipoMovimientoStockEntrada", _iDTipoMovimientoStockEntrada); if (!IsDeserializing && TipoMovimientoStockEntrada != null && TipoMovimientoStockEntrada.IDTipoMovimientoStock != value) TipoMovimientoStockEntrada = null; _iDTipoMovimientoStockEntrada = value; OnPropertyChanged("IDTipoMovimientoStockEntrada"); } } }
+        [DataMember] public long? IDTipoMovimientoStockEntrada { get { return _iDTipoMovimientoStockEntrada; } set { if (_iDTipoMovimientoStockEntrada != value && !IsDeserializing) { if (TipoMovimientoStockEntrada != null && TipoMovimientoStockEntrada.IDTipoMovimientoStock != value) TipoMovimientoStockEntrada = null; } SetProperty(ref _iDTipoMovimientoStockEntrada, value, "IDTipoMovimientoStockEntrada"); } }
         private long? _iDTipoMovimientoCaja;
-        [DataMember] public long? IDTipoMovimientoCaja { get { return _iDTipoMovimientoCaja; } set { if (_iDTipoMovimientoCaja != value) { ChangeTracker.RecordOriginalValue("IDTipoMovimientoCaja", _iDTipoMovimientoCaja); if (!IsDeserializing && TipoMovimientoCaja != null && TipoMovimientoCaja.IDTipoMovimientoCaja != value) TipoMovimientoCaja = null; _iDTipoMovimientoCaja = value; OnPropertyChanged("IDTipoMovimientoCaja"); } } }
-        private long _iDImagenMenu;
-        [DataMember] public long IDImagenMenu { get { return _iDImagenMenu; } set { if (_iDImagenMenu != value) { ChangeTracker.RecordOriginalValue("IDImagenMenu", _iDImagenMenu); if (!IsDeserializing && ImagenMenu != null && ImagenMenu.IDImagen != value) ImagenMenu = null; _iDImagenMenu = value; OnPropertyChanged("IDImagenMenu"); } } }
+        [DataMember] public long? IDTipoMovimientoCaja { get { return _iDTipoMovimientoCaja; } set { if (_iDTipoMovimientoCaja != value && !IsDeserializing) { if (TipoMovimientoCaja != null && TipoMovimientoCaja.IDTipoMovimientoCaja != value) TipoMovimientoCaja = null; } SetProperty(ref _iDTipoMovimientoCaja, value, "IDTipoMovimientoCaja"); } }
+        private long? _iDImagenMenu;
+        [DataMember] public long? IDImagenMenu { get { return _iDImagenMenu; } set { if (_iDImagenMenu != value && !IsDeserializing) { if (ImagenMenu != null && ImagenMenu.IDImagen != value) ImagenMenu = null; } SetProperty(ref _iDImagenMenu, value, "IDImagenMenu"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -66,57 +66,41 @@ namespace MileLio.Entities
         private bool _esDevolucion;
         [DataMember] public bool EsDevolucion { get { return _esDevolucion; } set { SetProperty(ref _esDevolucion, value, "EsDevolucion"); } }
         private long? _iDTipoDocContraDoc;
-        [DataMember] public long? IDTipoDocContraDoc { get { return _iDTipoDocContraDoc; } set { if (_iDTipoDocContraDoc != value) { ChangeTracker.RecordOriginalValue("IDTipoDocContraDoc", _iDTipoDocContraDoc); if (!IsDeserializing && TipoDocContraDoc != null && TipoDocContraDoc.IDTipoDocumento != value) TipoDocContraDoc = null; _iDTipoDocContraDoc = value; OnPropertyChanged("IDTipoDocContraDoc"); } } }
-        private long _iDTipoDocGeneracionVale;
-        [DataMember] public long IDTipoDocGeneracionVale { get { return _iDTipoDocGeneracionVale; } set { if (_iDTipoDocGeneracionVale != value) { ChangeTracker.RecordOriginalValue("IDTipoDocGeneracionVale", _iDTipoDocGeneracionVale); if (!IsDeserializing && TipoDocGeneracionVale != null && TipoDocGeneracionVale.IDDocumento != value) TipoDocGeneracionVale = null; _iDTipoDocGeneracionVale = value; OnPropertyChanged("IDTipoDocGeneracionVale"); } } }
+        [DataMember] public long? IDTipoDocContraDoc { get { return _iDTipoDocContraDoc; } set { if (_iDTipoDocContraDoc != value && !IsDeserializing) { if (TipoDocContraDoc != null && TipoDocContraDoc.IDTipoDocumento != value) TipoDocContraDoc = null; } SetProperty(ref _iDTipoDocContraDoc, value, "IDTipoDocContraDoc"); } }
+        private long? _iDTipoDocGeneracionVale;
+        [DataMember] public long? IDTipoDocGeneracionVale { get { return _iDTipoDocGeneracionVale; } set { if (_iDTipoDocGeneracionVale != value && !IsDeserializing) { if (TipoDocGeneracionVale != null && TipoDocGeneracionVale.IDDocumento != value) TipoDocGeneracionVale = null; } SetProperty(ref _iDTipoDocGeneracionVale, value, "IDTipoDocGeneracionVale"); } }
         private int _tModo;
         [DataMember] public int tModo { get { return _tModo; } set { SetProperty(ref _tModo, value, "tModo"); } }
         private int _tCondicionIVA;
         [DataMember] public int tCondicionIVA { get { return _tCondicionIVA; } set { SetProperty(ref _tCondicionIVA, value, "tCondicionIVA"); } }
-        private long _iD_Reporte_Layout;
-        [DataMember] public long ID_Reporte_Layout { get { return _iD_Reporte_Layout; } set { if (_iD_Reporte_Layout != value) { ChangeTracker.RecordOriginalValue("ID_Reporte_Layout", _iD_Reporte_Layout); if (!IsDeserializing && Reporte_Layout != null && Reporte_Layout.IDReporteLayout != value) Reporte_Layout = null; _iD_Reporte_Layout = value; OnPropertyChanged("ID_Reporte_Layout"); } } }
+        private long? _iD_Reporte_Layout;
+        [DataMember] public long? ID_Reporte_Layout { get { return _iD_Reporte_Layout; } set { if (_iD_Reporte_Layout != value && !IsDeserializing) { if (Reporte_Layout != null && Reporte_Layout.IDReporteLayout != value) Reporte_Layout = null; } SetProperty(ref _iD_Reporte_Layout, value, "ID_Reporte_Layout"); } }
         private Imagen _imagenMenu;
-        [DataMember] public Imagen ImagenMenu { get { return _imagenMenu; } set { if (!ReferenceEquals(_imagenMenu, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _imagenMenu; _imagenMenu = value; if (!ChangeTracker.ManualPropertySet) { FixupImagenMenu(previousValue); OnNavigationPropertyChanged("ImagenMenu"); } } } }
+        [DataMember] public Imagen ImagenMenu { get { return _imagenMenu; } set { SetReference(ref _imagenMenu, value, FixupImagenMenu, "ImagenMenu"); } }
         private ReporteLayout _reporte_Layout;
-        [DataMember] public ReporteLayout Reporte_Layout { get { return _reporte_Layout; } set { if (!ReferenceEquals(_reporte_Layout, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _reporte_Layout; _reporte_Layout = value; if (!ChangeTracker.ManualPropertySet) { FixupReporte_Layout(previousValue); OnNavigationPropertyChanged("Reporte_Layout"); } } } }
+        [DataMember] public ReporteLayout Reporte_Layout { get { return _reporte_Layout; } set { SetReference(ref _reporte_Layout, value, FixupReporte_Layout, "Reporte_Layout"); } }
         private TipoDocumento _tipoDocContraDoc;
-        [DataMember] public TipoDocumento TipoDocContraDoc { get { return _tipoDocContraDoc; } set { if (!ReferenceEquals(_tipoDocContraDoc, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tipoDocContraDoc; _tipoDocContraDoc = value; if (!ChangeTracker.ManualPropertySet) { FixupTipoDocContraDoc(previousValue); OnNavigationPropertyChanged("TipoDocContraDoc"); } } } }
+        [DataMember] public TipoDocumento TipoDocContraDoc { get { return _tipoDocContraDoc; } set { SetReference(ref _tipoDocContraDoc, value, FixupTipoDocContraDoc, "TipoDocContraDoc"); } }
         private Vale _tipoDocGeneracionVale;
-        [DataMember] public Vale TipoDocGeneracionVale { get { return _tipoDocGeneracionVale; } set { if (!ReferenceEquals(_tipoDocGeneracionVale, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tipoDocGeneracionVale; _tipoDocGeneracionVale = value; if (!ChangeTracker.ManualPropertySet) { FixupTipoDocGeneracionVale(previousValue); OnNavigationPropertyChanged("TipoDocGeneracionVale"); } } } }
+        [DataMember] public Vale TipoDocGeneracionVale { get { return _tipoDocGeneracionVale; } set { SetReference(ref _tipoDocGeneracionVale, value, FixupTipoDocGeneracionVale, "TipoDocGeneracionVale"); } }
         private TipoMovimientoCaja _tipoMovimientoCaja;
-        [DataMember] public TipoMovimientoCaja TipoMovimientoCaja { get { return _tipoMovimientoCaja; } set { if (!ReferenceEquals(_tipoMovimientoCaja, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tipoMovimientoCaja; _tipoMovimientoCaja = value; if (!ChangeTracker.ManualPropertySet) { FixupTipoMovimientoCaja(previousValue); OnNavigationPropertyChanged("TipoMovimientoCaja"); } } } }
+        [DataMember] public TipoMovimientoCaja TipoMovimientoCaja { get { return _tipoMovimientoCaja; } set { SetReference(ref _tipoMovimientoCaja, value, FixupTipoMovimientoCaja, "TipoMovimientoCaja"); } }
         private TipoMovimientoStock _tipoMovimientoStockEntrada;
-        [DataMember] public TipoMovimientoStock TipoMovimientoStockEntrada { get { return _tipoMovimientoStockEntrada; } set { if (!ReferenceEquals(_tipoMovimientoStockEntrada, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tipoMovimientoStockEntrada; _tipoMovimientoStockEntrada = value; if (!ChangeTracker.ManualPropertySet) { FixupTipoMovimientoStockEntrada(previousValue); OnNavigationPropertyChanged("TipoMovimientoStockEntrada"); } } } }
+        [DataMember] public TipoMovimientoStock TipoMovimientoStockEntrada { get { return _tipoMovimientoStockEntrada; } set { SetReference(ref _tipoMovimientoStockEntrada, value, FixupTipoMovimientoStockEntrada, "TipoMovimientoStockEntrada"); } }
         private TipoMovimientoStock _tipoMovimientoStockSalida;
-        [DataMember] public TipoMovimientoStock TipoMovimientoStockSalida { get { return _tipoMovimientoStockSalida; } set { if (!ReferenceEquals(_tipoMovimientoStockSalida, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tipoMovimientoStockSalida; _tipoMovimientoStockSalida = value; if (!ChangeTracker.ManualPropertySet) { FixupTipoMovimientoStockSalida(previousValue); OnNavigationPropertyChanged("TipoMovimientoStockSalida"); } } } }
+        [DataMember] public TipoMovimientoStock TipoMovimientoStockSalida { get { return _tipoMovimientoStockSalida; } set { SetReference(ref _tipoMovimientoStockSalida, value, FixupTipoMovimientoStockSalida, "TipoMovimientoStockSalida"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -128,16 +112,19 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { ImagenMenu = null; Reporte_Layout = null; TipoDocContraDoc = null; TipoDocGeneracionVale = null; TipoMovimientoCaja = null; TipoMovimientoStockEntrada = null; TipoMovimientoStockSalida = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupImagenMenu(Imagen previousValue)
         {
             if (IsDeserializing) return;
             if (ImagenMenu != null) { if (IDImagenMenu != ImagenMenu.IDImagen) IDImagenMenu = ImagenMenu.IDImagen; }
+            else if (IDImagenMenu != null) IDImagenMenu = null;
             this.RecordReferenceChange("ImagenMenu", previousValue, ImagenMenu);
         }
         private void FixupReporte_Layout(ReporteLayout previousValue)
         {
             if (IsDeserializing) return;
             if (Reporte_Layout != null) { if (ID_Reporte_Layout != Reporte_Layout.IDReporteLayout) ID_Reporte_Layout = Reporte_Layout.IDReporteLayout; }
+            else if (ID_Reporte_Layout != null) ID_Reporte_Layout = null;
             this.RecordReferenceChange("Reporte_Layout", previousValue, Reporte_Layout);
         }
         private void FixupTipoDocContraDoc(TipoDocumento previousValue)
@@ -151,6 +138,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (TipoDocGeneracionVale != null) { if (IDTipoDocGeneracionVale != TipoDocGeneracionVale.IDDocumento) IDTipoDocGeneracionVale = TipoDocGeneracionVale.IDDocumento; }
+            else if (IDTipoDocGeneracionVale != null) IDTipoDocGeneracionVale = null;
             this.RecordReferenceChange("TipoDocGeneracionVale", previousValue, TipoDocGeneracionVale);
         }
         private void FixupTipoMovimientoCaja(TipoMovimientoCaja previousValue)

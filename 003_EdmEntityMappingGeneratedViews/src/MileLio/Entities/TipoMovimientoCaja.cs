@@ -27,10 +27,10 @@ namespace MileLio.Entities
         [DataMember] public string Nombre { get { return _nombre; } set { SetProperty(ref _nombre, value, "Nombre"); } }
         private bool _internoSistema;
         [DataMember] public bool InternoSistema { get { return _internoSistema; } set { SetProperty(ref _internoSistema, value, "InternoSistema"); } }
-        private long _iDUsuarioAutoriza;
-        [DataMember] public long IDUsuarioAutoriza { get { return _iDUsuarioAutoriza; } set { if (_iDUsuarioAutoriza != value) { ChangeTracker.RecordOriginalValue("IDUsuarioAutoriza", _iDUsuarioAutoriza); if (!IsDeserializing && UsuarioAutoriza != null && UsuarioAutoriza.IDUsuario != value) UsuarioAutoriza = null; _iDUsuarioAutoriza = value; OnPropertyChanged("IDUsuarioAutoriza"); } } }
-        private long _iDRolAutoriza;
-        [DataMember] public long IDRolAutoriza { get { return _iDRolAutoriza; } set { if (_iDRolAutoriza != value) { ChangeTracker.RecordOriginalValue("IDRolAutoriza", _iDRolAutoriza); if (!IsDeserializing && RolAutoriza != null && RolAutoriza.IDRol != value) RolAutoriza = null; _iDRolAutoriza = value; OnPropertyChanged("IDRolAutoriza"); } } }
+        private long? _iDUsuarioAutoriza;
+        [DataMember] public long? IDUsuarioAutoriza { get { return _iDUsuarioAutoriza; } set { if (_iDUsuarioAutoriza != value && !IsDeserializing) { if (UsuarioAutoriza != null && UsuarioAutoriza.IDUsuario != value) UsuarioAutoriza = null; } SetProperty(ref _iDUsuarioAutoriza, value, "IDUsuarioAutoriza"); } }
+        private long? _iDRolAutoriza;
+        [DataMember] public long? IDRolAutoriza { get { return _iDRolAutoriza; } set { if (_iDRolAutoriza != value && !IsDeserializing) { if (RolAutoriza != null && RolAutoriza.IDRol != value) RolAutoriza = null; } SetProperty(ref _iDRolAutoriza, value, "IDRolAutoriza"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -46,37 +46,21 @@ namespace MileLio.Entities
         private bool _requiereAutorizacion;
         [DataMember] public bool RequiereAutorizacion { get { return _requiereAutorizacion; } set { SetProperty(ref _requiereAutorizacion, value, "RequiereAutorizacion"); } }
         private Rol _rolAutoriza;
-        [DataMember] public Rol RolAutoriza { get { return _rolAutoriza; } set { if (!ReferenceEquals(_rolAutoriza, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _rolAutoriza; _rolAutoriza = value; if (!ChangeTracker.ManualPropertySet) { FixupRolAutoriza(previousValue); OnNavigationPropertyChanged("RolAutoriza"); } } } }
+        [DataMember] public Rol RolAutoriza { get { return _rolAutoriza; } set { SetReference(ref _rolAutoriza, value, FixupRolAutoriza, "RolAutoriza"); } }
         private Usuario _usuarioAutoriza;
-        [DataMember] public Usuario UsuarioAutoriza { get { return _usuarioAutoriza; } set { if (!ReferenceEquals(_usuarioAutoriza, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _usuarioAutoriza; _usuarioAutoriza = value; if (!ChangeTracker.ManualPropertySet) { FixupUsuarioAutoriza(previousValue); OnNavigationPropertyChanged("UsuarioAutoriza"); } } } }
+        [DataMember] public Usuario UsuarioAutoriza { get { return _usuarioAutoriza; } set { SetReference(ref _usuarioAutoriza, value, FixupUsuarioAutoriza, "UsuarioAutoriza"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -88,16 +72,19 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { RolAutoriza = null; UsuarioAutoriza = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupRolAutoriza(Rol previousValue)
         {
             if (IsDeserializing) return;
             if (RolAutoriza != null) { if (IDRolAutoriza != RolAutoriza.IDRol) IDRolAutoriza = RolAutoriza.IDRol; }
+            else if (IDRolAutoriza != null) IDRolAutoriza = null;
             this.RecordReferenceChange("RolAutoriza", previousValue, RolAutoriza);
         }
         private void FixupUsuarioAutoriza(Usuario previousValue)
         {
             if (IsDeserializing) return;
             if (UsuarioAutoriza != null) { if (IDUsuarioAutoriza != UsuarioAutoriza.IDUsuario) IDUsuarioAutoriza = UsuarioAutoriza.IDUsuario; }
+            else if (IDUsuarioAutoriza != null) IDUsuarioAutoriza = null;
             this.RecordReferenceChange("UsuarioAutoriza", previousValue, UsuarioAutoriza);
         }
     }

@@ -31,12 +31,12 @@ namespace MileLio.Entities
         [DataMember] public int LargoMaxCodProd { get { return _largoMaxCodProd; } set { SetProperty(ref _largoMaxCodProd, value, "LargoMaxCodProd"); } }
         private int _largoMaxCodTemporada;
         [DataMember] public int LargoMaxCodTemporada { get { return _largoMaxCodTemporada; } set { SetProperty(ref _largoMaxCodTemporada, value, "LargoMaxCodTemporada"); } }
-        private long _iDUnidadGestionPadre;
-        [DataMember] public long IDUnidadGestionPadre { get { return _iDUnidadGestionPadre; } set { if (_iDUnidadGestionPadre != value) { ChangeTracker.RecordOriginalValue("IDUnidadGestionPadre", _iDUnidadGestionPadre); if (!IsDeserializing && UnidadGestionPadre != null && UnidadGestionPadre.IDUnidadGestion != value) UnidadGestionPadre = null; _iDUnidadGestionPadre = value; OnPropertyChanged("IDUnidadGestionPadre"); } } }
-        private long _iDUnidadMedidaDefault;
-        [DataMember] public long IDUnidadMedidaDefault { get { return _iDUnidadMedidaDefault; } set { if (_iDUnidadMedidaDefault != value) { ChangeTracker.RecordOriginalValue("IDUnidadMedidaDefault", _iDUnidadMedidaDefault); if (!IsDeserializing && UnidadMedidaDefault != null && UnidadMedidaDefault.IDUnidad != value) UnidadMedidaDefault = null; _iDUnidadMedidaDefault = value; OnPropertyChanged("IDUnidadMedidaDefault"); } } }
-        private long _iDTipoProductoDefault;
-        [DataMember] public long IDTipoProductoDefault { get { return _iDTipoProductoDefault; } set { if (_iDTipoProductoDefault != value) { ChangeTracker.RecordOriginalValue("IDTipoProductoDefault", _iDTipoProductoDefault); if (!IsDeserializing && TipoProductoDefault != null && TipoProductoDefault.IDTipoProducto != value) TipoProductoDefault = null; _iDTipoProductoDefault = value; OnPropertyChanged("IDTipoProductoDefault"); } } }
+        private long? _iDUnidadGestionPadre;
+        [DataMember] public long? IDUnidadGestionPadre { get { return _iDUnidadGestionPadre; } set { if (_iDUnidadGestionPadre != value && !IsDeserializing) { if (UnidadGestionPadre != null && UnidadGestionPadre.IDUnidadGestion != value) UnidadGestionPadre = null; } SetProperty(ref _iDUnidadGestionPadre, value, "IDUnidadGestionPadre"); } }
+        private long? _iDUnidadMedidaDefault;
+        [DataMember] public long? IDUnidadMedidaDefault { get { return _iDUnidadMedidaDefault; } set { if (_iDUnidadMedidaDefault != value && !IsDeserializing) { if (UnidadMedidaDefault != null && UnidadMedidaDefault.IDUnidad != value) UnidadMedidaDefault = null; } SetProperty(ref _iDUnidadMedidaDefault, value, "IDUnidadMedidaDefault"); } }
+        private long? _iDTipoProductoDefault;
+        [DataMember] public long? IDTipoProductoDefault { get { return _iDTipoProductoDefault; } set { if (_iDTipoProductoDefault != value && !IsDeserializing) { if (TipoProductoDefault != null && TipoProductoDefault.IDTipoProducto != value) TipoProductoDefault = null; } SetProperty(ref _iDTipoProductoDefault, value, "IDTipoProductoDefault"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -47,44 +47,28 @@ namespace MileLio.Entities
         [DataMember] public DateTime? FechaModificacion { get { return _fechaModificacion; } set { SetProperty(ref _fechaModificacion, value, "FechaModificacion"); } }
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
-        private long _iDImpuestoDefault;
-        [DataMember] public long IDImpuestoDefault { get { return _iDImpuestoDefault; } set { if (_iDImpuestoDefault != value) { ChangeTracker.RecordOriginalValue("IDImpuestoDefault", _iDImpuestoDefault); if (!IsDeserializing && ImpuestoDefault != null && ImpuestoDefault.IDImpuesto != value) ImpuestoDefault = null; _iDImpuestoDefault = value; OnPropertyChanged("IDImpuestoDefault"); } } }
+        private long? _iDImpuestoDefault;
+        [DataMember] public long? IDImpuestoDefault { get { return _iDImpuestoDefault; } set { if (_iDImpuestoDefault != value && !IsDeserializing) { if (ImpuestoDefault != null && ImpuestoDefault.IDImpuesto != value) ImpuestoDefault = null; } SetProperty(ref _iDImpuestoDefault, value, "IDImpuestoDefault"); } }
         private Impuesto _impuestoDefault;
-        [DataMember] public Impuesto ImpuestoDefault { get { return _impuestoDefault; } set { if (!ReferenceEquals(_impuestoDefault, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _impuestoDefault; _impuestoDefault = value; if (!ChangeTracker.ManualPropertySet) { FixupImpuestoDefault(previousValue); OnNavigationPropertyChanged("ImpuestoDefault"); } } } }
+        [DataMember] public Impuesto ImpuestoDefault { get { return _impuestoDefault; } set { SetReference(ref _impuestoDefault, value, FixupImpuestoDefault, "ImpuestoDefault"); } }
         private TipoProducto _tipoProductoDefault;
-        [DataMember] public TipoProducto TipoProductoDefault { get { return _tipoProductoDefault; } set { if (!ReferenceEquals(_tipoProductoDefault, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _tipoProductoDefault; _tipoProductoDefault = value; if (!ChangeTracker.ManualPropertySet) { FixupTipoProductoDefault(previousValue); OnNavigationPropertyChanged("TipoProductoDefault"); } } } }
+        [DataMember] public TipoProducto TipoProductoDefault { get { return _tipoProductoDefault; } set { SetReference(ref _tipoProductoDefault, value, FixupTipoProductoDefault, "TipoProductoDefault"); } }
         private UnidadGestion _unidadGestionPadre;
-        [DataMember] public UnidadGestion UnidadGestionPadre { get { return _unidadGestionPadre; } set { if (!ReferenceEquals(_unidadGestionPadre, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _unidadGestionPadre; _unidadGestionPadre = value; if (!ChangeTracker.ManualPropertySet) { FixupUnidadGestionPadre(previousValue); OnNavigationPropertyChanged("UnidadGestionPadre"); } } } }
+        [DataMember] public UnidadGestion UnidadGestionPadre { get { return _unidadGestionPadre; } set { SetReference(ref _unidadGestionPadre, value, FixupUnidadGestionPadre, "UnidadGestionPadre"); } }
         private Unidad _unidadMedidaDefault;
-        [DataMember] public Unidad UnidadMedidaDefault { get { return _unidadMedidaDefault; } set { if (!ReferenceEquals(_unidadMedidaDefault, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _unidadMedidaDefault; _unidadMedidaDefault = value; if (!ChangeTracker.ManualPropertySet) { FixupUnidadMedidaDefault(previousValue); OnNavigationPropertyChanged("UnidadMedidaDefault"); } } } }
+        [DataMember] public Unidad UnidadMedidaDefault { get { return _unidadMedidaDefault; } set { SetReference(ref _unidadMedidaDefault, value, FixupUnidadMedidaDefault, "UnidadMedidaDefault"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -96,28 +80,33 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { ImpuestoDefault = null; TipoProductoDefault = null; UnidadGestionPadre = null; UnidadMedidaDefault = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupImpuestoDefault(Impuesto previousValue)
         {
             if (IsDeserializing) return;
             if (ImpuestoDefault != null) { if (IDImpuestoDefault != ImpuestoDefault.IDImpuesto) IDImpuestoDefault = ImpuestoDefault.IDImpuesto; }
+            else if (IDImpuestoDefault != null) IDImpuestoDefault = null;
             this.RecordReferenceChange("ImpuestoDefault", previousValue, ImpuestoDefault);
         }
         private void FixupTipoProductoDefault(TipoProducto previousValue)
         {
             if (IsDeserializing) return;
             if (TipoProductoDefault != null) { if (IDTipoProductoDefault != TipoProductoDefault.IDTipoProducto) IDTipoProductoDefault = TipoProductoDefault.IDTipoProducto; }
+            else if (IDTipoProductoDefault != null) IDTipoProductoDefault = null;
             this.RecordReferenceChange("TipoProductoDefault", previousValue, TipoProductoDefault);
         }
         private void FixupUnidadGestionPadre(UnidadGestion previousValue)
         {
             if (IsDeserializing) return;
             if (UnidadGestionPadre != null) { if (IDUnidadGestionPadre != UnidadGestionPadre.IDUnidadGestion) IDUnidadGestionPadre = UnidadGestionPadre.IDUnidadGestion; }
+            else if (IDUnidadGestionPadre != null) IDUnidadGestionPadre = null;
             this.RecordReferenceChange("UnidadGestionPadre", previousValue, UnidadGestionPadre);
         }
         private void FixupUnidadMedidaDefault(Unidad previousValue)
         {
             if (IsDeserializing) return;
             if (UnidadMedidaDefault != null) { if (IDUnidadMedidaDefault != UnidadMedidaDefault.IDUnidad) IDUnidadMedidaDefault = UnidadMedidaDefault.IDUnidad; }
+            else if (IDUnidadMedidaDefault != null) IDUnidadMedidaDefault = null;
             this.RecordReferenceChange("UnidadMedidaDefault", previousValue, UnidadMedidaDefault);
         }
     }

@@ -25,8 +25,8 @@ namespace MileLio.Entities
         [DataMember] public string NombreUsuario { get { return _nombreUsuario; } set { SetProperty(ref _nombreUsuario, value, "NombreUsuario"); } }
         private string _password;
         [DataMember] public string Password { get { return _password; } set { SetProperty(ref _password, value, "Password"); } }
-        private long _iDFoto;
-        [DataMember] public long IDFoto { get { return _iDFoto; } set { if (_iDFoto != value) { ChangeTracker.RecordOriginalValue("IDFoto", _iDFoto); if (!IsDeserializing && Foto != null && Foto.IDImagen != value) Foto = null; _iDFoto = value; OnPropertyChanged("IDFoto"); } } }
+        private long? _iDFoto;
+        [DataMember] public long? IDFoto { get { return _iDFoto; } set { if (_iDFoto != value && !IsDeserializing) { if (Foto != null && Foto.IDImagen != value) Foto = null; } SetProperty(ref _iDFoto, value, "IDFoto"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -40,9 +40,9 @@ namespace MileLio.Entities
         private bool _borrado;
         [DataMember] public bool Borrado { get { return _borrado; } set { SetProperty(ref _borrado, value, "Borrado"); } }
         private Imagen _foto;
-        [DataMember] public Imagen Foto { get { return _foto; } set { if (!ReferenceEquals(_foto, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _foto; _foto = value; if (!ChangeTracker.ManualPropertySet) { FixupFoto(previousValue); OnNavigationPropertyChanged("Foto"); } } } }
+        [DataMember] public Imagen Foto { get { return _foto; } set { SetReference(ref _foto, value, FixupFoto, "Foto"); } }
         private Empleado _empleado;
-        [DataMember] public Empleado Empleado { get { return _empleado; } set { if (!ReferenceEquals(_empleado, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _empleado; _empleado = value; if (!ChangeTracker.ManualPropertySet) { FixupEmpleado(previousValue); OnNavigationPropertyChanged("Empleado"); } } } }
+        [DataMember] public Empleado Empleado { get { return _empleado; } set { SetReference(ref _empleado, value, FixupEmpleado, "Empleado"); } }
         private TrackableCollection<AdelantoSueldo> _adelantosSueldo;
         [DataMember] public TrackableCollection<AdelantoSueldo> AdelantosSueldo
         {
@@ -50,33 +50,17 @@ namespace MileLio.Entities
             set { if (!ReferenceEquals(_adelantosSueldo, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_adelantosSueldo != null) _adelantosSueldo.CollectionChanged -= FixupAdelantosSueldo; _adelantosSueldo = value; if (_adelantosSueldo != null) _adelantosSueldo.CollectionChanged += FixupAdelantosSueldo; OnNavigationPropertyChanged("AdelantosSueldo"); } }
         }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -88,10 +72,12 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { Foto = null; Empleado = null; AdelantosSueldo.Clear(); }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupFoto(Imagen previousValue)
         {
             if (IsDeserializing) return;
             if (Foto != null) { if (IDFoto != Foto.IDImagen) IDFoto = Foto.IDImagen; }
+            else if (IDFoto != null) IDFoto = null;
             this.RecordReferenceChange("Foto", previousValue, Foto);
         }
         private void FixupEmpleado(Empleado previousValue)

@@ -47,8 +47,8 @@ namespace MileLio.Entities
         [DataMember] public string SucursalNombre { get { return _sucursalNombre; } set { SetProperty(ref _sucursalNombre, value, "SucursalNombre"); } }
         private string _cajaAcumulaNombre;
         [DataMember] public string CajaAcumulaNombre { get { return _cajaAcumulaNombre; } set { SetProperty(ref _cajaAcumulaNombre, value, "CajaAcumulaNombre"); } }
-        private long _iDTipoDocumento;
-        [DataMember] public long IDTipoDocumento { get { return _iDTipoDocumento; } set { SetProperty(ref _iDTipoDocumento, value, "IDTipoDocumento"); } }
+        private long? _iDTipoDocumento;
+        [DataMember] public long? IDTipoDocumento { get { return _iDTipoDocumento; } set { SetProperty(ref _iDTipoDocumento, value, "IDTipoDocumento"); } }
         private decimal _descuento1;
         [DataMember] public decimal Descuento1 { get { return _descuento1; } set { SetProperty(ref _descuento1, value, "Descuento1"); } }
         private double _descuento2;
@@ -103,8 +103,8 @@ namespace MileLio.Entities
         [DataMember] public string FacturaAnulacionNumeroInterno { get { return _facturaAnulacionNumeroInterno; } set { SetProperty(ref _facturaAnulacionNumeroInterno, value, "FacturaAnulacionNumeroInterno"); } }
         private decimal? _valorCotizacion;
         [DataMember] public decimal? ValorCotizacion { get { return _valorCotizacion; } set { SetProperty(ref _valorCotizacion, value, "ValorCotizacion"); } }
-        private long _iDArqueoApertura;
-        [DataMember] public long IDArqueoApertura { get { return _iDArqueoApertura; } set { SetProperty(ref _iDArqueoApertura, value, "IDArqueoApertura"); } }
+        private long? _iDArqueoApertura;
+        [DataMember] public long? IDArqueoApertura { get { return _iDArqueoApertura; } set { SetProperty(ref _iDArqueoApertura, value, "IDArqueoApertura"); } }
         private long? _iDFacturaLinea;
         [DataMember] public long? IDFacturaLinea { get { return _iDFacturaLinea; } set { SetProperty(ref _iDFacturaLinea, value, "IDFacturaLinea"); } }
         private decimal? _lineaCantidad;
@@ -192,33 +192,17 @@ namespace MileLio.Entities
         private decimal? _ratioCostoPlaza;
         [DataMember] public decimal? RatioCostoPlaza { get { return _ratioCostoPlaza; } set { SetProperty(ref _ratioCostoPlaza, value, "RatioCostoPlaza"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -230,5 +214,6 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() {  }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
     }
 }

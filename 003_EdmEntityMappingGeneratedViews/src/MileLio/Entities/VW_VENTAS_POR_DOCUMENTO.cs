@@ -29,18 +29,18 @@ namespace MileLio.Entities
         [DataMember] public string Sucursal { get { return _sucursal; } set { SetProperty(ref _sucursal, value, "Sucursal"); } }
         private string _sucursal_Codigo;
         [DataMember] public string Sucursal_Codigo { get { return _sucursal_Codigo; } set { SetProperty(ref _sucursal_Codigo, value, "Sucursal_Codigo"); } }
-        private long _iD_Cliente;
-        [DataMember] public long ID_Cliente { get { return _iD_Cliente; } set { SetProperty(ref _iD_Cliente, value, "ID_Cliente"); } }
+        private long? _iD_Cliente;
+        [DataMember] public long? ID_Cliente { get { return _iD_Cliente; } set { SetProperty(ref _iD_Cliente, value, "ID_Cliente"); } }
         private DateTime _fecha_Documento;
         [DataMember] public DateTime Fecha_Documento { get { return _fecha_Documento; } set { SetProperty(ref _fecha_Documento, value, "Fecha_Documento"); } }
         private string _moneda;
         [DataMember] public string Moneda { get { return _moneda; } set { SetProperty(ref _moneda, value, "Moneda"); } }
-        private long _iD_Moneda;
-        [DataMember] public long ID_Moneda { get { return _iD_Moneda; } set { SetProperty(ref _iD_Moneda, value, "ID_Moneda"); } }
+        private long? _iD_Moneda;
+        [DataMember] public long? ID_Moneda { get { return _iD_Moneda; } set { SetProperty(ref _iD_Moneda, value, "ID_Moneda"); } }
         private string _moneda_Nombre;
         [DataMember] public string Moneda_Nombre { get { return _moneda_Nombre; } set { SetProperty(ref _moneda_Nombre, value, "Moneda_Nombre"); } }
-        private long _iD_Empleado_Vendedor;
-        [DataMember] public long ID_Empleado_Vendedor { get { return _iD_Empleado_Vendedor; } set { SetProperty(ref _iD_Empleado_Vendedor, value, "ID_Empleado_Vendedor"); } }
+        private long? _iD_Empleado_Vendedor;
+        [DataMember] public long? ID_Empleado_Vendedor { get { return _iD_Empleado_Vendedor; } set { SetProperty(ref _iD_Empleado_Vendedor, value, "ID_Empleado_Vendedor"); } }
         private int? _unidades;
         [DataMember] public int? Unidades { get { return _unidades; } set { SetProperty(ref _unidades, value, "Unidades"); } }
         private decimal? _total_Final_Iva_Incl;
@@ -52,33 +52,17 @@ namespace MileLio.Entities
         private decimal? _total_Sin_IVA_ML;
         [DataMember] public decimal? Total_Sin_IVA_ML { get { return _total_Sin_IVA_ML; } set { SetProperty(ref _total_Sin_IVA_ML, value, "Total_Sin_IVA_ML"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -88,5 +72,6 @@ namespace MileLio.Entities
         public virtual void Validate() { }
         public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
         protected virtual void ClearNavigationProperties() {  }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
     }
 }

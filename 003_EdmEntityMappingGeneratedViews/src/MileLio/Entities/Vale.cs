@@ -21,9 +21,9 @@ namespace MileLio.Entities
         private DateTime? _fechaUso;
         [DataMember] public DateTime? FechaUso { get { return _fechaUso; } set { SetProperty(ref _fechaUso, value, "FechaUso"); } }
         private long? _iDCliente;
-        [DataMember] public long? IDCliente { get { return _iDCliente; } set { if (_iDCliente != value) { ChangeTracker.RecordOriginalValue("IDCliente", _iDCliente); if (!IsDeserializing && Cliente != null && Cliente.IDCliente != value) Cliente = null; _iDCliente = value; OnPropertyChanged("IDCliente"); } } }
-        private long _iDUsuarioCancelacion;
-        [DataMember] public long IDUsuarioCancelacion { get { return _iDUsuarioCancelacion; } set { if (_iDUsuarioCancelacion != value) { ChangeTracker.RecordOriginalValue("IDUsuarioCancelacion", _iDUsuarioCancelacion); if (!IsDeserializing && UsuarioCancelacion != null && UsuarioCancelacion.IDUsuario != value) UsuarioCancelacion = null; _iDUsuarioCancelacion = value; OnPropertyChanged("IDUsuarioCancelacion"); } } }
+        [DataMember] public long? IDCliente { get { return _iDCliente; } set { if (_iDCliente != value && !IsDeserializing) { if (Cliente != null && Cliente.IDCliente != value) Cliente = null; } SetProperty(ref _iDCliente, value, "IDCliente"); } }
+        private long? _iDUsuarioCancelacion;
+        [DataMember] public long? IDUsuarioCancelacion { get { return _iDUsuarioCancelacion; } set { if (_iDUsuarioCancelacion != value && !IsDeserializing) { if (UsuarioCancelacion != null && UsuarioCancelacion.IDUsuario != value) UsuarioCancelacion = null; } SetProperty(ref _iDUsuarioCancelacion, value, "IDUsuarioCancelacion"); } }
         private DateTime? _fechaCancelacion;
         [DataMember] public DateTime? FechaCancelacion { get { return _fechaCancelacion; } set { SetProperty(ref _fechaCancelacion, value, "FechaCancelacion"); } }
         private string _comentariosCancelacion;
@@ -32,16 +32,16 @@ namespace MileLio.Entities
         [DataMember] public string Comentarios { get { return _comentarios; } set { SetProperty(ref _comentarios, value, "Comentarios"); } }
         private decimal _montoSinIVA;
         [DataMember] public decimal MontoSinIVA { get { return _montoSinIVA; } set { SetProperty(ref _montoSinIVA, value, "MontoSinIVA"); } }
-        private long _iDFacturaMedioPagoUso;
-        [DataMember] public long IDFacturaMedioPagoUso { get { return _iDFacturaMedioPagoUso; } set { if (_iDFacturaMedioPagoUso != value) { ChangeTracker.RecordOriginalValue("IDFacturaMedioPagoUso", _iDFacturaMedioPagoUso); if (!IsDeserializing && FacturaMedioPagoUso != null && FacturaMedioPagoUso.IDFacturaMediopago != value) FacturaMedioPagoUso = null; _iDFacturaMedioPagoUso = value; OnPropertyChanged("IDFacturaMedioPagoUso"); } } }
+        private long? _iDFacturaMedioPagoUso;
+        [DataMember] public long? IDFacturaMedioPagoUso { get { return _iDFacturaMedioPagoUso; } set { if (_iDFacturaMedioPagoUso != value && !IsDeserializing) { if (FacturaMedioPagoUso != null && FacturaMedioPagoUso.IDFacturaMediopago != value) FacturaMedioPagoUso = null; } SetProperty(ref _iDFacturaMedioPagoUso, value, "IDFacturaMedioPagoUso"); } }
         private string _codigoGiftCard;
         [DataMember] public string CodigoGiftCard { get { return _codigoGiftCard; } set { SetProperty(ref _codigoGiftCard, value, "CodigoGiftCard"); } }
         private Cliente _cliente;
-        [DataMember] public Cliente Cliente { get { return _cliente; } set { if (!ReferenceEquals(_cliente, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _cliente; _cliente = value; if (!ChangeTracker.ManualPropertySet) { FixupCliente(previousValue); OnNavigationPropertyChanged("Cliente"); } } } }
+        [DataMember] public Cliente Cliente { get { return _cliente; } set { SetReference(ref _cliente, value, FixupCliente, "Cliente"); } }
         private FacturaMedioPago _facturaMedioPagoUso;
-        [DataMember] public FacturaMedioPago FacturaMedioPagoUso { get { return _facturaMedioPagoUso; } set { if (!ReferenceEquals(_facturaMedioPagoUso, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _facturaMedioPagoUso; _facturaMedioPagoUso = value; if (!ChangeTracker.ManualPropertySet) { FixupFacturaMedioPagoUso(previousValue); OnNavigationPropertyChanged("FacturaMedioPagoUso"); } } } }
+        [DataMember] public FacturaMedioPago FacturaMedioPagoUso { get { return _facturaMedioPagoUso; } set { SetReference(ref _facturaMedioPagoUso, value, FixupFacturaMedioPagoUso, "FacturaMedioPagoUso"); } }
         private Usuario _usuarioCancelacion;
-        [DataMember] public Usuario UsuarioCancelacion { get { return _usuarioCancelacion; } set { if (!ReferenceEquals(_usuarioCancelacion, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _usuarioCancelacion; _usuarioCancelacion = value; if (!ChangeTracker.ManualPropertySet) { FixupUsuarioCancelacion(previousValue); OnNavigationPropertyChanged("UsuarioCancelacion"); } } } }
+        [DataMember] public Usuario UsuarioCancelacion { get { return _usuarioCancelacion; } set { SetReference(ref _usuarioCancelacion, value, FixupUsuarioCancelacion, "UsuarioCancelacion"); } }
         protected override void ClearNavigationProperties() { base.ClearNavigationProperties(); Cliente = null; FacturaMedioPagoUso = null; UsuarioCancelacion = null; }
         private void FixupCliente(Cliente previousValue)
         {
@@ -54,12 +54,14 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (FacturaMedioPagoUso != null) { if (IDFacturaMedioPagoUso != FacturaMedioPagoUso.IDFacturaMediopago) IDFacturaMedioPagoUso = FacturaMedioPagoUso.IDFacturaMediopago; }
+            else if (IDFacturaMedioPagoUso != null) IDFacturaMedioPagoUso = null;
             this.RecordReferenceChange("FacturaMedioPagoUso", previousValue, FacturaMedioPagoUso);
         }
         private void FixupUsuarioCancelacion(Usuario previousValue)
         {
             if (IsDeserializing) return;
             if (UsuarioCancelacion != null) { if (IDUsuarioCancelacion != UsuarioCancelacion.IDUsuario) IDUsuarioCancelacion = UsuarioCancelacion.IDUsuario; }
+            else if (IDUsuarioCancelacion != null) IDUsuarioCancelacion = null;
             this.RecordReferenceChange("UsuarioCancelacion", previousValue, UsuarioCancelacion);
         }
     }

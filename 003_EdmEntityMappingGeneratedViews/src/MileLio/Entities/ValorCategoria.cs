@@ -28,9 +28,9 @@ namespace MileLio.Entities
         private string _valor;
         [DataMember] public string Valor { get { return _valor; } set { SetProperty(ref _valor, value, "Valor"); } }
         private long? _iDCategoria;
-        [DataMember] public long? IDCategoria { get { return _iDCategoria; } set { if (_iDCategoria != value) { ChangeTracker.RecordOriginalValue("IDCategoria", _iDCategoria); if (!IsDeserializing && Categoria != null && Categoria.IDCategoriaProducto != value) Categoria = null; _iDCategoria = value; OnPropertyChanged("IDCategoria"); } } }
+        [DataMember] public long? IDCategoria { get { return _iDCategoria; } set { if (_iDCategoria != value && !IsDeserializing) { if (Categoria != null && Categoria.IDCategoriaProducto != value) Categoria = null; } SetProperty(ref _iDCategoria, value, "IDCategoria"); } }
         private long? _iDValorPadre;
-        [DataMember] public long? IDValorPadre { get { return _iDValorPadre; } set { if (_iDValorPadre != value) { ChangeTracker.RecordOriginalValue("IDValorPadre", _iDValorPadre); if (!IsDeserializing && ValorPadre != null && ValorPadre.IDValorCategoria != value) ValorPadre = null; _iDValorPadre = value; OnPropertyChanged("IDValorPadre"); } } }
+        [DataMember] public long? IDValorPadre { get { return _iDValorPadre; } set { if (_iDValorPadre != value && !IsDeserializing) { if (ValorPadre != null && ValorPadre.IDValorCategoria != value) ValorPadre = null; } SetProperty(ref _iDValorPadre, value, "IDValorPadre"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -44,37 +44,21 @@ namespace MileLio.Entities
         private bool _borrado;
         [DataMember] public bool Borrado { get { return _borrado; } set { SetProperty(ref _borrado, value, "Borrado"); } }
         private CategoriaProducto _categoria;
-        [DataMember] public CategoriaProducto Categoria { get { return _categoria; } set { if (!ReferenceEquals(_categoria, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _categoria; _categoria = value; if (!ChangeTracker.ManualPropertySet) { FixupCategoria(previousValue); OnNavigationPropertyChanged("Categoria"); } } } }
+        [DataMember] public CategoriaProducto Categoria { get { return _categoria; } set { SetReference(ref _categoria, value, FixupCategoria, "Categoria"); } }
         private ValorCategoria _valorPadre;
-        [DataMember] public ValorCategoria ValorPadre { get { return _valorPadre; } set { if (!ReferenceEquals(_valorPadre, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _valorPadre; _valorPadre = value; if (!ChangeTracker.ManualPropertySet) { FixupValorPadre(previousValue); OnNavigationPropertyChanged("ValorPadre"); } } } }
+        [DataMember] public ValorCategoria ValorPadre { get { return _valorPadre; } set { SetReference(ref _valorPadre, value, FixupValorPadre, "ValorPadre"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -86,6 +70,7 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { Categoria = null; ValorPadre = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupCategoria(CategoriaProducto previousValue)
         {
             if (IsDeserializing) return;

@@ -21,8 +21,8 @@ namespace MileLio.Entities
 
         private long _iDVendedorMayorista;
         [DataMember] public long IDVendedorMayorista { get { return _iDVendedorMayorista; } set { SetKey(ref _iDVendedorMayorista, value, "IDVendedorMayorista"); } }
-        private long _iDZona;
-        [DataMember] public long IDZona { get { return _iDZona; } set { if (_iDZona != value) { ChangeTracker.RecordOriginalValue("IDZona", _iDZona); if (!IsDeserializing && Zona != null && Zona.IDZona != value) Zona = null; _iDZona = value; OnPropertyChanged("IDZona"); } } }
+        private long? _iDZona;
+        [DataMember] public long? IDZona { get { return _iDZona; } set { if (_iDZona != value && !IsDeserializing) { if (Zona != null && Zona.IDZona != value) Zona = null; } SetProperty(ref _iDZona, value, "IDZona"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -36,37 +36,21 @@ namespace MileLio.Entities
         private bool _borrado;
         [DataMember] public bool Borrado { get { return _borrado; } set { SetProperty(ref _borrado, value, "Borrado"); } }
         private Zona _zona;
-        [DataMember] public Zona Zona { get { return _zona; } set { if (!ReferenceEquals(_zona, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _zona; _zona = value; if (!ChangeTracker.ManualPropertySet) { FixupZona(previousValue); OnNavigationPropertyChanged("Zona"); } } } }
+        [DataMember] public Zona Zona { get { return _zona; } set { SetReference(ref _zona, value, FixupZona, "Zona"); } }
         private Empleado _empleado;
-        [DataMember] public Empleado Empleado { get { return _empleado; } set { if (!ReferenceEquals(_empleado, value)) { var previousValue = ChangeTracker.ManualPropertySet ? null : _empleado; _empleado = value; if (!ChangeTracker.ManualPropertySet) { FixupEmpleado(previousValue); OnNavigationPropertyChanged("Empleado"); } } } }
+        [DataMember] public Empleado Empleado { get { return _empleado; } set { SetReference(ref _empleado, value, FixupEmpleado, "Empleado"); } }
 
-        protected virtual void OnPropertyChanged(String propertyName)
-        {
-            if (ChangeTracker.State != ObjectState.Added && ChangeTracker.State != ObjectState.Deleted) ChangeTracker.State = ObjectState.Modified;
-            if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
-        }
-        protected virtual void OnNavigationPropertyChanged(String propertyName) { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
-        protected void SetProperty<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            ChangeTracker.RecordOriginalValue(propertyName, field);
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
-        protected void SetKey<T>(ref T field, T value, string propertyName)
-        {
-            if (EqualityComparer<T>.Default.Equals(field, value)) return;
-            if (ChangeTracker.ChangeTrackingEnabled && ChangeTracker.State != ObjectState.Added) throw new InvalidOperationException("The property '" + propertyName + "' is part of the object's key and cannot be changed. Changes to key properties can only be made when the object is not being tracked or is in the Added state.");
-            field = value;
-            OnPropertyChanged(propertyName);
-        }
+        protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
+        protected void SetProperty<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, false)) OnPropertyChanged(propertyName); }
+        protected void SetKey<T>(ref T field, T value, string propertyName) { if (EntityFixupExtensions.AssignValue(this, ref field, value, propertyName, true)) OnPropertyChanged(propertyName); }
         event PropertyChangedEventHandler INotifyPropertyChanged.PropertyChanged { add { _propertyChanged += value; } remove { _propertyChanged -= value; } }
         private event PropertyChangedEventHandler _propertyChanged;
         private ObjectChangeTracker _changeTracker;
         [DataMember]
         public ObjectChangeTracker ChangeTracker
         {
-            get { if (_changeTracker == null) { _changeTracker = new ObjectChangeTracker(); _changeTracker.ObjectStateChanging += HandleObjectStateChanging; } return _changeTracker; }
+            get { return _changeTracker ?? (ChangeTracker = new ObjectChangeTracker()); }
             set { if (_changeTracker != null) _changeTracker.ObjectStateChanging -= HandleObjectStateChanging; _changeTracker = value; if (_changeTracker != null) _changeTracker.ObjectStateChanging += HandleObjectStateChanging; }
         }
         private void HandleObjectStateChanging(object sender, ObjectStateChangingEventArgs e) { if (e.NewState == ObjectState.Deleted) ClearNavigationProperties(); }
@@ -78,10 +62,12 @@ namespace MileLio.Entities
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
         protected virtual void ClearNavigationProperties() { Zona = null; Empleado = null; }
+        protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupZona(Zona previousValue)
         {
             if (IsDeserializing) return;
             if (Zona != null) { if (IDZona != Zona.IDZona) IDZona = Zona.IDZona; }
+            else if (IDZona != null) IDZona = null;
             this.RecordReferenceChange("Zona", previousValue, Zona);
         }
         private void FixupEmpleado(Empleado previousValue)

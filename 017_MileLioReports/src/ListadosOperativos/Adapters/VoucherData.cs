@@ -1,20 +1,19 @@
 /*
- * Datos que imprime VoucherTCReport: la factura y el medio de pago con tarjeta que se cobró en ella.
+ * Datos que imprime VoucherTCReport: la factura (IFactura) y el medio de pago con tarjeta que se cobró en
+ * ella (IFacturaMedioPagoTC); el reporte los lee por nombre de campo.
  */
-using MileLio.Entities;
-
 namespace MileLio.Reports.ListadosOperativos.Adapters
 {
     public class VoucherData
     {
-        public VoucherData(IFactura factura, IFacturaMedioPagoTC medioPagoTC)
+        public VoucherData(object factura, object medioPagoTC)
         {
             Factura = factura;
             MedioPagoTC = medioPagoTC;
         }
 
-        public IFactura Factura { get; private set; }
+        public object Factura { get; private set; }
 
-        public IFacturaMedioPagoTC MedioPagoTC { get; private set; }
+        public object MedioPagoTC { get; private set; }
     }
 }

@@ -1,11 +1,8 @@
-using MileLio.Entities;
-
 namespace MileLio.Commons.Interfaces
 {
     /// <summary>
     /// Impuesto que calcula una extensión (IVA, percepciones): por línea de factura o, con un
-    /// servicio externo, el importe de toda la factura. Vive aquí y no en MileLio.Commons porque
-    /// usa las interfaces de factura de MileLio.Entities.
+    /// servicio externo, el importe de toda la factura.
     /// </summary>
     public interface IImpuesto
     {
