@@ -14,7 +14,7 @@ namespace MileLio.Server.BL
     /// Facturación del lado servidor: cotizaciones, listas de precios, conciliación de cupones de tarjetas,
     /// comisiones generadas, simulaciones de factura y resumen de ventas por unidad de gestión.
     /// </summary>
-    internal class FacturacionMgr : ServerBLManager
+    internal partial class FacturacionMgr : ServerBLManager
     {
         /// <summary>Código del tipo de documento (interno del sistema) con el que se guardan las facturas simuladas.</summary>
         internal const string TIPO_DOCUMENTO_SIMULACION = "SIMULACION";
@@ -39,8 +39,9 @@ namespace MileLio.Server.BL
             if (idGrupoSucursales != null)
             {
                 long idGrupo = idGrupoSucursales.ID;
-                sucursales = Context.EmptyGrupoSucursalesSet.Where(x => x.IDGrupoSucursales == idGrupo)
-                    .SelectMany(x => x.Sucursales).Select(x => x.IDSucursal).ToList();
+                sucursales = Context.ExecuteQuery("SELECT ID_Sucursal FROM Grupo_Sucursales_Sucursal WHERE ID_Grupo_Sucursales = @grupo",
+                        new StoredProcedureParameter("grupo", idGrupo))
+                    .Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToInt64(r[0])).ToList();
             }
             else if (idSucursal != null) sucursales = new List<long> { idSucursal.ID };
             else
@@ -268,22 +269,6 @@ namespace MileLio.Server.BL
                 }
                 Context.ApplyChanges(c);
             }
-        }
-
-        /// <summary>
-        /// Cambia el pago con tarjeta entre autorización manual y autorización externa (terminal).
-        /// </summary>
-        internal void ChangeTipoAutorizacionTCExterna(FacturaSelectionData factura, FacturaSelectionData.FacturaMedioPagoSelectionData medioPago, bool autorizacionManual)
-        {
-            long id = medioPago.ID;
-            var pago = Context.FacturaMedioPagoSet.Where(x => x.IDFacturaMediopago == id).FirstOrDefault();
-            if (pago == null) throw new EntityNotFoundException(typeof(FacturaMedioPago), id);
-            pago.StartTracking();
-            pago.TarjetaCreditoAutorizacionManual = autorizacionManual;
-            pago.TarjetaCreditoAutorizacionExterna = !autorizacionManual;
-            Context.ApplyChanges(pago);
-            medioPago.TarjetaCreditoAutorizacionManual = autorizacionManual;
-            medioPago.TarjetaCreditoAutorizacionExterna = !autorizacionManual;
         }
 
         #endregion

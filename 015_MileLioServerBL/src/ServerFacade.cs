@@ -801,9 +801,9 @@ namespace MileLio.Server.BL
         /// <summary>
         /// Identifies this facade as the server kind to code that reads CommonFacade.FacadeType.
         /// </summary>
-        public override FacadeType FacadeType
+        public FacadeType FacadeType
         {
-            get { return FacadeType.SERVER; }
+            get { return FacadeType.ServerFacade; }
         }
         #endregion
 

@@ -151,7 +151,7 @@ namespace MileLio.Server.BL
                 Orden = orden,
                 tLado = (int)lado
             };
-            pasillo.Estanterias.Add(estanteria);
+            estanteria.Pasillo = pasillo;
             return estanteria;
         }
 
@@ -161,8 +161,8 @@ namespace MileLio.Server.BL
         internal static DepositoEstante AddEstante(Deposito deposito, DepositoPasillo pasillo, DepositoEstanteria estanteria, int orden)
         {
             if (estanteria == null) throw new ArgumentNullException("estanteria");
-            var estante = new DepositoEstante() { Nombre = estanteria.Nombre + "-" + orden, Orden = orden };
-            estanteria.Estantes.Add(estante);
+            var estante = new DepositoEstante() { Nombre = estanteria.Nombre + "-" + orden, Orden = orden, Estanteria = estanteria };
+            // la estantería y el estante llegan al grafo del depósito por su ubicación
             deposito.Ubicaciones.Add(new DepositoUbicacion()
             {
                 Pasillo = pasillo,

@@ -13,6 +13,7 @@ namespace MileLio.Server.BL.Model.ReportsDTO
     public class RptResumenVentas
     {
         public long EmpresaID { get; set; }
+        public string EmpresaNombre { get; set; }
         public long SucursalID { get; set; }
         public string SucursalNombre { get; set; }
         public string SucursalCodigo { get; set; }

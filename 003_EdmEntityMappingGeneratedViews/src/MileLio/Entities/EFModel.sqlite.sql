@@ -272,3 +272,6 @@ CREATE TABLE "Tipo_Medio_Pago_Sucursal" ("ID_Sucursal" integer NOT NULL, "ID_Tip
 CREATE TABLE "Promocion_En_Grupo_Plan_Pago_Deshabilita" ("ID_Promocion_En_Grupo" integer NOT NULL, "ID_Plan_Pagos" integer NOT NULL, PRIMARY KEY ("ID_Promocion_En_Grupo", "ID_Plan_Pagos"));
 CREATE TABLE "Promocion_En_Grupo_Promo_Financiera_Deshabilita" ("ID_Promocion_En_Grupo" integer NOT NULL, "ID_Promocion_Financiera" integer NOT NULL, PRIMARY KEY ("ID_Promocion_En_Grupo", "ID_Promocion_Financiera"));
 CREATE TABLE "Promocion_En_Grupo_Promocion_Deshabilita" ("ID_Promocion_En_Grupo_Deshabilita" integer NOT NULL, "ID_Promocion_En_Grupo" integer NOT NULL, PRIMARY KEY ("ID_Promocion_En_Grupo_Deshabilita", "ID_Promocion_En_Grupo"));
+-- read and written by the context outside the model (Get/SetConfigurationDBValue, GetPropiedadSucursal)
+CREATE TABLE "CONFIGURACION_DB" ("CLAVE" nvarchar PRIMARY KEY, "VALOR" nvarchar);
+CREATE TABLE "Propiedades_Sucursal" ("ID_Sucursal" integer, "ID_POS" integer, "Clave" nvarchar, "Valor" nvarchar, "EDITABLE_USUARIO" bit);

@@ -96,6 +96,12 @@ namespace MileLio.Entities
             get { if (_carpeta_Importacion_Linea == null) { _carpeta_Importacion_Linea = new TrackableCollection<CarpetaImportacionLinea>(); _carpeta_Importacion_Linea.CollectionChanged += FixupCarpeta_Importacion_Linea; } return _carpeta_Importacion_Linea; }
             set { if (!ReferenceEquals(_carpeta_Importacion_Linea, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_carpeta_Importacion_Linea != null) _carpeta_Importacion_Linea.CollectionChanged -= FixupCarpeta_Importacion_Linea; _carpeta_Importacion_Linea = value; if (_carpeta_Importacion_Linea != null) _carpeta_Importacion_Linea.CollectionChanged += FixupCarpeta_Importacion_Linea; OnNavigationPropertyChanged("Carpeta_Importacion_Linea"); } }
         }
+        private TrackableCollection<FacturaCompraLinea> _lineas;
+        [DataMember] public TrackableCollection<FacturaCompraLinea> Lineas
+        {
+            get { if (_lineas == null) { _lineas = new TrackableCollection<FacturaCompraLinea>(); _lineas.CollectionChanged += FixupLineas; } return _lineas; }
+            set { if (!ReferenceEquals(_lineas, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_lineas != null) _lineas.CollectionChanged -= FixupLineas; _lineas = value; if (_lineas != null) _lineas.CollectionChanged += FixupLineas; OnNavigationPropertyChanged("Lineas"); } }
+        }
         private TrackableCollection<FacturaCompraMedioPago> _mediosPago;
         [DataMember] public TrackableCollection<FacturaCompraMedioPago> MediosPago
         {
@@ -120,7 +126,7 @@ namespace MileLio.Entities
             get { if (_formularios == null) { _formularios = new TrackableCollection<DocumentoFormulario>(); _formularios.CollectionChanged += FixupFormularios; } return _formularios; }
             set { if (!ReferenceEquals(_formularios, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_formularios != null) _formularios.CollectionChanged -= FixupFormularios; _formularios = value; if (_formularios != null) _formularios.CollectionChanged += FixupFormularios; OnNavigationPropertyChanged("Formularios"); } }
         }
-        protected override void ClearNavigationProperties() { base.ClearNavigationProperties(); AperturaCaja = null; Cajero = null; Cliente = null; Orden = null; Proveedor = null; SucursalImputacion = null; Termino_Pago = null; UsuarioRecepcion = null; Carpeta_Importacion_Linea.Clear(); MediosPago.Clear(); Vencimientos.Clear(); Cheque_Recibido.Clear(); Formularios.Clear(); }
+        protected override void ClearNavigationProperties() { base.ClearNavigationProperties(); AperturaCaja = null; Cajero = null; Cliente = null; Orden = null; Proveedor = null; SucursalImputacion = null; Termino_Pago = null; UsuarioRecepcion = null; Carpeta_Importacion_Linea.Clear(); Lineas.Clear(); MediosPago.Clear(); Vencimientos.Clear(); Cheque_Recibido.Clear(); Formularios.Clear(); }
         private void FixupAperturaCaja(ArqueoCaja previousValue)
         {
             if (IsDeserializing) return;
@@ -189,6 +195,20 @@ namespace MileLio.Entities
             {
                 if (ReferenceEquals(item.CFacturaCompra, this)) item.CFacturaCompra = null;
                 if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("Carpeta_Importacion_Linea", item);
+            }
+        }
+        private void FixupLineas(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing) return;
+            if (e.NewItems != null) foreach (FacturaCompraLinea item in e.NewItems)
+            {
+                item.FacturaCompra = this;
+                if (ChangeTracker.ChangeTrackingEnabled) { if (!item.ChangeTracker.ChangeTrackingEnabled) item.StartTracking(); ChangeTracker.RecordAdditionToCollectionProperties("Lineas", item); }
+            }
+            if (e.OldItems != null) foreach (FacturaCompraLinea item in e.OldItems)
+            {
+                if (ReferenceEquals(item.FacturaCompra, this)) item.FacturaCompra = null;
+                if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("Lineas", item);
             }
         }
         private void FixupMediosPago(object sender, NotifyCollectionChangedEventArgs e)

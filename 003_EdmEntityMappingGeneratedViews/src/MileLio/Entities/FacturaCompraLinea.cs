@@ -92,7 +92,8 @@ namespace MileLio.Entities
         private void FixupFacturaCompra(FacturaCompra previousValue)
         {
             if (IsDeserializing) return;
-            if (FacturaCompra != null) { if (IDFacturaCompra != FacturaCompra.IDDocumento) IDFacturaCompra = FacturaCompra.IDDocumento; }
+            if (previousValue != null && previousValue.Lineas.Contains(this)) previousValue.Lineas.Remove(this);
+            if (FacturaCompra != null) { if (!FacturaCompra.Lineas.Contains(this)) FacturaCompra.Lineas.Add(this); if (IDFacturaCompra != FacturaCompra.IDDocumento) IDFacturaCompra = FacturaCompra.IDDocumento; }
             else if (IDFacturaCompra != null) IDFacturaCompra = null;
             this.RecordReferenceChange("FacturaCompra", previousValue, FacturaCompra);
         }
