@@ -126,7 +126,7 @@ namespace MileLio.Branch.BL
             if (monedaOrigen.ID == monedaDestino.ID)
                 throw new BusinessException("La moneda origen y la moneda destino deben ser distintas", ExceptionType.BUSINESS);
 
-            TipoMovimientoCaja tipoMov = FacturacionCommon.GetTipoMovimientoCajaCompensasionMoneda();
+            TipoMovimientoCaja tipoMov = GetTipoMovimientoCajaInterno(FacturacionCommonMgr.TipoMovimientoCaja_COMP_MONEDA);
             if (tipoMov == null)
                 throw new ErrorDeProgramacionException("No se definió el Tipo de Movimiento de Caja " + FacturacionCommonMgr.TipoMovimientoCaja_COMP_MONEDA);
 
@@ -141,6 +141,11 @@ namespace MileLio.Branch.BL
                 CreateMovimientoCaja(tipoMov.GetEntityID(), tipoMedioPago, monedaOrigen, planPagos, -Math.Abs(montoMonedaOrigen), descripcion, nroComprobante, true, fechaMov, cotizOrigen, batchID),
                 CreateMovimientoCaja(tipoMov.GetEntityID(), tipoMedioPago, monedaDestino, planPagos, montoMonedaDestino, descripcion, nroComprobante, true, fechaMov, cotizDestino, batchID)
             };
+        }
+
+        private TipoMovimientoCaja GetTipoMovimientoCajaInterno(string codigo)
+        {
+            return Context.EmptyTipoMovimientoCajaSet.Where(x => x.InternoSistema && x.Codigo == codigo).FirstOrDefault();
         }
 
         private decimal GetCotizacionCompensacion(EntityID<Moneda> moneda, decimal? cotizacion, DateTime fecha)
@@ -162,7 +167,7 @@ namespace MileLio.Branch.BL
             if (cajaDestino.ID == Pos.IDCajaAcumula)
                 throw new BusinessException("La caja destino debe ser distinta de la caja del punto de venta", ExceptionType.BUSINESS);
 
-            TipoMovimientoCaja tipoMov = FacturacionCommon.GetTipoMovimientoCajaTransferenciaEntreCajas();
+            TipoMovimientoCaja tipoMov = GetTipoMovimientoCajaInterno(FacturacionCommonMgr.TipoMovimientoCaja_TRANSFERENCIA_ENTRE_CAJAS);
             if (tipoMov == null)
                 throw new ErrorDeProgramacionException("No se definió el Tipo de Movimiento de Caja " + FacturacionCommonMgr.TipoMovimientoCaja_TRANSFERENCIA_ENTRE_CAJAS);
 

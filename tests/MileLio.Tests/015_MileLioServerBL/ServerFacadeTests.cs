@@ -178,7 +178,7 @@ namespace MileLio.Tests.ServerBL
         [Fact]
         public void Los_permisos_se_guardan_y_la_sucursal_hereda_los_de_su_empresa()
         {
-            Sql("INSERT INTO Rol (ID_Rol, Nombre) VALUES (1, 'Gerente')");
+            Sql("INSERT INTO Rol (ID_Rol) VALUES (1)");
             var facade = Facade();
             facade.SavePermisosSeguridad(null, new List<PermisoSeguridad>
             {
