@@ -68,7 +68,8 @@ namespace MileLio.Entities
         private void FixupEstanteria(DepositoEstanteria previousValue)
         {
             if (IsDeserializing) return;
-            if (Estanteria != null) { if (IDEstanteria != Estanteria.IDDepositoEstanteria) IDEstanteria = Estanteria.IDDepositoEstanteria; }
+            if (previousValue != null && previousValue.Estantes.Contains(this)) previousValue.Estantes.Remove(this);
+            if (Estanteria != null) { if (!Estanteria.Estantes.Contains(this)) Estanteria.Estantes.Add(this); if (IDEstanteria != Estanteria.IDDepositoEstanteria) IDEstanteria = Estanteria.IDDepositoEstanteria; }
             else if (IDEstanteria != null) IDEstanteria = null;
             this.RecordReferenceChange("Estanteria", previousValue, Estanteria);
         }

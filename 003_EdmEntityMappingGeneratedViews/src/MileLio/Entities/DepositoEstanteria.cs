@@ -43,8 +43,12 @@ namespace MileLio.Entities
         [DataMember] public bool Borrado { get { return _borrado; } set { SetProperty(ref _borrado, value, "Borrado"); } }
         private DepositoPasillo _pasillo;
         [DataMember] public DepositoPasillo Pasillo { get { return _pasillo; } set { SetReference(ref _pasillo, value, FixupPasillo, "Pasillo"); } }
-        private DepositoEstanteria _estantes;
-        [DataMember] public DepositoEstanteria Estantes { get { return _estantes; } set { SetReference(ref _estantes, value, FixupEstantes, "Estantes"); } }
+        private TrackableCollection<DepositoEstante> _estantes;
+        [DataMember] public TrackableCollection<DepositoEstante> Estantes
+        {
+            get { if (_estantes == null) { _estantes = new TrackableCollection<DepositoEstante>(); _estantes.CollectionChanged += FixupEstantes; } return _estantes; }
+            set { if (!ReferenceEquals(_estantes, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_estantes != null) _estantes.CollectionChanged -= FixupEstantes; _estantes = value; if (_estantes != null) _estantes.CollectionChanged += FixupEstantes; OnNavigationPropertyChanged("Estantes"); } }
+        }
 
         protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
         protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
@@ -67,19 +71,29 @@ namespace MileLio.Entities
         public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
-        protected virtual void ClearNavigationProperties() { Pasillo = null; Estantes = null; }
+        protected virtual void ClearNavigationProperties() { Pasillo = null; Estantes.Clear(); }
         protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupPasillo(DepositoPasillo previousValue)
         {
             if (IsDeserializing) return;
-            if (Pasillo != null) { if (IDPasillo != Pasillo.IDDepositoPasillo) IDPasillo = Pasillo.IDDepositoPasillo; }
+            if (previousValue != null && previousValue.Estanterias.Contains(this)) previousValue.Estanterias.Remove(this);
+            if (Pasillo != null) { if (!Pasillo.Estanterias.Contains(this)) Pasillo.Estanterias.Add(this); if (IDPasillo != Pasillo.IDDepositoPasillo) IDPasillo = Pasillo.IDDepositoPasillo; }
             else if (IDPasillo != null) IDPasillo = null;
             this.RecordReferenceChange("Pasillo", previousValue, Pasillo);
         }
-        private void FixupEstantes(DepositoEstanteria previousValue)
+        private void FixupEstantes(object sender, NotifyCollectionChangedEventArgs e)
         {
             if (IsDeserializing) return;
-            this.RecordReferenceChange("Estantes", previousValue, Estantes);
+            if (e.NewItems != null) foreach (DepositoEstante item in e.NewItems)
+            {
+                item.Estanteria = this;
+                if (ChangeTracker.ChangeTrackingEnabled) { if (!item.ChangeTracker.ChangeTrackingEnabled) item.StartTracking(); ChangeTracker.RecordAdditionToCollectionProperties("Estantes", item); }
+            }
+            if (e.OldItems != null) foreach (DepositoEstante item in e.OldItems)
+            {
+                if (ReferenceEquals(item.Estanteria, this)) item.Estanteria = null;
+                if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("Estantes", item);
+            }
         }
     }
 }

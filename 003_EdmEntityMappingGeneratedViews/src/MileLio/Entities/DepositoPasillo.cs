@@ -43,6 +43,12 @@ namespace MileLio.Entities
         [DataMember] public bool Borrado { get { return _borrado; } set { SetProperty(ref _borrado, value, "Borrado"); } }
         private Deposito _deposito;
         [DataMember] public Deposito Deposito { get { return _deposito; } set { SetReference(ref _deposito, value, FixupDeposito, "Deposito"); } }
+        private TrackableCollection<DepositoEstanteria> _estanterias;
+        [DataMember] public TrackableCollection<DepositoEstanteria> Estanterias
+        {
+            get { if (_estanterias == null) { _estanterias = new TrackableCollection<DepositoEstanteria>(); _estanterias.CollectionChanged += FixupEstanterias; } return _estanterias; }
+            set { if (!ReferenceEquals(_estanterias, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_estanterias != null) _estanterias.CollectionChanged -= FixupEstanterias; _estanterias = value; if (_estanterias != null) _estanterias.CollectionChanged += FixupEstanterias; OnNavigationPropertyChanged("Estanterias"); } }
+        }
 
         protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
         protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
@@ -65,7 +71,7 @@ namespace MileLio.Entities
         public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
-        protected virtual void ClearNavigationProperties() { Deposito = null; }
+        protected virtual void ClearNavigationProperties() { Deposito = null; Estanterias.Clear(); }
         protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupDeposito(Deposito previousValue)
         {
@@ -74,6 +80,20 @@ namespace MileLio.Entities
             if (Deposito != null) { if (!Deposito.Pasillos.Contains(this)) Deposito.Pasillos.Add(this); if (IDDeposito != Deposito.IDDeposito) IDDeposito = Deposito.IDDeposito; }
             else if (IDDeposito != null) IDDeposito = null;
             this.RecordReferenceChange("Deposito", previousValue, Deposito);
+        }
+        private void FixupEstanterias(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing) return;
+            if (e.NewItems != null) foreach (DepositoEstanteria item in e.NewItems)
+            {
+                item.Pasillo = this;
+                if (ChangeTracker.ChangeTrackingEnabled) { if (!item.ChangeTracker.ChangeTrackingEnabled) item.StartTracking(); ChangeTracker.RecordAdditionToCollectionProperties("Estanterias", item); }
+            }
+            if (e.OldItems != null) foreach (DepositoEstanteria item in e.OldItems)
+            {
+                if (ReferenceEquals(item.Pasillo, this)) item.Pasillo = null;
+                if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("Estanterias", item);
+            }
         }
     }
 }

@@ -31,8 +31,8 @@ namespace MileLio.Entities
         [DataMember] public long? IDSKUEmpresa { get { return _iDSKUEmpresa; } set { if (_iDSKUEmpresa != value && !IsDeserializing) { if (SKUEmpresa != null && SKUEmpresa.IDSKUEmpresa != value) SKUEmpresa = null; } SetProperty(ref _iDSKUEmpresa, value, "IDSKUEmpresa"); } }
         private long? _iDPedido;
         [DataMember] public long? IDPedido { get { return _iDPedido; } set { if (_iDPedido != value && !IsDeserializing) { if (Pedido != null && Pedido.IDDocumento != value) Pedido = null; } SetProperty(ref _iDPedido, value, "IDPedido"); } }
-        private string _vigente;
-        [DataMember] public string Vigente { get { return _vigente; } set { SetProperty(ref _vigente, value, "Vigente"); } }
+        private bool _vigente;
+        [DataMember] public bool Vigente { get { return _vigente; } set { SetProperty(ref _vigente, value, "Vigente"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;

@@ -61,8 +61,8 @@ namespace MileLio.Entities
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private bool _borrado;
         [DataMember] public bool Borrado { get { return _borrado; } set { SetProperty(ref _borrado, value, "Borrado"); } }
-        private string _temporadaANivelProducto;
-        [DataMember] public string TemporadaANivelProducto { get { return _temporadaANivelProducto; } set { SetProperty(ref _temporadaANivelProducto, value, "TemporadaANivelProducto"); } }
+        private bool _temporadaANivelProducto;
+        [DataMember] public bool TemporadaANivelProducto { get { return _temporadaANivelProducto; } set { SetProperty(ref _temporadaANivelProducto, value, "TemporadaANivelProducto"); } }
         private bool _contabilizaStockDefecto;
         [DataMember] public bool ContabilizaStockDefecto { get { return _contabilizaStockDefecto; } set { SetProperty(ref _contabilizaStockDefecto, value, "ContabilizaStockDefecto"); } }
         private string _codigoGTINEFactura;

@@ -21,8 +21,8 @@ namespace MileLio.Entities
 
         private long _iDSKUEmpresa;
         [DataMember] public long IDSKUEmpresa { get { return _iDSKUEmpresa; } set { SetKey(ref _iDSKUEmpresa, value, "IDSKUEmpresa"); } }
-        private long? _iDSKU;
-        [DataMember] public long? IDSKU { get { return _iDSKU; } set { if (_iDSKU != value && !IsDeserializing) { if (SKU != null && SKU.IDSKU != value) SKU = null; } SetProperty(ref _iDSKU, value, "IDSKU"); } }
+        private long _iDSKU;
+        [DataMember] public long IDSKU { get { return _iDSKU; } set { if (_iDSKU != value && !IsDeserializing) { if (SKU != null && SKU.IDSKU != value) SKU = null; } SetProperty(ref _iDSKU, value, "IDSKU"); } }
         private bool _esSaldo;
         [DataMember] public bool EsSaldo { get { return _esSaldo; } set { SetProperty(ref _esSaldo, value, "EsSaldo"); } }
         private long? _iDEmpresa;
@@ -164,7 +164,6 @@ namespace MileLio.Entities
             if (IsDeserializing) return;
             if (previousValue != null && previousValue.SKUsEmpresa.Contains(this)) previousValue.SKUsEmpresa.Remove(this);
             if (SKU != null) { if (!SKU.SKUsEmpresa.Contains(this)) SKU.SKUsEmpresa.Add(this); if (IDSKU != SKU.IDSKU) IDSKU = SKU.IDSKU; }
-            else if (IDSKU != null) IDSKU = null;
             this.RecordReferenceChange("SKU", previousValue, SKU);
         }
         private void FixupUnidadStock(Unidad previousValue)
