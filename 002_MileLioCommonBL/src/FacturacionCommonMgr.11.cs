@@ -80,7 +80,7 @@ namespace MileLio.Common.BL
             // Matching is by kind only, with no company filter, so the first AUTO row found is
             // returned along with all its company links.
             var ret = Context.TipoMedioPagoSet.Include(x => x.TiposMediosPagoEmpresa)
-                .FirstOrDefault(x => x.tMedioPago == (int)TipoMedioPagoEnum.AUTO);
+                .FirstOrDefault(x => x.tMedioPago == (int)TipoMPago.AUTO);
 
             // A missing AUTO type is reported as a setup error rather than returned as null, so
             // callers never receive null.
@@ -96,7 +96,7 @@ namespace MileLio.Common.BL
         /// </summary>
         public TipoMedioPago GetTipoMedioPagoEfectivo()
         {
-            var ret = Context.TipoMedioPagoSet.Include(x => x.TiposMediosPagoEmpresa).FirstOrDefault(x => x.tMedioPago == (int)TipoMedioPagoEnum.EFECTIVO);
+            var ret = Context.TipoMedioPagoSet.Include(x => x.TiposMediosPagoEmpresa).FirstOrDefault(x => x.tMedioPago == (int)TipoMPago.EFECTIVO);
 
             if (ret == null)
                 throw new ErrorDeProgramacionException("No se definió el Tipo de Medio de Pago EFECTIVO en la configuración INICIAL");
@@ -105,7 +105,7 @@ namespace MileLio.Common.BL
 
         public TipoMedioPago GetTipoMedioPagoTarjetaCredito()
         {
-            var ret = Context.TipoMedioPagoSet.Include(x => x.TiposMediosPagoEmpresa).FirstOrDefault(x => x.tMedioPago == (int)TipoMedioPagoEnum.TARJETA_CREDITO);
+            var ret = Context.TipoMedioPagoSet.Include(x => x.TiposMediosPagoEmpresa).FirstOrDefault(x => x.tMedioPago == (int)TipoMPago.TARJETA);
 
             if (ret == null)
                 throw new ErrorDeProgramacionException("No se definió el Tipo de Medio de Pago TARJETA en la configuración INICIAL");
@@ -115,7 +115,7 @@ namespace MileLio.Common.BL
 
         public TipoMedioPago GetTipoMedioPagoCheque()
         {
-            var ret = Context.TipoMedioPagoSet.Include(x => x.TiposMediosPagoEmpresa).FirstOrDefault(x => x.tMedioPago == (int)TipoMedioPagoEnum.CHEQUE);
+            var ret = Context.TipoMedioPagoSet.Include(x => x.TiposMediosPagoEmpresa).FirstOrDefault(x => x.tMedioPago == (int)TipoMPago.CHEQUE);
             if (ret == null)
                 throw new ErrorDeProgramacionException("No se definió el Tipo de Medio de Pago CHEQUE en la configuración INICIAL");
             return ret;
@@ -123,7 +123,7 @@ namespace MileLio.Common.BL
 
         public TipoMedioPago GetTipoMedioPagoVale()
         {
-            var ret = Context.TipoMedioPagoSet.Include(x => x.TiposMediosPagoEmpresa).FirstOrDefault(x => x.tMedioPago == (int)TipoMedioPagoEnum.VALE);
+            var ret = Context.TipoMedioPagoSet.Include(x => x.TiposMediosPagoEmpresa).FirstOrDefault(x => x.tMedioPago == (int)TipoMPago.VALE);
             if (ret == null)
                 throw new ErrorDeProgramacionException("No se definió el Tipo de Medio de Pago VALE en la configuración INICIAL");
             return ret;
@@ -131,7 +131,7 @@ namespace MileLio.Common.BL
 
         public TipoMedioPago GetTipoMedioPagoTarjetaFidelizacion()
         {
-            var ret = Context.TipoMedioPagoSet.Include(x => x.TiposMediosPagoEmpresa).FirstOrDefault(x => x.tMedioPago == (int)TipoMedioPagoEnum.TARJETA_FIDELIZACION);
+            var ret = Context.TipoMedioPagoSet.Include(x => x.TiposMediosPagoEmpresa).FirstOrDefault(x => x.tMedioPago == (int)TipoMPago.TARJETA_FIDELIZACION);
             if (ret == null)
                 throw new ErrorDeProgramacionException("No se definió el Tipo de Medio de Pago TARJETA_FIDELIZACION en la configuración INICIAL");
             return ret;
@@ -141,7 +141,7 @@ namespace MileLio.Common.BL
         {
             // Filtering happens in memory on the merged list, so it includes external types that
             // have no company link.
-            return GetAllTiposMedioPago().Where(x => x.tMedioPago == (int)TipoMedioPagoEnum.EXTERNO).ToList();
+            return GetAllTiposMedioPago().Where(x => x.tMedioPago == (int)TipoMPago.EXTERNO).ToList();
         }
 
         public List<TipoMedioPago> GetAllTiposMedioPago()

@@ -68,7 +68,7 @@ namespace MileLio.Common.BL
 				// Only voids made under this opening on one of this box's terminals are included.
 				// Each becomes a movement row with code "AN" that has no amount and shows the void
 				// reason in the payment-method column.
-				var anulacionesFormulario = Context.EmptyAnulacionFormularioSet.Include(x => x.MotivoReimpresionDocumento).Where(x => x.IDArqueoApertura == arqueo.AperturaCaja.ID && idsPosCaja.Contains(x.IDPOS)).ToList();
+				var anulacionesFormulario = Context.EmptyAnulacionFormularioSet.Include(x => x.MotivoReimpresionDocumento).Where(x => x.IDArqueoApertura == arqueo.AperturaCaja.ID && idsPosCaja.Contains(x.IDPOS.Value)).ToList();
 				anulacionesFormulario.ForEach(x => movimientosCaja.Add(new VW_Movimientos_Caja()
 				{
 					Fecha_Hora = x.FechaHora,
@@ -76,7 +76,7 @@ namespace MileLio.Common.BL
 					Tipo_Medio_Pago_Nombre = x.MotivoReimpresionDocumento.Motivo,
 					Tipo_Mov_Caja_Codigo = "AN",
 					Tipo_Mov_Caja_Nombre = "ANULACION",
-					Numero_Pre_Imp = x.NumeroPreImpOriginal,
+					Numero_Pre_Imp = Convert.ToInt64(x.NumeroPreImpOriginal),
 					Serie_Pre_Imp = x.SeriePreImpOriginal,
 					ReportGroup = "2 - Recaudado"
 				}));
@@ -95,7 +95,7 @@ namespace MileLio.Common.BL
 				}).ToList();
 				// First() throws when no payment-method type of kind Vale exists, so a non-opening
 				// count needs that type to be configured.
-				string tipoMPValeNombre = Context.EmptyTipoMedioPagoSet.Where(x => x.tMedioPago == (int)TipoModoPago.Vale).Select(x => x.Nombre).First();
+				string tipoMPValeNombre = Context.EmptyTipoMedioPagoSet.Where(x => x.tMedioPago == (int)TipoMPago.VALE).Select(x => x.Nombre).First();
 
 				// The description is the currency symbol followed by the amount with group
 				// separators and two decimals; for a symbol "$" and an amount of 1234.5 it reads
@@ -389,7 +389,7 @@ namespace MileLio.Common.BL
 					mov.ReportGroup = "4 - Remesas";
 				else if (mov.Tipo_Mov_Caja_Codigo == TipoMovimientoCaja_DIF_CAJA)
 					mov.ReportGroup = "5 - Diferencias de Caja";
-				else if (mov.Tipo_Medio_Pago_Medio_Pago == (int)TipoModoPago.Vale)
+				else if (mov.Tipo_Medio_Pago_Medio_Pago == (int)TipoMPago.VALE)
 					mov.ReportGroup = "2.1 - Vales Recibidos";
 				else if (mov.Manual)
 					mov.ReportGroup = "3 - Otros Movimientos";

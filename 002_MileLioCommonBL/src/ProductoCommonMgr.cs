@@ -114,7 +114,7 @@ namespace MileLio.Common.BL
             {
                 IQueryable <ProductoImagen> queryProductoConImagenesConVariante = this.Context.ProductoImagenesSet
                         // Así la próximo query no trae todas las imagenes de este producto
-                        .Where(pi => pi.IDCategoriaVariante!= null && pi.NroImagen == 1 && idsProdConImgsConVarPartial.Contains(pi.IDProducto));
+                        .Where(pi => pi.IDCategoriaVariante!= null && pi.NroImagen == "1" && idsProdConImgsConVarPartial.Contains(pi.IDProducto));
                 List<ProductoImagenSelectionData> imagenesConVariantePartial = new List<ProductoImagenSelectionData>();
                 if (tipoIncluirImagen == TipoIncluirImagen.ImagenCuadradaBase64)
                 {

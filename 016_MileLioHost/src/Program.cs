@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Runtime.Serialization;
 using System.Xml;
 using EFResources;
-using MileLio.Branch.BL;
 using MileLio.Commons.Exceptions;
 using MileLio.Commons.Utils;
 using MileLio.Entities;
@@ -17,7 +16,7 @@ namespace MileLio.Host
 {
     /// <summary>
     /// Start of the program: creates a facade the way its constructors say and runs one of its methods.
-    /// mono MileLioHost.exe &lt;server|branch|gadget&gt; &lt;Method&gt; [argument ...]
+    /// mono MileLioHost.exe &lt;server&gt; &lt;Method&gt; [argument ...]
     /// </summary>
     public static class Program
     {
@@ -25,7 +24,7 @@ namespace MileLio.Host
         {
             if (args.Length < 2)
             {
-                Console.Error.WriteLine("uso: MileLioHost.exe <server|branch|gadget> <Metodo> [argumento ...]");
+                Console.Error.WriteLine("uso: MileLioHost.exe <server> <Metodo> [argumento ...]");
                 return 2;
             }
             EFResourceResolver.Install();
@@ -59,22 +58,10 @@ namespace MileLio.Host
             switch (mode)
             {
                 case "server":
-                case "gadget":
-                    ServerFacade server = login
+                    return login
                         ? new ServerFacade(usuario, password, Setting("IDEmpresa") is long e ? new Empresa { IDEmpresa = e } : null,
                             Setting("IDSucursal") is long s ? new Sucursal { IDSucursal = s } : null)
                         : new ServerFacade(Setting("IDUsuario").Value, Setting("IDEmpresa"), Setting("IDSucursal"));
-                    if (mode == "server") return server;
-                    return new GadgetServerFacade(server.CallerUser, server.Empresa, server.Sucursal);
-                case "branch":
-                    var sucursal = new EntityID<Sucursal>(Setting("IDSucursal").Value);
-                    var pos = new EntityID<POS>(Setting("IDPOS").Value);
-                    // The point of sale reads its connection from the user settings, which Mono reads only
-                    // from user.config: the host hands it the configured one.
-                    string connection = ConfigurationManager.ConnectionStrings["MileLioEntities"].ConnectionString;
-                    return login
-                        ? new BranchFacadeMainServerConnection(usuario, password, sucursal, pos, true, connection)
-                        : new BranchFacadeMainServerConnection(new EntityID<Usuario>(Setting("IDUsuario").Value), sucursal, pos, true, connection);
                 default:
                     throw new BusinessException("Modo desconocido: " + mode);
             }

@@ -2,6 +2,6 @@ namespace MileLio.Entities
 {
     public class ImagenSelectionData : EntitySelectionData<Imagen>
     {
-        public byte[] Thumbnail { get; set; }
+        public string Thumbnail { get; set; }
     }
 }

@@ -17,5 +17,25 @@ namespace MileLio.Entities
         public string Deposito { get; set; }
         public string Observaciones { get; set; }
         public long? IDDocumento { get; set; }
+        public string Pasillo { get; set; }
+        public string Estanteria { get; set; }
+        public int Lado { get; set; }
+        public string Estante { get; set; }
+        public string Usuario { get; set; }
+        public string DocumentoSerieInterna { get; set; }
+        public long DocumentoNumeroInterno { get; set; }
+        public long DocumentoID { get; set; }
+        public string SucursalNombre { get; set; }
+        public string SucursalCodigo { get; set; }
+        public long? DepositoID { get; set; }
+        public string DepositoNombre { get; set; }
+        public string DepositoCodigo { get; set; }
+        public string TipoDocumentoNombre { get; set; }
+        public long? TipoDocumentoID { get; set; }
+        public int? tTipoDocumentoTipoDoc { get; set; }
+        public long? IDOrdenEntregaParcial { get; set; }
+        public long? IDOrden { get; set; }
+        public string NroOrden { get; set; }
+        public long? IDSucursal { get; set; }
     }
 }

@@ -8,7 +8,7 @@ namespace MileLio.Entities
         public long IDProducto { get; set; }
         public long? IDCategoriaVariante { get; set; }
         public long IDImagen { get; set; }
-        public byte[] Thumbnail { get; set; }
+        public string Thumbnail { get; set; }
         public string ImagenURL { get; set; }
     }
 }

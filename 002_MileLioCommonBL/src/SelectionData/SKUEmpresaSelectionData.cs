@@ -24,7 +24,7 @@ namespace MileLio.Entities
         public decimal? Precio { get; set; }
         public long? IDColor { get; set; }
         public long? IDImagen { get; set; }
-        public byte[] Thumbnail { get; set; }
+        public string Thumbnail { get; set; }
         public string ImageURL { get; set; }
         /// <summary>Valor de cada categoría del producto (y del SKU), por ID de categoría.</summary>
         public Dictionary<long, string> ValoresCategoria { get; set; } = new Dictionary<long, string>();

@@ -253,16 +253,16 @@ namespace MileLio.Server.BL
     /// <summary>Cantidades a una fecha: pedido/en tránsito, a remitir y disponible.</summary>
     public class DisponibleCant
     {
-        public DisponibleCant(decimal pedida, decimal aRemitir, decimal disponible)
+        public DisponibleCant(double pedida, double aRemitir, double disponible)
         {
             this.Pedida = pedida;
             this.ARemitir = aRemitir;
             this.Disponible = disponible;
         }
 
-        public decimal Pedida { get; private set; }
-        public decimal ARemitir { get; private set; }
-        public decimal Disponible { get; private set; }
+        public double Pedida { get; private set; }
+        public double ARemitir { get; private set; }
+        public double Disponible { get; private set; }
     }
 
     /// <summary>Stock actual de un SKUEmpresa y su disponible por mes (0 = hoy).</summary>
@@ -274,7 +274,7 @@ namespace MileLio.Server.BL
         }
 
         public SKUEmpresaSelectionData SKUEmpresa { get; set; }
-        public decimal StockActual { get; set; }
+        public double StockActual { get; set; }
         public Dictionary<int, DisponibleCant> Disponible { get; private set; }
     }
 }

@@ -169,7 +169,7 @@ namespace MileLio.Entities
             else return false;
         }
 
-        public static bool CompareTwoEntitiesByGivenEditablePrimitiveFields(ISTEntity original, ISTEntity edited, string[] modificableProperties)
+        public static bool CompareTwoEntitiesByGivenEditablePrimitiveFields(this ISTEntity original, ISTEntity edited, string[] modificableProperties)
         {
             return CompareTwoEntitiesByGivenPrimitiveFields(original, edited, modificableProperties, true);
         }
