@@ -13,6 +13,7 @@ namespace MileLio.Tests.Impuestos
     /// Percepcion asks the Teldanex perception service (the 127.0.0.1 stand-in) for the invoice's
     /// perception and turns its answer into the ImpuestoResult the sale adds to the invoice.
     /// </summary>
+    [Collection("SOAP")]
     public class PercepcionTests
     {
         static int PuertoLibre()

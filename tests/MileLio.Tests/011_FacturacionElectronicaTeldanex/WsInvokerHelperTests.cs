@@ -16,6 +16,7 @@ namespace MileLio.Tests.FacturacionElectronicaTeldanex
     /// WsInvokerHelper drives a generated Teldanex SOAP client (here the perception one) against the
     /// 127.0.0.1 stand-in and hands back the reply with the captured request/response XML.
     /// </summary>
+    [Collection("SOAP")] // Mono's WCF client is not safe to drive from two test classes at once
     public class WsInvokerHelperTests : IDisposable
     {
         readonly ServicioPercepciones servicio;
