@@ -113,7 +113,7 @@ namespace MileLio.Branch.BL
                         .Where(x => x.IDFactura.HasValue)
                         .Where(x => idsfacturasSuspendidas.Contains(x.IDFactura.Value));
                     lstFacturasSusp = ordenes.Where(x => x.Factura.Suspendida && x.Factura.IDSucursal == Sucursal.IDSucursal
-                                                && x.Estado != EstadoOrdenWeb.Terminada).Select(x => x.IDFactura.Value).ToList();
+                                                && x.Estado != (int)OrdenWebEstado.Terminada).Select(x => x.IDFactura.Value).ToList();
                 }
 
                 return lstFacturasSusp;

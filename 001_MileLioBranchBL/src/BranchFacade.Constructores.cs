@@ -15,7 +15,7 @@ using MileLio.Entities;
 
 namespace MileLio.Branch.BL
 {
-    public partial class BranchFacade
+    public partial class BranchFacade : CommonFacade
     {
         private readonly string mainServerConnectionString;
 
@@ -31,7 +31,7 @@ namespace MileLio.Branch.BL
                 if (forceMainServerConnection)
                     this.ConnectionString = connectionString;
 
-                using (MileLioEntities ctx = this.CreateNewContext())
+                using (MileLioEntities ctx = this.CreateNewContext(forceMainServerConnection ? connectionString : null))
                 {
                     Usuario user = new LoginCommonMgr().ValidateUser(usuario, password, ctx);
                     if (user == null)
@@ -60,7 +60,7 @@ namespace MileLio.Branch.BL
                 if (forceMainServerConnection)
                     this.ConnectionString = connectionString;
 
-                using (MileLioEntities ctx = this.CreateNewContext())
+                using (MileLioEntities ctx = this.CreateNewContext(forceMainServerConnection ? connectionString : null))
                 {
                     Usuario user = ctx.EmptyUsuarioSet.Where(x => x.IDUsuario == usuario.ID).FirstOrDefault();
                     if (user == null)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Dynamic;
 using System.Linq;
 using MileLio.Common.BL.ParamObjects;
 using MileLio.Common.BL.Utils;
@@ -38,6 +39,14 @@ namespace MileLio.Common.BL
         public bool EsMultiEmpresa { get; set; }
 
         public bool ConsultarSaldosDeTodaLaEmpresa { get; set; }
+
+        /// <summary>
+        /// Qué fachada es (las derivadas lo redefinen).
+        /// </summary>
+        public virtual FacadeType FacadeType
+        {
+            get { return FacadeType.CommonFacade; }
+        }
 
         #endregion
 
@@ -237,6 +246,36 @@ namespace MileLio.Common.BL
             {
                 throw BLExceptionHandler.HandleException(ex);
             }
+        }
+
+        /// <summary>Código del parámetro con el reporte (ReporteLayout) con que se imprimen las facturas de órdenes web.</summary>
+        public const string PARAMETRO_OMS_REPORTE_FACTURA = "OMS_REPORTE_FACTURA";
+
+        /// <summary>Código del parámetro que indica que las órdenes web se facturan al inicio (al recibirlas) y no al finalizarlas.</summary>
+        public const string PARAMETRO_OMS_FACTURAR_AL_INICIO = "OMS_FACTURAR_AL_INICIO";
+
+        /// <summary>
+        /// Parámetros de OMS de la sesión: IDReporte (long?, el reporte de las facturas de órdenes web) y
+        /// FacturarAlInicio (bool). Un parámetro no configurado queda en null / false.
+        /// </summary>
+        public dynamic GetParametrosOMS()
+        {
+            using (MileLioEntities ctx = CreateNewContext())
+            {
+                ConfiguracionCommonMgr mgr = new ConfiguracionCommonMgr(ctx, CallerUser, Empresa, Sucursal);
+                ParametroInst reporte = mgr.GetValorParametroInDatabase(Pos, PARAMETRO_OMS_REPORTE_FACTURA, true);
+                ParametroInst facturarAlInicio = mgr.GetValorParametroInDatabase(Pos, PARAMETRO_OMS_FACTURAR_AL_INICIO, true);
+
+                dynamic parametros = new ExpandoObject();
+                parametros.IDReporte = reporte == null ? null : reporte.GetIDEntidad();
+                parametros.FacturarAlInicio = facturarAlInicio != null && facturarAlInicio.GetBoolean();
+                return parametros;
+            }
+        }
+
+        public bool ParametroOMSFacturarAlInicioActivado()
+        {
+            return (bool)GetParametrosOMS().FacturarAlInicio;
         }
 
         public List<SucursalSelectionData> GetSucursalesByFilters(EntityID<Sucursal> idSucursal, QueryHelper qHelper = null)

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using DevExpress.XtraReports.UI;
+using MileLio.Common.BL.Model;
 using MileLio.Commons.Exceptions;
 using MileLio.Commons.Utils;
 using MileLio.Entities;
@@ -99,6 +100,42 @@ namespace MileLio.Common.BL
             report.DataSource = new List<Factura>() { factura };
             report.CreateDocument();
             return report;
+        }
+
+        /// <summary>
+        /// Deja el documento como impreso en el POS y la fecha dados: registra sus hojas en los formularios
+        /// preimpresos (una por cada CantLineasFormulario líneas del tipo de documento, numeradas desde la serie y
+        /// número dados), pasa el formulario del tipo de documento en el POS al último número usado y devuelve el
+        /// mapeo de impresora del tipo de documento (null si la sucursal no tiene uno).
+        /// </summary>
+        public MapeoImpresoraLocal PreparePrintDocument(EntityID<Documento> idDocumento, EntityID<TipoDocumento> idTipoDocumento, EntityID<POS> idPos,
+            int cantLineas, DateTime fecha, string serie, long numero)
+        {
+            long idDoc = idDocumento.ID, idTipoDoc = idTipoDocumento.ID, idPOS = idPos.ID;
+            TipoDocumento tipoDocumento = Context.EmptyTipoDocumentoSet.First(x => x.IDTipoDocumento == idTipoDoc);
+            int hojas = tipoDocumento.CantLineasFormulario > 0 ? Math.Max(1, (cantLineas + tipoDocumento.CantLineasFormulario - 1) / tipoDocumento.CantLineasFormulario) : 1;
+
+            Documento documento = Context.EmptyDocumentoSet.First(x => x.IDDocumento == idDoc);
+            documento.StartTracking();
+            documento.FechaImpresion = fecha;
+            documento.IDPOS = idPOS;
+            Context.ApplyChanges(documento);
+
+            for (int hoja = 0; hoja < hojas; hoja++)
+                Context.ApplyChanges(new DocumentoFormulario() { IDDocumento = idDoc, NroVia = 1, NroHoja = hoja + 1, SeriePreImp = serie, NumeroPreImp = numero + hoja });
+
+            long? idFormulario = Context.EmptyDocumentoFormularioOtros.Where(x => x.IDPos == idPOS && x.IDTipoDocumento == idTipoDoc)
+                .Select(x => x.IDFormularioNumerador).FirstOrDefault();
+            if (idFormulario != null)
+            {
+                FormularioNumerador formulario = Context.EmptyFormularioNumeradorSet.First(x => x.IDImpresora == idFormulario.Value);
+                formulario.StartTracking();
+                formulario.UltimaSerieImpresa = serie;
+                formulario.UltimoNumeroImpreso = numero + hojas - 1;
+                Context.ApplyChanges(formulario);
+            }
+
+            return new ConfiguracionCommonMgr(Context, CallerUser, Empresa, Sucursal).GetMapeoImpresoraLocal(idTipoDoc);
         }
     }
 }

@@ -50,12 +50,12 @@ namespace MileLio.Common.BL
 
             // Purchase mode keeps only the ReciboCompra document type.
             if (recibosDeCompra)
-                ingreso = from x in ingreso where x.TipoDocumento.tTipo == (int)TipoTipoDocumento.ReciboCompra select x;
+                ingreso = from x in ingreso where x.TipoDocumento.tTipo == (int)TipoDoc.ADMINRECIBOPAGO select x;
             else
             {
                 // Sales mode keeps every document type except ReciboCompra, so any other
                 // receipt-like type lands here.
-                ingreso = from x in ingreso where x.TipoDocumento.tTipo != (int)TipoTipoDocumento.ReciboCompra select x;
+                ingreso = from x in ingreso where x.TipoDocumento.tTipo != (int)TipoDoc.ADMINRECIBOPAGO select x;
             }
 
             // The query is still deferred at this point, so throwing here never hits the database.

@@ -170,7 +170,7 @@ namespace MileLio.Common.BL
             {
                 string descTipoDoc = (tipoDocFactura.Tipo == TipoDoc.VENTA ? "Venta" : "Compra") + " " + (tipoDocFactura.EsContado ? "Contado" : "Crédito");
 
-                var tmp = Context.EmptyTipoMedioPagoSet.Where(x => x.tMedioPago == TipoMPago.EFECTIVO).FirstOrDefault();
+                var tmp = Context.EmptyTipoMedioPagoSet.Where(x => x.tMedioPago == (int)TipoMPago.EFECTIVO).FirstOrDefault();
 
                 if (tmp != null)
                 {
@@ -195,7 +195,7 @@ namespace MileLio.Common.BL
             }
             else
             {
-                tipoMedioPagoEfectivo = Context.EmptyTipoMedioPagoSet.Where(x => x.tMedioPago == TipoMPago.EFECTIVO).FirstOrDefault();
+                tipoMedioPagoEfectivo = Context.EmptyTipoMedioPagoSet.Where(x => x.tMedioPago == (int)TipoMPago.EFECTIVO).FirstOrDefault();
 
                 //Medio de Pago Efectivo
                 factura.IFacturaMediosPagoSinVales.Where(x => x.TipoMPago == TipoMPago.EFECTIVO).ToList().ForEach(mp =>

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using MileLio.Commons.Exceptions;
 using MileLio.Commons.Utils;
 using MileLio.Entities;
 
@@ -17,6 +19,120 @@ namespace MileLio.Common.BL
                 .Where(x => x.IDCaja == caja.ID && x.tTipoArqueo == tipo && x.Fecha < fecha)
                 .OrderByDescending(x => x.Fecha)
                 .FirstOrDefault();
+        }
+
+        /// <summary>
+        /// La factura como fila de las consultas de facturas: sucursal, cliente (nombre), referencia
+        /// (serie y número internos) y sus vencimientos por cuota. EntityNotFoundException si no existe.
+        /// </summary>
+        public FacturaSelectionData GetFactura(EntityID<Factura> idFactura)
+        {
+            if (idFactura == null) throw new ArgumentNullException(nameof(idFactura));
+            var f = Context.EmptyFacturaSet.Where(x => x.IDDocumento == idFactura.ID)
+                .Select(x => new { x.IDDocumento, x.IDSucursal, x.IDCliente, ClienteNombre = x.Cliente.Nombre, x.SerieInterna, x.NumeroInterno })
+                .FirstOrDefault();
+            if (f == null) throw new EntityNotFoundException(typeof(Factura), idFactura.ID);
+            long id = f.IDDocumento;
+            List<FacturaVencimientoSelectionData> vencimientos = Context.EmptyFacturaVencimientoSet.Where(x => x.IDFactura == id)
+                .OrderBy(x => x.Cuota)
+                .Select(x => new FacturaVencimientoSelectionData
+                {
+                    ID = x.IDFacturaVencimiento,
+                    IDFactura = id,
+                    FacturaEsDevolucion = x.Factura.TipoDocumento.EsDevolucion,
+                    Cuota = x.Cuota,
+                    TotalCuotas = x.TotalCuotas,
+                    Monto = x.Monto,
+                    MontoPago = x.MontoPago,
+                    FechaVencimiento = x.FechaVencimiento,
+                    FechaSaldado = x.FechaSaldado,
+                }).ToList();
+            return new FacturaSelectionData
+            {
+                ID = f.IDDocumento,
+                IDSucursal = f.IDSucursal,
+                IDCliente = f.IDCliente,
+                ClienteString = f.ClienteNombre,
+                Referencia = Documento.GetSerieYNumero(f.SerieInterna, f.NumeroInterno),
+                Vencimientos = vencimientos
+            };
+        }
+
+        /// <summary>
+        /// Las promociones financieras de los planes de pago de la tarjeta (con banco y plan). Sin
+        /// las históricas, sólo las vigentes hoy o más adelante (VigenciaHasta vacía o no vencida).
+        /// </summary>
+        public List<PromocionFinanciera> GetPromocionesFinancierasTarjeta(EntityID<TarjetaCredito> tarjeta, bool incluirHistoricas)
+        {
+            if (tarjeta == null) throw new ArgumentNullException(nameof(tarjeta));
+            long idTarjeta = tarjeta.ID;
+            IQueryable<PromocionFinanciera> query = Context.PromocionFinancieraSet.Where(x => x.PlanPagos.IDTarjetaCredito == idTarjeta);
+            if (!incluirHistoricas)
+            {
+                DateTime hoy = DateTime.Today;
+                query = query.Where(x => x.VigenciaHasta == null || x.VigenciaHasta >= hoy);
+            }
+            return query.OrderBy(x => x.VigenciaDesde).ToList();
+        }
+
+        /// <summary>
+        /// Las promociones financieras vigentes en algún momento del período (cada fecha nula no
+        /// limita), del banco, de la tarjeta y cuyo nombre contiene el texto dados (los nulos no filtran).
+        /// </summary>
+        public List<PromocionFinanciera> GetPromocionesFinancierasTarjetaByFilter(DateTime? fechaDesde, DateTime? fechaHasta, EntityID<Banco> banco, EntityID<TarjetaCredito> tarjeta, string nombre)
+        {
+            IQueryable<PromocionFinanciera> query = Context.PromocionFinancieraSet;
+            if (fechaDesde != null)
+            {
+                DateTime desde = fechaDesde.Value;
+                query = query.Where(x => x.VigenciaHasta == null || x.VigenciaHasta >= desde);
+            }
+            if (fechaHasta != null)
+            {
+                DateTime hasta = fechaHasta.Value;
+                query = query.Where(x => x.VigenciaDesde <= hasta);
+            }
+            if (banco != null)
+            {
+                long idBanco = banco.ID;
+                query = query.Where(x => x.IDBanco == idBanco);
+            }
+            if (tarjeta != null)
+            {
+                long idTarjeta = tarjeta.ID;
+                query = query.Where(x => x.PlanPagos.IDTarjetaCredito == idTarjeta);
+            }
+            if (!string.IsNullOrEmpty(nombre))
+                query = query.Where(x => x.Nombre.Contains(nombre));
+            return query.OrderBy(x => x.VigenciaDesde).ToList();
+        }
+
+        /// <summary>
+        /// Los planes de pago habilitados en la sucursal (no borrados) y, si se piden, sus promociones
+        /// financieras vigentes hoy (o también las que empiezan más adelante), agrupados por tarjeta y
+        /// banco: los planes van con banco null y cada promoción con el suyo.
+        /// </summary>
+        public List<Tuple<TarjetaCredito, Banco, List<object>>> GetPlanesYPromosHabilitadasSucursal(EntityID<Sucursal> idSucursal, bool incluirVigentesAFuturo, bool includePromocionesFinancieras)
+        {
+            if (idSucursal == null) throw new ArgumentNullException(nameof(idSucursal));
+            long id = idSucursal.ID;
+            Sucursal suc = Context.EmptySucursalSet.Include("PlanesPagos.TarjetaCredito").Include("PromocionesFinancieras.Banco")
+                .Include("PromocionesFinancieras.PlanPagos.TarjetaCredito")
+                .Where(x => x.IDSucursal == id).FirstOrDefault();
+            if (suc == null) throw new EntityNotFoundException(typeof(Sucursal), id);
+
+            var items = suc.PlanesPagos.Where(x => !x.Borrado)
+                .Select(x => new { Tarjeta = x.TarjetaCredito, Banco = (Banco)null, Item = (object)x }).ToList();
+            if (includePromocionesFinancieras)
+            {
+                DateTime hoy = DateTime.Today;
+                items.AddRange(suc.PromocionesFinancieras
+                    .Where(x => !x.Borrado && (x.VigenciaHasta == null || x.VigenciaHasta.Value >= hoy) && (incluirVigentesAFuturo || x.VigenciaDesde <= hoy))
+                    .Select(x => new { Tarjeta = x.PlanPagos.TarjetaCredito, Banco = x.Banco, Item = (object)x }));
+            }
+            return items.GroupBy(x => new { x.Tarjeta, x.Banco })
+                .Select(g => new Tuple<TarjetaCredito, Banco, List<object>>(g.Key.Tarjeta, g.Key.Banco, g.Select(x => x.Item).ToList()))
+                .ToList();
         }
     }
 }

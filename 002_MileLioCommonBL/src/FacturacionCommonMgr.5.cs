@@ -462,7 +462,7 @@ namespace MileLio.Common.BL
             // null.
             result.Impuesto = tipoDocumentoCalculaImpuestos ? (decimal)sku.ProductoEmpresa.Impuesto.Tasa : decimal.Zero;
 
-            result.IDImpuestoIVA = !tipoDocumentoCalculaImpuestos ? null : new long?(sku.ProductoEmpresa.IDImpuesto);
+            result.IDImpuestoIVA = !tipoDocumentoCalculaImpuestos ? null : sku.ProductoEmpresa.IDImpuesto;
             result.PrecioUnitario = precioUnitarioSinImpuestos;
             result.PrecioUnitarioLista = precioUnitarioListaSinImpuestos;
             result.EsSaldo = sku.EsSaldo;

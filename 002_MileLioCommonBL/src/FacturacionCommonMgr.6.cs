@@ -156,7 +156,7 @@ namespace MileLio.Common.BL
          decimal? importeEntrega = 0M;
          factura.Vencimientos.Clear();
          TerminoPago terminoPago = Context.EmptyTerminoPagoSet.Where(tp => tp.IDTerminoPago == IdTerminoPago.ID).First();
-         importeEntrega = (importeEntrega.HasValue ? importeEntrega : Math.Round((decimal)((factura.TotalFinalIVAIncl * (decimal)terminoPago.PtajePagoContado) / 100M), 0));
+         importeEntrega = (importeEntrega.HasValue ? importeEntrega : Math.Round((decimal)((factura.TotalFinalIvaIncl * (decimal)terminoPago.PtajePagoContado) / 100M), 0));
 
          if ((terminoPago.PtajePagoContado == 0 && importeEntrega > 0))
          {
@@ -169,7 +169,7 @@ namespace MileLio.Common.BL
          }
 
          decimal sumMonto = 0;
-         decimal montoVencimientos = factura.TotalFinalIVAIncl - importeEntrega.Value;
+         decimal montoVencimientos = factura.TotalFinalIvaIncl - importeEntrega.Value;
 
          int cantidadCuotas = (importeEntrega > 0) ? terminoPago.CantidadVencimientos + 1 : terminoPago.CantidadVencimientos;
          for (int i = 0; i < cantidadCuotas; i++)

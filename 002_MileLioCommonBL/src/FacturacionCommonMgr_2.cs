@@ -43,7 +43,7 @@ namespace MileLio.Common.BL
             #endregion
 
             if (tipoDoc.Tipo == TipoDoc.REGISTRO_P
-                && (new DateTime() - new DateTime(2019, 6, 15)).TotalDays < 30)
+                && (DateTime.Now - new DateTime(2019, 6, 15)).TotalDays < 30)
             {
                 // For supplier payments, loads the movement type configured on the document type
                 // and rejects it when its sign is NEGATIVO.

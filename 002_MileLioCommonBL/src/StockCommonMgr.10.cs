@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using MileLio.Commons;
 using MileLio.Commons.Exceptions;
@@ -114,6 +115,17 @@ namespace MileLio.Common.BL
             Context.ApplyChanges(mov);
         }
 
+        /// <summary>
+        /// Registra en el contexto los movimientos de stock ya armados (se guardan con el contexto).
+        /// </summary>
+        public void CreateMovimientosStock(List<MovimientoStock> movimientos)
+        {
+            if (movimientos == null)
+                throw new ArgumentNullException("movimientos");
+            foreach (MovimientoStock mov in movimientos)
+                Context.ApplyChanges(mov);
+        }
+
         private MovimientoStock NewMovimientoStock(EntityID<TipoMovimientoStock> idTipoMovimientoStock, EntityID<DepositoUbicacion> idUbicacion, decimal cantidad, EntityID<Documento> idDocumento, DateTime fechaMovimiento, string observaciones)
         {
             if (idTipoMovimientoStock == null)
@@ -132,6 +144,17 @@ namespace MileLio.Common.BL
                 IDUsrResponsable = CallerUser.ID,
                 IDSucursal = this.Sucursal.IdOrNull()
             };
+        }
+
+        /// <summary>
+        /// Stock físico total del SKU: la suma de sus cantidades en todas las ubicaciones.
+        /// </summary>
+        public double GetStockTotalSKUEmpresa(EntityID<SKUEmpresa> idSKUEmpresa)
+        {
+            if (idSKUEmpresa == null)
+                throw new ArgumentNullException("idSKUEmpresa");
+            long id = idSKUEmpresa.ID;
+            return Convert.ToDouble(Context.EmptySKUEmpresaUbicacionSet.Where(x => x.IDSKUEmpresa == id).Sum(x => (double?)x.Cantidad) ?? 0);
         }
 
         #endregion

@@ -29,9 +29,12 @@ namespace MileLio.Common.BL
             return query.Select(x => new SucursalSelectionData() { ID = x.IDSucursal, Codigo = x.Codigo, Nombre = x.Nombre, IDEmpresa = x.IDEmpresa }).ToList();
         }
 
-        public List<Deposito> GetAllDepositos(EntityID<Sucursal> idSucursal)
+        public List<DepositoSelectionData> GetAllDepositos(EntityID<Sucursal> idSucursal)
         {
-            return Context.EmptyDepositoSet.Where(x => x.IDSucursal == idSucursal.ID).ToList();
+            long id = idSucursal.ID;
+            return Context.EmptyDepositoSet.Where(x => x.IDSucursal == id)
+                .Select(x => new DepositoSelectionData() { ID = x.IDDeposito, Codigo = x.Codigo, Nombre = x.Nombre, EsLogico = x.EsLogico, IDSucursal = x.IDSucursal, SucursalNombre = x.Sucursal.Nombre })
+                .ToList();
         }
 
         /// <summary>

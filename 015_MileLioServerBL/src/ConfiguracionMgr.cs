@@ -156,7 +156,7 @@ namespace MileLio.Server.BL
             var usadas = Context.FacturaMedioPagoSet.Where(x => ids.Contains((long)x.IDTarjetaCreditoPromocion))
                 .Select(x => (long)x.IDTarjetaCreditoPromocion).Distinct().ToList();
             // IsUsed es la marca (no persistida) de la entidad; se fija en tiempo de ejecución
-            foreach (var p in promociones) ((dynamic)p).IsUsed = usadas.Contains(p.IDPromocionFinanciera);
+            foreach (var p in promociones) p.IsUsed = usadas.Contains(p.IDPromocionFinanciera);
         }
 
         /// <summary>
@@ -167,7 +167,7 @@ namespace MileLio.Server.BL
             var ids = planes.Select(x => x.IDPlanPagos).ToList();
             var usados = Context.FacturaMedioPagoSet.Where(x => ids.Contains((long)x.IDTarjetaCreditoPlanPagos))
                 .Select(x => (long)x.IDTarjetaCreditoPlanPagos).Distinct().ToList();
-            foreach (var p in planes) ((dynamic)p).IsUsed = usados.Contains(p.IDPlanPagos);
+            foreach (var p in planes) p.IsUsed = usados.Contains(p.IDPlanPagos);
         }
 
         #endregion

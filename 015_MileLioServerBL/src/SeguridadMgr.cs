@@ -112,7 +112,7 @@ namespace MileLio.Server.BL
         /// </summary>
         internal void SaveEmpleado(Empleado e, EntityID<Sucursal> idSucursal)
         {
-            if (e.NumeroEmpleado != null)
+            if (e.NumeroEmpleado != 0)
             {
                 var numero = e.NumeroEmpleado;
                 long id = e.IDCliente;

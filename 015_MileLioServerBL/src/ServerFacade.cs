@@ -801,7 +801,7 @@ namespace MileLio.Server.BL
         /// <summary>
         /// Identifies this facade as the server kind to code that reads CommonFacade.FacadeType.
         /// </summary>
-        public FacadeType FacadeType
+        public override FacadeType FacadeType
         {
             get { return FacadeType.ServerFacade; }
         }

@@ -12,5 +12,17 @@ namespace MileLio.Entities
         {
             return query.Where("it.IDEmpresa = @idEmpresa", new ObjectParameter("idEmpresa", empresa.IDEmpresa));
         }
+
+        /// <summary>
+        /// Las filas de la empresa dada (todas sin empresa) que no están borradas (si la entidad tiene Borrado).
+        /// </summary>
+        public static ObjectQuery<T> FilterEmpresaAndBorrados<T>(this ObjectQuery<T> query, Empresa empresa)
+        {
+            if (empresa != null)
+                query = query.FilterEmpresa(empresa);
+            if (typeof(T).GetProperty("Borrado") != null)
+                query = query.Where("it.Borrado = false");
+            return query;
+        }
     }
 }

@@ -22,4 +22,12 @@ namespace MileLio.Commons.Interfaces
         decimal Monto { get; }
         decimal ValorCotizacion { get; }
     }
+
+    /// <summary>
+    /// Medio de pago con tarjeta de crédito de una factura, tal como lo imprime el voucher
+    /// (FacturacionCommonMgr.ImprimirVoucherTC, VoucherTCReport).
+    /// </summary>
+    public interface IFacturaMedioPagoTC : IFacturaMedioPago
+    {
+    }
 }

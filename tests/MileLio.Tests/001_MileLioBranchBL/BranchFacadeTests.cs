@@ -14,6 +14,7 @@ namespace MileLio.Tests.BranchBL
     /// BranchFacade as the host creates it (svc constructor, connected to the database given) over a SQLite
     /// file made from EFModel.sqlite.sql with one branch, POS, open cash register, currency, tax and document type.
     /// </summary>
+    [Collection("SOAP")]
     public class BranchFacadeTests : IDisposable
     {
         private readonly string _db = Path.Combine(Path.GetTempPath(), "milelio-branch-" + Guid.NewGuid().ToString("N") + ".db");
@@ -39,7 +40,7 @@ namespace MileLio.Tests.BranchBL
                 Exec(cn, "INSERT INTO Sucursal (ID_Sucursal, Codigo, Nombre, ID_Direccion, ID_Empresa, ID_Deposito_Ventas) VALUES (1, 'S1', 'Centro', 1, 1, 1)");
                 Exec(cn, "INSERT INTO Caja (ID_Caja, Nombre_caja, ID_Sucursal) VALUES (1, 'Caja 1', 1)");
                 Exec(cn, "INSERT INTO POS (ID_POS, Numero, Descripcion, ID_Sucursal, ID_Caja_Acumula) VALUES (1, '1', 'POS 1', 1, 1)");
-                Exec(cn, "INSERT INTO Arqueo_Caja (ID_Arqueo_Caja, Fecha, Tipo_Arqueo, ID_Caja) VALUES (1, @p0, @p1, 1)", hoy, (int)TipoArqueoCaja.Apertura);
+                Exec(cn, "INSERT INTO Arqueo_Caja (ID_Arqueo_Caja, Fecha, Tipo_Arqueo, ID_Caja) VALUES (1, @p0, @p1, 1)", hoy, (int)TipoArqueo.Inicial);
                 Exec(cn, "INSERT INTO Tipo_Movimiento_Caja (ID_Tipo_Movimiento_Caja, Codigo, Nombre) VALUES (1, 'VENTA', 'Venta'), (2, 'GASTO', 'Gasto')");
                 Exec(cn, "UPDATE Tipo_Movimiento_Caja SET Signo = @p0 WHERE ID_Tipo_Movimiento_Caja = 2", (int)Signo.NEGATIVO);
                 Exec(cn, "INSERT INTO Tipo_Movimiento_Stock (ID_Tipo_Movimiento_Stock, Codigo, Nombre, Signo) VALUES (1, 'VTA', 'Venta', 1), (2, 'DEV', 'Devolucion', 0)");
@@ -83,13 +84,18 @@ namespace MileLio.Tests.BranchBL
         {
             BranchFacade facade = Facade();
             TipoDocumento tipoDoc;
+            TipoMedioPago efectivo;
             using (var ctx = Context())
+            {
                 tipoDoc = ctx.EmptyTipoDocumentoSet.Single(x => x.IDTipoDocumento == 1);
+                efectivo = ctx.EmptyTipoMedioPagoSet.Single(x => x.IDTipoMedioPago == 1);
+            }
 
-            var factura = new Factura() { IDTipoDocumento = 1, TipoDocumento = tipoDoc, IDMoneda = 1, IDEmpresa = 1, IDSucursal = 1, IDPOS = 1, IDVendedor = 1, IDCajero = 1 };
+            // el total que muestra el punto de venta: 250 netos más 22 % de IVA
+            var factura = new Factura() { IDTipoDocumento = 1, TipoDocumento = tipoDoc, IDMoneda = 1, IDEmpresa = 1, IDSucursal = 1, IDPOS = 1, IDVendedor = 1, IDCajero = 1, TotalFinalIVAIncl = 305m };
             factura.Lineas.Add(Linea(1, 2, 100m));
             factura.Lineas.Add(Linea(2, 1, 50m));
-            factura.MediosPago.Add(new FacturaMedioPago() { IDTipoMedioPago = 1, IDMoneda = 1, Monto = 305m, Descripcion = "Efectivo" });
+            factura.MediosPago.Add(new FacturaMedioPago() { TipoMedioPago = efectivo, IDMoneda = 1, Monto = 305m, Descripcion = "Efectivo" });
 
             var resultado = facade.CreateFactura(factura, null, null, 0, 0, new EntityID<Deposito>(1), null);
 
@@ -136,7 +142,10 @@ namespace MileLio.Tests.BranchBL
         [Fact]
         public void GetInterfaceImpuesto_de_percepcion_trae_el_monto_del_servicio_para_la_provincia_de_la_sucursal()
         {
-            int puerto = 20000 + new Random().Next(20000);
+            var libre = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            libre.Start();
+            int puerto = ((System.Net.IPEndPoint)libre.LocalEndpoint).Port;
+            libre.Stop();
             using (new Stubs.PercepcionesWS.ServicioPercepciones(puerto, "usr", "pwd", new Dictionary<string, decimal>() { { "901", 3.5m } }))
             {
                 using (var cn = new SQLiteConnection("Data Source=" + _db))
@@ -163,7 +172,8 @@ namespace MileLio.Tests.BranchBL
                     }
                 }
 
-                var factura = new Factura() { NumRegImpositivo = "20-12345678-6", IDMoneda = 1 };
+                // 244 con 44 de IVA: 200 netos, al 3,5 % de la provincia
+                var factura = new Factura() { NumRegImpositivo = "20-12345678-6", IDMoneda = 1, TotalFinalIVAIncl = 244m, TotalImpuestos = 44m };
                 factura.Lineas.Add(Linea(1, 2, 100m));
 
                 var percepcion = Facade().GetInterfaceImpuesto(ImpuestoAdicional.PERCEPCION.ToString(), factura);
@@ -173,6 +183,16 @@ namespace MileLio.Tests.BranchBL
                 Assert.Equal(7m, resultado.Data.Monto);
                 Assert.Equal(1L, resultado.Data.IDImpuesto);
             }
+        }
+
+        [Fact]
+        public void La_conexion_al_servidor_principal_crea_sus_contextos_sobre_la_base_que_recibio()
+        {
+            var facade = new BranchFacadeMainServerConnection(new EntityID<Usuario>(1), new EntityID<Sucursal>(1), new EntityID<POS>(1), false, _cs);
+
+            Assert.Equal(_cs, facade.GetMainServerConnectionString());
+            using (MileLioEntities ctx = BranchFacadeMainServerConnection.CreateEmptyContext())
+                Assert.Equal("POS 1", ctx.EmptyPOSSet.Single().Descripcion);
         }
 
         public void Dispose()

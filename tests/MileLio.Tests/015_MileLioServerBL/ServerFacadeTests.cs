@@ -16,7 +16,7 @@ namespace MileLio.Tests.ServerBL
     /// Los trabajos del back office a través de ServerFacade creado como lo crea el host (constructor "para svc":
     /// usuario, empresa, sucursal y cadena de conexión) sobre una base SQLite hecha con EFModel.sqlite.sql.
     /// </summary>
-    public class ServerFacadeTests : IDisposable
+    public partial class ServerFacadeTests : IDisposable
     {
         private readonly SelfTrackingBase _db = new SelfTrackingBase();
 
@@ -53,24 +53,6 @@ namespace MileLio.Tests.ServerBL
                 Assert.Equal("ARS", ctx.EmptyMonedaSet.Single(x => x.Nombre == "Peso argentino").Codigo);
         }
 
-        // J27: cotizaciones
-        [Fact]
-        public void SaveMonedaCotizacion_del_mismo_dia_reemplaza_y_GetLastCotizaciones_trae_la_ultima_primero()
-        {
-            var facade = Facade();
-            var dolar = new EntityID<Moneda>(2);
-            var sucursal = new EntityID<Sucursal>(1);
-            facade.SaveMonedaCotizacion(dolar, DateTime.Today.AddDays(-1), 39m, 41m, sucursal, null);
-            facade.SaveMonedaCotizacion(dolar, DateTime.Today, 40m, 42m, sucursal, null);
-            facade.SaveMonedaCotizacion(dolar, DateTime.Today, 40.5m, 42.5m, sucursal, null);
-
-            var ultimas = facade.GetLastCotizaciones(dolar, 5);
-            Assert.Equal(2, ultimas.Count);
-            Assert.Equal(42.5m, ultimas[0].Venta);
-            Assert.Equal(41m, ultimas[1].Venta);
-            Assert.Throws<BusinessException>(() => facade.SaveMonedaCotizacion(dolar, DateTime.Today, 0m, 42m, sucursal, null));
-        }
-
         // J13: categorías y valores
         [Fact]
         public void AddValorToCategoria_respeta_digitos_numericos_y_codigos_no_repetidos()
@@ -94,33 +76,13 @@ namespace MileLio.Tests.ServerBL
             }
         }
 
-        // J12: talles del catálogo
+        // J24: registro de ventas (REGINFO) para la AFIP; sus consultas agrupadas piden APPLY, que SQLite no tiene,
+        // así que aquí sólo se sigue la regla previa: sin empresa no hay registro
         [Fact]
-        public void SaveTalle_rechaza_un_codigo_repetido()
+        public void GenerateVentasMinoristasReport_exige_una_empresa()
         {
-            var facade = Facade();
-            facade.SaveTalle(new Talle { Codigo = "M" });
-            Assert.Throws<BusinessException>(() => facade.SaveTalle(new Talle { Codigo = "M" }));
-            using (var ctx = Ctx())
-                Assert.Single(ctx.EmptyTalleSet.ToList());
-        }
-
-        // J15: listas de precios
-        [Fact]
-        public void SaveListaPrecios_guarda_la_lista_con_sus_precios_y_la_que_hereda_de_ella()
-        {
-            Sql("INSERT INTO SKU_Empresa (ID_SKU_Empresa, ID_Empresa) VALUES (10, 1)");
-            var facade = Facade();
-            var mayorista = new ListaPrecio { Nombre = "Mayorista", IDEmpresa = 1, IDMoneda = 1, Activa = true };
-            facade.SaveListaPrecios(mayorista, new List<PrecioSKUObject> { new PrecioSKUObject { IDSKUEmpresa = 10, Precio = 100m } }, null);
-            var leida = facade.GetListaPrecioByNombre("Mayorista", null);
-            Assert.False(facade.ExistsListasPreciosHeredanDe(leida.GetEntityID()));
-
-            facade.SaveListaPrecios(new ListaPrecio { Nombre = "Outlet", IDEmpresa = 1, IDMoneda = 1, IDListaBase = leida.IDListaPrecio }, null, null);
-            Assert.True(facade.ExistsListasPreciosHeredanDe(leida.GetEntityID()));
-            Assert.Throws<BusinessException>(() => facade.SaveListaPrecios(new ListaPrecio { Nombre = "Mayorista", IDMoneda = 1 }, null, null));
-            using (var ctx = Ctx())
-                Assert.Equal(100m, ctx.PrecioSKUSet.Single(x => x.IDListaPrecio == leida.IDListaPrecio).Precio);
+            var sinEmpresa = new ServerFacade(1, null, null, _db.Conexion);
+            Assert.Throws<BusinessException>(() => sinEmpresa.GenerateVentasMinoristasReport(new DateTime(2026, 1, 1), new DateTime(2026, 1, 31), System.IO.Path.GetTempPath()));
         }
 
         // J17: tipos de movimiento de stock
@@ -134,107 +96,43 @@ namespace MileLio.Tests.ServerBL
             Assert.Equal(3, facade.GetTipoMovimientoResolucionDeHold().IDTipoMovimientoStock);
         }
 
-        // J19: niveles de stock por sucursal
+        // J08: variables de negocio
         [Fact]
-        public void SaveConfiguracionNivelStock_crea_y_luego_actualiza_el_SKU_de_la_sucursal()
+        public void Las_variables_de_negocio_se_leen_por_nombre_la_mas_reciente_primero_y_se_borran_todas()
         {
             var facade = Facade();
-            facade.SaveConfiguracionNivelStock(null, new List<SKUNivelStock> { new SKUNivelStock { IDSKUEmpresa = 10, IDSucursal = 2, StockMinimo = 2, StockMaximo = 8 } }, null, null);
-            facade.SaveConfiguracionNivelStock(null, new List<SKUNivelStock> { new SKUNivelStock { IDSKUEmpresa = 10, IDSucursal = 2, StockMinimo = 3, StockMaximo = 9 } }, null, null);
-            using (var ctx = Ctx())
+            facade.SaveValoresVariableNegocio(new List<VariableNegocio>
             {
-                var fila = Assert.Single(ctx.EmptySKUSucursalSet.ToList());
-                Assert.Equal(3, Convert.ToDouble(fila.StockMinimo));
-                Assert.Equal(9, Convert.ToDouble(fila.StockMaximo));
-            }
+                new VariableNegocio { Nombre = "META", ValidoDesde = new DateTime(2026, 1, 1), ValidoHasta = new DateTime(2026, 1, 31), IDEmpresa = 1 },
+                new VariableNegocio { Nombre = "META", ValidoDesde = new DateTime(2026, 2, 1), ValidoHasta = new DateTime(2026, 2, 28), IDEmpresa = 1 },
+                new VariableNegocio { Nombre = "OTRA", ValidoDesde = new DateTime(2026, 1, 1), ValidoHasta = new DateTime(2026, 12, 31), IDEmpresa = 1 }
+            }, new List<VariableNegocio>());
+
+            var meta = facade.GetValoresVariablesNegocio("META", null);
+            Assert.Equal(new[] { 2, 1 }, meta.Select(x => x.ValidoDesde.Month).ToArray());
+
+            facade.DeleteVariableNegocio("meta");
+            Assert.Empty(facade.GetValoresVariablesNegocio("META", null));
+            Assert.Single(facade.GetValoresVariablesNegocio("OTRA", null));
         }
 
-        // J10: promociones financieras
+        // J29: control de descuentos
         [Fact]
-        public void CreatePromocionesFinancieras_crea_una_por_plan_con_sus_dias_y_SaveSucursalPromociones_la_habilita_con_su_plan()
+        public void AuditarControlDescuento_saca_la_factura_de_las_pendientes_de_auditar()
         {
-            Sql("INSERT INTO Tarjeta_Credito (ID_Tarjeta_Credito, Nombre) VALUES (1, 'Visa')");
-            Sql("INSERT INTO Plan_Pagos (ID_Plan_Pagos, Cuotas, ID_Tarjeta_Credito, ID_Empresa, Nombre) VALUES (1, 3, 1, 1, '3 cuotas'), (2, 6, 1, 1, '6 cuotas')");
+            Sql("INSERT INTO Documento (ID_Documento, Fecha_Documento, ID_Tipo_Documento, ID_Empresa, ID_Moneda, ID_Sucursal_Emision, Serie_Interna, Numero_Interno) VALUES " +
+                "(40, '2026-04-01 10:00:00', 1, 1, 1, 1, 'A', 1), (41, '2026-04-01 11:00:00', 1, 1, 1, 1, 'A', 2)");
+            Sql("INSERT INTO Factura (ID_Documento, Total_Final_Iva_Incl, Total_Dto_Usuario_SIN_IVA, Valor_Cotizacion) VALUES (40, 90, 10, 1), (41, 100, 0, 1)");
             var facade = Facade();
-            var ids = facade.CreatePromocionesFinancieras(new List<EntityID<PlanPagos>> { new EntityID<PlanPagos>(1), new EntityID<PlanPagos>(2) }, "Viernes",
-                null, null, null, null, null, 10, null, new List<DayOfWeek> { DayOfWeek.Friday }, DateTime.Today, DateTime.Today.AddMonths(1), null, null, null);
-            Assert.Equal(2, ids.Count);
-            Assert.Throws<BusinessException>(() => facade.CreatePromocionesFinancieras(new List<EntityID<PlanPagos>> { new EntityID<PlanPagos>(1) }, "Mal",
-                null, null, null, null, null, null, null, null, DateTime.Today, DateTime.Today.AddDays(-1), null, null, null));
+            var sucursal = new EntityID<Sucursal>(1);
+            DateTime dia = new DateTime(2026, 4, 1);
 
-            facade.SaveSucursalPromociones(new List<EntityID<Sucursal>> { new EntityID<Sucursal>(2) }, null, new List<EntityID<PromocionFinanciera>> { ids[0] });
-            using (var ctx = Ctx())
-            {
-                var promo = ctx.EmptyPromocionFinancieraSet.Single(x => x.IDPromocionFinanciera == ids[0].ID);
-                Assert.True(promo.DisponibleViernes);
-                Assert.False(promo.DisponibleLunes);
-                var sucursal = ctx.EmptySucursalSet.Include(x => x.PromocionesFinancieras).Include(x => x.PlanesPagos).Single(x => x.IDSucursal == 2);
-                Assert.Equal(ids[0].ID, Assert.Single(sucursal.PromocionesFinancieras).IDPromocionFinanciera);
-                Assert.Equal(promo.IDPlanPagos, Assert.Single(sucursal.PlanesPagos).IDPlanPagos);
-            }
-        }
+            var pendiente = Assert.Single(facade.GetDocumentosForControlDescuentos(sucursal, dia, dia, true, true, false, false));
+            Assert.Equal(40, pendiente.IDDocumento);
+            facade.AuditarControlDescuento(new EntityID<Documento>(40), true);
 
-        // J28: permisos de seguridad
-        [Fact]
-        public void Los_permisos_se_guardan_y_la_sucursal_hereda_los_de_su_empresa()
-        {
-            Sql("INSERT INTO Rol (ID_Rol) VALUES (1)");
-            var facade = Facade();
-            facade.SavePermisosSeguridad(null, new List<PermisoSeguridad>
-            {
-                new PermisoSeguridad { IDRol = 1, tEntidad = (int)Entidad.EMPRESA, IDEntidad = 1 },
-                new PermisoSeguridad { IDRol = 1, tEntidad = (int)Entidad.SUCURSAL, IDEntidad = 2 }
-            });
-            Assert.Throws<BusinessException>(() => facade.SavePermisosSeguridad(null, new List<PermisoSeguridad> { new PermisoSeguridad { tEntidad = (int)Entidad.EMPRESA, IDEntidad = 1 } }));
-
-            using (var ctx = Ctx())
-            {
-                var permisos = ctx.PermisoSeguridadSet.ToList();
-                Assert.Equal(2, permisos.Count);
-                var sucursal1 = ctx.EmptySucursalSet.Single(x => x.IDSucursal == 1);
-                Assert.Empty(ServerFacade.GetPermisosEntidad(sucursal1, permisos));
-                Assert.Equal((int)Entidad.EMPRESA, Assert.Single(ServerFacade.GetPermisosHeredadosEntidad(sucursal1, permisos)).tEntidad);
-
-                facade.SavePermisosSeguridad(new List<long> { permisos[0].IDPermisoSeguridad }, null);
-            }
-            using (var ctx = Ctx())
-                Assert.Single(ctx.PermisoSeguridadSet.ToList());
-        }
-
-        // J07: gadgets del tablero
-        [Fact]
-        public void SaveUserGadget_queda_para_el_usuario_y_el_gadget_de_cotizaciones_trae_la_ultima_de_cada_moneda()
-        {
-            var facade = Facade();
-            facade.SaveUserGadget(new GadgetUsuario { PosicionX = 2, PosicionY = 1, Pagina = "1" });
-            var gadget = Assert.Single(facade.GetUserGadgets());
-            Assert.Equal(1, gadget.IDUsuario);
-            Assert.Equal(2, gadget.PosicionX);
-
-            facade.SaveMonedaCotizacion(new EntityID<Moneda>(2), DateTime.Today.AddDays(-2), 38m, 40m, new EntityID<Sucursal>(1), null);
-            facade.SaveMonedaCotizacion(new EntityID<Moneda>(2), DateTime.Today, 39m, 41m, new EntityID<Sucursal>(1), null);
-            var cotizaciones = Assert.IsType<GadgetCotizaciones>(facade.GetGadget(GadgetCotizaciones.IMPL_GADGET));
-            Assert.Equal(41m, Assert.Single(cotizaciones.Cotizaciones).Venta);
-        }
-
-        // J20: depósitos y su estructura
-        [Fact]
-        public void NewPasillo_arma_estanterias_y_estantes_y_SaveDeposito_le_crea_la_ubicacion_por_defecto()
-        {
-            var deposito = new Deposito { Codigo = "D1", Nombre = "Central", IDSucursal = 1 };
-            ServerFacade.NewPasillo(deposito, "P1", 1, 2, 1, 3);
-            var facade = Facade();
-            facade.SaveDeposito(deposito);
-
-            using (var ctx = Ctx())
-            {
-                var leido = ctx.EmptyDepositoSet.Single(x => x.Codigo == "D1");
-                Assert.NotNull(leido.IDUbicacionDefault);
-                Assert.Equal(3, ctx.DepositoEstanteriaSet.Count());
-                Assert.Equal(9, ctx.DepositoEstanteSet.Count());
-                Assert.Equal(10, ctx.DepositoUbicacionSet.Count(x => x.IDDeposito == leido.IDDeposito));
-            }
-            Assert.Throws<BusinessException>(() => facade.SaveDeposito(new Deposito { Codigo = "D1", Nombre = "Otro", IDSucursal = 1 }));
+            Assert.Empty(facade.GetDocumentosForControlDescuentos(sucursal, dia, dia, true, true, false, false));
+            Assert.Equal(1, Assert.Single(facade.GetDocumentosForControlDescuentos(sucursal, dia, dia, false, true, false, false)).IDUsuarioAuditoria);
         }
 
         public void Dispose()

@@ -45,8 +45,12 @@ namespace MileLio.Entities
         [DataMember] public long? IDPOS { get { return _iDPOS; } set { if (_iDPOS != value && !IsDeserializing) { if (POS != null && POS.IDPOS != value) POS = null; } SetProperty(ref _iDPOS, value, "IDPOS"); } }
         private long? _iDArqueoApertura;
         [DataMember] public long? IDArqueoApertura { get { return _iDArqueoApertura; } set { if (_iDArqueoApertura != value && !IsDeserializing) { if (ArqueoApertura != null && ArqueoApertura.IDArqueoCaja != value) ArqueoApertura = null; } SetProperty(ref _iDArqueoApertura, value, "IDArqueoApertura"); } }
+        private long? _iDFormulario;
+        [DataMember] public long? IDFormulario { get { return _iDFormulario; } set { if (_iDFormulario != value && !IsDeserializing) { if (Formulario != null && Formulario.IDImpresora != value) Formulario = null; } SetProperty(ref _iDFormulario, value, "IDFormulario"); } }
         private ArqueoCaja _arqueoApertura;
         [DataMember] public ArqueoCaja ArqueoApertura { get { return _arqueoApertura; } set { SetReference(ref _arqueoApertura, value, FixupArqueoApertura, "ArqueoApertura"); } }
+        private FormularioNumerador _formulario;
+        [DataMember] public FormularioNumerador Formulario { get { return _formulario; } set { SetReference(ref _formulario, value, FixupFormulario, "Formulario"); } }
         private MotivoReimpresionDocumento _motivoReimpresionDocumento;
         [DataMember] public MotivoReimpresionDocumento MotivoReimpresionDocumento { get { return _motivoReimpresionDocumento; } set { SetReference(ref _motivoReimpresionDocumento, value, FixupMotivoReimpresionDocumento, "MotivoReimpresionDocumento"); } }
         private POS _pOS;
@@ -73,7 +77,7 @@ namespace MileLio.Entities
         public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
-        protected virtual void ClearNavigationProperties() { ArqueoApertura = null; MotivoReimpresionDocumento = null; POS = null; }
+        protected virtual void ClearNavigationProperties() { ArqueoApertura = null; Formulario = null; MotivoReimpresionDocumento = null; POS = null; }
         protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupArqueoApertura(ArqueoCaja previousValue)
         {
@@ -81,6 +85,13 @@ namespace MileLio.Entities
             if (ArqueoApertura != null) { if (IDArqueoApertura != ArqueoApertura.IDArqueoCaja) IDArqueoApertura = ArqueoApertura.IDArqueoCaja; }
             else if (IDArqueoApertura != null) IDArqueoApertura = null;
             this.RecordReferenceChange("ArqueoApertura", previousValue, ArqueoApertura);
+        }
+        private void FixupFormulario(FormularioNumerador previousValue)
+        {
+            if (IsDeserializing) return;
+            if (Formulario != null) { if (IDFormulario != Formulario.IDImpresora) IDFormulario = Formulario.IDImpresora; }
+            else if (IDFormulario != null) IDFormulario = null;
+            this.RecordReferenceChange("Formulario", previousValue, Formulario);
         }
         private void FixupMotivoReimpresionDocumento(MotivoReimpresionDocumento previousValue)
         {

@@ -47,6 +47,8 @@ namespace MileLio.Entities
         [DataMember] public long? IDAperturaCaja { get { return _iDAperturaCaja; } set { if (_iDAperturaCaja != value && !IsDeserializing) { if (AperturaCaja != null && AperturaCaja.IDArqueoCaja != value) AperturaCaja = null; } SetProperty(ref _iDAperturaCaja, value, "IDAperturaCaja"); } }
         private int _tEstadoAuditoria;
         [DataMember] public int tEstadoAuditoria { get { return _tEstadoAuditoria; } set { SetProperty(ref _tEstadoAuditoria, value, "tEstadoAuditoria"); } }
+        private string _comentariosAuditoría;
+        [DataMember] public string ComentariosAuditoría { get { return _comentariosAuditoría; } set { SetProperty(ref _comentariosAuditoría, value, "ComentariosAuditoría"); } }
         private long? _iDUsuarioAuditoria;
         [DataMember] public long? IDUsuarioAuditoria { get { return _iDUsuarioAuditoria; } set { if (_iDUsuarioAuditoria != value && !IsDeserializing) { if (UsuarioAuditoria != null && UsuarioAuditoria.IDUsuario != value) UsuarioAuditoria = null; } SetProperty(ref _iDUsuarioAuditoria, value, "IDUsuarioAuditoria"); } }
         private ArqueoCaja _aperturaCaja;

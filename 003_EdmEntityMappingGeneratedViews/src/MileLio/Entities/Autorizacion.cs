@@ -21,6 +21,8 @@ namespace MileLio.Entities
 
         private long _iDAutorizacion;
         [DataMember] public long IDAutorizacion { get { return _iDAutorizacion; } set { SetKey(ref _iDAutorizacion, value, "IDAutorizacion"); } }
+        private long _iDEntidad;
+        [DataMember] public long IDEntidad { get { return _iDEntidad; } set { SetProperty(ref _iDEntidad, value, "IDEntidad"); } }
         private long? _iDUsuarioAutorizaAccion;
         [DataMember] public long? IDUsuarioAutorizaAccion { get { return _iDUsuarioAutorizaAccion; } set { if (_iDUsuarioAutorizaAccion != value && !IsDeserializing) { if (UsuarioAutorizaAccion != null && UsuarioAutorizaAccion.IDUsuario != value) UsuarioAutorizaAccion = null; } SetProperty(ref _iDUsuarioAutorizaAccion, value, "IDUsuarioAutorizaAccion"); } }
         private long? _iDUsuarioAutorizaSistema;

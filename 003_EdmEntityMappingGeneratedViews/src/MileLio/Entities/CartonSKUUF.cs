@@ -35,6 +35,8 @@ namespace MileLio.Entities
         [DataMember] public DateTime? FechaModificacion { get { return _fechaModificacion; } set { SetProperty(ref _fechaModificacion, value, "FechaModificacion"); } }
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
+        private CartonSKU _cartonSKU;
+        [DataMember] public CartonSKU CartonSKU { get { return _cartonSKU; } set { SetReference(ref _cartonSKU, value, FixupCartonSKU, "CartonSKU"); } }
         private UnidadFisica _unidadFisica;
         [DataMember] public UnidadFisica UnidadFisica { get { return _unidadFisica; } set { SetReference(ref _unidadFisica, value, FixupUnidadFisica, "UnidadFisica"); } }
 
@@ -57,8 +59,14 @@ namespace MileLio.Entities
         [OnDeserialized] public void OnDeserializedMethod(StreamingContext context) { IsDeserializing = false; ChangeTracker.ChangeTrackingEnabled = true; }
         public virtual void Validate() { }
         public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
-        protected virtual void ClearNavigationProperties() { UnidadFisica = null; }
+        protected virtual void ClearNavigationProperties() { CartonSKU = null; UnidadFisica = null; }
         protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
+        private void FixupCartonSKU(CartonSKU previousValue)
+        {
+            if (IsDeserializing) return;
+            if (CartonSKU != null) { if (IDCarton != CartonSKU.IDCarton) IDCarton = CartonSKU.IDCarton; if (IDSKUEmpresa != CartonSKU.IDSKUEmpresa) IDSKUEmpresa = CartonSKU.IDSKUEmpresa; }
+            this.RecordReferenceChange("CartonSKU", previousValue, CartonSKU);
+        }
         private void FixupUnidadFisica(UnidadFisica previousValue)
         {
             if (IsDeserializing) return;

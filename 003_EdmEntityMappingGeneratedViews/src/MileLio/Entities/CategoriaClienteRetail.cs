@@ -21,8 +21,12 @@ namespace MileLio.Entities
 
         private long _iDCategoriaClienteRetail;
         [DataMember] public long IDCategoriaClienteRetail { get { return _iDCategoriaClienteRetail; } set { SetKey(ref _iDCategoriaClienteRetail, value, "IDCategoriaClienteRetail"); } }
+        private string _nombre;
+        [DataMember] public string Nombre { get { return _nombre; } set { SetProperty(ref _nombre, value, "Nombre"); } }
         private decimal _descuento;
         [DataMember] public decimal Descuento { get { return _descuento; } set { SetProperty(ref _descuento, value, "Descuento"); } }
+        private bool _habilitado;
+        [DataMember] public bool Habilitado { get { return _habilitado; } set { SetProperty(ref _habilitado, value, "Habilitado"); } }
         private long? _iDListaPrecio;
         [DataMember] public long? IDListaPrecio { get { return _iDListaPrecio; } set { if (_iDListaPrecio != value && !IsDeserializing) { if (ListaPrecio != null && ListaPrecio.IDListaPrecio != value) ListaPrecio = null; } SetProperty(ref _iDListaPrecio, value, "IDListaPrecio"); } }
         private long _usrCreacion;

@@ -52,19 +52,25 @@ namespace MileLio.Entities
         private bool _borrado;
         [DataMember] public bool Borrado { get { return _borrado; } set { SetProperty(ref _borrado, value, "Borrado"); } }
         private long? _iDCategoriaCliente;
-        [DataMember] public long? IDCategoriaCliente { get { return _iDCategoriaCliente; } set { if (_iDCategoriaCliente != value && !IsDeserializing) { if (CategoriaCliente != null && CategoriaCliente.IDCliente != value) CategoriaCliente = null; } SetProperty(ref _iDCategoriaCliente, value, "IDCategoriaCliente"); } }
+        [DataMember] public long? IDCategoriaCliente { get { return _iDCategoriaCliente; } set { if (_iDCategoriaCliente != value && !IsDeserializing) { if (CategoriaCliente != null && CategoriaCliente.IDCategoriaClienteRetail != value) CategoriaCliente = null; } SetProperty(ref _iDCategoriaCliente, value, "IDCategoriaCliente"); } }
         private long? _iDSucursalCreacion;
         [DataMember] public long? IDSucursalCreacion { get { return _iDSucursalCreacion; } set { if (_iDSucursalCreacion != value && !IsDeserializing) { if (SucursalCreacion != null && SucursalCreacion.IDSucursal != value) SucursalCreacion = null; } SetProperty(ref _iDSucursalCreacion, value, "IDSucursalCreacion"); } }
         private string _condicionesFacturacion;
         [DataMember] public string CondicionesFacturacion { get { return _condicionesFacturacion; } set { SetProperty(ref _condicionesFacturacion, value, "CondicionesFacturacion"); } }
         private int _tEstadoAvisos;
         [DataMember] public int tEstadoAvisos { get { return _tEstadoAvisos; } set { SetProperty(ref _tEstadoAvisos, value, "tEstadoAvisos"); } }
-        private Cliente _categoriaCliente;
-        [DataMember] public Cliente CategoriaCliente { get { return _categoriaCliente; } set { SetReference(ref _categoriaCliente, value, FixupCategoriaCliente, "CategoriaCliente"); } }
+        private CategoriaClienteRetail _categoriaCliente;
+        [DataMember] public CategoriaClienteRetail CategoriaCliente { get { return _categoriaCliente; } set { SetReference(ref _categoriaCliente, value, FixupCategoriaCliente, "CategoriaCliente"); } }
         private Empresa _empresa;
         [DataMember] public Empresa Empresa { get { return _empresa; } set { SetReference(ref _empresa, value, FixupEmpresa, "Empresa"); } }
         private Sucursal _sucursalCreacion;
         [DataMember] public Sucursal SucursalCreacion { get { return _sucursalCreacion; } set { SetReference(ref _sucursalCreacion, value, FixupSucursalCreacion, "SucursalCreacion"); } }
+        private TrackableCollection<CuentaCliente> _cuentasSistExterno;
+        [DataMember] public TrackableCollection<CuentaCliente> CuentasSistExterno
+        {
+            get { if (_cuentasSistExterno == null) { _cuentasSistExterno = new TrackableCollection<CuentaCliente>(); _cuentasSistExterno.CollectionChanged += FixupCuentasSistExterno; } return _cuentasSistExterno; }
+            set { if (!ReferenceEquals(_cuentasSistExterno, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_cuentasSistExterno != null) _cuentasSistExterno.CollectionChanged -= FixupCuentasSistExterno; _cuentasSistExterno = value; if (_cuentasSistExterno != null) _cuentasSistExterno.CollectionChanged += FixupCuentasSistExterno; OnNavigationPropertyChanged("CuentasSistExterno"); } }
+        }
 
         protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
         protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
@@ -87,12 +93,12 @@ namespace MileLio.Entities
         public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
-        protected virtual void ClearNavigationProperties() { CategoriaCliente = null; Empresa = null; SucursalCreacion = null; }
+        protected virtual void ClearNavigationProperties() { CategoriaCliente = null; Empresa = null; SucursalCreacion = null; CuentasSistExterno.Clear(); }
         protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
-        private void FixupCategoriaCliente(Cliente previousValue)
+        private void FixupCategoriaCliente(CategoriaClienteRetail previousValue)
         {
             if (IsDeserializing) return;
-            if (CategoriaCliente != null) { if (IDCategoriaCliente != CategoriaCliente.IDCliente) IDCategoriaCliente = CategoriaCliente.IDCliente; }
+            if (CategoriaCliente != null) { if (IDCategoriaCliente != CategoriaCliente.IDCategoriaClienteRetail) IDCategoriaCliente = CategoriaCliente.IDCategoriaClienteRetail; }
             else if (IDCategoriaCliente != null) IDCategoriaCliente = null;
             this.RecordReferenceChange("CategoriaCliente", previousValue, CategoriaCliente);
         }
@@ -109,6 +115,20 @@ namespace MileLio.Entities
             if (SucursalCreacion != null) { if (IDSucursalCreacion != SucursalCreacion.IDSucursal) IDSucursalCreacion = SucursalCreacion.IDSucursal; }
             else if (IDSucursalCreacion != null) IDSucursalCreacion = null;
             this.RecordReferenceChange("SucursalCreacion", previousValue, SucursalCreacion);
+        }
+        private void FixupCuentasSistExterno(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing) return;
+            if (e.NewItems != null) foreach (CuentaCliente item in e.NewItems)
+            {
+                item.Cliente = this;
+                if (ChangeTracker.ChangeTrackingEnabled) { if (!item.ChangeTracker.ChangeTrackingEnabled) item.StartTracking(); ChangeTracker.RecordAdditionToCollectionProperties("CuentasSistExterno", item); }
+            }
+            if (e.OldItems != null) foreach (CuentaCliente item in e.OldItems)
+            {
+                if (ReferenceEquals(item.Cliente, this)) item.Cliente = null;
+                if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("CuentasSistExterno", item);
+            }
         }
     }
 }

@@ -19,7 +19,7 @@ namespace MileLio.Entities
         private long? _iDDatosEmpresa;
         [DataMember] public long? IDDatosEmpresa { get { return _iDDatosEmpresa; } set { if (_iDDatosEmpresa != value && !IsDeserializing) { if (DatosEmpresa != null && DatosEmpresa.IDDatosEmpresa != value) DatosEmpresa = null; } SetProperty(ref _iDDatosEmpresa, value, "IDDatosEmpresa"); } }
         private long? _iDVendedor;
-        [DataMember] public long? IDVendedor { get { return _iDVendedor; } set { if (_iDVendedor != value && !IsDeserializing) { if (Vendedor != null && Vendedor.IDVendedorMayorista != value) Vendedor = null; } SetProperty(ref _iDVendedor, value, "IDVendedor"); } }
+        [DataMember] public long? IDVendedor { get { return _iDVendedor; } set { if (_iDVendedor != value && !IsDeserializing) { if (Vendedor != null && Vendedor.IDCliente != value) Vendedor = null; } SetProperty(ref _iDVendedor, value, "IDVendedor"); } }
         private long? _iDTerminoPagoDefault;
         [DataMember] public long? IDTerminoPagoDefault { get { return _iDTerminoPagoDefault; } set { if (_iDTerminoPagoDefault != value && !IsDeserializing) { if (TerminoPagoDefault != null && TerminoPagoDefault.IDTerminoPago != value) TerminoPagoDefault = null; } SetProperty(ref _iDTerminoPagoDefault, value, "IDTerminoPagoDefault"); } }
         private long? _creditoIDMoneda;
@@ -46,8 +46,8 @@ namespace MileLio.Entities
         [DataMember] public TipoDocumento TipoDocRemitoDefault { get { return _tipoDocRemitoDefault; } set { SetReference(ref _tipoDocRemitoDefault, value, FixupTipoDocRemitoDefault, "TipoDocRemitoDefault"); } }
         private TipoDocumento _tipoDocumentoDefault;
         [DataMember] public TipoDocumento TipoDocumentoDefault { get { return _tipoDocumentoDefault; } set { SetReference(ref _tipoDocumentoDefault, value, FixupTipoDocumentoDefault, "TipoDocumentoDefault"); } }
-        private VendedorMayorista _vendedor;
-        [DataMember] public VendedorMayorista Vendedor { get { return _vendedor; } set { SetReference(ref _vendedor, value, FixupVendedor, "Vendedor"); } }
+        private Empleado _vendedor;
+        [DataMember] public Empleado Vendedor { get { return _vendedor; } set { SetReference(ref _vendedor, value, FixupVendedor, "Vendedor"); } }
         protected override void ClearNavigationProperties() { base.ClearNavigationProperties(); CreditoMoneda = null; DatosEmpresa = null; ListaPrecios = null; MonedaFacturacionDefault = null; TerminoPagoDefault = null; TipoDocRemitoDefault = null; TipoDocumentoDefault = null; Vendedor = null; }
         private void FixupCreditoMoneda(Moneda previousValue)
         {
@@ -98,10 +98,10 @@ namespace MileLio.Entities
             else if (IDTipoDocDefault != null) IDTipoDocDefault = null;
             this.RecordReferenceChange("TipoDocumentoDefault", previousValue, TipoDocumentoDefault);
         }
-        private void FixupVendedor(VendedorMayorista previousValue)
+        private void FixupVendedor(Empleado previousValue)
         {
             if (IsDeserializing) return;
-            if (Vendedor != null) { if (IDVendedor != Vendedor.IDVendedorMayorista) IDVendedor = Vendedor.IDVendedorMayorista; }
+            if (Vendedor != null) { if (IDVendedor != Vendedor.IDCliente) IDVendedor = Vendedor.IDCliente; }
             else if (IDVendedor != null) IDVendedor = null;
             this.RecordReferenceChange("Vendedor", previousValue, Vendedor);
         }

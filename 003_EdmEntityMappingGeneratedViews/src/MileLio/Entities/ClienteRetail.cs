@@ -28,19 +28,39 @@ namespace MileLio.Entities
         [DataMember] public int tSexo { get { return _tSexo; } set { SetProperty(ref _tSexo, value, "tSexo"); } }
         private TipoDocumentoIdentidad _tipoDocIdentidad;
         [DataMember] public TipoDocumentoIdentidad TipoDocIdentidad { get { return _tipoDocIdentidad; } set { SetReference(ref _tipoDocIdentidad, value, FixupTipoDocIdentidad, "TipoDocIdentidad"); } }
+        private TrackableCollection<FidelizacionCliente> _fidelizaciones;
+        [DataMember] public TrackableCollection<FidelizacionCliente> Fidelizaciones
+        {
+            get { if (_fidelizaciones == null) { _fidelizaciones = new TrackableCollection<FidelizacionCliente>(); _fidelizaciones.CollectionChanged += FixupFidelizaciones; } return _fidelizaciones; }
+            set { if (!ReferenceEquals(_fidelizaciones, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_fidelizaciones != null) _fidelizaciones.CollectionChanged -= FixupFidelizaciones; _fidelizaciones = value; if (_fidelizaciones != null) _fidelizaciones.CollectionChanged += FixupFidelizaciones; OnNavigationPropertyChanged("Fidelizaciones"); } }
+        }
         private TrackableCollection<Direccion> _direcciones;
         [DataMember] public TrackableCollection<Direccion> Direcciones
         {
             get { if (_direcciones == null) { _direcciones = new TrackableCollection<Direccion>(); _direcciones.CollectionChanged += FixupDirecciones; } return _direcciones; }
             set { if (!ReferenceEquals(_direcciones, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_direcciones != null) _direcciones.CollectionChanged -= FixupDirecciones; _direcciones = value; if (_direcciones != null) _direcciones.CollectionChanged += FixupDirecciones; OnNavigationPropertyChanged("Direcciones"); } }
         }
-        protected override void ClearNavigationProperties() { base.ClearNavigationProperties(); TipoDocIdentidad = null; Direcciones.Clear(); }
+        protected override void ClearNavigationProperties() { base.ClearNavigationProperties(); TipoDocIdentidad = null; Fidelizaciones.Clear(); Direcciones.Clear(); }
         private void FixupTipoDocIdentidad(TipoDocumentoIdentidad previousValue)
         {
             if (IsDeserializing) return;
             if (TipoDocIdentidad != null) { if (IDTipoDocIdentidad != TipoDocIdentidad.IDTipoDocumentoIdentidad) IDTipoDocIdentidad = TipoDocIdentidad.IDTipoDocumentoIdentidad; }
             else if (IDTipoDocIdentidad != null) IDTipoDocIdentidad = null;
             this.RecordReferenceChange("TipoDocIdentidad", previousValue, TipoDocIdentidad);
+        }
+        private void FixupFidelizaciones(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing) return;
+            if (e.NewItems != null) foreach (FidelizacionCliente item in e.NewItems)
+            {
+                item.ClienteRetail = this;
+                if (ChangeTracker.ChangeTrackingEnabled) { if (!item.ChangeTracker.ChangeTrackingEnabled) item.StartTracking(); ChangeTracker.RecordAdditionToCollectionProperties("Fidelizaciones", item); }
+            }
+            if (e.OldItems != null) foreach (FidelizacionCliente item in e.OldItems)
+            {
+                if (ReferenceEquals(item.ClienteRetail, this)) item.ClienteRetail = null;
+                if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("Fidelizaciones", item);
+            }
         }
         private void FixupDirecciones(object sender, NotifyCollectionChangedEventArgs e)
         {

@@ -79,7 +79,8 @@ namespace MileLio.Entities
         private void FixupPOS(POS previousValue)
         {
             if (IsDeserializing) return;
-            if (POS != null) { if (IDPOS != POS.IDPOS) IDPOS = POS.IDPOS; }
+            if (previousValue != null && previousValue.TiposDocumentoUsuarios.Contains(this)) previousValue.TiposDocumentoUsuarios.Remove(this);
+            if (POS != null) { if (!POS.TiposDocumentoUsuarios.Contains(this)) POS.TiposDocumentoUsuarios.Add(this); if (IDPOS != POS.IDPOS) IDPOS = POS.IDPOS; }
             else if (IDPOS != null) IDPOS = null;
             this.RecordReferenceChange("POS", previousValue, POS);
         }

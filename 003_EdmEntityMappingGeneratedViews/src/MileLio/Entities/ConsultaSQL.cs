@@ -31,6 +31,12 @@ namespace MileLio.Entities
         [DataMember] public DateTime? FechaModificacion { get { return _fechaModificacion; } set { SetProperty(ref _fechaModificacion, value, "FechaModificacion"); } }
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
+        private TrackableCollection<ConsultaSQLParam> _parametros;
+        [DataMember] public TrackableCollection<ConsultaSQLParam> Parametros
+        {
+            get { if (_parametros == null) { _parametros = new TrackableCollection<ConsultaSQLParam>(); _parametros.CollectionChanged += FixupParametros; } return _parametros; }
+            set { if (!ReferenceEquals(_parametros, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_parametros != null) _parametros.CollectionChanged -= FixupParametros; _parametros = value; if (_parametros != null) _parametros.CollectionChanged += FixupParametros; OnNavigationPropertyChanged("Parametros"); } }
+        }
 
         protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
         protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
@@ -53,7 +59,21 @@ namespace MileLio.Entities
         public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
-        protected virtual void ClearNavigationProperties() {  }
+        protected virtual void ClearNavigationProperties() { Parametros.Clear(); }
         protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
+        private void FixupParametros(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing) return;
+            if (e.NewItems != null) foreach (ConsultaSQLParam item in e.NewItems)
+            {
+                item.ConsultaSQL = this;
+                if (ChangeTracker.ChangeTrackingEnabled) { if (!item.ChangeTracker.ChangeTrackingEnabled) item.StartTracking(); ChangeTracker.RecordAdditionToCollectionProperties("Parametros", item); }
+            }
+            if (e.OldItems != null) foreach (ConsultaSQLParam item in e.OldItems)
+            {
+                if (ReferenceEquals(item.ConsultaSQL, this)) item.ConsultaSQL = null;
+                if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("Parametros", item);
+            }
+        }
     }
 }

@@ -62,7 +62,8 @@ namespace MileLio.Entities
         private void FixupConsultaSQL(ConsultaSQL previousValue)
         {
             if (IsDeserializing) return;
-            if (ConsultaSQL != null) { if (IDConsultaSQL != ConsultaSQL.IDConsultaSQL) IDConsultaSQL = ConsultaSQL.IDConsultaSQL; }
+            if (previousValue != null && previousValue.Parametros.Contains(this)) previousValue.Parametros.Remove(this);
+            if (ConsultaSQL != null) { if (!ConsultaSQL.Parametros.Contains(this)) ConsultaSQL.Parametros.Add(this); if (IDConsultaSQL != ConsultaSQL.IDConsultaSQL) IDConsultaSQL = ConsultaSQL.IDConsultaSQL; }
             else if (IDConsultaSQL != null) IDConsultaSQL = null;
             this.RecordReferenceChange("ConsultaSQL", previousValue, ConsultaSQL);
         }

@@ -27,8 +27,8 @@ namespace MileLio.Entities
         [DataMember] public long? IDMoneda { get { return _iDMoneda; } set { if (_iDMoneda != value && !IsDeserializing) { if (Moneda != null && Moneda.IDMoneda != value) Moneda = null; } SetProperty(ref _iDMoneda, value, "IDMoneda"); } }
         private DateTime _fecha;
         [DataMember] public DateTime Fecha { get { return _fecha; } set { SetProperty(ref _fecha, value, "Fecha"); } }
-        private double _valor;
-        [DataMember] public double Valor { get { return _valor; } set { SetProperty(ref _valor, value, "Valor"); } }
+        private decimal _valor;
+        [DataMember] public decimal Valor { get { return _valor; } set { SetProperty(ref _valor, value, "Valor"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;

@@ -66,7 +66,8 @@ namespace MileLio.Entities
         private void FixupCliente(Cliente previousValue)
         {
             if (IsDeserializing) return;
-            if (Cliente != null) { if (IDCliente != Cliente.IDCliente) IDCliente = Cliente.IDCliente; }
+            if (previousValue != null && previousValue.CuentasSistExterno.Contains(this)) previousValue.CuentasSistExterno.Remove(this);
+            if (Cliente != null) { if (!Cliente.CuentasSistExterno.Contains(this)) Cliente.CuentasSistExterno.Add(this); if (IDCliente != Cliente.IDCliente) IDCliente = Cliente.IDCliente; }
             else if (IDCliente != null) IDCliente = null;
             this.RecordReferenceChange("Cliente", previousValue, Cliente);
         }

@@ -41,8 +41,12 @@ namespace MileLio.Entities
         [DataMember] public DateTime? FechaModificacion { get { return _fechaModificacion; } set { SetProperty(ref _fechaModificacion, value, "FechaModificacion"); } }
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
+        private long? _iDFormulario;
+        [DataMember] public long? IDFormulario { get { return _iDFormulario; } set { if (_iDFormulario != value && !IsDeserializing) { if (Formulario != null && Formulario.IDImpresora != value) Formulario = null; } SetProperty(ref _iDFormulario, value, "IDFormulario"); } }
         private Documento _documento;
         [DataMember] public Documento Documento { get { return _documento; } set { SetReference(ref _documento, value, FixupDocumento, "Documento"); } }
+        private FormularioNumerador _formulario;
+        [DataMember] public FormularioNumerador Formulario { get { return _formulario; } set { SetReference(ref _formulario, value, FixupFormulario, "Formulario"); } }
 
         protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
         protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
@@ -65,7 +69,7 @@ namespace MileLio.Entities
         public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
-        protected virtual void ClearNavigationProperties() { Documento = null; }
+        protected virtual void ClearNavigationProperties() { Documento = null; Formulario = null; }
         protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupDocumento(Documento previousValue)
         {
@@ -73,6 +77,13 @@ namespace MileLio.Entities
             if (Documento != null) { if (IDDocumento != Documento.IDDocumento) IDDocumento = Documento.IDDocumento; }
             else if (IDDocumento != null) IDDocumento = null;
             this.RecordReferenceChange("Documento", previousValue, Documento);
+        }
+        private void FixupFormulario(FormularioNumerador previousValue)
+        {
+            if (IsDeserializing) return;
+            if (Formulario != null) { if (IDFormulario != Formulario.IDImpresora) IDFormulario = Formulario.IDImpresora; }
+            else if (IDFormulario != null) IDFormulario = null;
+            this.RecordReferenceChange("Formulario", previousValue, Formulario);
         }
     }
 }

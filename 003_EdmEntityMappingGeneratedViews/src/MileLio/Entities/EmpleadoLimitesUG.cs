@@ -27,8 +27,8 @@ namespace MileLio.Entities
         [DataMember] public long? IDUnidadGestion { get { return _iDUnidadGestion; } set { if (_iDUnidadGestion != value && !IsDeserializing) { if (UnidadGestion != null && UnidadGestion.IDUnidadGestion != value) UnidadGestion = null; } SetProperty(ref _iDUnidadGestion, value, "IDUnidadGestion"); } }
         private decimal _limiteMesUnidades;
         [DataMember] public decimal LimiteMesUnidades { get { return _limiteMesUnidades; } set { SetProperty(ref _limiteMesUnidades, value, "LimiteMesUnidades"); } }
-        private string _unidadesRestantesMes;
-        [DataMember] public string UnidadesRestantesMes { get { return _unidadesRestantesMes; } set { SetProperty(ref _unidadesRestantesMes, value, "UnidadesRestantesMes"); } }
+        private double _unidadesRestantesMes;
+        [DataMember] public double UnidadesRestantesMes { get { return _unidadesRestantesMes; } set { SetProperty(ref _unidadesRestantesMes, value, "UnidadesRestantesMes"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -70,7 +70,8 @@ namespace MileLio.Entities
         private void FixupEmpleado(Empleado previousValue)
         {
             if (IsDeserializing) return;
-            if (Empleado != null) { if (IDEmpleado != Empleado.IDCliente) IDEmpleado = Empleado.IDCliente; }
+            if (previousValue != null && previousValue.EMPLEADO_LIMITES_UG.Contains(this)) previousValue.EMPLEADO_LIMITES_UG.Remove(this);
+            if (Empleado != null) { if (!Empleado.EMPLEADO_LIMITES_UG.Contains(this)) Empleado.EMPLEADO_LIMITES_UG.Add(this); if (IDEmpleado != Empleado.IDCliente) IDEmpleado = Empleado.IDCliente; }
             else if (IDEmpleado != null) IDEmpleado = null;
             this.RecordReferenceChange("Empleado", previousValue, Empleado);
         }

@@ -22,8 +22,8 @@ namespace MileLio.Entities
         [DataMember] public decimal TotalDescuentos { get { return _totalDescuentos; } set { SetProperty(ref _totalDescuentos, value, "TotalDescuentos"); } }
         private decimal _redondeo;
         [DataMember] public decimal Redondeo { get { return _redondeo; } set { SetProperty(ref _redondeo, value, "Redondeo"); } }
-        private decimal _descuento;
-        [DataMember] public decimal Descuento { get { return _descuento; } set { SetProperty(ref _descuento, value, "Descuento"); } }
+        private double _descuento;
+        [DataMember] public double Descuento { get { return _descuento; } set { SetProperty(ref _descuento, value, "Descuento"); } }
         private bool _extornada;
         [DataMember] public bool Extornada { get { return _extornada; } set { SetProperty(ref _extornada, value, "Extornada"); } }
         private bool _ingresoManual;
@@ -64,8 +64,8 @@ namespace MileLio.Entities
         [DataMember] public decimal Recargo { get { return _recargo; } set { SetProperty(ref _recargo, value, "Recargo"); } }
         private long? _iDFacturaAnulacion;
         [DataMember] public long? IDFacturaAnulacion { get { return _iDFacturaAnulacion; } set { if (_iDFacturaAnulacion != value && !IsDeserializing) { if (FacturaAnulacion != null && FacturaAnulacion.IDDocumento != value) FacturaAnulacion = null; } SetProperty(ref _iDFacturaAnulacion, value, "IDFacturaAnulacion"); } }
-        private decimal? _valorCotizacion;
-        [DataMember] public decimal? ValorCotizacion { get { return _valorCotizacion; } set { SetProperty(ref _valorCotizacion, value, "ValorCotizacion"); } }
+        private decimal _valorCotizacion;
+        [DataMember] public decimal ValorCotizacion { get { return _valorCotizacion; } set { SetProperty(ref _valorCotizacion, value, "ValorCotizacion"); } }
         private long? _iDArqueoApertura;
         [DataMember] public long? IDArqueoApertura { get { return _iDArqueoApertura; } set { if (_iDArqueoApertura != value && !IsDeserializing) { if (ArqueoApertura != null && ArqueoApertura.IDArqueoCaja != value) ArqueoApertura = null; } SetProperty(ref _iDArqueoApertura, value, "IDArqueoApertura"); } }
         private long? _iDValeAutoGenerado;
@@ -84,8 +84,8 @@ namespace MileLio.Entities
         [DataMember] public decimal DescuentoTotalPromoReglasSinIVA { get { return _descuentoTotalPromoReglasSinIVA; } set { SetProperty(ref _descuentoTotalPromoReglasSinIVA, value, "DescuentoTotalPromoReglasSinIVA"); } }
         private decimal _descuentoTotalPromoReglasIVAInc;
         [DataMember] public decimal DescuentoTotalPromoReglasIVAInc { get { return _descuentoTotalPromoReglasIVAInc; } set { SetProperty(ref _descuentoTotalPromoReglasIVAInc, value, "DescuentoTotalPromoReglasIVAInc"); } }
-        private decimal _descuentoPromoReglas;
-        [DataMember] public decimal DescuentoPromoReglas { get { return _descuentoPromoReglas; } set { SetProperty(ref _descuentoPromoReglas, value, "DescuentoPromoReglas"); } }
+        private double _descuentoPromoReglas;
+        [DataMember] public double DescuentoPromoReglas { get { return _descuentoPromoReglas; } set { SetProperty(ref _descuentoPromoReglas, value, "DescuentoPromoReglas"); } }
         private double _descuentoTotalPorcentaje;
         [DataMember] public double DescuentoTotalPorcentaje { get { return _descuentoTotalPorcentaje; } set { SetProperty(ref _descuentoTotalPorcentaje, value, "DescuentoTotalPorcentaje"); } }
         private string _comisionVendedor;
@@ -102,8 +102,8 @@ namespace MileLio.Entities
         [DataMember] public long? IDRecalculoComision { get { return _iDRecalculoComision; } set { if (_iDRecalculoComision != value && !IsDeserializing) { if (RecalculoComision != null && RecalculoComision.IDRecalculoComision != value) RecalculoComision = null; } SetProperty(ref _iDRecalculoComision, value, "IDRecalculoComision"); } }
         private decimal? _importePendiente;
         [DataMember] public decimal? ImportePendiente { get { return _importePendiente; } set { SetProperty(ref _importePendiente, value, "ImportePendiente"); } }
-        private double? _cotizacionUSD;
-        [DataMember] public double? CotizacionUSD { get { return _cotizacionUSD; } set { SetProperty(ref _cotizacionUSD, value, "CotizacionUSD"); } }
+        private decimal? _cotizacionUSD;
+        [DataMember] public decimal? CotizacionUSD { get { return _cotizacionUSD; } set { SetProperty(ref _cotizacionUSD, value, "CotizacionUSD"); } }
         private decimal? _descuentoTotalPuntosIVAInc;
         [DataMember] public decimal? DescuentoTotalPuntosIVAInc { get { return _descuentoTotalPuntosIVAInc; } set { SetProperty(ref _descuentoTotalPuntosIVAInc, value, "DescuentoTotalPuntosIVAInc"); } }
         private long? _iDSucursalVenta;

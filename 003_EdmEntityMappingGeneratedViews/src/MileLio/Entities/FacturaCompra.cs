@@ -54,8 +54,8 @@ namespace MileLio.Entities
         [DataMember] public long? IDUsuarioRecepcion { get { return _iDUsuarioRecepcion; } set { if (_iDUsuarioRecepcion != value && !IsDeserializing) { if (UsuarioRecepcion != null && UsuarioRecepcion.IDUsuario != value) UsuarioRecepcion = null; } SetProperty(ref _iDUsuarioRecepcion, value, "IDUsuarioRecepcion"); } }
         private long? _iDOrdenCompra;
         [DataMember] public long? IDOrdenCompra { get { return _iDOrdenCompra; } set { if (_iDOrdenCompra != value && !IsDeserializing) { if (Orden != null && Orden.IDOrden != value) Orden = null; } SetProperty(ref _iDOrdenCompra, value, "IDOrdenCompra"); } }
-        private decimal? _valorCotizacion;
-        [DataMember] public decimal? ValorCotizacion { get { return _valorCotizacion; } set { SetProperty(ref _valorCotizacion, value, "ValorCotizacion"); } }
+        private decimal _valorCotizacion;
+        [DataMember] public decimal ValorCotizacion { get { return _valorCotizacion; } set { SetProperty(ref _valorCotizacion, value, "ValorCotizacion"); } }
         private decimal? _cotizacionUSD;
         [DataMember] public decimal? CotizacionUSD { get { return _cotizacionUSD; } set { SetProperty(ref _cotizacionUSD, value, "CotizacionUSD"); } }
         private long? _iDArqueoApertura;

@@ -23,16 +23,16 @@ namespace MileLio.Entities
         [DataMember] public long IDFacturaCompraLinea { get { return _iDFacturaCompraLinea; } set { SetKey(ref _iDFacturaCompraLinea, value, "IDFacturaCompraLinea"); } }
         private long? _iDFacturaCompra;
         [DataMember] public long? IDFacturaCompra { get { return _iDFacturaCompra; } set { if (_iDFacturaCompra != value && !IsDeserializing) { if (FacturaCompra != null && FacturaCompra.IDDocumento != value) FacturaCompra = null; } SetProperty(ref _iDFacturaCompra, value, "IDFacturaCompra"); } }
-        private long? _iDSKUEmpresa;
-        [DataMember] public long? IDSKUEmpresa { get { return _iDSKUEmpresa; } set { if (_iDSKUEmpresa != value && !IsDeserializing) { if (SKUEmpresa != null && SKUEmpresa.IDSKUEmpresa != value) SKUEmpresa = null; } SetProperty(ref _iDSKUEmpresa, value, "IDSKUEmpresa"); } }
+        private long _iDSKUEmpresa;
+        [DataMember] public long IDSKUEmpresa { get { return _iDSKUEmpresa; } set { if (_iDSKUEmpresa != value && !IsDeserializing) { if (SKUEmpresa != null && SKUEmpresa.IDSKUEmpresa != value) SKUEmpresa = null; } SetProperty(ref _iDSKUEmpresa, value, "IDSKUEmpresa"); } }
         private double _cantidad;
         [DataMember] public double Cantidad { get { return _cantidad; } set { SetProperty(ref _cantidad, value, "Cantidad"); } }
         private double _descuento1;
         [DataMember] public double Descuento1 { get { return _descuento1; } set { SetProperty(ref _descuento1, value, "Descuento1"); } }
         private decimal _precioUnitarioLista;
         [DataMember] public decimal PrecioUnitarioLista { get { return _precioUnitarioLista; } set { SetProperty(ref _precioUnitarioLista, value, "PrecioUnitarioLista"); } }
-        private decimal? _precioUnitario;
-        [DataMember] public decimal? PrecioUnitario { get { return _precioUnitario; } set { SetProperty(ref _precioUnitario, value, "PrecioUnitario"); } }
+        private decimal _precioUnitario;
+        [DataMember] public decimal PrecioUnitario { get { return _precioUnitario; } set { SetProperty(ref _precioUnitario, value, "PrecioUnitario"); } }
         private decimal _impuesto;
         [DataMember] public decimal Impuesto { get { return _impuesto; } set { SetProperty(ref _impuesto, value, "Impuesto"); } }
         private string _textoLinea;
@@ -101,7 +101,6 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (SKUEmpresa != null) { if (IDSKUEmpresa != SKUEmpresa.IDSKUEmpresa) IDSKUEmpresa = SKUEmpresa.IDSKUEmpresa; }
-            else if (IDSKUEmpresa != null) IDSKUEmpresa = null;
             this.RecordReferenceChange("SKUEmpresa", previousValue, SKUEmpresa);
         }
         private void FixupSucursal(Sucursal previousValue)

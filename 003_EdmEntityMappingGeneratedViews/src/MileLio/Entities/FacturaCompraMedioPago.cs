@@ -27,16 +27,20 @@ namespace MileLio.Entities
         [DataMember] public long? IDFacturaCompra { get { return _iDFacturaCompra; } set { if (_iDFacturaCompra != value && !IsDeserializing) { if (FacturaCompra != null && FacturaCompra.IDDocumento != value) FacturaCompra = null; } SetProperty(ref _iDFacturaCompra, value, "IDFacturaCompra"); } }
         private long? _iDMoneda;
         [DataMember] public long? IDMoneda { get { return _iDMoneda; } set { if (_iDMoneda != value && !IsDeserializing) { if (Moneda != null && Moneda.IDMoneda != value) Moneda = null; } SetProperty(ref _iDMoneda, value, "IDMoneda"); } }
-        private decimal? _valorCotizacion;
-        [DataMember] public decimal? ValorCotizacion { get { return _valorCotizacion; } set { SetProperty(ref _valorCotizacion, value, "ValorCotizacion"); } }
+        private decimal _valorCotizacion;
+        [DataMember] public decimal ValorCotizacion { get { return _valorCotizacion; } set { SetProperty(ref _valorCotizacion, value, "ValorCotizacion"); } }
         private long? _iDTipoMedioPago;
         [DataMember] public long? IDTipoMedioPago { get { return _iDTipoMedioPago; } set { if (_iDTipoMedioPago != value && !IsDeserializing) { if (TipoMedioPago != null && TipoMedioPago.IDTipoMedioPago != value) TipoMedioPago = null; } SetProperty(ref _iDTipoMedioPago, value, "IDTipoMedioPago"); } }
+        private string _descripcion;
+        [DataMember] public string Descripcion { get { return _descripcion; } set { SetProperty(ref _descripcion, value, "Descripcion"); } }
         private long? _iDChequeEmitido;
         [DataMember] public long? IDChequeEmitido { get { return _iDChequeEmitido; } set { if (_iDChequeEmitido != value && !IsDeserializing) { if (ChequeEmitido != null && ChequeEmitido.IDChequeEmitido != value) ChequeEmitido = null; } SetProperty(ref _iDChequeEmitido, value, "IDChequeEmitido"); } }
         private long? _iDChequeRecibido;
         [DataMember] public long? IDChequeRecibido { get { return _iDChequeRecibido; } set { if (_iDChequeRecibido != value && !IsDeserializing) { if (ChequeRecibido != null && ChequeRecibido.IDChequeRecibido != value) ChequeRecibido = null; } SetProperty(ref _iDChequeRecibido, value, "IDChequeRecibido"); } }
-        private string _chequeIDBanco;
-        [DataMember] public string ChequeIDBanco { get { return _chequeIDBanco; } set { SetProperty(ref _chequeIDBanco, value, "ChequeIDBanco"); } }
+        private string _chequeNumero;
+        [DataMember] public string ChequeNumero { get { return _chequeNumero; } set { SetProperty(ref _chequeNumero, value, "ChequeNumero"); } }
+        private long? _chequeIDBanco;
+        [DataMember] public long? ChequeIDBanco { get { return _chequeIDBanco; } set { SetProperty(ref _chequeIDBanco, value, "ChequeIDBanco"); } }
         private long? _iDTarjetaCredito;
         [DataMember] public long? IDTarjetaCredito { get { return _iDTarjetaCredito; } set { if (_iDTarjetaCredito != value && !IsDeserializing) { if (TarjetaCredito != null && TarjetaCredito.IDTarjetaCredito != value) TarjetaCredito = null; } SetProperty(ref _iDTarjetaCredito, value, "IDTarjetaCredito"); } }
         private long _usrCreacion;

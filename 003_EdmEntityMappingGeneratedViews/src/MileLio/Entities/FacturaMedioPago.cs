@@ -39,8 +39,8 @@ namespace MileLio.Entities
         [DataMember] public DateTime? FechaModificacion { get { return _fechaModificacion; } set { SetProperty(ref _fechaModificacion, value, "FechaModificacion"); } }
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
-        private decimal? _valorCotizacion;
-        [DataMember] public decimal? ValorCotizacion { get { return _valorCotizacion; } set { SetProperty(ref _valorCotizacion, value, "ValorCotizacion"); } }
+        private decimal _valorCotizacion;
+        [DataMember] public decimal ValorCotizacion { get { return _valorCotizacion; } set { SetProperty(ref _valorCotizacion, value, "ValorCotizacion"); } }
         private long? _iDTipoMedioPago;
         [DataMember] public long? IDTipoMedioPago { get { return _iDTipoMedioPago; } set { if (_iDTipoMedioPago != value && !IsDeserializing) { if (TipoMedioPago != null && TipoMedioPago.IDTipoMedioPago != value) TipoMedioPago = null; } SetProperty(ref _iDTipoMedioPago, value, "IDTipoMedioPago"); } }
         private string _descripcion;
@@ -55,8 +55,8 @@ namespace MileLio.Entities
         [DataMember] public DateTime? ChequeFecha { get { return _chequeFecha; } set { SetProperty(ref _chequeFecha, value, "ChequeFecha"); } }
         private string _chequeCodigoAutorizacion;
         [DataMember] public string ChequeCodigoAutorizacion { get { return _chequeCodigoAutorizacion; } set { SetProperty(ref _chequeCodigoAutorizacion, value, "ChequeCodigoAutorizacion"); } }
-        private long _iDTarjetaCreditoPlanPagos;
-        [DataMember] public long IDTarjetaCreditoPlanPagos { get { return _iDTarjetaCreditoPlanPagos; } set { if (_iDTarjetaCreditoPlanPagos != value && !IsDeserializing) { if (TarjetaCreditoPlanPagos != null && TarjetaCreditoPlanPagos.IDPlanPagos != value) TarjetaCreditoPlanPagos = null; } SetProperty(ref _iDTarjetaCreditoPlanPagos, value, "IDTarjetaCreditoPlanPagos"); } }
+        private long? _iDTarjetaCreditoPlanPagos;
+        [DataMember] public long? IDTarjetaCreditoPlanPagos { get { return _iDTarjetaCreditoPlanPagos; } set { if (_iDTarjetaCreditoPlanPagos != value && !IsDeserializing) { if (TarjetaCreditoPlanPagos != null && TarjetaCreditoPlanPagos.IDPlanPagos != value) TarjetaCreditoPlanPagos = null; } SetProperty(ref _iDTarjetaCreditoPlanPagos, value, "IDTarjetaCreditoPlanPagos"); } }
         private long? _iDTarjetaCreditoBanco;
         [DataMember] public long? IDTarjetaCreditoBanco { get { return _iDTarjetaCreditoBanco; } set { if (_iDTarjetaCreditoBanco != value && !IsDeserializing) { if (TarjetaCreditoBanco != null && TarjetaCreditoBanco.IDBanco != value) TarjetaCreditoBanco = null; } SetProperty(ref _iDTarjetaCreditoBanco, value, "IDTarjetaCreditoBanco"); } }
         private DateTime? _tarjetaCreditoFechaCobro;
@@ -65,6 +65,8 @@ namespace MileLio.Entities
         [DataMember] public string TarjetaCreditoNumero { get { return _tarjetaCreditoNumero; } set { SetProperty(ref _tarjetaCreditoNumero, value, "TarjetaCreditoNumero"); } }
         private long? _iDTarjetaCreditoPromocion;
         [DataMember] public long? IDTarjetaCreditoPromocion { get { return _iDTarjetaCreditoPromocion; } set { if (_iDTarjetaCreditoPromocion != value && !IsDeserializing) { if (TarjetaCreditoPromocionFinanciera != null && TarjetaCreditoPromocionFinanciera.IDPromocionFinanciera != value) TarjetaCreditoPromocionFinanciera = null; } SetProperty(ref _iDTarjetaCreditoPromocion, value, "IDTarjetaCreditoPromocion"); } }
+        private decimal _tarjetaCreditoMontoInteres;
+        [DataMember] public decimal TarjetaCreditoMontoInteres { get { return _tarjetaCreditoMontoInteres; } set { SetProperty(ref _tarjetaCreditoMontoInteres, value, "TarjetaCreditoMontoInteres"); } }
         private string _tarjetaCreditoNroTicket;
         [DataMember] public string TarjetaCreditoNroTicket { get { return _tarjetaCreditoNroTicket; } set { SetProperty(ref _tarjetaCreditoNroTicket, value, "TarjetaCreditoNroTicket"); } }
         private bool? _tarjetaCreditoAutorizacionManual;
@@ -75,6 +77,10 @@ namespace MileLio.Entities
         [DataMember] public long ValeIDDocumento { get { return _valeIDDocumento; } set { if (_valeIDDocumento != value && !IsDeserializing) { if (Vale != null && Vale.IDDocumento != value) Vale = null; } SetProperty(ref _valeIDDocumento, value, "ValeIDDocumento"); } }
         private bool? _tarjetaCreditoAutorizacionExterna;
         [DataMember] public bool? TarjetaCreditoAutorizacionExterna { get { return _tarjetaCreditoAutorizacionExterna; } set { SetProperty(ref _tarjetaCreditoAutorizacionExterna, value, "TarjetaCreditoAutorizacionExterna"); } }
+        private decimal _tarjetaCreditoMontoAbsInteresEmpresa;
+        [DataMember] public decimal TarjetaCreditoMontoAbsInteresEmpresa { get { return _tarjetaCreditoMontoAbsInteresEmpresa; } set { SetProperty(ref _tarjetaCreditoMontoAbsInteresEmpresa, value, "TarjetaCreditoMontoAbsInteresEmpresa"); } }
+        private decimal _tarjetaCreditoMontoAbsInteresBanco;
+        [DataMember] public decimal TarjetaCreditoMontoAbsInteresBanco { get { return _tarjetaCreditoMontoAbsInteresBanco; } set { SetProperty(ref _tarjetaCreditoMontoAbsInteresBanco, value, "TarjetaCreditoMontoAbsInteresBanco"); } }
         private string _chequeTitular;
         [DataMember] public string ChequeTitular { get { return _chequeTitular; } set { SetProperty(ref _chequeTitular, value, "ChequeTitular"); } }
         private string _tarjetaCreditoAutorizacion;
@@ -190,6 +196,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (TarjetaCreditoPlanPagos != null) { if (IDTarjetaCreditoPlanPagos != TarjetaCreditoPlanPagos.IDPlanPagos) IDTarjetaCreditoPlanPagos = TarjetaCreditoPlanPagos.IDPlanPagos; }
+            else if (IDTarjetaCreditoPlanPagos != null) IDTarjetaCreditoPlanPagos = null;
             this.RecordReferenceChange("TarjetaCreditoPlanPagos", previousValue, TarjetaCreditoPlanPagos);
         }
         private void FixupTarjetaCreditoPromocionFinanciera(PromocionFinanciera previousValue)

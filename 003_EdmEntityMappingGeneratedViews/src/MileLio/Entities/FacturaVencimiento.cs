@@ -21,8 +21,8 @@ namespace MileLio.Entities
 
         private long _iDFacturaVencimiento;
         [DataMember] public long IDFacturaVencimiento { get { return _iDFacturaVencimiento; } set { SetKey(ref _iDFacturaVencimiento, value, "IDFacturaVencimiento"); } }
-        private long? _iDFactura;
-        [DataMember] public long? IDFactura { get { return _iDFactura; } set { if (_iDFactura != value && !IsDeserializing) { if (Factura != null && Factura.IDDocumento != value) Factura = null; } SetProperty(ref _iDFactura, value, "IDFactura"); } }
+        private long _iDFactura;
+        [DataMember] public long IDFactura { get { return _iDFactura; } set { if (_iDFactura != value && !IsDeserializing) { if (Factura != null && Factura.IDDocumento != value) Factura = null; } SetProperty(ref _iDFactura, value, "IDFactura"); } }
         private decimal _cuota;
         [DataMember] public decimal Cuota { get { return _cuota; } set { SetProperty(ref _cuota, value, "Cuota"); } }
         private decimal _totalCuotas;
@@ -80,7 +80,6 @@ namespace MileLio.Entities
             if (IsDeserializing) return;
             if (previousValue != null && previousValue.Vencimientos.Contains(this)) previousValue.Vencimientos.Remove(this);
             if (Factura != null) { if (!Factura.Vencimientos.Contains(this)) Factura.Vencimientos.Add(this); if (IDFactura != Factura.IDDocumento) IDFactura = Factura.IDDocumento; }
-            else if (IDFactura != null) IDFactura = null;
             this.RecordReferenceChange("Factura", previousValue, Factura);
         }
         private void FixupSucursal(Sucursal previousValue)

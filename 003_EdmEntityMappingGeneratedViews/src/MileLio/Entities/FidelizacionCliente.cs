@@ -74,7 +74,8 @@ namespace MileLio.Entities
         private void FixupClienteRetail(ClienteRetail previousValue)
         {
             if (IsDeserializing) return;
-            if (ClienteRetail != null) { if (IDClienteRetail != ClienteRetail.IDCliente) IDClienteRetail = ClienteRetail.IDCliente; }
+            if (previousValue != null && previousValue.Fidelizaciones.Contains(this)) previousValue.Fidelizaciones.Remove(this);
+            if (ClienteRetail != null) { if (!ClienteRetail.Fidelizaciones.Contains(this)) ClienteRetail.Fidelizaciones.Add(this); if (IDClienteRetail != ClienteRetail.IDCliente) IDClienteRetail = ClienteRetail.IDCliente; }
             this.RecordReferenceChange("ClienteRetail", previousValue, ClienteRetail);
         }
         private void FixupTarjetaFidelizacion(TarjetaFidelizacion previousValue)

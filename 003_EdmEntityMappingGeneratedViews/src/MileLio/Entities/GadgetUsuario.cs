@@ -21,6 +21,8 @@ namespace MileLio.Entities
 
         private long _iDGadgetUsuario;
         [DataMember] public long IDGadgetUsuario { get { return _iDGadgetUsuario; } set { SetKey(ref _iDGadgetUsuario, value, "IDGadgetUsuario"); } }
+        private long? _iDGadgetWindow;
+        [DataMember] public long? IDGadgetWindow { get { return _iDGadgetWindow; } set { if (_iDGadgetWindow != value && !IsDeserializing) { if (GadgetWindow != null && GadgetWindow.IDGadgetWindowUsuario != value) GadgetWindow = null; } SetProperty(ref _iDGadgetWindow, value, "IDGadgetWindow"); } }
         private int _posicionX;
         [DataMember] public int PosicionX { get { return _posicionX; } set { SetProperty(ref _posicionX, value, "PosicionX"); } }
         private int _posicionY;
@@ -41,6 +43,8 @@ namespace MileLio.Entities
         [DataMember] public DateTime? FechaModificacion { get { return _fechaModificacion; } set { SetProperty(ref _fechaModificacion, value, "FechaModificacion"); } }
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
+        private GadgetWindowUsuario _gadgetWindow;
+        [DataMember] public GadgetWindowUsuario GadgetWindow { get { return _gadgetWindow; } set { SetReference(ref _gadgetWindow, value, FixupGadgetWindow, "GadgetWindow"); } }
         private Usuario _usuario;
         [DataMember] public Usuario Usuario { get { return _usuario; } set { SetReference(ref _usuario, value, FixupUsuario, "Usuario"); } }
 
@@ -65,8 +69,15 @@ namespace MileLio.Entities
         public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
-        protected virtual void ClearNavigationProperties() { Usuario = null; }
+        protected virtual void ClearNavigationProperties() { GadgetWindow = null; Usuario = null; }
         protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
+        private void FixupGadgetWindow(GadgetWindowUsuario previousValue)
+        {
+            if (IsDeserializing) return;
+            if (GadgetWindow != null) { if (IDGadgetWindow != GadgetWindow.IDGadgetWindowUsuario) IDGadgetWindow = GadgetWindow.IDGadgetWindowUsuario; }
+            else if (IDGadgetWindow != null) IDGadgetWindow = null;
+            this.RecordReferenceChange("GadgetWindow", previousValue, GadgetWindow);
+        }
         private void FixupUsuario(Usuario previousValue)
         {
             if (IsDeserializing) return;

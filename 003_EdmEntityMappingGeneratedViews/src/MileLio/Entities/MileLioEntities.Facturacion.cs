@@ -45,6 +45,13 @@ namespace MileLio.Entities
             LoadPath(entity, nombres, 0);
         }
 
+        /// <summary>The same for several paths, one after the other.</summary>
+        public void LoadPropertiesIfNull<T>(T entity, params Expression<Func<T, object>>[] paths) where T : class
+        {
+            foreach (var path in paths)
+                LoadPropertiesIfNull(entity, path);
+        }
+
         private void LoadPath(object entidad, List<string> nombres, int i)
         {
             if (entidad == null || i >= nombres.Count)
@@ -67,6 +74,15 @@ namespace MileLio.Entities
             }
             else
                 LoadPath(valor, nombres, i + 1);
+        }
+    }
+
+    /// <summary>The same load called on the entity, with the context that tracks it.</summary>
+    public static class LoadPropertiesIfNullExtensions
+    {
+        public static void LoadPropertiesIfNull<T>(this T entity, MileLioEntities context, params Expression<Func<T, object>>[] paths) where T : class
+        {
+            context.LoadPropertiesIfNull(entity, paths);
         }
     }
 }

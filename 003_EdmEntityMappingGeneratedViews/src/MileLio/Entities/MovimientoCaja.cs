@@ -27,8 +27,8 @@ namespace MileLio.Entities
         [DataMember] public DateTime FechaHora { get { return _fechaHora; } set { SetProperty(ref _fechaHora, value, "FechaHora"); } }
         private decimal _monto;
         [DataMember] public decimal Monto { get { return _monto; } set { SetProperty(ref _monto, value, "Monto"); } }
-        private long? _iDCaja;
-        [DataMember] public long? IDCaja { get { return _iDCaja; } set { if (_iDCaja != value && !IsDeserializing) { if (Caja != null && Caja.IDCaja != value) Caja = null; } SetProperty(ref _iDCaja, value, "IDCaja"); } }
+        private long _iDCaja;
+        [DataMember] public long IDCaja { get { return _iDCaja; } set { if (_iDCaja != value && !IsDeserializing) { if (Caja != null && Caja.IDCaja != value) Caja = null; } SetProperty(ref _iDCaja, value, "IDCaja"); } }
         private long? _iDTipoMovimientoCaja;
         [DataMember] public long? IDTipoMovimientoCaja { get { return _iDTipoMovimientoCaja; } set { if (_iDTipoMovimientoCaja != value && !IsDeserializing) { if (TipoMovimientoCaja != null && TipoMovimientoCaja.IDTipoMovimientoCaja != value) TipoMovimientoCaja = null; } SetProperty(ref _iDTipoMovimientoCaja, value, "IDTipoMovimientoCaja"); } }
         private long? _iDTipoMedioPago;
@@ -120,7 +120,6 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (Caja != null) { if (IDCaja != Caja.IDCaja) IDCaja = Caja.IDCaja; }
-            else if (IDCaja != null) IDCaja = null;
             this.RecordReferenceChange("Caja", previousValue, Caja);
         }
         private void FixupDocumento(Documento previousValue)

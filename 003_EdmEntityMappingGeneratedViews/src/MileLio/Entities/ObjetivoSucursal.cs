@@ -21,8 +21,20 @@ namespace MileLio.Entities
 
         private long _iDObjetivoSucursal;
         [DataMember] public long IDObjetivoSucursal { get { return _iDObjetivoSucursal; } set { SetKey(ref _iDObjetivoSucursal, value, "IDObjetivoSucursal"); } }
+        private string _descripcion;
+        [DataMember] public string Descripcion { get { return _descripcion; } set { SetProperty(ref _descripcion, value, "Descripcion"); } }
+        private decimal _objetivoMonto;
+        [DataMember] public decimal ObjetivoMonto { get { return _objetivoMonto; } set { SetProperty(ref _objetivoMonto, value, "ObjetivoMonto"); } }
+        private decimal? _objetivoUnidades;
+        [DataMember] public decimal? ObjetivoUnidades { get { return _objetivoUnidades; } set { SetProperty(ref _objetivoUnidades, value, "ObjetivoUnidades"); } }
+        private DateTime _vigenciaDesde;
+        [DataMember] public DateTime VigenciaDesde { get { return _vigenciaDesde; } set { SetProperty(ref _vigenciaDesde, value, "VigenciaDesde"); } }
+        private DateTime _vigenciaHasta;
+        [DataMember] public DateTime VigenciaHasta { get { return _vigenciaHasta; } set { SetProperty(ref _vigenciaHasta, value, "VigenciaHasta"); } }
         private long? _iDSucursal;
         [DataMember] public long? IDSucursal { get { return _iDSucursal; } set { if (_iDSucursal != value && !IsDeserializing) { if (Sucursal != null && Sucursal.IDSucursal != value) Sucursal = null; } SetProperty(ref _iDSucursal, value, "IDSucursal"); } }
+        private string _codigo;
+        [DataMember] public string Codigo { get { return _codigo; } set { SetProperty(ref _codigo, value, "Codigo"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -33,6 +45,10 @@ namespace MileLio.Entities
         [DataMember] public DateTime? FechaModificacion { get { return _fechaModificacion; } set { SetProperty(ref _fechaModificacion, value, "FechaModificacion"); } }
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
+        private int _tTipo;
+        [DataMember] public int tTipo { get { return _tTipo; } set { SetProperty(ref _tTipo, value, "tTipo"); } }
+        private int? _cantidadDiasVenta;
+        [DataMember] public int? CantidadDiasVenta { get { return _cantidadDiasVenta; } set { SetProperty(ref _cantidadDiasVenta, value, "CantidadDiasVenta"); } }
         private Sucursal _sucursal;
         [DataMember] public Sucursal Sucursal { get { return _sucursal; } set { SetReference(ref _sucursal, value, FixupSucursal, "Sucursal"); } }
 

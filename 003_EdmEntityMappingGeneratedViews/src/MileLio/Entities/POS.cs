@@ -75,6 +75,12 @@ namespace MileLio.Entities
         [DataMember] public Sucursal Sucursal { get { return _sucursal; } set { SetReference(ref _sucursal, value, FixupSucursal, "Sucursal"); } }
         private TipoDocumento _tipoDocumentoFacturacionDefault;
         [DataMember] public TipoDocumento TipoDocumentoFacturacionDefault { get { return _tipoDocumentoFacturacionDefault; } set { SetReference(ref _tipoDocumentoFacturacionDefault, value, FixupTipoDocumentoFacturacionDefault, "TipoDocumentoFacturacionDefault"); } }
+        private TrackableCollection<ConfiguracionMenuPOS> _tiposDocumentoUsuarios;
+        [DataMember] public TrackableCollection<ConfiguracionMenuPOS> TiposDocumentoUsuarios
+        {
+            get { if (_tiposDocumentoUsuarios == null) { _tiposDocumentoUsuarios = new TrackableCollection<ConfiguracionMenuPOS>(); _tiposDocumentoUsuarios.CollectionChanged += FixupTiposDocumentoUsuarios; } return _tiposDocumentoUsuarios; }
+            set { if (!ReferenceEquals(_tiposDocumentoUsuarios, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_tiposDocumentoUsuarios != null) _tiposDocumentoUsuarios.CollectionChanged -= FixupTiposDocumentoUsuarios; _tiposDocumentoUsuarios = value; if (_tiposDocumentoUsuarios != null) _tiposDocumentoUsuarios.CollectionChanged += FixupTiposDocumentoUsuarios; OnNavigationPropertyChanged("TiposDocumentoUsuarios"); } }
+        }
 
         protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
         protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
@@ -97,7 +103,7 @@ namespace MileLio.Entities
         public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
-        protected virtual void ClearNavigationProperties() { CajaAcumula = null; DepositoFacturacion = null; ImagenFondo = null; ImpresoraFacturas = null; ImpresoraRemitos = null; MonedaFacturacionDefault = null; Sucursal = null; TipoDocumentoFacturacionDefault = null; }
+        protected virtual void ClearNavigationProperties() { CajaAcumula = null; DepositoFacturacion = null; ImagenFondo = null; ImpresoraFacturas = null; ImpresoraRemitos = null; MonedaFacturacionDefault = null; Sucursal = null; TipoDocumentoFacturacionDefault = null; TiposDocumentoUsuarios.Clear(); }
         protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupCajaAcumula(Caja previousValue)
         {
@@ -155,6 +161,20 @@ namespace MileLio.Entities
             if (TipoDocumentoFacturacionDefault != null) { if (IDTipoDocumentoFacturacionDefault != TipoDocumentoFacturacionDefault.IDTipoDocumento) IDTipoDocumentoFacturacionDefault = TipoDocumentoFacturacionDefault.IDTipoDocumento; }
             else if (IDTipoDocumentoFacturacionDefault != null) IDTipoDocumentoFacturacionDefault = null;
             this.RecordReferenceChange("TipoDocumentoFacturacionDefault", previousValue, TipoDocumentoFacturacionDefault);
+        }
+        private void FixupTiposDocumentoUsuarios(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing) return;
+            if (e.NewItems != null) foreach (ConfiguracionMenuPOS item in e.NewItems)
+            {
+                item.POS = this;
+                if (ChangeTracker.ChangeTrackingEnabled) { if (!item.ChangeTracker.ChangeTrackingEnabled) item.StartTracking(); ChangeTracker.RecordAdditionToCollectionProperties("TiposDocumentoUsuarios", item); }
+            }
+            if (e.OldItems != null) foreach (ConfiguracionMenuPOS item in e.OldItems)
+            {
+                if (ReferenceEquals(item.POS, this)) item.POS = null;
+                if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("TiposDocumentoUsuarios", item);
+            }
         }
     }
 }

@@ -27,8 +27,8 @@ namespace MileLio.Entities
         [DataMember] public int CantidadAbastecida { get { return _cantidadAbastecida; } set { SetProperty(ref _cantidadAbastecida, value, "CantidadAbastecida"); } }
         private int _cantidadNoAbastecer;
         [DataMember] public int CantidadNoAbastecer { get { return _cantidadNoAbastecer; } set { SetProperty(ref _cantidadNoAbastecer, value, "CantidadNoAbastecer"); } }
-        private long? _iDSKUEmpresa;
-        [DataMember] public long? IDSKUEmpresa { get { return _iDSKUEmpresa; } set { if (_iDSKUEmpresa != value && !IsDeserializing) { if (SKUEmpresa != null && SKUEmpresa.IDSKUEmpresa != value) SKUEmpresa = null; } SetProperty(ref _iDSKUEmpresa, value, "IDSKUEmpresa"); } }
+        private long _iDSKUEmpresa;
+        [DataMember] public long IDSKUEmpresa { get { return _iDSKUEmpresa; } set { if (_iDSKUEmpresa != value && !IsDeserializing) { if (SKUEmpresa != null && SKUEmpresa.IDSKUEmpresa != value) SKUEmpresa = null; } SetProperty(ref _iDSKUEmpresa, value, "IDSKUEmpresa"); } }
         private long? _iDPedido;
         [DataMember] public long? IDPedido { get { return _iDPedido; } set { if (_iDPedido != value && !IsDeserializing) { if (Pedido != null && Pedido.IDDocumento != value) Pedido = null; } SetProperty(ref _iDPedido, value, "IDPedido"); } }
         private bool _vigente;
@@ -93,7 +93,6 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (SKUEmpresa != null) { if (IDSKUEmpresa != SKUEmpresa.IDSKUEmpresa) IDSKUEmpresa = SKUEmpresa.IDSKUEmpresa; }
-            else if (IDSKUEmpresa != null) IDSKUEmpresa = null;
             this.RecordReferenceChange("SKUEmpresa", previousValue, SKUEmpresa);
         }
     }

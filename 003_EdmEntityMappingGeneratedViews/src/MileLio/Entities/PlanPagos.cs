@@ -23,6 +23,8 @@ namespace MileLio.Entities
         [DataMember] public long IDPlanPagos { get { return _iDPlanPagos; } set { SetKey(ref _iDPlanPagos, value, "IDPlanPagos"); } }
         private short _cuotas;
         [DataMember] public short Cuotas { get { return _cuotas; } set { SetProperty(ref _cuotas, value, "Cuotas"); } }
+        private double? _interes;
+        [DataMember] public double? Interes { get { return _interes; } set { SetProperty(ref _interes, value, "Interes"); } }
         private long _iDTarjetaCredito;
         [DataMember] public long IDTarjetaCredito { get { return _iDTarjetaCredito; } set { if (_iDTarjetaCredito != value && !IsDeserializing) { if (TarjetaCredito != null && TarjetaCredito.IDTarjetaCredito != value) TarjetaCredito = null; } SetProperty(ref _iDTarjetaCredito, value, "IDTarjetaCredito"); } }
         private long? _iDEmpresa;
@@ -41,6 +43,10 @@ namespace MileLio.Entities
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private bool _borrado;
         [DataMember] public bool Borrado { get { return _borrado; } set { SetProperty(ref _borrado, value, "Borrado"); } }
+        private double? _porcentajeInteresAbsorcionBanco;
+        [DataMember] public double? PorcentajeInteresAbsorcionBanco { get { return _porcentajeInteresAbsorcionBanco; } set { SetProperty(ref _porcentajeInteresAbsorcionBanco, value, "PorcentajeInteresAbsorcionBanco"); } }
+        private double? _porcentajeInteresAbsorcionEmpresa;
+        [DataMember] public double? PorcentajeInteresAbsorcionEmpresa { get { return _porcentajeInteresAbsorcionEmpresa; } set { SetProperty(ref _porcentajeInteresAbsorcionEmpresa, value, "PorcentajeInteresAbsorcionEmpresa"); } }
         private string _nombre;
         [DataMember] public string Nombre { get { return _nombre; } set { SetProperty(ref _nombre, value, "Nombre"); } }
         private Empresa _empresa;

@@ -21,6 +21,14 @@ namespace MileLio.Entities
 
         private long _iDPromocionesGrupo;
         [DataMember] public long IDPromocionesGrupo { get { return _iDPromocionesGrupo; } set { SetKey(ref _iDPromocionesGrupo, value, "IDPromocionesGrupo"); } }
+        private string _nombre;
+        [DataMember] public string Nombre { get { return _nombre; } set { SetProperty(ref _nombre, value, "Nombre"); } }
+        private string _descripcion;
+        [DataMember] public string Descripcion { get { return _descripcion; } set { SetProperty(ref _descripcion, value, "Descripcion"); } }
+        private DateTime? _vigenciaDesde;
+        [DataMember] public DateTime? VigenciaDesde { get { return _vigenciaDesde; } set { SetProperty(ref _vigenciaDesde, value, "VigenciaDesde"); } }
+        private DateTime? _vigenciaHasta;
+        [DataMember] public DateTime? VigenciaHasta { get { return _vigenciaHasta; } set { SetProperty(ref _vigenciaHasta, value, "VigenciaHasta"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -33,8 +41,16 @@ namespace MileLio.Entities
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private long? _iDEmpresa;
         [DataMember] public long? IDEmpresa { get { return _iDEmpresa; } set { if (_iDEmpresa != value && !IsDeserializing) { if (Empresa != null && Empresa.IDEmpresa != value) Empresa = null; } SetProperty(ref _iDEmpresa, value, "IDEmpresa"); } }
+        private int _tTipoPromocionComision;
+        [DataMember] public int tTipoPromocionComision { get { return _tTipoPromocionComision; } set { SetProperty(ref _tTipoPromocionComision, value, "tTipoPromocionComision"); } }
         private Empresa _empresa;
         [DataMember] public Empresa Empresa { get { return _empresa; } set { SetReference(ref _empresa, value, FixupEmpresa, "Empresa"); } }
+        private TrackableCollection<Sucursal> _sucursales;
+        [DataMember] public TrackableCollection<Sucursal> Sucursales
+        {
+            get { if (_sucursales == null) { _sucursales = new TrackableCollection<Sucursal>(); _sucursales.CollectionChanged += FixupSucursales; } return _sucursales; }
+            set { if (!ReferenceEquals(_sucursales, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_sucursales != null) _sucursales.CollectionChanged -= FixupSucursales; _sucursales = value; if (_sucursales != null) _sucursales.CollectionChanged += FixupSucursales; OnNavigationPropertyChanged("Sucursales"); } }
+        }
 
         protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
         protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
@@ -57,7 +73,7 @@ namespace MileLio.Entities
         public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
-        protected virtual void ClearNavigationProperties() { Empresa = null; }
+        protected virtual void ClearNavigationProperties() { Empresa = null; Sucursales.Clear(); }
         protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupEmpresa(Empresa previousValue)
         {
@@ -65,6 +81,18 @@ namespace MileLio.Entities
             if (Empresa != null) { if (IDEmpresa != Empresa.IDEmpresa) IDEmpresa = Empresa.IDEmpresa; }
             else if (IDEmpresa != null) IDEmpresa = null;
             this.RecordReferenceChange("Empresa", previousValue, Empresa);
+        }
+        private void FixupSucursales(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing) return;
+            if (e.NewItems != null) foreach (Sucursal item in e.NewItems)
+            {
+                if (ChangeTracker.ChangeTrackingEnabled) { if (!item.ChangeTracker.ChangeTrackingEnabled) item.StartTracking(); ChangeTracker.RecordAdditionToCollectionProperties("Sucursales", item); }
+            }
+            if (e.OldItems != null) foreach (Sucursal item in e.OldItems)
+            {
+                if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("Sucursales", item);
+            }
         }
     }
 }

@@ -41,6 +41,12 @@ namespace MileLio.Entities
             get { if (_productosEmpresa == null) { _productosEmpresa = new TrackableCollection<ProductoEmpresa>(); _productosEmpresa.CollectionChanged += FixupProductosEmpresa; } return _productosEmpresa; }
             set { if (!ReferenceEquals(_productosEmpresa, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_productosEmpresa != null) _productosEmpresa.CollectionChanged -= FixupProductosEmpresa; _productosEmpresa = value; if (_productosEmpresa != null) _productosEmpresa.CollectionChanged += FixupProductosEmpresa; OnNavigationPropertyChanged("ProductosEmpresa"); } }
         }
+        private TrackableCollection<SKUEmpresa> _sKUsEmpresa;
+        [DataMember] public TrackableCollection<SKUEmpresa> SKUsEmpresa
+        {
+            get { if (_sKUsEmpresa == null) { _sKUsEmpresa = new TrackableCollection<SKUEmpresa>(); _sKUsEmpresa.CollectionChanged += FixupSKUsEmpresa; } return _sKUsEmpresa; }
+            set { if (!ReferenceEquals(_sKUsEmpresa, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_sKUsEmpresa != null) _sKUsEmpresa.CollectionChanged -= FixupSKUsEmpresa; _sKUsEmpresa = value; if (_sKUsEmpresa != null) _sKUsEmpresa.CollectionChanged += FixupSKUsEmpresa; OnNavigationPropertyChanged("SKUsEmpresa"); } }
+        }
 
         protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
         protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
@@ -63,7 +69,7 @@ namespace MileLio.Entities
         public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
         public override int GetHashCode() { if (this.ID > 0) return (int)this.ID; return base.GetHashCode(); }
         public override bool Equals(object o) { return this.IsEntityEqual(o); }
-        protected virtual void ClearNavigationProperties() { ProductosEmpresa.Clear(); }
+        protected virtual void ClearNavigationProperties() { ProductosEmpresa.Clear(); SKUsEmpresa.Clear(); }
         protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
         private void FixupProductosEmpresa(object sender, NotifyCollectionChangedEventArgs e)
         {
@@ -75,6 +81,18 @@ namespace MileLio.Entities
             if (e.OldItems != null) foreach (ProductoEmpresa item in e.OldItems)
             {
                 if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("ProductosEmpresa", item);
+            }
+        }
+        private void FixupSKUsEmpresa(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing) return;
+            if (e.NewItems != null) foreach (SKUEmpresa item in e.NewItems)
+            {
+                if (ChangeTracker.ChangeTrackingEnabled) { if (!item.ChangeTracker.ChangeTrackingEnabled) item.StartTracking(); ChangeTracker.RecordAdditionToCollectionProperties("SKUsEmpresa", item); }
+            }
+            if (e.OldItems != null) foreach (SKUEmpresa item in e.OldItems)
+            {
+                if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("SKUsEmpresa", item);
             }
         }
     }

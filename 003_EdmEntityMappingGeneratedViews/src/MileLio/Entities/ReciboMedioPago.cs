@@ -27,8 +27,12 @@ namespace MileLio.Entities
         [DataMember] public long? IDRecibo { get { return _iDRecibo; } set { if (_iDRecibo != value && !IsDeserializing) { if (Recibo != null && Recibo.IDDocumento != value) Recibo = null; } SetProperty(ref _iDRecibo, value, "IDRecibo"); } }
         private long? _iDMoneda;
         [DataMember] public long? IDMoneda { get { return _iDMoneda; } set { if (_iDMoneda != value && !IsDeserializing) { if (Moneda != null && Moneda.IDMoneda != value) Moneda = null; } SetProperty(ref _iDMoneda, value, "IDMoneda"); } }
+        private decimal? _valorCotizacion;
+        [DataMember] public decimal? ValorCotizacion { get { return _valorCotizacion; } set { SetProperty(ref _valorCotizacion, value, "ValorCotizacion"); } }
         private long? _iDTipoMedioPago;
         [DataMember] public long? IDTipoMedioPago { get { return _iDTipoMedioPago; } set { if (_iDTipoMedioPago != value && !IsDeserializing) { if (TipoMedioPago != null && TipoMedioPago.IDTipoMedioPago != value) TipoMedioPago = null; } SetProperty(ref _iDTipoMedioPago, value, "IDTipoMedioPago"); } }
+        private string _descripcion;
+        [DataMember] public string Descripcion { get { return _descripcion; } set { SetProperty(ref _descripcion, value, "Descripcion"); } }
         private string _chequeNumero;
         [DataMember] public string ChequeNumero { get { return _chequeNumero; } set { SetProperty(ref _chequeNumero, value, "ChequeNumero"); } }
         private long? _iDChequeBanco;
@@ -41,6 +45,8 @@ namespace MileLio.Entities
         [DataMember] public long? TarjetaCreditoIDBanco { get { return _tarjetaCreditoIDBanco; } set { if (_tarjetaCreditoIDBanco != value && !IsDeserializing) { if (TarjetaCreditoBanco != null && TarjetaCreditoBanco.IDBanco != value) TarjetaCreditoBanco = null; } SetProperty(ref _tarjetaCreditoIDBanco, value, "TarjetaCreditoIDBanco"); } }
         private long? _tarjetaCreditoIDPromocion;
         [DataMember] public long? TarjetaCreditoIDPromocion { get { return _tarjetaCreditoIDPromocion; } set { if (_tarjetaCreditoIDPromocion != value && !IsDeserializing) { if (TarjetaCreditoPromocionFinanciera != null && TarjetaCreditoPromocionFinanciera.IDPromocionFinanciera != value) TarjetaCreditoPromocionFinanciera = null; } SetProperty(ref _tarjetaCreditoIDPromocion, value, "TarjetaCreditoIDPromocion"); } }
+        private string _tarjetaCreditoNroTicket;
+        [DataMember] public string TarjetaCreditoNroTicket { get { return _tarjetaCreditoNroTicket; } set { SetProperty(ref _tarjetaCreditoNroTicket, value, "TarjetaCreditoNroTicket"); } }
         private long? _tarjetaCreditoIDDocDevolucionIVAPromo;
         [DataMember] public long? TarjetaCreditoIDDocDevolucionIVAPromo { get { return _tarjetaCreditoIDDocDevolucionIVAPromo; } set { if (_tarjetaCreditoIDDocDevolucionIVAPromo != value && !IsDeserializing) { if (DocDevolucionIVAPromo != null && DocDevolucionIVAPromo.IDDocumento != value) DocDevolucionIVAPromo = null; } SetProperty(ref _tarjetaCreditoIDDocDevolucionIVAPromo, value, "TarjetaCreditoIDDocDevolucionIVAPromo"); } }
         private long? _tarjetaFidIDFidelizacionCliente;

@@ -23,8 +23,8 @@ namespace MileLio.Entities
         [DataMember] public long IDRemitoLinea { get { return _iDRemitoLinea; } set { SetKey(ref _iDRemitoLinea, value, "IDRemitoLinea"); } }
         private long? _iDRemito;
         [DataMember] public long? IDRemito { get { return _iDRemito; } set { if (_iDRemito != value && !IsDeserializing) { if (Remito != null && Remito.IDDocumento != value) Remito = null; } SetProperty(ref _iDRemito, value, "IDRemito"); } }
-        private long? _iDSKUEmpresa;
-        [DataMember] public long? IDSKUEmpresa { get { return _iDSKUEmpresa; } set { if (_iDSKUEmpresa != value && !IsDeserializing) { if (SKUEmpresa != null && SKUEmpresa.IDSKUEmpresa != value) SKUEmpresa = null; } SetProperty(ref _iDSKUEmpresa, value, "IDSKUEmpresa"); } }
+        private long _iDSKUEmpresa;
+        [DataMember] public long IDSKUEmpresa { get { return _iDSKUEmpresa; } set { if (_iDSKUEmpresa != value && !IsDeserializing) { if (SKUEmpresa != null && SKUEmpresa.IDSKUEmpresa != value) SKUEmpresa = null; } SetProperty(ref _iDSKUEmpresa, value, "IDSKUEmpresa"); } }
         private double _cantidadEnviar;
         [DataMember] public double CantidadEnviar { get { return _cantidadEnviar; } set { SetProperty(ref _cantidadEnviar, value, "CantidadEnviar"); } }
         private double _cantidadRecibida;
@@ -120,7 +120,6 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (SKUEmpresa != null) { if (IDSKUEmpresa != SKUEmpresa.IDSKUEmpresa) IDSKUEmpresa = SKUEmpresa.IDSKUEmpresa; }
-            else if (IDSKUEmpresa != null) IDSKUEmpresa = null;
             this.RecordReferenceChange("SKUEmpresa", previousValue, SKUEmpresa);
         }
         private void FixupUsuarioConfirmacion(Usuario previousValue)

@@ -23,8 +23,8 @@ namespace MileLio.Entities
         [DataMember] public long IDSKUEmpresaUbicacion { get { return _iDSKUEmpresaUbicacion; } set { SetKey(ref _iDSKUEmpresaUbicacion, value, "IDSKUEmpresaUbicacion"); } }
         private long? _iDUbicacion;
         [DataMember] public long? IDUbicacion { get { return _iDUbicacion; } set { if (_iDUbicacion != value && !IsDeserializing) { if (Ubicacion != null && Ubicacion.IDDepositoUbicacion != value) Ubicacion = null; } SetProperty(ref _iDUbicacion, value, "IDUbicacion"); } }
-        private int? _cantidad;
-        [DataMember] public int? Cantidad { get { return _cantidad; } set { SetProperty(ref _cantidad, value, "Cantidad"); } }
+        private double _cantidad;
+        [DataMember] public double Cantidad { get { return _cantidad; } set { SetProperty(ref _cantidad, value, "Cantidad"); } }
         private long _iDSKUEmpresa;
         [DataMember] public long IDSKUEmpresa { get { return _iDSKUEmpresa; } set { if (_iDSKUEmpresa != value && !IsDeserializing) { if (SKUEmpresa != null && SKUEmpresa.IDSKUEmpresa != value) SKUEmpresa = null; } SetProperty(ref _iDSKUEmpresa, value, "IDSKUEmpresa"); } }
         private long _usrCreacion;

@@ -27,6 +27,8 @@ namespace MileLio.Entities
         [DataMember] public string Nombre { get { return _nombre; } set { SetProperty(ref _nombre, value, "Nombre"); } }
         private bool _internoSistema;
         [DataMember] public bool InternoSistema { get { return _internoSistema; } set { SetProperty(ref _internoSistema, value, "InternoSistema"); } }
+        private int _tSigno;
+        [DataMember] public int tSigno { get { return _tSigno; } set { SetProperty(ref _tSigno, value, "tSigno"); } }
         private long? _iDUsuarioAutoriza;
         [DataMember] public long? IDUsuarioAutoriza { get { return _iDUsuarioAutoriza; } set { if (_iDUsuarioAutoriza != value && !IsDeserializing) { if (UsuarioAutoriza != null && UsuarioAutoriza.IDUsuario != value) UsuarioAutoriza = null; } SetProperty(ref _iDUsuarioAutoriza, value, "IDUsuarioAutoriza"); } }
         private long? _iDRolAutoriza;

@@ -2,6 +2,7 @@
  * Collection of the entities' navigation properties. It notifies each change like an
  * ObservableCollection, so the owner's fixup records it; Clear removes the items one by one so
  * every removal reaches the fixup, and an item already present is not added twice.
+ * RemoveWithDelete takes an item out and marks it Deleted, so ApplyChanges deletes its row.
  */
 namespace MileLio.Entities
 {
@@ -13,6 +14,14 @@ namespace MileLio.Entities
         public TrackableCollection() { }
 
         public TrackableCollection(IEnumerable<T> items) : base(items) { }
+
+        public bool RemoveWithDelete(T item)
+        {
+            bool quitado = Remove(item);
+            IObjectWithChangeTracker entidad = item as IObjectWithChangeTracker;
+            if (entidad != null) entidad.MarkAsDeleted();
+            return quitado;
+        }
 
         protected override void ClearItems()
         {

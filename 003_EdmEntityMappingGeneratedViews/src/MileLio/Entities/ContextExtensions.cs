@@ -9,10 +9,18 @@ namespace MileLio.Entities
     /// <summary>
     /// Include con expresión (x => x.Lineas[0].SKUEmpresa.SKU) sobre las consultas del contexto: la
     /// expresión se traduce al camino de texto de EF4 ("Lineas.SKUEmpresa.SKU"); el índice [0] marca
-    /// que se sigue por los elementos de una colección.
+    /// que se sigue por los elementos de una colección. LoadCollectionPropertiesIfNull carga los
+    /// caminos que falten en cada elemento de una colección ya leída.
     /// </summary>
-    public static class IncludeExtensions
+    public static class ContextExtensions
     {
+        public static void LoadCollectionPropertiesIfNull<T>(this MileLioEntities context, IEnumerable<T> entities, params Expression<Func<T, object>>[] paths) where T : class
+        {
+            if (entities == null) return;
+            foreach (T entity in entities.ToList())
+                context.LoadPropertiesIfNull(entity, paths);
+        }
+
         public static ObjectQuery<T> Include<T>(this ObjectQuery<T> query, Expression<Func<T, object>> path)
         {
             return query.Include(GetPath(path.Body));

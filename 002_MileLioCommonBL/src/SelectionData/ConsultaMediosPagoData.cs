@@ -1,9 +1,0 @@
-using System;
-using System.Collections.Generic;
-
-namespace MileLio.Entities
-{
-    public class ConsultaMediosPagoData
-    {
-    }
-}

@@ -1,0 +1,122 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using MileLio.Commons.Exceptions;
+using MileLio.Commons.Utils;
+using MileLio.Entities;
+using Xunit;
+
+namespace MileLio.Tests.ServerBL
+{
+    /// <summary>
+    /// Catálogo (ServerFacade.productos / .ProductoMethods), cupones (ServerFacade.13) y empleados (ServerFacade.seguridad)
+    /// sobre la misma base y el mismo ServerFacade "para svc" que ServerFacadeTests.
+    /// </summary>
+    public partial class ServerFacadeTests
+    {
+        // J12: alta de un producto con talles
+        [Fact]
+        public void SaveProducto_crea_el_SKUEmpresa_de_cada_talle_con_su_codigo_interno_y_rechaza_un_codigo_largo()
+        {
+            Sql("INSERT INTO Unidad_Gestion (ID_Unidad_Gestion, Codigo, Nombre, Largo_Max_Cod_Prod) VALUES (1, 'ROP', 'Ropa', 6)");
+            Sql("INSERT INTO Unidad (ID_Unidad, Codigo, Nombre) VALUES (1, 'UN', 'Unidad')");
+            Sql("INSERT INTO Calidad (ID_Calidad, Codigo, Orden) VALUES (1, 'A', 1), (2, 'B', 2)");
+            Sql("INSERT INTO Talle (ID_Talle, Codigo) VALUES (1, 'S'), (2, 'M')");
+            UnidadGestion ug;
+            using (var ctx = Ctx())
+                ug = ctx.EmptyUnidadGestionSet.Single();
+
+            Func<string, Producto> nuevo = codigo =>
+            {
+                var p = new Producto { CodigoInterno = codigo, Nombre = "Remera", RequiereTalle = true, UnidadGestion = ug,
+                    IDUnidadStockDefecto = 1, IDUnidadVtaDefecto = 1 };
+                p.SKUs.Add(new SKU { IDTalle = 1, ContabilizaStock = true });
+                p.SKUs.Add(new SKU { IDTalle = 2, ContabilizaStock = true });
+                p.ProductosEmpresa.Add(new ProductoEmpresa { IDEmpresa = 1, HabilitadoVenta = true });
+                return p;
+            };
+            var facade = Facade();
+            facade.SaveProducto(nuevo("REM01"));
+            Assert.Throws<BusinessException>(() => facade.SaveProducto(nuevo("REM0001")));
+
+            using (var ctx = Ctx())
+            {
+                Assert.Single(ctx.EmptyProductoSet.ToList());
+                var skus = ctx.EmptySKUEmpresaSet.Include(x => x.CodigosBarras).ToList();
+                Assert.Equal(2, skus.Count);
+                Assert.All(skus, x => Assert.Equal(1L, x.IDCalidad));
+                Assert.Equal(new[] { "REM01MA", "REM01SA" }, skus.SelectMany(x => x.CodigosBarras).Where(x => x.EsInterno)
+                    .Select(x => x.CodigoBarras).OrderBy(x => x).ToArray());
+            }
+        }
+
+        // J17: transferencia entre ubicaciones
+        [Fact]
+        public void TransferirStockEntreUbicaciones_saca_del_origen_y_pone_en_el_destino_solo_con_un_tipo_de_salida()
+        {
+            Sql("INSERT INTO SKU_Empresa (ID_SKU_Empresa, ID_SKU, ID_Empresa) VALUES (10, 1, 1)");
+            Sql("INSERT INTO Tipo_Movimiento_Stock (ID_Tipo_Movimiento_Stock, Codigo, Nombre, Signo) VALUES (1, 'TRF', 'Transferencia', 1), (2, 'ENT', 'Entrada', 0)");
+            Sql("INSERT INTO Deposito (ID_Deposito, Codigo, Nombre, ID_Sucursal) VALUES (1, 'D1', 'Central', 1)");
+            Sql("INSERT INTO Deposito_Ubicacion (ID_Deposito_Ubicacion, ID_Deposito) VALUES (1, 1), (2, 1)");
+            var facade = Facade();
+            var cantidades = new Dictionary<long, double> { { 10, 4 } };
+            Assert.Throws<BusinessException>(() => facade.TransferirStockEntreUbicaciones(cantidades, new EntityID<TipoMovimientoStock>(2),
+                new EntityID<DepositoUbicacion>(1), new EntityID<DepositoUbicacion>(2), null, DateTime.Today, null));
+            facade.TransferirStockEntreUbicaciones(cantidades, new EntityID<TipoMovimientoStock>(1),
+                new EntityID<DepositoUbicacion>(1), new EntityID<DepositoUbicacion>(2), null, DateTime.Today, "traslado");
+
+            using (var ctx = Ctx())
+            {
+                var movs = ctx.EmptyMovimientoStockSet.OrderBy(x => x.IDUbicacion).ToList();
+                Assert.Equal(new decimal[] { 4, -4 }, movs.Select(x => x.Cantidad).ToArray());
+                Assert.Equal(new long?[] { 1, 2 }, movs.Select(x => x.IDUbicacion).ToArray());
+                Assert.All(movs, x => Assert.Equal(Signo.Salida, ctx.EmptyTipoMovimientoStockSet.Single(t => t.IDTipoMovimientoStock == x.IDTipoMovimiento).Signo));
+            }
+        }
+
+        // J09: cupones de promoción
+        [Fact]
+        public void Los_cupones_por_monto_se_generan_con_codigos_distintos_y_se_cancelan_y_reactivan()
+        {
+            var facade = Facade();
+            facade.GenerarCupononesPorMonto("Verano", DateTime.Today.AddMonths(1), new EntityID<Moneda>(1), 500m, null, 3, " Temporada ", "-");
+            var cupones = facade.GetCuponesPromoByFilter(null, "Verano", null, null, null, null, null, null);
+            Assert.Equal(3, cupones.Select(x => x.CodigoCupon).Distinct().Count());
+            Assert.All(cupones, x => { Assert.Contains("-", x.CodigoCupon); Assert.Equal("Temporada", x.Descripcion); Assert.Null(x.FechaUso); });
+
+            facade.CancelarCuponPromo(cupones[0], "error de carga");
+            var cancelado = Assert.Single(facade.GetCuponesPromoByFilter(null, null, null, null, null, null, DateTime.Today, null));
+            Assert.Equal("Verano*CANCELADO*", cancelado.TextoCupon);
+
+            facade.ReactivarCuponPromo(cancelado);
+            var reactivado = Assert.Single(facade.GetCuponesPromoByFilter(null, null, null, null, null, null, null, null, cancelado.CodigoCupon));
+            Assert.Equal("Verano", reactivado.TextoCupon);
+            Assert.Null(reactivado.FechaUso);
+        }
+
+        // J28: empleados y sus límites de compra
+        [Fact]
+        public void SaveEmpleado_lo_asigna_a_la_sucursal_y_no_repite_el_numero_y_los_limites_se_actualizan()
+        {
+            Sql("INSERT INTO Tipo_Empleado (ID_Tipo_Empleado, Nombre) VALUES (1, 'Vendedor')");
+            Sql("INSERT INTO Unidad_Gestion (ID_Unidad_Gestion, Codigo, Nombre) VALUES (1, 'ROP', 'Ropa')");
+            var facade = Facade();
+            var ana = new Empleado { Nombre = "Ana", NumeroEmpleado = 7, IDTipoEmpleado = 1 };
+            facade.SaveEmpleado(ana, new EntityID<Sucursal>(2));
+            facade.SaveEmpleado(ana, new EntityID<Sucursal>(2));
+            Assert.Throws<BusinessException>(() => facade.SaveEmpleado(new Empleado { Nombre = "Otro", NumeroEmpleado = 7 }));
+
+            var idAna = new EntityID<Empleado>(ana.IDCliente);
+            facade.SaveLimitesUGEmpleado(idAna, new List<EmpleadoLimitesUG> { new EmpleadoLimitesUG { IDUnidadGestion = 1, LimiteMesUnidades = 10, UnidadesRestantesMes = 10 } });
+            facade.SaveLimitesUGEmpleado(idAna, new List<EmpleadoLimitesUG> { new EmpleadoLimitesUG { IDUnidadGestion = 1, LimiteMesUnidades = 10, UnidadesRestantesMes = 6 } });
+
+            Assert.Equal(6, Assert.Single(facade.GetLimitesUGEmpleado(idAna)).UnidadesRestantesMes);
+            using (var ctx = Ctx())
+            {
+                var fijo = Assert.Single(ctx.SucursalEmpleadosFijosSet.ToList());
+                Assert.Equal(2L, fijo.IDSucursal);
+                Assert.Equal(1L, fijo.IDTipoEmpleado);
+            }
+        }
+    }
+}
