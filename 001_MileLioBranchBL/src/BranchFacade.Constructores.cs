@@ -15,7 +15,7 @@ using MileLio.Entities;
 
 namespace MileLio.Branch.BL
 {
-    public partial class BranchFacade : CommonFacade
+    public partial class BranchFacade
     {
         private readonly string mainServerConnectionString;
 

@@ -4,8 +4,11 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using DevExpress.XtraReports.UI;
+using MileLio.Common.BL.Interfaces;
 using MileLio.Common.BL.Model;
+using MileLio.Common.BL.Utils;
 using MileLio.Commons.Exceptions;
+using MileLio.Commons.Properties;
 using MileLio.Commons.Utils;
 using MileLio.Entities;
 
@@ -136,6 +139,34 @@ namespace MileLio.Common.BL
             }
 
             return new ConfiguracionCommonMgr(Context, CallerUser, Empresa, Sucursal).GetMapeoImpresoraLocal(idTipoDoc);
+        }
+
+        /// <summary>
+        /// Impresiones customizadas cargadas, por su clave (las registra quien carga las extensiones).
+        /// </summary>
+        public static readonly Dictionary<long, IImprimible> Imprimibles = new Dictionary<long, IImprimible>();
+
+        /// <summary>
+        /// La impresión customizada de esa clave; null si no hay ninguna cargada.
+        /// </summary>
+        public IImprimible GetImprimible(long implImprimible)
+        {
+            IImprimible imprimible;
+            return Imprimibles.TryGetValue(implImprimible, out imprimible) ? imprimible : null;
+        }
+
+        /// <summary>
+        /// Un vale vencido se puede usar igual mientras no pasaron los días de aceptación de vales vencidos
+        /// (parámetro DIAS_ACEPT_VALE_VENC, 0 si no está) desde su vencimiento.
+        /// </summary>
+        public bool CanUseValeVencidoAutomaticamente(Vale vale)
+        {
+            if (!vale.Vencimiento.HasValue)
+                return true;
+            ParametroInst param = new ConfiguracionCommonMgr(Context, CallerUser, Empresa, Sucursal)
+                .GetValorParametroInDatabase(Sucursal, ParametrosCodes.DIAS_ACEPT_VALE_VENC, true);
+            int dias = param == null || StringUtils.IsNullOrWhiteSpace(param.GetString()) ? 0 : param.GetInt();
+            return vale.Vencimiento.Value.Date.AddDays(dias) >= DateTime.Today;
         }
     }
 }

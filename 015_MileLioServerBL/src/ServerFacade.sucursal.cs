@@ -35,7 +35,7 @@ namespace MileLio.Server.BL {
                         } else if (grupo != null) {
                             grupo = ctx.EmptyGrupoSucursalesSet
                                 .Include(x => x.Sucursales.First().TiposMediosPagoHabilitados)
-                                .First();
+                                .First(x => x.IDGrupoSucursales == grupo.IDGrupoSucursales);
                             foreach (var s in grupo.Sucursales) {
                                 s.StartTracking();
                                 foreach (TipoMedioPago tipo in tipos) {

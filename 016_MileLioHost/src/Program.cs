@@ -9,6 +9,7 @@ using System.Xml;
 using EFResources;
 using MileLio.Commons.Exceptions;
 using MileLio.Commons.Utils;
+using MileLio.Branch.BL;
 using MileLio.Entities;
 using MileLio.Server.BL;
 
@@ -16,7 +17,7 @@ namespace MileLio.Host
 {
     /// <summary>
     /// Start of the program: creates a facade the way its constructors say and runs one of its methods.
-    /// mono MileLioHost.exe &lt;server&gt; &lt;Method&gt; [argument ...]
+    /// mono MileLioHost.exe &lt;server|branch&gt; &lt;Method&gt; [argument ...]
     /// </summary>
     public static class Program
     {
@@ -24,7 +25,7 @@ namespace MileLio.Host
         {
             if (args.Length < 2)
             {
-                Console.Error.WriteLine("uso: MileLioHost.exe <server> <Metodo> [argumento ...]");
+                Console.Error.WriteLine("uso: MileLioHost.exe <server|branch> <Metodo> [argumento ...]");
                 return 2;
             }
             EFResourceResolver.Install();
@@ -62,6 +63,14 @@ namespace MileLio.Host
                         ? new ServerFacade(usuario, password, Setting("IDEmpresa") is long e ? new Empresa { IDEmpresa = e } : null,
                             Setting("IDSucursal") is long s ? new Sucursal { IDSucursal = s } : null)
                         : new ServerFacade(Setting("IDUsuario").Value, Setting("IDEmpresa"), Setting("IDSucursal"));
+                case "branch":
+                    // the branch point of sale's way in, with the configured connection string (Mono reads no user-scope settings)
+                    string connectionString = ConfigurationManager.ConnectionStrings["MileLioEntities"].ConnectionString;
+                    return login
+                        ? new BranchFacadeMainServerConnection(usuario, password, new EntityID<Sucursal>(Setting("IDSucursal").Value),
+                            new EntityID<POS>(Setting("IDPOS").Value), true, connectionString)
+                        : new BranchFacadeMainServerConnection(new EntityID<Usuario>(Setting("IDUsuario").Value),
+                            new EntityID<Sucursal>(Setting("IDSucursal").Value), new EntityID<POS>(Setting("IDPOS").Value), true, connectionString);
                 default:
                     throw new BusinessException("Modo desconocido: " + mode);
             }

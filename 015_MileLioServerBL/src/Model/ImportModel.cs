@@ -1,5 +1,5 @@
 /*
- * Objetos de datos del servidor para pedidos entre sucursales y para la importación masiva de productos y precios
+ * Objetos de datos del servidor para la importación masiva de productos y precios
  * (filas de las tablas __Load_Productos_Entry / __Update_precios_Productos_Entry).
  */
 using System;
@@ -10,37 +10,6 @@ using MileLio.Entities;
 
 namespace MileLio.Server.BL
 {
-    /// <summary>
-    /// Pedido de mercadería de una sucursal a otra, armado antes de guardarlo.
-    /// </summary>
-    public class PedidoSelectionData
-    {
-        public long? IDSucursalOrigen { get; set; }
-        public long? IDSucursalDestino { get; set; }
-        public string SucursalOrigen { get; set; }
-        public string SucursalDestino { get; set; }
-        public string CodSucursalOrigen { get; set; }
-        public string CodSucursalDestino { get; set; }
-        public long IDTipoDocumento { get; set; }
-        public string TipoDocumentoNombre { get; set; }
-        public long? IDDepositoDestino { get; set; }
-        public long? IDDireccion { get; set; }
-        public long? IDCliente { get; set; }
-        public DateTime? FechaPedido { get; set; }
-        public DateTime FechaLimite { get; set; }
-        public EstadoPedido EstadoPedido { get; set; }
-        public IEnumerable<PedidoLineaSelectionData> Lineas { get; set; }
-
-        public class PedidoLineaSelectionData
-        {
-            public PedidoSelectionData Pedido { get; set; }
-            public SKUEmpresaSelectionData SKUEmpresa { get; set; }
-            public long IDSKUEmpresa { get; set; }
-            public string CodigoSKU { get; set; }
-            public double Cantidad { get; set; }
-        }
-    }
-
     /// <summary>
     /// Una línea de la importación masiva de productos / precios.
     /// </summary>

@@ -10,7 +10,8 @@ namespace MileLio.Tests.CommonBL
 {
     /// <summary>
     /// Stock a una fecha (StockCommonMgr.GetStocksRealAFecha): el stock actual de las ubicaciones del
-    /// depósito menos lo que movieron, con su signo, los movimientos desde esa fecha.
+    /// depósito menos lo que movieron, con su signo, los movimientos desde esa fecha; y el stock del
+    /// depósito con sus reservas (GetConsultaStockSKUEmpresaEnDeposito).
     /// </summary>
     public class StockCommonMgrTests : IDisposable
     {
@@ -57,6 +58,24 @@ namespace MileLio.Tests.CommonBL
                 var mgr = new StockCommonMgr(ctx, null, _db.Empresa(ctx), _db.Sucursal(ctx));
                 Assert.Throws<ArgumentNullException>(() =>
                     mgr.GetStocksRealAFecha(new List<SKUEmpresaSelectionData> { new SKUEmpresaSelectionData { ID = 1000 } }, new EntityID<Deposito>(99), CommonBLTestDb.Hoy, false));
+            }
+        }
+
+        [Fact]
+        public void La_consulta_de_stock_del_deposito_descuenta_las_reservas_de_ese_deposito()
+        {
+            // 3 reservadas del SKU 1000 en el depósito 10 (1 + 2) y 4 en el otro depósito, que no cuentan.
+            _db.Sql("INSERT INTO Movimiento_Reserva (ID_Movimiento_Reserva, Fecha, ID_SKU_Empresa, Cantidad, ID_SUCURSAL, ID_DEPOSITO, Usr_Creacion, Fecha_Creacion) VALUES " +
+                    "(1, {0}, 1000, 1, 1, 10, 1, {0}), (2, {0}, 1000, 2, 1, 10, 1, {0}), (3, {0}, 1000, 4, 1, 20, 1, {0})", CommonBLTestDb.Hoy);
+            using (MileLioEntities ctx = _db.Context())
+            {
+                var mgr = new StockCommonMgr(ctx, null, _db.Empresa(ctx), _db.Sucursal(ctx));
+
+                var stock = mgr.GetConsultaStockSKUEmpresaEnDeposito(new List<SKUEmpresaSelectionData> { new SKUEmpresaSelectionData { ID = 1000 } }, 10, true, false).Single();
+
+                Assert.Equal(10, stock.CantDeposito);
+                Assert.Equal(3, stock.CantReservada);
+                Assert.Equal(7, stock.CantDepositoMenosReservas);
             }
         }
 

@@ -29,6 +29,8 @@ namespace MileLio.Tests.Entities
                     Exec(cn, "INSERT INTO Documento (ID_Documento, Fecha_Documento, ID_Sucursal_Emision, Serie_Interna, Numero_Interno, Usr_Creacion, Fecha_Creacion, Borrado) VALUES (@p0, @p1, 7, 'A', @p0, 1, @p1, @p2)", id, DateTime.Today, borrado);
                     Exec(cn, "INSERT INTO Factura (ID_Documento, Monto) VALUES (@p0, @p1)", id, 122m);
                 }
+                Exec(cn, "INSERT INTO Documento (ID_Documento, Fecha_Documento, ID_Sucursal_Emision, Serie_Interna, Numero_Interno, Usr_Creacion, Fecha_Creacion, Borrado) VALUES (200, @p0, 7, 'C', 5, 1, @p0, 0)", DateTime.Today);
+                Exec(cn, "INSERT INTO C_Factura_Compra (ID_Documento, Monto, Total_Final_Iva_Incl, Valor_Cotizacion) VALUES (200, 100, 122, 1)");
             }
         }
 
@@ -60,6 +62,22 @@ namespace MileLio.Tests.Entities
 
                 var sucursal = Assert.Single(ctx.SucursalSet.ToList());
                 Assert.Equal("S7", sucursal.Codigo);
+            }
+        }
+
+        [Fact]
+        public void FacturaCompraSet_lee_la_compra_por_la_herencia_de_Documento_con_sus_Include()
+        {
+            // The set's Include list once named FacturaCompra.Documento, the invoice's own base row:
+            // mapped as a relationship it made the query compiler recurse without end.
+            using (var ctx = Context())
+            {
+                var compra = Assert.Single(ctx.FacturaCompraSet.ToList());
+                Assert.Equal(200L, compra.IDDocumento);
+                Assert.Equal(122m, compra.TotalFinalIvaIncl);
+                Assert.Equal("C-5", compra.SerieYNroInterno);
+                Assert.Equal("Centro", compra.Sucursal.Nombre);
+                Assert.Empty(ctx.FacturaSet.Where(x => x.IDDocumento == 200L).ToList());
             }
         }
 

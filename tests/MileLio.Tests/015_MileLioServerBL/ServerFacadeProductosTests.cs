@@ -74,6 +74,35 @@ namespace MileLio.Tests.ServerBL
             }
         }
 
+        // J10: medios de pago habilitados por sucursal o por grupo de sucursales
+        [Fact]
+        public void SaveSucursalTiposMedioPago_habilita_el_tipo_en_la_sucursal_o_en_las_del_grupo_dado()
+        {
+            Sql("INSERT INTO Sucursal (ID_Sucursal, Codigo, Nombre, ID_Empresa) VALUES (3, 'S3', 'Sur', 1)");
+            Sql("INSERT INTO Grupo_Sucursales (ID_Grupo_Sucursales) VALUES (1), (2)");
+            Sql("INSERT INTO Grupo_Sucursales_Sucursal (ID_Grupo_Sucursales, ID_Sucursal) VALUES (1, 1), (2, 2), (2, 3)");
+            Sql("INSERT INTO Tipo_Medio_Pago (ID_Tipo_Medio_Pago, Nombre) VALUES (1, 'QR'), (2, 'Vale')");
+            List<TipoMedioPago> tipos;
+            GrupoSucursales grupo2;
+            using (var ctx = Ctx())
+            {
+                tipos = ctx.EmptyTipoMedioPagoSet.OrderBy(x => x.IDTipoMedioPago).ToList();
+                grupo2 = ctx.EmptyGrupoSucursalesSet.Single(x => x.IDGrupoSucursales == 2);
+            }
+            var facade = Facade();
+            facade.SaveSucursalTiposMedioPago(null, grupo2, new List<TipoMedioPago> { tipos[0] });
+            facade.SaveSucursalTiposMedioPago(new Sucursal { IDSucursal = 1 }, null, new List<TipoMedioPago> { tipos[1] });
+
+            using (var ctx = Ctx())
+            {
+                var habilitados = ctx.EmptySucursalSet.Include(x => x.TiposMediosPagoHabilitados).ToList()
+                    .ToDictionary(x => x.IDSucursal, x => string.Join(",", x.TiposMediosPagoHabilitados.Select(t => t.Nombre).OrderBy(t => t)));
+                Assert.Equal("Vale", habilitados[1]);
+                Assert.Equal("QR", habilitados[2]);
+                Assert.Equal("QR", habilitados[3]);
+            }
+        }
+
         // J09: cupones de promoción
         [Fact]
         public void Los_cupones_por_monto_se_generan_con_codigos_distintos_y_se_cancelan_y_reactivan()

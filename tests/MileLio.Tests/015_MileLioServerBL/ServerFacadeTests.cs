@@ -135,6 +135,16 @@ namespace MileLio.Tests.ServerBL
             Assert.Equal(1, Assert.Single(facade.GetDocumentosForControlDescuentos(sucursal, dia, dia, false, true, false, false)).IDUsuarioAuditoria);
         }
 
+        // J27: día de reseteo de los límites de compra de empleados (valor de configuración de la base)
+        [Fact]
+        public void SetDiaReseteoLimitesCompraEmpleados_lo_deja_para_GetDiaReseteoLimitesCompraEmpleados()
+        {
+            var facade = Facade();
+            Assert.Null(facade.GetDiaReseteoLimitesCompraEmpleados());
+            facade.SetDiaReseteoLimitesCompraEmpleados(15);
+            Assert.Equal(15, facade.GetDiaReseteoLimitesCompraEmpleados());
+        }
+
         public void Dispose()
         {
             _db.Dispose();

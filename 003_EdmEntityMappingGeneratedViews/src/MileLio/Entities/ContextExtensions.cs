@@ -9,7 +9,7 @@ namespace MileLio.Entities
     /// <summary>
     /// Include con expresión (x => x.Lineas[0].SKUEmpresa.SKU) sobre las consultas del contexto: la
     /// expresión se traduce al camino de texto de EF4 ("Lineas.SKUEmpresa.SKU"); el índice [0] marca
-    /// que se sigue por los elementos de una colección. LoadCollectionPropertiesIfNull carga los
+    /// que se sigue por los elementos de una colección, lo mismo que .First(). LoadCollectionPropertiesIfNull carga los
     /// caminos que falten en cada elemento de una colección ya leída.
     /// </summary>
     public static class ContextExtensions
@@ -50,6 +50,9 @@ namespace MileLio.Entities
                     expression = ((MethodCallExpression)expression).Object;
                 else if (expression is BinaryExpression && expression.NodeType == ExpressionType.ArrayIndex)
                     expression = ((BinaryExpression)expression).Left;
+                else if (expression is MethodCallExpression && ((MethodCallExpression)expression).Object == null
+                    && (((MethodCallExpression)expression).Method.Name == "First" || ((MethodCallExpression)expression).Method.Name == "FirstOrDefault"))
+                    expression = ((MethodCallExpression)expression).Arguments[0];
                 else if (expression is ParameterExpression)
                     return string.Join(".", nombres);
                 else

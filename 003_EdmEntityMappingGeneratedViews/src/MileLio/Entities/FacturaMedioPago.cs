@@ -49,8 +49,8 @@ namespace MileLio.Entities
         [DataMember] public string ChequeNumero { get { return _chequeNumero; } set { SetProperty(ref _chequeNumero, value, "ChequeNumero"); } }
         private string _chequeSerie;
         [DataMember] public string ChequeSerie { get { return _chequeSerie; } set { SetProperty(ref _chequeSerie, value, "ChequeSerie"); } }
-        private long _iDChequeBanco;
-        [DataMember] public long IDChequeBanco { get { return _iDChequeBanco; } set { if (_iDChequeBanco != value && !IsDeserializing) { if (ChequeBanco != null && ChequeBanco.IDBanco != value) ChequeBanco = null; } SetProperty(ref _iDChequeBanco, value, "IDChequeBanco"); } }
+        private long? _iDChequeBanco;
+        [DataMember] public long? IDChequeBanco { get { return _iDChequeBanco; } set { if (_iDChequeBanco != value && !IsDeserializing) { if (ChequeBanco != null && ChequeBanco.IDBanco != value) ChequeBanco = null; } SetProperty(ref _iDChequeBanco, value, "IDChequeBanco"); } }
         private DateTime? _chequeFecha;
         [DataMember] public DateTime? ChequeFecha { get { return _chequeFecha; } set { SetProperty(ref _chequeFecha, value, "ChequeFecha"); } }
         private string _chequeCodigoAutorizacion;
@@ -155,6 +155,7 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (ChequeBanco != null) { if (IDChequeBanco != ChequeBanco.IDBanco) IDChequeBanco = ChequeBanco.IDBanco; }
+            else if (IDChequeBanco != null) IDChequeBanco = null;
             this.RecordReferenceChange("ChequeBanco", previousValue, ChequeBanco);
         }
         private void FixupCotizacion(MonedaCotizacion previousValue)

@@ -23,8 +23,8 @@ namespace MileLio.Entities
         [DataMember] public long IDPropiedadProducto { get { return _iDPropiedadProducto; } set { SetKey(ref _iDPropiedadProducto, value, "IDPropiedadProducto"); } }
         private string _nombre;
         [DataMember] public string Nombre { get { return _nombre; } set { SetProperty(ref _nombre, value, "Nombre"); } }
-        private decimal? _valor;
-        [DataMember] public decimal? Valor { get { return _valor; } set { SetProperty(ref _valor, value, "Valor"); } }
+        private string _valor;
+        [DataMember] public string Valor { get { return _valor; } set { SetProperty(ref _valor, value, "Valor"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;

@@ -22,8 +22,14 @@ namespace MileLio.Entities
         [DataMember] public decimal MontoTotal { get { return _montoTotal; } set { SetProperty(ref _montoTotal, value, "MontoTotal"); } }
         private decimal _montoPendienteAsignar;
         [DataMember] public decimal MontoPendienteAsignar { get { return _montoPendienteAsignar; } set { SetProperty(ref _montoPendienteAsignar, value, "MontoPendienteAsignar"); } }
+        private decimal _importeDescuentoTotal;
+        [DataMember] public decimal ImporteDescuentoTotal { get { return _importeDescuentoTotal; } set { SetProperty(ref _importeDescuentoTotal, value, "ImporteDescuentoTotal"); } }
+        private string _observaciones;
+        [DataMember] public string Observaciones { get { return _observaciones; } set { SetProperty(ref _observaciones, value, "Observaciones"); } }
         private long? _iDUsuarioCobrador;
         [DataMember] public long? IDUsuarioCobrador { get { return _iDUsuarioCobrador; } set { if (_iDUsuarioCobrador != value && !IsDeserializing) { if (UsuarioCobrador != null && UsuarioCobrador.IDUsuario != value) UsuarioCobrador = null; } SetProperty(ref _iDUsuarioCobrador, value, "IDUsuarioCobrador"); } }
+        private long? _iDSucursalRecibo;
+        [DataMember] public long? IDSucursalRecibo { get { return _iDSucursalRecibo; } set { SetProperty(ref _iDSucursalRecibo, value, "IDSucursalRecibo"); } }
         private long? _iDProveedor;
         [DataMember] public long? IDProveedor { get { return _iDProveedor; } set { if (_iDProveedor != value && !IsDeserializing) { if (Proveedor != null && Proveedor.IDProveedor != value) Proveedor = null; } SetProperty(ref _iDProveedor, value, "IDProveedor"); } }
         private ArqueoCaja _arqueoApertura;
@@ -60,7 +66,13 @@ namespace MileLio.Entities
             get { if (_pagoEnRecibos == null) { _pagoEnRecibos = new TrackableCollection<ReciboDocumentoPago>(); _pagoEnRecibos.CollectionChanged += FixupPagoEnRecibos; } return _pagoEnRecibos; }
             set { if (!ReferenceEquals(_pagoEnRecibos, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_pagoEnRecibos != null) _pagoEnRecibos.CollectionChanged -= FixupPagoEnRecibos; _pagoEnRecibos = value; if (_pagoEnRecibos != null) _pagoEnRecibos.CollectionChanged += FixupPagoEnRecibos; OnNavigationPropertyChanged("PagoEnRecibos"); } }
         }
-        protected override void ClearNavigationProperties() { base.ClearNavigationProperties(); ArqueoApertura = null; Cliente = null; Proveedor = null; UsuarioCobrador = null; MediosPago.Clear(); VencimientosPagos.Clear(); DocumentosPagos.Clear(); PagoEnRecibos.Clear(); }
+        private TrackableCollection<DocumentoFormulario> _formularios;
+        [DataMember] public TrackableCollection<DocumentoFormulario> Formularios
+        {
+            get { if (_formularios == null) { _formularios = new TrackableCollection<DocumentoFormulario>(); _formularios.CollectionChanged += FixupFormularios; } return _formularios; }
+            set { if (!ReferenceEquals(_formularios, value)) { if (ChangeTracker.ChangeTrackingEnabled) throw new InvalidOperationException("Cannot set the FixupChangeTrackingCollection when ChangeTracking is enabled"); if (_formularios != null) _formularios.CollectionChanged -= FixupFormularios; _formularios = value; if (_formularios != null) _formularios.CollectionChanged += FixupFormularios; OnNavigationPropertyChanged("Formularios"); } }
+        }
+        protected override void ClearNavigationProperties() { base.ClearNavigationProperties(); ArqueoApertura = null; Cliente = null; Proveedor = null; UsuarioCobrador = null; MediosPago.Clear(); VencimientosPagos.Clear(); DocumentosPagos.Clear(); PagoEnRecibos.Clear(); Formularios.Clear(); }
         private void FixupArqueoApertura(ArqueoCaja previousValue)
         {
             if (IsDeserializing) return;
@@ -141,6 +153,18 @@ namespace MileLio.Entities
             if (e.OldItems != null) foreach (ReciboDocumentoPago item in e.OldItems)
             {
                 if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("PagoEnRecibos", item);
+            }
+        }
+        private void FixupFormularios(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (IsDeserializing) return;
+            if (e.NewItems != null) foreach (DocumentoFormulario item in e.NewItems)
+            {
+                if (ChangeTracker.ChangeTrackingEnabled) { if (!item.ChangeTracker.ChangeTrackingEnabled) item.StartTracking(); ChangeTracker.RecordAdditionToCollectionProperties("Formularios", item); }
+            }
+            if (e.OldItems != null) foreach (DocumentoFormulario item in e.OldItems)
+            {
+                if (ChangeTracker.ChangeTrackingEnabled) ChangeTracker.RecordRemovalFromCollectionProperties("Formularios", item);
             }
         }
     }

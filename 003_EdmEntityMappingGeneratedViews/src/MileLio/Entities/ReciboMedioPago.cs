@@ -27,14 +27,18 @@ namespace MileLio.Entities
         [DataMember] public long? IDRecibo { get { return _iDRecibo; } set { if (_iDRecibo != value && !IsDeserializing) { if (Recibo != null && Recibo.IDDocumento != value) Recibo = null; } SetProperty(ref _iDRecibo, value, "IDRecibo"); } }
         private long? _iDMoneda;
         [DataMember] public long? IDMoneda { get { return _iDMoneda; } set { if (_iDMoneda != value && !IsDeserializing) { if (Moneda != null && Moneda.IDMoneda != value) Moneda = null; } SetProperty(ref _iDMoneda, value, "IDMoneda"); } }
-        private decimal? _valorCotizacion;
-        [DataMember] public decimal? ValorCotizacion { get { return _valorCotizacion; } set { SetProperty(ref _valorCotizacion, value, "ValorCotizacion"); } }
+        private decimal _valorCotizacion;
+        [DataMember] public decimal ValorCotizacion { get { return _valorCotizacion; } set { SetProperty(ref _valorCotizacion, value, "ValorCotizacion"); } }
         private long? _iDTipoMedioPago;
         [DataMember] public long? IDTipoMedioPago { get { return _iDTipoMedioPago; } set { if (_iDTipoMedioPago != value && !IsDeserializing) { if (TipoMedioPago != null && TipoMedioPago.IDTipoMedioPago != value) TipoMedioPago = null; } SetProperty(ref _iDTipoMedioPago, value, "IDTipoMedioPago"); } }
         private string _descripcion;
         [DataMember] public string Descripcion { get { return _descripcion; } set { SetProperty(ref _descripcion, value, "Descripcion"); } }
+        private string _chequeTitular;
+        [DataMember] public string ChequeTitular { get { return _chequeTitular; } set { SetProperty(ref _chequeTitular, value, "ChequeTitular"); } }
         private string _chequeNumero;
         [DataMember] public string ChequeNumero { get { return _chequeNumero; } set { SetProperty(ref _chequeNumero, value, "ChequeNumero"); } }
+        private string _chequeSerie;
+        [DataMember] public string ChequeSerie { get { return _chequeSerie; } set { SetProperty(ref _chequeSerie, value, "ChequeSerie"); } }
         private long? _iDChequeBanco;
         [DataMember] public long? IDChequeBanco { get { return _iDChequeBanco; } set { if (_iDChequeBanco != value && !IsDeserializing) { if (ChequeBanco != null && ChequeBanco.IDBanco != value) ChequeBanco = null; } SetProperty(ref _iDChequeBanco, value, "IDChequeBanco"); } }
         private DateTime? _chequeFecha;
@@ -43,10 +47,26 @@ namespace MileLio.Entities
         [DataMember] public long? TarjetaCreditoIDPlanPagos { get { return _tarjetaCreditoIDPlanPagos; } set { if (_tarjetaCreditoIDPlanPagos != value && !IsDeserializing) { if (TarjetaCreditoPlanPagos != null && TarjetaCreditoPlanPagos.IDPlanPagos != value) TarjetaCreditoPlanPagos = null; } SetProperty(ref _tarjetaCreditoIDPlanPagos, value, "TarjetaCreditoIDPlanPagos"); } }
         private long? _tarjetaCreditoIDBanco;
         [DataMember] public long? TarjetaCreditoIDBanco { get { return _tarjetaCreditoIDBanco; } set { if (_tarjetaCreditoIDBanco != value && !IsDeserializing) { if (TarjetaCreditoBanco != null && TarjetaCreditoBanco.IDBanco != value) TarjetaCreditoBanco = null; } SetProperty(ref _tarjetaCreditoIDBanco, value, "TarjetaCreditoIDBanco"); } }
+        private string _tarjetaCreditoAutorizacion;
+        [DataMember] public string TarjetaCreditoAutorizacion { get { return _tarjetaCreditoAutorizacion; } set { SetProperty(ref _tarjetaCreditoAutorizacion, value, "TarjetaCreditoAutorizacion"); } }
+        private bool? _tarjetaCreditoAutorizacionExterna;
+        [DataMember] public bool? TarjetaCreditoAutorizacionExterna { get { return _tarjetaCreditoAutorizacionExterna; } set { SetProperty(ref _tarjetaCreditoAutorizacionExterna, value, "TarjetaCreditoAutorizacionExterna"); } }
+        private string _tarjetaCreditoNumero;
+        [DataMember] public string TarjetaCreditoNumero { get { return _tarjetaCreditoNumero; } set { SetProperty(ref _tarjetaCreditoNumero, value, "TarjetaCreditoNumero"); } }
         private long? _tarjetaCreditoIDPromocion;
         [DataMember] public long? TarjetaCreditoIDPromocion { get { return _tarjetaCreditoIDPromocion; } set { if (_tarjetaCreditoIDPromocion != value && !IsDeserializing) { if (TarjetaCreditoPromocionFinanciera != null && TarjetaCreditoPromocionFinanciera.IDPromocionFinanciera != value) TarjetaCreditoPromocionFinanciera = null; } SetProperty(ref _tarjetaCreditoIDPromocion, value, "TarjetaCreditoIDPromocion"); } }
+        private string _tarjetaCreditoLote;
+        [DataMember] public string TarjetaCreditoLote { get { return _tarjetaCreditoLote; } set { SetProperty(ref _tarjetaCreditoLote, value, "TarjetaCreditoLote"); } }
+        private string _tarjetaCreditoTitular;
+        [DataMember] public string TarjetaCreditoTitular { get { return _tarjetaCreditoTitular; } set { SetProperty(ref _tarjetaCreditoTitular, value, "TarjetaCreditoTitular"); } }
+        private string _tarjetaCreditoDocIdentidad;
+        [DataMember] public string TarjetaCreditoDocIdentidad { get { return _tarjetaCreditoDocIdentidad; } set { SetProperty(ref _tarjetaCreditoDocIdentidad, value, "TarjetaCreditoDocIdentidad"); } }
         private string _tarjetaCreditoNroTicket;
         [DataMember] public string TarjetaCreditoNroTicket { get { return _tarjetaCreditoNroTicket; } set { SetProperty(ref _tarjetaCreditoNroTicket, value, "TarjetaCreditoNroTicket"); } }
+        private bool? _tarjetaCreditoAutorizacionManual;
+        [DataMember] public bool? TarjetaCreditoAutorizacionManual { get { return _tarjetaCreditoAutorizacionManual; } set { SetProperty(ref _tarjetaCreditoAutorizacionManual, value, "TarjetaCreditoAutorizacionManual"); } }
+        private string _tarjetaCreditoCodComercio;
+        [DataMember] public string TarjetaCreditoCodComercio { get { return _tarjetaCreditoCodComercio; } set { SetProperty(ref _tarjetaCreditoCodComercio, value, "TarjetaCreditoCodComercio"); } }
         private long? _tarjetaCreditoIDDocDevolucionIVAPromo;
         [DataMember] public long? TarjetaCreditoIDDocDevolucionIVAPromo { get { return _tarjetaCreditoIDDocDevolucionIVAPromo; } set { if (_tarjetaCreditoIDDocDevolucionIVAPromo != value && !IsDeserializing) { if (DocDevolucionIVAPromo != null && DocDevolucionIVAPromo.IDDocumento != value) DocDevolucionIVAPromo = null; } SetProperty(ref _tarjetaCreditoIDDocDevolucionIVAPromo, value, "TarjetaCreditoIDDocDevolucionIVAPromo"); } }
         private long? _tarjetaFidIDFidelizacionCliente;
@@ -63,6 +83,8 @@ namespace MileLio.Entities
         [DataMember] public DateTime? FechaModificacion { get { return _fechaModificacion; } set { SetProperty(ref _fechaModificacion, value, "FechaModificacion"); } }
         private byte[] _rowVersion;
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
+        private double? _dato3;
+        [DataMember] public double? Dato3 { get { return _dato3; } set { SetProperty(ref _dato3, value, "Dato3"); } }
         private Banco _chequeBanco;
         [DataMember] public Banco ChequeBanco { get { return _chequeBanco; } set { SetReference(ref _chequeBanco, value, FixupChequeBanco, "ChequeBanco"); } }
         private Documento _docDevolucionIVAPromo;

@@ -6,6 +6,6 @@ namespace MileLio.Entities
     public class PropiedadProductoLOV
     {
         public string Nombre { get; set; }
-        public string ValoresActuales { get; set; }
+        public List<string> ValoresActuales { get; set; }
     }
 }

@@ -1,0 +1,6 @@
+using System.Runtime.CompilerServices;
+
+// The branch and server layers call internal members of the managers (e.g. 001 FacturacionMgr.Caja.cs
+// -> FacturacionCommonMgr.ExtornarMovimientoCaja).
+[assembly: InternalsVisibleTo("MileLio.Branch.BL")]
+[assembly: InternalsVisibleTo("MileLio.Server.BL")]
