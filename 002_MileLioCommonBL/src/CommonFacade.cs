@@ -278,6 +278,32 @@ namespace MileLio.Common.BL
             return (bool)GetParametrosOMS().FacturarAlInicio;
         }
 
+        /// <summary>
+        /// Las facturas que cumplen los filtros (los null no filtran); ver FacturacionCommonMgr.GetFacturas.
+        /// </summary>
+        public List<FacturaSelectionData> GetFacturas(TipoFactura? tipoFactura, EntityID<Factura> facturaID, EntityID<ArqueoCaja> arqueoCajaId,
+            bool? anuladas, EntityID<TipoDocumento> tipoDocumento, EntityID<Moneda> moneda, DateTime? fechaMinima, DateTime? fechaMaxima,
+            string direccionEntrega, long? facturaNumero, string nroComprobanteTributario, string comprobanteTributarioModalidadVenta,
+            EntityID<Sucursal> sucursalID, Cliente cliente, EntityID<POS> pos, EntityID<Caja> idCaja, EntityID<Usuario> idUsuario,
+            QueryHelper qHelper = null)
+        {
+            MileLioEntities ctx = GetContext(qHelper);
+            try
+            {
+                return new FacturacionCommonMgr(ctx, CallerUser, Empresa, Sucursal).GetFacturas(tipoFactura, facturaID, arqueoCajaId, anuladas,
+                    tipoDocumento, moneda, fechaMinima, fechaMaxima, direccionEntrega, facturaNumero, nroComprobanteTributario,
+                    comprobanteTributarioModalidadVenta, sucursalID, cliente, pos, idCaja, idUsuario);
+            }
+            catch (Exception ex)
+            {
+                throw BLExceptionHandler.HandleException(ex);
+            }
+            finally
+            {
+                DisposeIfNeeded(qHelper, ctx);
+            }
+        }
+
         public List<SucursalSelectionData> GetSucursalesByFilters(EntityID<Sucursal> idSucursal, QueryHelper qHelper = null)
         {
             MileLioEntities ctx = GetContext(qHelper);

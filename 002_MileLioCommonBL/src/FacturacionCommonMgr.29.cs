@@ -134,5 +134,74 @@ namespace MileLio.Common.BL
                 .Select(g => new Tuple<TarjetaCredito, Banco, List<object>>(g.Key.Tarjeta, g.Key.Banco, g.Select(x => x.Item).ToList()))
                 .ToList();
         }
+
+        /// <summary>
+        /// Las facturas de la empresa (no borradas) que cumplen los filtros dados (los null no filtran),
+        /// como filas de las consultas de facturas: cabezal, totales, sucursal con su dirección y líneas.
+        /// anuladas: true sólo las extornadas, false sólo las que no. Las fechas comparan FechaDocumento
+        /// (incluidas). nroComprobanteTributario y comprobanteTributarioModalidadVenta no tienen columna en
+        /// el modelo y no filtran. Ordenadas por fecha y número.
+        /// </summary>
+        public List<FacturaSelectionData> GetFacturas(TipoFactura? tipoFactura, EntityID<Factura> facturaID, EntityID<ArqueoCaja> arqueoCajaId,
+            bool? anuladas, EntityID<TipoDocumento> tipoDocumento, EntityID<Moneda> moneda, DateTime? fechaMinima, DateTime? fechaMaxima,
+            string direccionEntrega, long? facturaNumero, string nroComprobanteTributario, string comprobanteTributarioModalidadVenta,
+            EntityID<Sucursal> sucursalID, Cliente cliente, EntityID<POS> pos, EntityID<Caja> idCaja, EntityID<Usuario> idUsuario)
+        {
+            IQueryable<Factura> query = Context.EmptyFacturaSet.FilterEmpresaAndBorrados(Empresa);
+            if (tipoFactura.HasValue) { int tipo = (int)tipoFactura.Value; query = query.Where(x => x.tTipo == tipo); }
+            if (facturaID != null) { long id = facturaID.ID; query = query.Where(x => x.IDDocumento == id); }
+            if (arqueoCajaId != null) { long id = arqueoCajaId.ID; query = query.Where(x => x.IDArqueoApertura == id); }
+            if (anuladas.HasValue) { bool extornada = anuladas.Value; query = query.Where(x => x.Extornada == extornada); }
+            if (tipoDocumento != null) { long id = tipoDocumento.ID; query = query.Where(x => x.IDTipoDocumento == id); }
+            if (moneda != null) { long id = moneda.ID; query = query.Where(x => x.IDMoneda == id); }
+            if (fechaMinima.HasValue) { DateTime f = fechaMinima.Value; query = query.Where(x => x.FechaDocumento >= f); }
+            if (fechaMaxima.HasValue) { DateTime f = fechaMaxima.Value; query = query.Where(x => x.FechaDocumento <= f); }
+            if (!StringUtils.IsNullOrWhiteSpace(direccionEntrega)) query = query.Where(x => x.Direccion.Contains(direccionEntrega));
+            if (facturaNumero.HasValue) { long n = facturaNumero.Value; query = query.Where(x => x.NumeroInterno == n); }
+            if (sucursalID != null) { long id = sucursalID.ID; query = query.Where(x => x.IDSucursal == id); }
+            if (cliente != null) { long id = cliente.IDCliente; query = query.Where(x => x.IDCliente == id); }
+            if (pos != null) { long id = pos.ID; query = query.Where(x => x.IDPOS == id); }
+            if (idCaja != null) { long id = idCaja.ID; query = query.Where(x => x.ArqueoApertura.IDCaja == id); }
+            if (idUsuario != null) { long id = idUsuario.ID; query = query.Where(x => x.IDCajero == id); }
+
+            List<FacturaSelectionData> facturas = query
+                .OrderBy(x => x.FechaDocumento).ThenBy(x => x.NumeroInterno)
+                .Select(x => new FacturaSelectionData
+                {
+                    ID = x.IDDocumento,
+                    IDSucursal = x.IDSucursal,
+                    IDCliente = x.IDCliente,
+                    ClienteString = x.Cliente.Nombre,
+                    ClienteRUT = x.Cliente != null ? x.Cliente.NumeroRegistroImpositivo : null,
+                    FechaDocumento = x.FechaDocumento,
+                    TipoDocumentoNombre = x.TipoDocumento.Nombre,
+                    TipoDocumentoEsDevolucion = x.TipoDocumento.EsDevolucion,
+                    TipoDocumentoCalculaImpuestos = x.TipoDocumento.CalculaImpuestos,
+                    SerieInterna = x.SerieInterna,
+                    NumeroInterno = x.NumeroInterno,
+                    TotalFinalIVAIncl = x.TotalFinalIVAIncl,
+                    TotalImpuestos = x.TotalImpuestos,
+                    TotalNeto = x.TotalNeto,
+                    ImpuestoEmpresaTasa = x.ImpuestoIVA != null ? x.ImpuestoIVA.Tasa : 0,
+                    MonedaCodigo = x.Moneda.Codigo,
+                    ValorCotizacion = x.ValorCotizacion,
+                    SucursalNombre = x.Sucursal.Nombre,
+                    SucursalDireccionCalle = x.Sucursal.Direccion.Calle,
+                    SucursalDireccionNumero = x.Sucursal.Direccion.Numero,
+                    SucursalDireccionApto = x.Sucursal.Direccion.Apartamento,
+                }).ToList();
+
+            long[] ids = facturas.Select(x => x.ID).ToArray();
+            var lineas = Context.EmptyFacturaLineaSet.Where(x => x.IDFacura.HasValue && ids.Contains(x.IDFacura.Value))
+                .Select(x => new { IDFactura = x.IDFacura.Value, Linea = new FacturaSelectionData.FacturaLineaSelectionData { ID = x.IDFacturaLinea, Cantidad = x.Cantidad, Impuesto = x.Impuesto, TotalLinea = x.TotalLinea } })
+                .ToList()
+                .ToLookup(x => x.IDFactura, x => x.Linea);
+            foreach (FacturaSelectionData f in facturas)
+            {
+                f.Referencia = f.SerieYNroInterno;
+                f.Lineas = lineas[f.ID].ToList();
+            }
+            return facturas;
+        }
     }
 }

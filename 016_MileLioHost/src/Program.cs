@@ -17,7 +17,7 @@ namespace MileLio.Host
 {
     /// <summary>
     /// Start of the program: creates a facade the way its constructors say and runs one of its methods.
-    /// mono MileLioHost.exe &lt;server|branch&gt; &lt;Method&gt; [argument ...]
+    /// mono MileLioHost.exe &lt;server|branch|gadget&gt; &lt;Method&gt; [argument ...]
     /// </summary>
     public static class Program
     {
@@ -25,7 +25,7 @@ namespace MileLio.Host
         {
             if (args.Length < 2)
             {
-                Console.Error.WriteLine("uso: MileLioHost.exe <server|branch> <Metodo> [argumento ...]");
+                Console.Error.WriteLine("uso: MileLioHost.exe <server|branch|gadget> <Metodo> [argumento ...]");
                 return 2;
             }
             EFResourceResolver.Install();
@@ -71,6 +71,9 @@ namespace MileLio.Host
                             new EntityID<POS>(Setting("IDPOS").Value), true, connectionString)
                         : new BranchFacadeMainServerConnection(new EntityID<Usuario>(Setting("IDUsuario").Value),
                             new EntityID<Sucursal>(Setting("IDSucursal").Value), new EntityID<POS>(Setting("IDPOS").Value), true, connectionString);
+                case "gadget":
+                    return new GadgetServerFacade(new Usuario { IDUsuario = Setting("IDUsuario").Value }, new Empresa { IDEmpresa = Setting("IDEmpresa").Value },
+                        new Sucursal { IDSucursal = Setting("IDSucursal").Value });
                 default:
                     throw new BusinessException("Modo desconocido: " + mode);
             }

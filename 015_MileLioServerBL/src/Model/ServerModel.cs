@@ -240,16 +240,6 @@ namespace MileLio.Server.BL
         public string TarjetaFidelizacion { get; set; }
     }
 
-    public class DepositoSelectionData
-    {
-        public long ID { get; set; }
-        public string Codigo { get; set; }
-        public string Nombre { get; set; }
-        public bool EsLogico { get; set; }
-        public long IDSucursal { get; set; }
-        public string SucursalNombre { get; set; }
-    }
-
     /// <summary>Cantidades a una fecha: pedido/en tránsito, a remitir y disponible.</summary>
     public class DisponibleCant
     {

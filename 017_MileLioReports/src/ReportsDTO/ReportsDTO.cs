@@ -56,4 +56,24 @@ namespace MileLio.Server.BL.Model.ReportsDTO
         public decimal VentaMontoSinIVA { get; set; }
         public long VentaUnidades { get; set; }
     }
+    /// <summary>
+    /// Un objetivo de venta de una sucursal (Objetivo_Sucursal, SucursalCommonMgr.GetObjetivosSucursales);
+    /// ObjetivoDiarioMonto solo cuando se pide el objetivo diario.
+    /// </summary>
+    public class RptObjetivoSucursal
+    {
+        public long IDObjetivoSucursal { get; set; }
+        public string Codigo { get; set; }
+        public string Descripcion { get; set; }
+        public int Tipo { get; set; }
+        public long? SucursalID { get; set; }
+        public string SucursalNombre { get; set; }
+        public DateTime VigenciaDesde { get; set; }
+        public DateTime VigenciaHasta { get; set; }
+        public decimal ObjetivoMonto { get; set; }
+        public decimal? ObjetivoUnidades { get; set; }
+        public int? CantidadDiasVenta { get; set; }
+        /// <summary>ObjetivoMonto repartido en los días de venta (o los días de la vigencia si no hay).</summary>
+        public decimal? ObjetivoDiarioMonto { get; set; }
+    }
 }

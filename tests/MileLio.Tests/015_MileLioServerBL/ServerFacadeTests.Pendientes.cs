@@ -13,8 +13,7 @@ using Xunit;
 namespace MileLio.Tests.ServerBL
 {
     /// <summary>
-    /// Pruebas de ServerFacade cuyos métodos están todavía fuera de la compilación de 015 (ver los Compile Remove de
-    /// 015_MileLioServerBL/MileLioServerBL.csproj); vuelven a ServerFacadeTests.cs a medida que entran.
+    /// Pruebas de ServerFacade sobre los métodos de ServerFacade.3/.4/.5 (los últimos archivos de 015 en entrar).
     /// </summary>
     public partial class ServerFacadeTests
     {

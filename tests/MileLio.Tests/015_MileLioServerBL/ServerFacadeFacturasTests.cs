@@ -1,0 +1,53 @@
+using System;
+using System.Linq;
+using MileLio.Commons.Utils;
+using MileLio.Entities;
+using MileLio.Server.BL;
+using Xunit;
+
+namespace MileLio.Tests.ServerBL
+{
+    public partial class ServerFacadeTests
+    {
+        // J24: facturas del libro de IVA (GenerarSubDiarioIVAReport pide las de la sucursal, no anuladas, en el rango)
+        [Fact]
+        public void GetFacturas_filtra_por_sucursal_anuladas_y_fechas_y_trae_sus_lineas()
+        {
+            Sql("INSERT INTO Tipo_Documento (ID_Tipo_Documento, Codigo, Nombre, Es_Devolucion, Calcula_Impuestos) VALUES (1, 'FCF', 'e-Ticket', 0, 1)");
+            Sql("INSERT INTO Documento (ID_Documento, Fecha_Documento, ID_Tipo_Documento, ID_Empresa, ID_Moneda, ID_Sucursal_Emision, Serie_Interna, Numero_Interno, Borrado) VALUES " +
+                "(40, '2026-03-05 10:00:00', 1, 1, 1, 1, 'A', 1, 0), (41, '2026-03-06 10:00:00', 1, 1, 1, 1, 'A', 2, 0), (42, '2026-03-06 11:00:00', 1, 1, 1, 2, 'B', 1, 0), " +
+                "(43, '2026-04-01 10:00:00', 1, 1, 1, 1, 'A', 3, 0), (44, '2026-03-07 10:00:00', 1, 1, 1, 1, 'A', 4, 1)");
+            Sql("INSERT INTO Factura (ID_Documento, Total_Final_Iva_Incl, Total_Impuestos, Extornada) VALUES (40, 122, 22, 0), (41, 61, 11, 1), (42, 10, 0, 0), (43, 5, 0, 0), (44, 7, 0, 0)");
+            Sql("INSERT INTO Factura_Linea (ID_Factura_Linea, ID_Facura, ID_SKU_Empresa, Cantidad, Impuesto, Total_Linea) VALUES (1, 40, 10, 1, 22, 100), (2, 40, 10, 2, 0, 22)");
+
+            var facturas = Facade().GetFacturas(null, facturaID: null, arqueoCajaId: null, anuladas: false, tipoDocumento: null, moneda: null,
+                fechaMinima: new DateTime(2026, 3, 1), fechaMaxima: new DateTime(2026, 3, 31, 23, 59, 59), direccionEntrega: null, facturaNumero: null,
+                nroComprobanteTributario: null, comprobanteTributarioModalidadVenta: null, sucursalID: new EntityID<Sucursal>(1), cliente: null, pos: null,
+                idCaja: null, idUsuario: null);
+
+            var factura = Assert.Single(facturas);
+            Assert.Equal(40, factura.ID);
+            Assert.Equal("e-Ticket", factura.TipoDocumentoNombre);
+            Assert.Equal("Centro", factura.SucursalNombre);
+            Assert.Equal(2, factura.Lineas.Count);
+            Assert.Equal(78m, factura.MontoGravadoConSigno);
+        }
+
+        // J07: objetivos de venta de las sucursales (los pide el gadget de objetivos, GadgetServerFacade)
+        [Fact]
+        public void GetObjetivosSucursales_filtra_por_codigo_descripcion_y_sucursales_y_reparte_el_diario()
+        {
+            Sql("INSERT INTO Objetivo_Sucursal (ID_Objetivo_Sucursal, Codigo, Descripcion, Objetivo_Monto, Vigencia_Desde, Vigencia_Hasta, ID_Sucursal, Tipo, Can_Dias_Venta) VALUES " +
+                "(1, 'MAR26', 'Marzo', 3000, '2026-03-01', '2026-03-31', 1, 0, 30), (2, 'MAR26', 'Marzo', 620, '2026-03-01', '2026-03-31', 2, 0, NULL), (3, 'ABR26', 'Abril', 900, '2026-04-01', '2026-04-30', 1, 0, 30)");
+            var facade = Facade();
+
+            var objetivo = Assert.Single(facade.GetObjetivosSucursales("MAR", null, new[] { new EntityID<Sucursal>(2) }, true));
+            Assert.Equal("Norte", objetivo.SucursalNombre);
+            Assert.Equal(620m, objetivo.ObjetivoMonto);
+            Assert.Equal(20m, objetivo.ObjetivoDiarioMonto);
+            var sinDiario = facade.GetObjetivosSucursales(null, "Marzo", null, false);
+            Assert.Equal(2, sinDiario.Count);
+            Assert.All(sinDiario, x => Assert.Null(x.ObjetivoDiarioMonto));
+        }
+    }
+}
