@@ -71,12 +71,12 @@ namespace MileLio.Common.BL
                 TipoCuentaContableGeneral tipoCuentaCliente;
                 ClienteMayorista cliMayorista = null;
                 Empleado cliEmpleado = null;
-                // The dictionaries passed in decide the account type. Wholesale customers are
+                // The customers and employees loaded above for these receipts decide the account type. Wholesale customers are
                 // checked first, then employees, and any other ID falls to the retail debtor
                 // account.
-                if (clientesMayoristasRecibos.TryGetValue(recibo.IDCliente, out cliMayorista))
+                if (allClientes.TryGetValue(recibo.IDCliente, out cliMayorista))
                     tipoCuentaCliente = TipoCuentaContableGeneral.DeudoresVariosMayorista;
-                else if (empleadosRecibos.TryGetValue(recibo.IDCliente, out cliEmpleado))
+                else if (allEmpleados.TryGetValue(recibo.IDCliente, out cliEmpleado))
                     tipoCuentaCliente = TipoCuentaContableGeneral.DeudoresVariosEmpleado;
                 else// Ya no existe más.
                     tipoCuentaCliente = TipoCuentaContableGeneral.DeudoresVariosRetail;

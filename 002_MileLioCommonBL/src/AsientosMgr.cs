@@ -44,7 +44,7 @@ namespace MileLio.Common.BL
 
             var arqueosIds = Context.ArqueoCajaSet
                 .Include(x => x.Valores[0].PlanPagos.TarjetaCredito)
-                .Where(x => x.tTipoArqueo == (int)eTipoArqueo.Cierre &&
+                .Where(x => x.tTipoArqueo == (int)TipoArqueo.Cierre &&
                     x.Caja.Sucursal.IDEmpresa == idEmpresa.ID &&
                     (x.FechaPasajeContabilidad == null || procesarPorFecha || forzarRegeneracion));
             
@@ -74,7 +74,7 @@ namespace MileLio.Common.BL
         {
             var cierres = Context.ArqueoCajaSet
                 .Include(x => x.Valores[0].PlanPagos.TarjetaCredito)
-                .Where(x => x.tTipoArqueo == (int)eTipoArqueo.Cierre && x.IDArqueoCaja == idArqueo.ID)
+                .Where(x => x.tTipoArqueo == (int)TipoArqueo.Cierre && x.IDArqueoCaja == idArqueo.ID)
                     .ToList();
             ArqueoCaja arq = cierres.FirstOrDefault();
             if (arq == null)
@@ -175,18 +175,18 @@ namespace MileLio.Common.BL
                         bool balancea = asientoContable.AsientoBalancea();
                         var dirDest = balancea ? outputDir : dirNoBalanceados;
                         string fileName;
-                        // The entry type sets the file name. For example, a CajasCalrotec entry
+                        // The entry type sets the file name. For example, a CIERRE_CAJA entry
                         // for closing 57 becomes asiento_<SucursalPath>_<yyyyMMdd>_57.csv. A
-                        // document entry with IDDocumento 812 ends in _DOC_812.csv. MesCalrotec
+                        // document entry with IDDocumento 812 ends in _DOC_812.csv. MES
                         // puts MES where the id goes, so its name depends only on branch path and
                         // day.
                         switch (asientoContable.TipoAsiento)
                         {
-                            case TipoAsiento.CajasCalrotec: fileName = Path.Combine(dirDest, string.Format("asiento_{0}_{1:yyyyMMdd}_{2}.csv", asientoContable.SucursalPath, asientoContable.Fecha, asientoContable.IDCierreCaja)); break;
-                            case TipoAsiento.MesCalrotec: fileName = Path.Combine(dirDest, string.Format("asiento_{0}_{1:yyyyMMdd}_{2}.csv", asientoContable.SucursalPath, asientoContable.Fecha, "MES")); break;
-                            case TipoAsiento.CajaIxneno:
-                            case TipoAsiento.CajaFacturasIxnenoExportarParches: fileName = Path.Combine(dirDest, string.Format("asiento_{0}_{1:yyyyMMdd}_{2}_{3}.csv", asientoContable.SucursalPath, asientoContable.Fecha, PREFIX_DOCUMENTO, asientoContable.IDDocumento)); break;
-                            case TipoAsiento.ComprasConDespachoImportacion: fileName = Path.Combine(dirDest, string.Format("asiento_{0}_{1:yyyyMMdd}_{2}_{3}.csv", asientoContable.SucursalPath, asientoContable.Fecha, asientoContable.IDCierreCaja, "MOVS")); break;
+                            case TipoAsiento.CIERRE_CAJA: fileName = Path.Combine(dirDest, string.Format("asiento_{0}_{1:yyyyMMdd}_{2}.csv", asientoContable.SucursalPath, asientoContable.Fecha, asientoContable.IDCierreCaja)); break;
+                            case TipoAsiento.MES: fileName = Path.Combine(dirDest, string.Format("asiento_{0}_{1:yyyyMMdd}_{2}.csv", asientoContable.SucursalPath, asientoContable.Fecha, "MES")); break;
+                            case TipoAsiento.DOCUMENTO_VENTA:
+                            case TipoAsiento.DOCUMENTO_COMPRA: fileName = Path.Combine(dirDest, string.Format("asiento_{0}_{1:yyyyMMdd}_{2}_{3}.csv", asientoContable.SucursalPath, asientoContable.Fecha, PREFIX_DOCUMENTO, asientoContable.IDDocumento)); break;
+                            case TipoAsiento.MOVIMIENTOS: fileName = Path.Combine(dirDest, string.Format("asiento_{0}_{1:yyyyMMdd}_{2}_{3}.csv", asientoContable.SucursalPath, asientoContable.Fecha, asientoContable.IDCierreCaja, "MOVS")); break;
                             // An unknown entry type aborts this closing through the catch, but the
                             // files of entries written before it stay on disk.
                             default: throw new ErrorDeProgramacionException(StringUtils.FormatString("Case no definido para el Tipo de Asientos {0}", asientoContable.TipoAsiento));

@@ -18,7 +18,7 @@ namespace MileLio.Common.BL
             if (agregarLineasDeRedondeo)
             {
                 AsientoContableLN lineaRedondeoInternoSiNecesita = new AsientoContableLN();
-                this.SetCuentaToAsientoLinea(lineaRedondeoInternoSiNecesita, cierreCaja.Caja.Sucursal, this.GetCuentaGen(confContEmpresaGen, TipoCuentaContableGeneral.AjusteCierreCaja, monedaLocal, true), confContEmpresa.NombreAuxiliarSucursales);
+                SetCuentaToAsientoLinea(lineaRedondeoInternoSiNecesita, cierreCaja.Caja.Sucursal, this.GetCuentaGen(confContEmpresaGen, TipoCuentaContableGeneral.AjusteCierreCaja, monedaLocal, true), confContEmpresa.NombreAuxiliarSucursales);
                 lineaRedondeoInternoSiNecesita.Comentarios = "Ajuste por redondeos internos";
 
                 decimal diferencia = default(decimal);
@@ -86,7 +86,7 @@ namespace MileLio.Common.BL
                 if (mov.Monto == 0)
                     continue;
 
-                if (generarUnicoAsientoPorCierre == TipoAsientoGenerar.UNICO && mov.TipoMovimientoCaja.Signo == Signo.Positivo && mov.TipoMovimientoCaja.Codigo != "DIF_CAJA")
+                if (generarUnicoAsientoPorCierre == TipoAsientoGenerar.UNICO && mov.TipoMovimientoCaja.Signo == Signo.POSITIVO && mov.TipoMovimientoCaja.Codigo != "DIF_CAJA")
                 {
                     continue;
                 }
@@ -119,7 +119,7 @@ namespace MileLio.Common.BL
                     else
                         if (!asientos.TryGetValue(asientoKey, out asientoContable))
                     {
-                        asientoContable = new AsientoContable(cierreCaja.ID, mov.FechaHora, cierreCaja.Caja.Sucursal.Codigo, TipoAsiento.SistemaVariosConSignoYSinDocumento);
+                        asientoContable = new AsientoContable(cierreCaja.ID, mov.FechaHora, cierreCaja.Caja.Sucursal.Codigo, TipoAsiento.MOVIMIENTOS);
                         asientos.Add(asientoKey, asientoContable);
                     }
                     if (generarUnicoAsientoPorCierre != TipoAsientoGenerar.MISMO_DIA)
@@ -151,12 +151,12 @@ namespace MileLio.Common.BL
                     if (mov.IDDocumento.HasValue)
                     {
                         DocumentoData docData = documentosData[mov.IDDocumento.Value];
-                        var esFacturaVenta = docData.tTipo == (int)TipoDocumentoSistema.FacturaContado || docData.tTipo == (int)TipoDocumentoSistema.FacturaCredito;
-                        asiento = new AsientoContable(cierreCaja.ID, mov.IDDocumento.Value, mov.FechaHora, cierreCaja.Caja.Sucursal.Codigo, esFacturaVenta);
+                        var esFacturaVenta = docData.tTipo == (int)TipoDoc.VENTA;
+                        asiento = new AsientoContable(cierreCaja.ID, mov.IDDocumento.Value, mov.FechaHora, cierreCaja.Caja.Sucursal.Codigo, !esFacturaVenta);
                     }
                     else
                     {
-                        asiento = new AsientoContable(cierreCaja.ID, mov.FechaHora, cierreCaja.Caja.Sucursal.Codigo, TipoAsiento.SistemaVariosConSignoYSinDocumento);
+                        asiento = new AsientoContable(cierreCaja.ID, mov.FechaHora, cierreCaja.Caja.Sucursal.Codigo, TipoAsiento.MOVIMIENTOS);
                     }
                     asientos.Add(asientoKeyDoc, asiento);
                 }

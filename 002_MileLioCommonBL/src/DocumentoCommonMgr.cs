@@ -29,23 +29,32 @@ namespace MileLio.Common.BL
         /// </summary>
         public void SaveRemito(Remito remito)
         {
-            if (remito.IDDocumento == 0 && remito.NumeroInterno == null)
-            {
-                long idSucursal = (long)remito.IDSucursal;
-                long idTipoDoc = (long)remito.IDTipoDocumento;
-                SucursalNumeradorDoc numerador = Context.SucursalNumeradorDocSet
-                    .FirstOrDefault(x => x.IDSucursal == idSucursal && x.IDTipoDocumento == idTipoDoc && !x.EsTemporal);
-                if (numerador == null)
-                    throw new BusinessException(StringUtils.FormatString("La sucursal no tiene numerador para el tipo de documento {0}", idTipoDoc), ExceptionType.ConfigFaltante);
-
-                long numero = Convert.ToInt64(numerador.NumeroInt) + 1;
-                numerador.StartTracking();
-                numerador.NumeroInt = numero;
-                Context.ApplyChanges(numerador);
-                remito.SerieInterna = numerador.SerieInt;
-                remito.NumeroInterno = numero;
-            }
+            AsignarNumeroInterno(remito);
             Context.ApplyChanges(remito);
+        }
+
+        /// <summary>
+        /// Al documento nuevo sin número le da la serie y el siguiente número del numerador de su
+        /// sucursal y tipo de documento.
+        /// </summary>
+        public void AsignarNumeroInterno(Documento documento)
+        {
+            if (documento.IDDocumento != 0 || documento.NumeroInterno != 0)
+                return;
+
+            long idSucursal = documento.IDSucursal;
+            long idTipoDoc = documento.IDTipoDocumento;
+            SucursalNumeradorDoc numerador = Context.SucursalNumeradorDocSet
+                .FirstOrDefault(x => x.IDSucursal == idSucursal && x.IDTipoDocumento == idTipoDoc && !x.EsTemporal);
+            if (numerador == null)
+                throw new BusinessException(StringUtils.FormatString("La sucursal no tiene numerador para el tipo de documento {0}", idTipoDoc), ExceptionType.ConfigFaltante);
+
+            long numero = Convert.ToInt64(numerador.NumeroInt) + 1;
+            numerador.StartTracking();
+            numerador.NumeroInt = numero;
+            Context.ApplyChanges(numerador);
+            documento.SerieInterna = numerador.SerieInt;
+            documento.NumeroInterno = numero;
         }
 
         /// <summary>

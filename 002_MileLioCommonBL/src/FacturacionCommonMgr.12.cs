@@ -205,7 +205,7 @@ namespace MileLio.Common.BL
                 else
                 {
                     //Reenviar las facturas de los últimos 30 días de la sucursal
-                    List<long> noReportadas = new List<long>();
+                    List<string> noReportadas = new List<string>();
                     // The window starts at midnight 30 days ago and ends now. For example, a run
                     // at 15:00 covers from 00:00 thirty days earlier up to 15:00 today.
                     DateTime desde = DateTime.Today.AddDays(-30);

@@ -244,7 +244,7 @@ namespace MileLio.Common.BL
                     ClienteID = x.IDCliente,
                     ProveedorID = x.IDProveedor,
                     ProveedorNombre = (x.IDProveedor == null) ? string.Empty : prodsSelectionData.GetValue((long)x.IDProveedor, null) == null ? string.Empty : prodsSelectionData.GetValue((long)x.IDProveedor, null).Nombre,
-                    ClienteNombre = x.Cliente != null ? x.Cliente is ClienteRetail ? ((ClienteRetail)x.Cliente).FullNombre : x.Cliente.Nombre : string.Empty,
+                    ClienteNombre = x.Cliente != null ? x.Cliente is ClienteRetail ? ((ClienteRetail)x.Cliente).NombreApellido : x.Cliente.Nombre : string.Empty,
                     ClienteDocumentoIdentidad = x.Cliente != null && x.Cliente is ClienteRetail ? ((ClienteRetail)x.Cliente).DocumentoIdentidad : string.Empty,
                     ClienteEmpresa = x.Cliente != null ? x.Cliente.EmpresaCliente : null,
                     ClienteRUT = x.Cliente != null ? x.Cliente.NumeroRegistroImpositivo : null,

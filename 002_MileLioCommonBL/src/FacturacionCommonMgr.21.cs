@@ -208,7 +208,7 @@ namespace MileLio.Common.BL
                     throw new BusinessException("No se ha implementado la búsqueda de facturas como grupo comercial",
                         ExceptionType.MethodNotImplemented);
                 }
-                var imp = Empresa.ImpuestoIVA != null ? Empresa.ImpuestoIVA : Context.EmptyImpuestoSet.Where(x => x.IDImpuesto == Empresa.IDEmpresa).First();
+                var imp = Empresa.ImpuestoIVA != null ? Empresa.ImpuestoIVA : Context.EmptyImpuestoSet.Where(x => x.IDImpuesto == Empresa.IDImpuestoIVA).First();
                 var tiposDocumento = Context._EmptyTipoDocumentoSet.ToDictionary(x => x.IDTipoDocumento);
                 var monedas = Context._EmptyMonedaSet.ToDictionary(x => x.IDMoneda);
                 facs = q.Select(f => new FacturaCompraSelectionData()
@@ -220,7 +220,7 @@ namespace MileLio.Common.BL
                     EmisorNumRegImpositivo = f.Key.EmisorNumRegImpositivo,
                     EmisorEmpresa = f.Key.EmisorEmpresa,
                     IDProveedor = f.Key.IDProveedor,
-                    ProveeorNombre = f.Key.ProveeorNombre,
+                    ProveedorNombre = f.Key.ProveeorNombre,
                     ProveedorCodigo = f.Key.ProveedorCodigo,
                     FechaDocumento = f.Key.FechaDocumento,
                     FechaImpresion = f.Key.FechaImpresion,
@@ -236,9 +236,9 @@ namespace MileLio.Common.BL
                     Monto = f.Key.Monto,
                     TotalImpuestos = f.Key.TotalImpuestos,
                     TotalDescuentosIVAInc = f.Key.TotalDescuentosIVAInc,
-                    SubTotal = f.Key.TotalNetoSinIVA,
-                    Total = f.Key.TotalFinalIVAIncl,
-                    ImportePendiente = f.Key.ImportePendiente,
+                    TotalNeto = f.Key.TotalNetoSinIVA,
+                    TotalFinalIVAIncl = f.Key.TotalFinalIVAIncl,
+                    ImportePendiente = f.Key.ImportePendiente ?? 0,
                     Redondeo = f.Key.Redondeo,
                     Recargo = f.Key.Recargo,
                     UltimaReimpresion = f.Key.UltimaReimpresion,

@@ -10,6 +10,7 @@ using MileLio.Entities;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.Objects;
+using PresentationModelDefinitions = MileLio.Entities.PresentationModelDefinitions;
 
 namespace MileLio.Common.BL
 {
@@ -147,7 +148,7 @@ namespace MileLio.Common.BL
 					if (!f.ImportePendiente.HasValue && !f.TipoDocumento.EsContado)
 					{
 						//Inicializo el pendiente con el importe si es que no es un contado
-						f.ImportePendiente = f.TotalFinalIVAIncl;
+						f.ImportePendiente = f.TotalFinalIvaIncl;
 					}
 					decimal importe = vencPago.MontoPago + vencPago.ImporteDescuento;
 					if (Math.Abs(importe) > Math.Abs(f.ImportePendiente.Value)) //El pago es mayor al pendiente, entonces no lo considero

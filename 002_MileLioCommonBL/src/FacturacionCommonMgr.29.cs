@@ -203,5 +203,51 @@ namespace MileLio.Common.BL
             }
             return facturas;
         }
+
+        /// <summary>
+        /// GetFacturas con la forma de 28 argumentos de la cobranza (LoadVencimientosInRecibo) y de las
+        /// interfaces de shopping (.12): los filtros de la consulta de arriba y soloConSaldoPendiente (sólo
+        /// las de ImportePendiente distinto de 0, las ventas a crédito no saldadas). Cada factura trae además
+        /// moneda, cliente, vendedor, saldo, observaciones y vencimientos. La empresa se filtra siempre, por
+        /// eso esInstalacionMultiEmpresa no agrega nada; los argumentos que los llamadores pasan siempre
+        /// vacíos (sin nombre que los explique: sinUso*) no filtran.
+        /// </summary>
+        public List<FacturaSelectionData> GetFacturas(bool esInstalacionMultiEmpresa, TipoFactura? tipoFactura, EntityID<Factura> facturaID,
+            EntityID<ArqueoCaja> arqueoCajaId, bool? anuladas, EntityID<TipoDocumento> tipoDocumento, EntityID<Moneda> moneda, DateTime? fechaMinima,
+            DateTime? fechaMaxima, string direccionEntrega, long? facturaNumero, string nroComprobanteTributario, string comprobanteTributarioModalidadVenta,
+            object sinUso14, EntityID<Sucursal> sucursalID, Cliente cliente, EntityID<POS> pos, EntityID<Caja> idCaja, int sinUso19,
+            TipoIncluirImagen sinUso20, TipoIncluirImagen sinUso21, object sinUso22, bool soloConSaldoPendiente, object sinUso24, object sinUso25,
+            bool? sinUso26, int sinUso27, int sinUso28)
+        {
+            List<FacturaSelectionData> facturas = GetFacturas(tipoFactura, facturaID, arqueoCajaId, anuladas, tipoDocumento, moneda, fechaMinima,
+                fechaMaxima, direccionEntrega, facturaNumero, nroComprobanteTributario, comprobanteTributarioModalidadVenta, sucursalID, cliente, pos, idCaja, null);
+            long[] ids = facturas.Select(x => x.ID).ToArray();
+            var datos = Context.EmptyFacturaSet.Where(x => ids.Contains(x.IDDocumento))
+                .Select(x => new { x.IDDocumento, x.IDMoneda, Moneda = x.Moneda.Nombre, x.Moneda.Simbolo, x.ImportePendiente, x.Cliente.EmpresaCliente,
+                    x.Direccion, x.Vendedor.NombreUsuario, x.Observaciones, x.Mensaje })
+                .ToDictionary(x => x.IDDocumento);
+            var vencimientos = Context.EmptyFacturaVencimientoSet.Where(x => ids.Contains(x.IDFactura))
+                .Select(x => new FacturaVencimientoSelectionData
+                {
+                    ID = x.IDFacturaVencimiento, IDFactura = x.IDFactura, FacturaEsDevolucion = x.Factura.TipoDocumento.EsDevolucion, Cuota = x.Cuota,
+                    TotalCuotas = x.TotalCuotas, Monto = x.Monto, MontoPago = x.MontoPago, FechaVencimiento = x.FechaVencimiento, FechaSaldado = x.FechaSaldado,
+                }).ToList().ToLookup(x => x.IDFactura);
+            foreach (FacturaSelectionData f in facturas)
+            {
+                var d = datos[f.ID];
+                f.IDMoneda = d.IDMoneda ?? 0;
+                f.Moneda = d.Moneda;
+                f.MonedaSimbolo = d.Simbolo;
+                f.ImportePendiente = d.ImportePendiente ?? 0;
+                f.ClienteNombre = f.ClienteString;
+                f.ClienteEmpresa = d.EmpresaCliente;
+                f.Direccion = d.Direccion;
+                f.VendedorNombreUsuario = d.NombreUsuario;
+                f.Observaciones = d.Observaciones;
+                f.Mensaje = d.Mensaje;
+                f.Vencimientos = vencimientos[f.ID].OrderBy(x => x.Cuota).ToList();
+            }
+            return soloConSaldoPendiente ? facturas.Where(x => x.ImportePendiente != 0).ToList() : facturas;
+        }
     }
 }

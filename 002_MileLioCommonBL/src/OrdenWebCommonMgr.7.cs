@@ -228,7 +228,7 @@ namespace MileLio.Common.BL
                 if (ordenWeb == null)  throw new EntityNotFoundException(typeof(OrdenWeb), remitoRecepcionadoCompleto.IDOrdenWeb.Value);
                 if (!CheckLegacyWebOrder(ordenWeb.GetEntityID())) return;// Ya lo hicimos previamente, no lo hacemos 2 veces
 
-                var remitoFinalDeOrden = Context.EmptyRemitoSet.Where(x => x.IDDocumento == ordenWeb.IDRemitoFinal).FirstOrDefault();
+                var remitoFinalDeOrden = Context.EmptyRemitoSet.Include(x => x.Lineas).Where(x => x.IDDocumento == ordenWeb.IDRemitoFinal).FirstOrDefault();
                 long idSucursalRemitoRecibido = Context.EmptyDepositoSet.Where(x => x.IDDeposito == remitoRecepcionadoCompleto.IDDepositoOrigen).Select(x => x.IDSucursal).FirstOrDefault();
                 long idSucursalRemitoFinalCompleto;
 

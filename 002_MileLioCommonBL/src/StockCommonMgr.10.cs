@@ -31,22 +31,7 @@ namespace MileLio.Common.BL
             if (pedido.FechaDocumento == DateTime.MinValue)
                 pedido.FechaDocumento = pedido.FechaPedido ?? DateTime.Now;
 
-            if (pedido.IDDocumento == 0 && pedido.NumeroInterno == 0)
-            {
-                long idSucursal = pedido.IDSucursal;
-                long idTipoDoc = pedido.IDTipoDocumento;
-                SucursalNumeradorDoc numerador = Context.SucursalNumeradorDocSet
-                    .FirstOrDefault(x => x.IDSucursal == idSucursal && x.IDTipoDocumento == idTipoDoc && !x.EsTemporal);
-                if (numerador == null)
-                    throw new BusinessException(StringUtils.FormatString("La sucursal no tiene numerador para el tipo de documento {0}", idTipoDoc), ExceptionType.ConfigFaltante);
-
-                long numero = Convert.ToInt64(numerador.NumeroInt) + 1;
-                numerador.StartTracking();
-                numerador.NumeroInt = numero;
-                Context.ApplyChanges(numerador);
-                pedido.SerieInterna = numerador.SerieInt;
-                pedido.NumeroInterno = numero;
-            }
+            new DocumentoCommonMgr(Context, CallerUser, Empresa, Sucursal).AsignarNumeroInterno(pedido);
 
             foreach (PedidoSKU linea in pedido.SKUs)
                 linea.Vigente = true;

@@ -148,11 +148,7 @@ namespace MileLio.Common.BL
 			if (!ob.Any()) return ob;
 
 			prodFilterParam = new ProductoFilterParam(filteredProductoIds);
-			productoEmpresaDicc = productoCommonMgr.GetSKUsEmpresaByFilter(
-				generarEtiquetasProductos: false,
-				useCache: false,
-				prodParam: prodFilterParam
-			).ToDictionary(x => x.ID);
+			productoEmpresaDicc = productoCommonMgr.GetSKUsEmpresaByFilter(null, null, false, filter: prodFilterParam).ToDictionary(x => x.ID);
 
 			// Cargar SKUsEmpresa de cada orden línea
 			foreach (var ordSel in ob)

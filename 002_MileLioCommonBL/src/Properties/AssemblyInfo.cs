@@ -4,3 +4,5 @@ using System.Runtime.CompilerServices;
 // -> FacturacionCommonMgr.ExtornarMovimientoCaja).
 [assembly: InternalsVisibleTo("MileLio.Branch.BL")]
 [assembly: InternalsVisibleTo("MileLio.Server.BL")]
+// The tests of the managers' internal jobs (tests/MileLio.Tests, e.g. FacturacionCommonMgr.CrearVale).
+[assembly: InternalsVisibleTo("MileLio.Tests")]

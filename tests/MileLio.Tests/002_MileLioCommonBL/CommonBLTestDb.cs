@@ -49,4 +49,16 @@ namespace MileLio.Tests.CommonBL
             _base.Dispose();
         }
     }
+
+    /// <summary>Base de las clases de prueba de MileLio.Common.BL: una base nueva por prueba.</summary>
+    public abstract class CommonBLTests : IDisposable
+    {
+        private protected readonly CommonBLTestDb _db = new CommonBLTestDb();
+        protected static readonly DateTime Hoy = CommonBLTestDb.Hoy;
+
+        public virtual void Dispose()
+        {
+            _db.Dispose();
+        }
+    }
 }

@@ -12,11 +12,8 @@ namespace MileLio.Tests.CommonBL
     /// cotización de la sucursal más reciente a la fecha, y ProductoCommonMgr.ConvertPrecio pasa
     /// los importes por la moneda local con esa cotización.
     /// </summary>
-    public class CotizacionesTests : IDisposable
+    public class CotizacionesTests : CommonBLTests
     {
-        private readonly CommonBLTestDb _db = new CommonBLTestDb();
-        private static readonly DateTime Hoy = CommonBLTestDb.Hoy;
-
         public CotizacionesTests()
         {
             _db.Sql("INSERT INTO Moneda_Cotizacion (ID_Moneda_Cotizacion, Fecha, Compra, Venta, ID_Moneda, ID_Sucursal, Usr_Creacion, Fecha_Creacion) VALUES " +
@@ -49,11 +46,6 @@ namespace MileLio.Tests.CommonBL
                 Assert.Equal(10m, mgr.ConvertPrecio(400m, new EntityID<Moneda>(1), new EntityID<Moneda>(2), false, new EntityID<Sucursal>(1), Hoy));
                 Assert.Equal(390m, mgr.ConvertPrecio(10m, new EntityID<Moneda>(2), new EntityID<Moneda>(1), true, new EntityID<Sucursal>(1), Hoy));
             }
-        }
-
-        public void Dispose()
-        {
-            _db.Dispose();
         }
     }
 }

@@ -11,10 +11,8 @@ namespace MileLio.Tests.CommonBL
     /// Vigencia de los cupones reservados para una factura (CuponesMgr): uno ya usado (con fecha o
     /// documento de uso) deja de ser vigente, y al facturar los reservados quedan usados por la factura.
     /// </summary>
-    public class CuponesMgrTests : IDisposable
+    public class CuponesMgrTests : CommonBLTests
     {
-        private readonly CommonBLTestDb _db = new CommonBLTestDb();
-
         public CuponesMgrTests()
         {
             _db.Sql("INSERT INTO CUPON_PROMO (ID_CUPON_PROMO, Codigo_Cupon, Texto_Cupon, VENCIMIENTO, Fecha_uso, ID_DOCUMENTO_USO, Usr_Creacion, Fecha_Creacion) VALUES " +
@@ -48,11 +46,6 @@ namespace MileLio.Tests.CommonBL
                 Assert.Equal(500L, usado.IDDocumentoUso);
                 Assert.NotNull(usado.FechaUso);
             }
-        }
-
-        public void Dispose()
-        {
-            _db.Dispose();
         }
     }
 }

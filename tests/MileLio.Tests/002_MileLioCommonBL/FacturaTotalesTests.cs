@@ -10,10 +10,8 @@ namespace MileLio.Tests.CommonBL
     /// Totales de una factura (FacturacionCommonMgr.CalculateFacturaTotals, J01): descuentos de línea
     /// y de factura, impuestos, redondeo del efectivo y vales cobrados como medio de pago.
     /// </summary>
-    public class FacturaTotalesTests : IDisposable
+    public class FacturaTotalesTests : CommonBLTests
     {
-        private readonly CommonBLTestDb _db = new CommonBLTestDb();
-
         /// <summary>Una línea de 100 + 22% con 10% de promo y 5% de descuento de línea, y 10% de descuento de factura.</summary>
         private static Factura FacturaConDescuentos(TipoRedondeo redondeo)
         {
@@ -149,11 +147,6 @@ namespace MileLio.Tests.CommonBL
                 mgr.CalculateFacturaTotals(factura, false);
                 Assert.Equal(12.2m, factura.Recargo);
             }
-        }
-
-        public void Dispose()
-        {
-            _db.Dispose();
         }
     }
 }

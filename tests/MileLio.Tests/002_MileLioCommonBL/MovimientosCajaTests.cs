@@ -10,18 +10,20 @@ namespace MileLio.Tests.CommonBL
 {
     /// <summary>
     /// Movimientos de caja (J03): FacturacionCommonMgr.CreateMovimientoCaja los ata a la apertura
-    /// abierta de la caja del POS (GetAperturaCajaActual) y les pone la cotización.
+    /// abierta de la caja del POS (GetAperturaCajaActual) y les pone la cotización; el impreso del arqueo
+    /// (CreateCierreCajaDataForPrintArqueo) de la apertura de la caja 1 con efectivo y cheques.
     /// </summary>
-    public class MovimientosCajaTests : IDisposable
+    public class MovimientosCajaTests : CommonBLTests
     {
-        private readonly CommonBLTestDb _db = new CommonBLTestDb();
-        private static readonly DateTime Hoy = CommonBLTestDb.Hoy;
-
         public MovimientosCajaTests()
         {
             _db.Sql("INSERT INTO Moneda_Cotizacion (ID_Moneda_Cotizacion, Fecha, Compra, Venta, ID_Moneda, ID_Sucursal) VALUES (1, {0}, 39, 40, 2, 1)", Hoy.AddDays(-1));
             _db.Sql("INSERT INTO Caja (ID_Caja, Nombre_caja, ID_Sucursal) VALUES (1, 'Caja 1', 1), (2, 'Caja 2', 1)");
+            _db.Sql("INSERT INTO Tipo_Medio_Pago (ID_Tipo_Medio_Pago, Nombre, Medio_Pago) VALUES (1, 'Efectivo', {0}), (2, 'Tarjeta', {1}), (3, 'Vale', {2}), (4, 'Cheque', {3})",
+                (int)TipoMPago.EFECTIVO, (int)TipoMPago.TARJETA, (int)TipoMPago.VALE, (int)TipoMPago.CHEQUE);
             _db.Sql("INSERT INTO Arqueo_Caja (ID_Arqueo_Caja, Fecha, Tipo_Arqueo, ID_Caja) VALUES (1, {0}, {1}, 1)", Hoy, (int)TipoArqueo.Inicial);
+            _db.Sql("INSERT INTO Arqueo_Valor_Caja (ID_Valor_Caja, Monto_Real, Monto_Teorico, Monto_Real_ML, Monto_Teorico_ML, ID_Arqueo_Caja, ID_Moneda, ID_Tipo_Medio_Pago, Nombre) VALUES " +
+                    "(1, 500, 600, 500, 600, 1, 1, 4, 'Cheque'), (2, 1000, 1000, 1000, 1000, 1, 1, 1, 'Efectivo')");
         }
 
         private static MovimientoCaja Movimiento(long idMoneda)
@@ -76,8 +78,6 @@ namespace MileLio.Tests.CommonBL
         [Fact]
         public void Cada_pago_de_la_factura_deja_un_movimiento_y_sin_pagos_queda_uno_en_cero_en_efectivo()
         {
-            _db.Sql("INSERT INTO Tipo_Medio_Pago (ID_Tipo_Medio_Pago, Nombre, Medio_Pago) VALUES (1, 'Efectivo', {0}), (2, 'Tarjeta', {1}), (3, 'Vale', {2})",
-                (int)TipoMPago.EFECTIVO, (int)TipoMPago.TARJETA, (int)TipoMPago.VALE);
             using (MileLioEntities ctx = _db.Context())
             {
                 var mgr = new FacturacionCommonMgr(ctx, null, _db.Empresa(ctx), _db.Sucursal(ctx));
@@ -114,9 +114,22 @@ namespace MileLio.Tests.CommonBL
             }
         }
 
-        public void Dispose()
+        [Fact]
+        public void El_impreso_de_una_apertura_lista_los_valores_con_el_efectivo_primero_y_sus_diferencias()
         {
-            _db.Dispose();
+            using (MileLioEntities ctx = _db.Context())
+            {
+                var mgr = new FacturacionCommonMgr(ctx, null, _db.Empresa(ctx), _db.Sucursal(ctx));
+
+                var datos = mgr.CreateCierreCajaDataForPrintArqueo(new EntityID<ArqueoCaja>(1));
+
+                Assert.True(datos.IsApertura);
+                Assert.False(datos.IsCierre);
+                Assert.Equal(new[] { "Efectivo", "Cheque" }, datos.ValoresArqueados.Select(x => x.NombreValorArqueo).ToArray());
+                Assert.Equal(-100m, datos.ValoresArqueados[1].Diferencia);
+                Assert.Equal(0m, datos.ValoresArqueados[0].Diferencia);
+                Assert.Throws<EntityNotFoundException>(() => mgr.CreateCierreCajaDataForPrintArqueo(new EntityID<ArqueoCaja>(99)));
+            }
         }
     }
 }

@@ -13,10 +13,8 @@ namespace MileLio.Tests.CommonBL
     /// depósito menos lo que movieron, con su signo, los movimientos desde esa fecha; y el stock del
     /// depósito con sus reservas (GetConsultaStockSKUEmpresaEnDeposito).
     /// </summary>
-    public class StockCommonMgrTests : IDisposable
+    public class StockCommonMgrTests : CommonBLTests
     {
-        private readonly CommonBLTestDb _db = new CommonBLTestDb();
-
         public StockCommonMgrTests()
         {
             DateTime hoy = CommonBLTestDb.Hoy;
@@ -77,11 +75,6 @@ namespace MileLio.Tests.CommonBL
                 Assert.Equal(3, stock.CantReservada);
                 Assert.Equal(7, stock.CantDepositoMenosReservas);
             }
-        }
-
-        public void Dispose()
-        {
-            _db.Dispose();
         }
     }
 }

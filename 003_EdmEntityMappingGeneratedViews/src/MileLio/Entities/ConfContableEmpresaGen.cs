@@ -23,6 +23,8 @@ namespace MileLio.Entities
         [DataMember] public long IDConfContableEmpresaGen { get { return _iDConfContableEmpresaGen; } set { SetKey(ref _iDConfContableEmpresaGen, value, "IDConfContableEmpresaGen"); } }
         private long? _iDEmpresa;
         [DataMember] public long? IDEmpresa { get { return _iDEmpresa; } set { if (_iDEmpresa != value && !IsDeserializing) { if (Empresa != null && Empresa.IDEmpresa != value) Empresa = null; } SetProperty(ref _iDEmpresa, value, "IDEmpresa"); } }
+        private int _tTipoCuenta;
+        [DataMember] public int tTipoCuenta { get { return _tTipoCuenta; } set { SetProperty(ref _tTipoCuenta, value, "tTipoCuenta"); } }
         private long? _iDMoneda;
         [DataMember] public long? IDMoneda { get { return _iDMoneda; } set { if (_iDMoneda != value && !IsDeserializing) { if (Moneda != null && Moneda.IDMoneda != value) Moneda = null; } SetProperty(ref _iDMoneda, value, "IDMoneda"); } }
         private long? _iDCuentaContable;

@@ -130,5 +130,11 @@ namespace MileLio.Entities
         {
             return MediosPago.Where(x => x.TipoMPago == TipoMPago.TARJETA).ToList();
         }
+
+        /// <summary>El total IVA incluido, negativo en las devoluciones (notas de crédito).</summary>
+        public decimal TotalFinalIVAIncConSigno
+        {
+            get { return TipoDocumento != null && TipoDocumento.EsDevolucion ? -TotalFinalIVAIncl : TotalFinalIVAIncl; }
+        }
     }
 }

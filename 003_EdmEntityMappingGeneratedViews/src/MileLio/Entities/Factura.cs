@@ -110,8 +110,8 @@ namespace MileLio.Entities
         [DataMember] public long? IDSucursalVenta { get { return _iDSucursalVenta; } set { if (_iDSucursalVenta != value && !IsDeserializing) { if (SucursalVenta != null && SucursalVenta.IDSucursal != value) SucursalVenta = null; } SetProperty(ref _iDSucursalVenta, value, "IDSucursalVenta"); } }
         private long? _iDCanalVenta;
         [DataMember] public long? IDCanalVenta { get { return _iDCanalVenta; } set { if (_iDCanalVenta != value && !IsDeserializing) { if (CanalVenta != null && CanalVenta.IDCanalVenta != value) CanalVenta = null; } SetProperty(ref _iDCanalVenta, value, "IDCanalVenta"); } }
-        private bool _intervencionInterfaz;
-        [DataMember] public bool IntervencionInterfaz { get { return _intervencionInterfaz; } set { SetProperty(ref _intervencionInterfaz, value, "IntervencionInterfaz"); } }
+        private string _intervencionInterfaz;
+        [DataMember] public string IntervencionInterfaz { get { return _intervencionInterfaz; } set { SetProperty(ref _intervencionInterfaz, value, "IntervencionInterfaz"); } }
         private string _webOrigen;
         [DataMember] public string WebOrigen { get { return _webOrigen; } set { SetProperty(ref _webOrigen, value, "WebOrigen"); } }
         private ArqueoCaja _arqueoApertura;

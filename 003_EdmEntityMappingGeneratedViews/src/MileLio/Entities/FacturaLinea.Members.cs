@@ -1,7 +1,8 @@
 /*
  * A sales invoice line as the invoice totals and the promotion rules see it: its amounts with and
  * without taxes, the generated text and image, and the category values and product properties
- * that the rules read by name. None of these is mapped.
+ * that the rules read by name; and what the point of sale shows of it (product, codes, list price,
+ * authorised discount). None of these is mapped.
  */
 using MileLio.Commons.Interfaces;
 using System.Collections.Generic;
@@ -12,10 +13,11 @@ namespace MileLio.Entities
 {
     public partial class FacturaLinea : IFacturaLinea
     {
-        /// <summary>Unit price with taxes: PrecioUnitario × (1 + Impuesto/100); 100 at 22% gives 122.</summary>
+        /// <summary>Unit price with taxes: PrecioUnitario × (1 + Impuesto/100); 100 at 22% gives 122. Setting it sets PrecioUnitario back.</summary>
         public decimal PrecioUnitarioImpuestoInc
         {
             get { return PrecioUnitario * (1 + Impuesto / 100); }
+            set { PrecioUnitario = value / (1 + Impuesto / 100); }
         }
 
         /// <summary>Line amount without taxes and before discounts: PrecioUnitario × Cantidad.</summary>
@@ -81,5 +83,54 @@ namespace MileLio.Entities
             get { return _autorizacionesPendientes ?? (_autorizacionesPendientes = new List<Autorizacion>()); }
             set { _autorizacionesPendientes = value; }
         }
+
+        /// <summary>Position of the line in the invoice being entered.</summary>
+        public int Index { get; set; }
+
+        public Producto Producto { get { return SKUEmpresa?.ProductoEmpresa?.Producto; } }
+
+        public string CodigoProducto { get { return Producto?.CodigoInterno; } }
+
+        public string NombreProducto { get { return Producto?.Nombre; } }
+
+        public string Talle { get { return SKUEmpresa?.SKU?.Talle?.Codigo; } }
+
+        public bool CambiarPrecio { get { return Producto != null && Producto.CambiarPrecio; } }
+
+        public bool CambiarDescripcion { get { return Producto != null && Producto.CambiarDescripcion; } }
+
+        public string CodigoImpuesto { get { return ImpuestoIVA?.Codigo; } }
+
+        public string MonedaSimbolo { get { return Factura?.Moneda?.Simbolo; } }
+
+        /// <summary>The user discount and the promo-rule discount applied one after the other (10% and 10% give 19%).</summary>
+        public decimal DescuentoUsuarioYPromoReglas
+        {
+            get { return Factura.MultipicarDescuentos(Descuento, (decimal)DescuentoPromoReglas); }
+        }
+
+        /// <summary>Line amount without taxes after the line's discounts: 200 with 10% and 10% gives 162.</summary>
+        public decimal ImporteLineaDescIncludios
+        {
+            get { return ImporteLinea * (1 - DescuentoUsuarioYPromoReglas / 100); }
+        }
+
+        /// <summary>Taxes of the line after its discounts.</summary>
+        public decimal TotalImpuesto
+        {
+            get { return ImporteLineaDescIncludios * Impuesto / 100; }
+        }
+
+        /// <summary>List unit price with taxes: PrecioUnitarioLista × (1 + Impuesto/100).</summary>
+        public decimal PrecioUnitarioListaImpuestoInc
+        {
+            get { return PrecioUnitarioLista * (1 + Impuesto / 100); }
+        }
+
+        /// <summary>Discount (percentage) a supervisor authorised for the line at the point of sale.</summary>
+        public decimal DescuentoAutorizado { get; set; }
+
+        /// <summary>The unit price before the user changed it at the point of sale.</summary>
+        public decimal PrecioOriginalTemp { get; set; }
     }
 }

@@ -21,6 +21,8 @@ namespace MileLio.Entities
 
         private long _iDImpuesto;
         [DataMember] public long IDImpuesto { get { return _iDImpuesto; } set { SetKey(ref _iDImpuesto, value, "IDImpuesto"); } }
+        private string _codigo;
+        [DataMember] public string Codigo { get { return _codigo; } set { SetProperty(ref _codigo, value, "Codigo"); } }
         private string _nombre;
         [DataMember] public string Nombre { get { return _nombre; } set { SetProperty(ref _nombre, value, "Nombre"); } }
         private double _tasa;

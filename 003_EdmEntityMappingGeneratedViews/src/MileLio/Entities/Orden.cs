@@ -21,8 +21,8 @@ namespace MileLio.Entities
 
         private long _iDOrden;
         [DataMember] public long IDOrden { get { return _iDOrden; } set { SetKey(ref _iDOrden, value, "IDOrden"); } }
-        private string _entregacompletaest;
-        [DataMember] public string Entregacompletaest { get { return _entregacompletaest; } set { SetProperty(ref _entregacompletaest, value, "Entregacompletaest"); } }
+        private DateTime? _entregacompletaest;
+        [DataMember] public DateTime? Entregacompletaest { get { return _entregacompletaest; } set { SetProperty(ref _entregacompletaest, value, "Entregacompletaest"); } }
         private int _tTipoOrden;
         [DataMember] public int tTipoOrden { get { return _tTipoOrden; } set { SetProperty(ref _tTipoOrden, value, "tTipoOrden"); } }
         private long? _iDProveedor;

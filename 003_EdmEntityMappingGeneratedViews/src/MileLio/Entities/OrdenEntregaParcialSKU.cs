@@ -21,14 +21,14 @@ namespace MileLio.Entities
 
         private long _iDOrdenEntregaParcialSKU;
         [DataMember] public long IDOrdenEntregaParcialSKU { get { return _iDOrdenEntregaParcialSKU; } set { SetKey(ref _iDOrdenEntregaParcialSKU, value, "IDOrdenEntregaParcialSKU"); } }
-        private int _cantEstimada;
-        [DataMember] public int CantEstimada { get { return _cantEstimada; } set { SetProperty(ref _cantEstimada, value, "CantEstimada"); } }
-        private int _cantEntregada;
-        [DataMember] public int CantEntregada { get { return _cantEntregada; } set { SetProperty(ref _cantEntregada, value, "CantEntregada"); } }
+        private double _cantEstimada;
+        [DataMember] public double CantEstimada { get { return _cantEstimada; } set { SetProperty(ref _cantEstimada, value, "CantEstimada"); } }
+        private double _cantEntregada;
+        [DataMember] public double CantEntregada { get { return _cantEntregada; } set { SetProperty(ref _cantEntregada, value, "CantEntregada"); } }
         private long? _iDSKUEmpresa;
         [DataMember] public long? IDSKUEmpresa { get { return _iDSKUEmpresa; } set { if (_iDSKUEmpresa != value && !IsDeserializing) { if (SKUEmpresa != null && SKUEmpresa.IDSKUEmpresa != value) SKUEmpresa = null; } SetProperty(ref _iDSKUEmpresa, value, "IDSKUEmpresa"); } }
-        private long? _iDEntregaParcial;
-        [DataMember] public long? IDEntregaParcial { get { return _iDEntregaParcial; } set { if (_iDEntregaParcial != value && !IsDeserializing) { if (EntregaParcial != null && EntregaParcial.IDOrdenEntregaParcial != value) EntregaParcial = null; } SetProperty(ref _iDEntregaParcial, value, "IDEntregaParcial"); } }
+        private long _iDEntregaParcial;
+        [DataMember] public long IDEntregaParcial { get { return _iDEntregaParcial; } set { if (_iDEntregaParcial != value && !IsDeserializing) { if (EntregaParcial != null && EntregaParcial.IDOrdenEntregaParcial != value) EntregaParcial = null; } SetProperty(ref _iDEntregaParcial, value, "IDEntregaParcial"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;
@@ -71,7 +71,6 @@ namespace MileLio.Entities
         {
             if (IsDeserializing) return;
             if (EntregaParcial != null) { if (IDEntregaParcial != EntregaParcial.IDOrdenEntregaParcial) IDEntregaParcial = EntregaParcial.IDOrdenEntregaParcial; }
-            else if (IDEntregaParcial != null) IDEntregaParcial = null;
             this.RecordReferenceChange("EntregaParcial", previousValue, EntregaParcial);
         }
         private void FixupSKUEmpresa(SKUEmpresa previousValue)

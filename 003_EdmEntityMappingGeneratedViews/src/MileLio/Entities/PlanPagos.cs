@@ -47,6 +47,8 @@ namespace MileLio.Entities
         [DataMember] public double? PorcentajeInteresAbsorcionBanco { get { return _porcentajeInteresAbsorcionBanco; } set { SetProperty(ref _porcentajeInteresAbsorcionBanco, value, "PorcentajeInteresAbsorcionBanco"); } }
         private double? _porcentajeInteresAbsorcionEmpresa;
         [DataMember] public double? PorcentajeInteresAbsorcionEmpresa { get { return _porcentajeInteresAbsorcionEmpresa; } set { SetProperty(ref _porcentajeInteresAbsorcionEmpresa, value, "PorcentajeInteresAbsorcionEmpresa"); } }
+        private int _diasParaCobro;
+        [DataMember] public int DiasParaCobro { get { return _diasParaCobro; } set { SetProperty(ref _diasParaCobro, value, "DiasParaCobro"); } }
         private string _nombre;
         [DataMember] public string Nombre { get { return _nombre; } set { SetProperty(ref _nombre, value, "Nombre"); } }
         private Empresa _empresa;

@@ -61,6 +61,10 @@ namespace MileLio.Entities
         [DataMember] public byte[] RowVersion { get { return _rowVersion; } set { SetProperty(ref _rowVersion, value, "RowVersion"); } }
         private bool _borrado;
         [DataMember] public bool Borrado { get { return _borrado; } set { SetProperty(ref _borrado, value, "Borrado"); } }
+        private bool _cambiarDescripcion;
+        [DataMember] public bool CambiarDescripcion { get { return _cambiarDescripcion; } set { SetProperty(ref _cambiarDescripcion, value, "CambiarDescripcion"); } }
+        private bool _cambiarPrecio;
+        [DataMember] public bool CambiarPrecio { get { return _cambiarPrecio; } set { SetProperty(ref _cambiarPrecio, value, "CambiarPrecio"); } }
         private bool _temporadaANivelProducto;
         [DataMember] public bool TemporadaANivelProducto { get { return _temporadaANivelProducto; } set { SetProperty(ref _temporadaANivelProducto, value, "TemporadaANivelProducto"); } }
         private bool _contabilizaStockDefecto;
@@ -69,8 +73,8 @@ namespace MileLio.Entities
         [DataMember] public string CodigoGTINEFactura { get { return _codigoGTINEFactura; } set { SetProperty(ref _codigoGTINEFactura, value, "CodigoGTINEFactura"); } }
         private bool _habilitadoCanalesWeb;
         [DataMember] public bool HabilitadoCanalesWeb { get { return _habilitadoCanalesWeb; } set { SetProperty(ref _habilitadoCanalesWeb, value, "HabilitadoCanalesWeb"); } }
-        private string _rubroInterfazShopping;
-        [DataMember] public string RubroInterfazShopping { get { return _rubroInterfazShopping; } set { SetProperty(ref _rubroInterfazShopping, value, "RubroInterfazShopping"); } }
+        private int? _rubroInterfazShopping;
+        [DataMember] public int? RubroInterfazShopping { get { return _rubroInterfazShopping; } set { SetProperty(ref _rubroInterfazShopping, value, "RubroInterfazShopping"); } }
         private CurvaTalles _curvaTalles;
         [DataMember] public CurvaTalles CurvaTalles { get { return _curvaTalles; } set { SetReference(ref _curvaTalles, value, FixupCurvaTalles, "CurvaTalles"); } }
         private Imagen _imagenPrincipal;

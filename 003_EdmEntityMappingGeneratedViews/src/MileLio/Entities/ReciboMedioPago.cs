@@ -63,6 +63,8 @@ namespace MileLio.Entities
         [DataMember] public string TarjetaCreditoDocIdentidad { get { return _tarjetaCreditoDocIdentidad; } set { SetProperty(ref _tarjetaCreditoDocIdentidad, value, "TarjetaCreditoDocIdentidad"); } }
         private string _tarjetaCreditoNroTicket;
         [DataMember] public string TarjetaCreditoNroTicket { get { return _tarjetaCreditoNroTicket; } set { SetProperty(ref _tarjetaCreditoNroTicket, value, "TarjetaCreditoNroTicket"); } }
+        private int? _tTarjetaCreditoTipoTarjeta;
+        [DataMember] public int? tTarjetaCreditoTipoTarjeta { get { return _tTarjetaCreditoTipoTarjeta; } set { SetProperty(ref _tTarjetaCreditoTipoTarjeta, value, "tTarjetaCreditoTipoTarjeta"); } }
         private bool? _tarjetaCreditoAutorizacionManual;
         [DataMember] public bool? TarjetaCreditoAutorizacionManual { get { return _tarjetaCreditoAutorizacionManual; } set { SetProperty(ref _tarjetaCreditoAutorizacionManual, value, "TarjetaCreditoAutorizacionManual"); } }
         private string _tarjetaCreditoCodComercio;

@@ -1,6 +1,6 @@
 /*
  * Miembros calculados de RemitoLinea (no mapeados): el precio con impuestos sobre PrecioUnitario
- * (sin impuestos) y la tasa Impuestos (en %).
+ * (sin impuestos) y la tasa Impuestos (en %); la cantidad enviada.
  */
 namespace MileLio.Entities
 {
@@ -11,6 +11,12 @@ namespace MileLio.Entities
         {
             get { return PrecioUnitario * (1 + Impuestos / 100); }
             set { PrecioUnitario = value / (1 + Impuestos / 100); }
+        }
+
+        /// <summary>Cantidad enviada: lo que se iba a enviar menos lo que no se encontró al preparar el envío.</summary>
+        public double CantidadEnviada
+        {
+            get { return CantidadEnviar - CantidadNoEncontrada; }
         }
     }
 }

@@ -33,8 +33,8 @@ namespace MileLio.Entities
         [DataMember] public string ProveedorCodigo { get { return _proveedorCodigo; } set { SetProperty(ref _proveedorCodigo, value, "ProveedorCodigo"); } }
         private DateTime? _fechaImpresion;
         [DataMember] public DateTime? FechaImpresion { get { return _fechaImpresion; } set { SetProperty(ref _fechaImpresion, value, "FechaImpresion"); } }
-        private DateTime? _fechaDocumento;
-        [DataMember] public DateTime? FechaDocumento { get { return _fechaDocumento; } set { SetProperty(ref _fechaDocumento, value, "FechaDocumento"); } }
+        private DateTime _fechaDocumento;
+        [DataMember] public DateTime FechaDocumento { get { return _fechaDocumento; } set { SetProperty(ref _fechaDocumento, value, "FechaDocumento"); } }
         private long? _iDMoneda;
         [DataMember] public long? IDMoneda { get { return _iDMoneda; } set { SetProperty(ref _iDMoneda, value, "IDMoneda"); } }
         private string _serieInterna;
@@ -117,12 +117,12 @@ namespace MileLio.Entities
         [DataMember] public string LineaProductoCodigoInterno { get { return _lineaProductoCodigoInterno; } set { SetProperty(ref _lineaProductoCodigoInterno, value, "LineaProductoCodigoInterno"); } }
         private string _lineaProductoNombre;
         [DataMember] public string LineaProductoNombre { get { return _lineaProductoNombre; } set { SetProperty(ref _lineaProductoNombre, value, "LineaProductoNombre"); } }
-        private decimal _lienaTalleValor1;
-        [DataMember] public decimal LienaTalleValor1 { get { return _lienaTalleValor1; } set { SetProperty(ref _lienaTalleValor1, value, "LienaTalleValor1"); } }
-        private decimal _lienaTalleValor2;
-        [DataMember] public decimal LienaTalleValor2 { get { return _lienaTalleValor2; } set { SetProperty(ref _lienaTalleValor2, value, "LienaTalleValor2"); } }
-        private decimal _lienaTalleValor3;
-        [DataMember] public decimal LienaTalleValor3 { get { return _lienaTalleValor3; } set { SetProperty(ref _lienaTalleValor3, value, "LienaTalleValor3"); } }
+        private string _lienaTalleValor1;
+        [DataMember] public string LienaTalleValor1 { get { return _lienaTalleValor1; } set { SetProperty(ref _lienaTalleValor1, value, "LienaTalleValor1"); } }
+        private string _lienaTalleValor2;
+        [DataMember] public string LienaTalleValor2 { get { return _lienaTalleValor2; } set { SetProperty(ref _lienaTalleValor2, value, "LienaTalleValor2"); } }
+        private string _lienaTalleValor3;
+        [DataMember] public string LienaTalleValor3 { get { return _lienaTalleValor3; } set { SetProperty(ref _lienaTalleValor3, value, "LienaTalleValor3"); } }
         private decimal _totalLinea;
         [DataMember] public decimal TotalLinea { get { return _totalLinea; } set { SetProperty(ref _totalLinea, value, "TotalLinea"); } }
         private string _textoLinea;

@@ -53,5 +53,8 @@ namespace MileLio.Entities
         /// <summary>Usuario que autorizó en el punto de venta el uso de este vale vencido; null si nadie lo autorizó.</summary>
         [DataMember]
         public long? UsoValeVencidoAutorizadoPor { get; set; }
+
+        /// <summary>The voucher's taxes: the amount with VAT less the amount without it (122 and 100 give 22).</summary>
+        public decimal MontoImpuestos { get { return MontoIVAInc - MontoSinIVA; } }
     }
 }

@@ -57,6 +57,7 @@ namespace MileLio.Entities.PresentationModelDefinitions
         public decimal TotalLinea
         {
             get { return LineasInternas.Sum(x => x.TotalLinea); }
+            set { if (LineasInternas.Count == 1) LineasInternas.First().TotalLinea = value; else throw new BusinessException("No es posible ingresar el total para una línea agrupada", ExceptionType.Normal); }
         }
         public decimal ImporteLineaDescIncludios
         {

@@ -24,7 +24,7 @@ namespace MileLio.Entities
         public string SerieInterna { get; set; }
         public long NumeroInterno { get; set; }
         public string SeriePreImpresaFormVia1 { get; set; }
-        public long NumeroPreImpresoFormVia1 { get; set; }
+        public long? NumeroPreImpresoFormVia1 { get; set; }
         public string ClienteRUT { get; set; }
         public decimal TotalFinalIVAIncl { get; set; }
         public decimal TotalImpuestos { get; set; }
@@ -41,6 +41,31 @@ namespace MileLio.Entities
         public decimal? ValorCotizacion { get; set; }
         /// <summary>Total sin IVA, con los descuentos del documento.</summary>
         public decimal? TotalNeto { get; set; }
+
+        // Moneda, cliente, vendedor y saldo (cobranza: PagoFacturaSelectionData, FacturacionCommonMgr.GetFacturas)
+        public long IDMoneda { get; set; }
+        public string Moneda { get; set; }
+        public string MonedaSimbolo { get; set; }
+        public string ClienteNombre { get; set; }
+        public string ClienteEmpresa { get; set; }
+        public string ClienteNroDocumento { get; set; }
+        public string ClienteTipoDocIdentidad { get; set; }
+        public string ClienteTelefonos { get; set; }
+        public string Direccion { get; set; }
+        public string VendedorApellido { get; set; }
+        public string VendedorNombreUsuario { get; set; }
+        /// <summary>Término de pago de la factura (nombre).</summary>
+        public string FormaPago { get; set; }
+        public string Observaciones { get; set; }
+        public string Mensaje { get; set; }
+        public decimal ImportePendiente { get; set; }
+        public List<FacturaMedioPagoSelectionData> AllMediosPago { get; set; }
+        public decimal TotalFinalIVAIncConSigno { get { return TotalFinalIVAIncl * (TipoDocumentoEsDevolucion ? -1 : 1); } }
+        public decimal ImportePendienteConSigno { get { return ImportePendiente * (TipoDocumentoEsDevolucion ? -1 : 1); } }
+        /// <summary>Tiene alguna cuota sin saldar vencida.</summary>
+        public bool FacturaAtrasada { get { return Vencimientos != null && Vencimientos.Any(x => !x.FechaSaldado.HasValue && x.VencimientoAtrasado); } }
+        /// <summary>Las líneas de la factura (la consulta no trae vales como líneas).</summary>
+        public List<FacturaLineaSelectionData> LineasReales { get { return Lineas; } }
 
         /// <summary>
         /// Importe gravado (total sin IVA menos las líneas exentas), negativo en las devoluciones.
@@ -63,6 +88,12 @@ namespace MileLio.Entities
             public decimal Impuesto { get; set; }
             /// <summary>Total de la línea, IVA incluido.</summary>
             public decimal TotalLinea { get; set; }
+            public FacturaSelectionData Factura { get; set; }
+            public string CodigoProducto { get; set; }
+            public string CodigoGTIN { get; set; }
+            public bool IsVale { get; set; }
+            public bool IsValeMedioPago { get; set; }
+            public bool IsValeAutoGenerado { get; set; }
         }
 
         /// <summary>Un medio de pago de la factura.</summary>
@@ -70,6 +101,9 @@ namespace MileLio.Entities
         {
             public bool TarjetaCreditoAutorizacionManual { get; set; }
             public bool TarjetaCreditoAutorizacionExterna { get; set; }
+            public string TipoMedioPagoDesc { get; set; }
+            public string TipoMedioPagoCodigo { get; set; }
+            public FacturaSelectionData Factura { get; set; }
         }
     }
 }
