@@ -17,7 +17,7 @@ namespace MileLio.Tests.BranchBL
     [Collection("SOAP")]
     public class BranchFacadeTests : IDisposable
     {
-        private readonly string _db = Path.Combine(Path.GetTempPath(), "milelio-branch-" + Guid.NewGuid().ToString("N") + ".db");
+        private readonly string _db = MileLio.Tests.Entities.SelfTrackingBase.ArchivoDePrueba("branch");
         private readonly string _cs;
 
         public BranchFacadeTests()

@@ -13,6 +13,7 @@ namespace MileLio.Tests.CommonBL
     /// cierre 2 de la caja 1 (apertura 1 con 100 en efectivo, un ingreso manual de 50) como CSV con las
     /// cuentas de la configuración contable de la empresa, y marca el cierre como pasado a contabilidad.
     /// </summary>
+    [Collection("CommonBL")]
     public class AsientosMgrTests : CommonBLTests
     {
         private readonly string _dir = Path.Combine(Path.GetTempPath(), "asientos_" + Guid.NewGuid().ToString("N"));

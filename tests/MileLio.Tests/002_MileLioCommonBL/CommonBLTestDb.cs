@@ -11,7 +11,7 @@ namespace MileLio.Tests.CommonBL
     /// </summary>
     internal sealed class CommonBLTestDb : IDisposable
     {
-        private readonly SelfTrackingBase _base = new SelfTrackingBase();
+        private readonly SelfTrackingBase _base = new SelfTrackingBase("commonbl");
 
         public CommonBLTestDb()
         {
@@ -50,7 +50,10 @@ namespace MileLio.Tests.CommonBL
         }
     }
 
-    /// <summary>Base de las clases de prueba de MileLio.Common.BL: una base nueva por prueba.</summary>
+    /// <summary>
+    /// Base de las clases de prueba de MileLio.Common.BL: una base nueva por prueba, en el mismo archivo para
+    /// todas, por eso cada clase va en la colección "CommonBL" (una prueba a la vez).
+    /// </summary>
     public abstract class CommonBLTests : IDisposable
     {
         private protected readonly CommonBLTestDb _db = new CommonBLTestDb();

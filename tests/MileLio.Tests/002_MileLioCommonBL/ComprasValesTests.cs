@@ -15,6 +15,7 @@ namespace MileLio.Tests.CommonBL
     /// cotización interbancaria, la baja de una factura de compra con sus extornos, y la creación de
     /// vales (a mano, por CSV) y su código de gift card.
     /// </summary>
+    [Collection("CommonBL")]
     public class ComprasValesTests : CommonBLTests
     {
         public ComprasValesTests()

@@ -12,6 +12,7 @@ namespace MileLio.Tests.CommonBL
     /// cotización de la sucursal más reciente a la fecha, y ProductoCommonMgr.ConvertPrecio pasa
     /// los importes por la moneda local con esa cotización.
     /// </summary>
+    [Collection("CommonBL")]
     public class CotizacionesTests : CommonBLTests
     {
         public CotizacionesTests()

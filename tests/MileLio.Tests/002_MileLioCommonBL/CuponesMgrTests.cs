@@ -11,6 +11,7 @@ namespace MileLio.Tests.CommonBL
     /// Vigencia de los cupones reservados para una factura (CuponesMgr): uno ya usado (con fecha o
     /// documento de uso) deja de ser vigente, y al facturar los reservados quedan usados por la factura.
     /// </summary>
+    [Collection("CommonBL")]
     public class CuponesMgrTests : CommonBLTests
     {
         public CuponesMgrTests()

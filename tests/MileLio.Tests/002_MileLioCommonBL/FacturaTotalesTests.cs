@@ -10,6 +10,7 @@ namespace MileLio.Tests.CommonBL
     /// Totales de una factura (FacturacionCommonMgr.CalculateFacturaTotals, J01): descuentos de línea
     /// y de factura, impuestos, redondeo del efectivo y vales cobrados como medio de pago.
     /// </summary>
+    [Collection("CommonBL")]
     public class FacturaTotalesTests : CommonBLTests
     {
         /// <summary>Una línea de 100 + 22% con 10% de promo y 5% de descuento de línea, y 10% de descuento de factura.</summary>

@@ -13,6 +13,7 @@ namespace MileLio.Tests.CommonBL
     /// abierta de la caja del POS (GetAperturaCajaActual) y les pone la cotización; el impreso del arqueo
     /// (CreateCierreCajaDataForPrintArqueo) de la apertura de la caja 1 con efectivo y cheques.
     /// </summary>
+    [Collection("CommonBL")]
     public class MovimientosCajaTests : CommonBLTests
     {
         public MovimientosCajaTests()

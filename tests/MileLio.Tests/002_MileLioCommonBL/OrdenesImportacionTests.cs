@@ -14,6 +14,7 @@ namespace MileLio.Tests.CommonBL
     /// (StockCommonMgr.GetOrdenesByFilter) y carpetas de importación con su ratio de nacionalización
     /// (FacturacionCommonMgr).
     /// </summary>
+    [Collection("CommonBL")]
     public class OrdenesImportacionTests : CommonBLTests
     {
         public OrdenesImportacionTests()

@@ -17,6 +17,7 @@ namespace MileLio.Tests.CommonBL
     /// contado 53 (sin pendiente); recibo 60 (paga 60 de la 50, la 51 y la cuota 1 de la 52) y recibo 61 a
     /// cuenta (50, 20 sin asignar).
     /// </summary>
+    [Collection("CommonBL")]
     public class RecibosTests : CommonBLTests
     {
         public RecibosTests()

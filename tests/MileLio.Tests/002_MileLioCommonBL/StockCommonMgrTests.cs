@@ -13,6 +13,7 @@ namespace MileLio.Tests.CommonBL
     /// depósito menos lo que movieron, con su signo, los movimientos desde esa fecha; y el stock del
     /// depósito con sus reservas (GetConsultaStockSKUEmpresaEnDeposito).
     /// </summary>
+    [Collection("CommonBL")]
     public class StockCommonMgrTests : CommonBLTests
     {
         public StockCommonMgrTests()

@@ -13,7 +13,7 @@ namespace MileLio.Tests.Entities
     /// </summary>
     public class MileLioEntitiesSqliteTests : IDisposable
     {
-        private readonly string _db = Path.Combine(Path.GetTempPath(), "milelio-" + Guid.NewGuid().ToString("N") + ".db");
+        private readonly string _db = SelfTrackingBase.ArchivoDePrueba("entities");
 
         public MileLioEntitiesSqliteTests()
         {

@@ -11,7 +11,7 @@ namespace MileLio.Tests.Entities
     /// </summary>
     public class SelfTrackingApplyChangesTests : IDisposable
     {
-        private readonly SelfTrackingBase _base = new SelfTrackingBase();
+        private readonly SelfTrackingBase _base = new SelfTrackingBase("applychanges");
 
         public void Dispose() => _base.Dispose();
 

@@ -8,20 +8,32 @@ namespace MileLio.Tests.Entities
 {
     /// <summary>
     /// A SQLite file made from the EFModel.sqlite.sql shipped with the entities, and the context
-    /// connection string that points at it.
+    /// connection string that points at it. The file is made anew for each test under a path fixed by the
+    /// name, so the tests of one class or collection (which run one at a time) reach it under one
+    /// connection string, and EF4 builds its mapping views for that string once per run.
     /// </summary>
     internal sealed class SelfTrackingBase : IDisposable
     {
         public string Archivo { get; }
         public string Conexion { get; }
 
-        public SelfTrackingBase()
+        public SelfTrackingBase(string nombre)
         {
             EFResourceResolver.Install();
-            Archivo = Path.Combine(Path.GetTempPath(), "milelio-ste-" + Guid.NewGuid().ToString("N") + ".db");
+            Archivo = ArchivoDePrueba(nombre);
             Ejecutar(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "EFModel.sqlite.sql")));
             Conexion = "metadata=res://*/EFModel.csdl|res://*/EFModel.ssdl|res://*/EFModel.msl;provider=System.Data.SQLite;" +
                        "provider connection string=\"Data Source=" + Archivo + "\"";
+        }
+
+        /// <summary>
+        /// The test file of that name for this run, removed if a test before left it.
+        /// </summary>
+        public static string ArchivoDePrueba(string nombre)
+        {
+            string archivo = Path.Combine(Path.GetTempPath(), "milelio-" + System.Diagnostics.Process.GetCurrentProcess().Id + "-" + nombre + ".db");
+            if (File.Exists(archivo)) File.Delete(archivo);
+            return archivo;
         }
 
         public void Ejecutar(string sql)

@@ -18,7 +18,7 @@ namespace MileLio.Tests.ServerBL
     /// </summary>
     public partial class ServerFacadeTests : IDisposable
     {
-        private readonly SelfTrackingBase _db = new SelfTrackingBase();
+        private readonly SelfTrackingBase _db = new SelfTrackingBase("serverfacade");
 
         public ServerFacadeTests()
         {
