@@ -35,6 +35,8 @@ namespace MileLio.Entities
         [DataMember] public long? IDMonedaLocal { get { return _iDMonedaLocal; } set { if (_iDMonedaLocal != value && !IsDeserializing) { if (Moneda != null && Moneda.IDMoneda != value) Moneda = null; } SetProperty(ref _iDMonedaLocal, value, "IDMonedaLocal"); } }
         private long? _iDImpuestoIVA;
         [DataMember] public long? IDImpuestoIVA { get { return _iDImpuestoIVA; } set { if (_iDImpuestoIVA != value && !IsDeserializing) { if (ImpuestoIVA != null && ImpuestoIVA.IDImpuesto != value) ImpuestoIVA = null; } SetProperty(ref _iDImpuestoIVA, value, "IDImpuestoIVA"); } }
+        private long? _implGadgetCotizaciones;
+        [DataMember] public long? ImplGadgetCotizaciones { get { return _implGadgetCotizaciones; } set { SetProperty(ref _implGadgetCotizaciones, value, "ImplGadgetCotizaciones"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;

@@ -64,7 +64,8 @@ namespace MileLio.Entities
         private void FixupFuncionAgrupador(FuncionAgrupador previousValue)
         {
             if (IsDeserializing) return;
-            if (FuncionAgrupador != null) { if (IDFuncionAgrupador != FuncionAgrupador.IDFuncionAgrupador) IDFuncionAgrupador = FuncionAgrupador.IDFuncionAgrupador; }
+            if (previousValue != null && previousValue.Funciones.Contains(this)) previousValue.Funciones.Remove(this);
+            if (FuncionAgrupador != null) { if (!FuncionAgrupador.Funciones.Contains(this)) FuncionAgrupador.Funciones.Add(this); if (IDFuncionAgrupador != FuncionAgrupador.IDFuncionAgrupador) IDFuncionAgrupador = FuncionAgrupador.IDFuncionAgrupador; }
             else if (IDFuncionAgrupador != null) IDFuncionAgrupador = null;
             this.RecordReferenceChange("FuncionAgrupador", previousValue, FuncionAgrupador);
         }

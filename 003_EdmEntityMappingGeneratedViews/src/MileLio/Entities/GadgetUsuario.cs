@@ -29,6 +29,14 @@ namespace MileLio.Entities
         [DataMember] public int PosicionY { get { return _posicionY; } set { SetProperty(ref _posicionY, value, "PosicionY"); } }
         private long? _iDUsuario;
         [DataMember] public long? IDUsuario { get { return _iDUsuario; } set { if (_iDUsuario != value && !IsDeserializing) { if (Usuario != null && Usuario.IDUsuario != value) Usuario = null; } SetProperty(ref _iDUsuario, value, "IDUsuario"); } }
+        private long _implGadget;
+        [DataMember] public long ImplGadget { get { return _implGadget; } set { SetProperty(ref _implGadget, value, "ImplGadget"); } }
+        private double? _width;
+        [DataMember] public double? Width { get { return _width; } set { SetProperty(ref _width, value, "Width"); } }
+        private double? _height;
+        [DataMember] public double? Height { get { return _height; } set { SetProperty(ref _height, value, "Height"); } }
+        private string _settings;
+        [DataMember] public string Settings { get { return _settings; } set { SetProperty(ref _settings, value, "Settings"); } }
         private int _tGadgetType;
         [DataMember] public int tGadgetType { get { return _tGadgetType; } set { SetProperty(ref _tGadgetType, value, "tGadgetType"); } }
         private string _pagina;

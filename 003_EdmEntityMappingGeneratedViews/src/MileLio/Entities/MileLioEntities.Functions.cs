@@ -39,7 +39,15 @@ namespace MileLio.Entities
         }
     }
 
-    public partial class GET_REPOSICION_PROVEEDOR_Result { }
+    public partial class GET_REPOSICION_PROVEEDOR_Result
+    {
+        public long ID_SKU_EMPRESA { get; set; }
+        public string CODIGO_SKU { get; set; }
+        public long? ID_PROVEEDOR { get; set; }
+        public double? CANTIDAD_VENDIDA { get; set; }
+        public double? STOCK { get; set; }
+        public double? CANTIDAD_PEDIR { get; set; }
+    }
 
     public partial class GET_Facturante_Facturas_no_milelio_Result
     {

@@ -21,6 +21,10 @@ namespace MileLio.Entities
 
         private long _iDTipoAsuntoCliente;
         [DataMember] public long IDTipoAsuntoCliente { get { return _iDTipoAsuntoCliente; } set { SetKey(ref _iDTipoAsuntoCliente, value, "IDTipoAsuntoCliente"); } }
+        private string _nombre;
+        [DataMember] public string Nombre { get { return _nombre; } set { SetProperty(ref _nombre, value, "Nombre"); } }
+        private string _descripcion;
+        [DataMember] public string Descripcion { get { return _descripcion; } set { SetProperty(ref _descripcion, value, "Descripcion"); } }
         private long _usrCreacion;
         [DataMember] public long UsrCreacion { get { return _usrCreacion; } set { SetProperty(ref _usrCreacion, value, "UsrCreacion"); } }
         private DateTime _fechaCreacion;

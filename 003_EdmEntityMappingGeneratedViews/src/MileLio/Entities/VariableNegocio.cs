@@ -23,10 +23,18 @@ namespace MileLio.Entities
         [DataMember] public long IDVariableNegocio { get { return _iDVariableNegocio; } set { SetKey(ref _iDVariableNegocio, value, "IDVariableNegocio"); } }
         private string _nombre;
         [DataMember] public string Nombre { get { return _nombre; } set { SetProperty(ref _nombre, value, "Nombre"); } }
+        private string _valorStr;
+        [DataMember] public string ValorStr { get { return _valorStr; } set { SetProperty(ref _valorStr, value, "ValorStr"); } }
+        private decimal? _valorNum;
+        [DataMember] public decimal? ValorNum { get { return _valorNum; } set { SetProperty(ref _valorNum, value, "ValorNum"); } }
+        private DateTime? _valorFecha;
+        [DataMember] public DateTime? ValorFecha { get { return _valorFecha; } set { SetProperty(ref _valorFecha, value, "ValorFecha"); } }
         private DateTime _validoDesde;
         [DataMember] public DateTime ValidoDesde { get { return _validoDesde; } set { SetProperty(ref _validoDesde, value, "ValidoDesde"); } }
         private DateTime _validoHasta;
         [DataMember] public DateTime ValidoHasta { get { return _validoHasta; } set { SetProperty(ref _validoHasta, value, "ValidoHasta"); } }
+        private DateTime? _ultimoUso;
+        [DataMember] public DateTime? UltimoUso { get { return _ultimoUso; } set { SetProperty(ref _ultimoUso, value, "UltimoUso"); } }
         private long? _iDEmpresa;
         [DataMember] public long? IDEmpresa { get { return _iDEmpresa; } set { if (_iDEmpresa != value && !IsDeserializing) { if (Empresa != null && Empresa.IDEmpresa != value) Empresa = null; } SetProperty(ref _iDEmpresa, value, "IDEmpresa"); } }
         private long _usrCreacion;
