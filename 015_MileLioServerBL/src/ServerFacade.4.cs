@@ -87,7 +87,7 @@ namespace MileLio.Server.BL
                     // and external invoices filtered by the same range.
                     var fechaMinima = (DateTime?)DateTimeUtil.GetDateFloor(desde);
                     var fechaMaxima = (DateTime?)DateTimeUtil.GetDateCeiling(hasta);
-                    EntityID<Sucursal> sucursalID = sucursal.GetSelectionEntityID();
+                    EntityID<Sucursal> sucursalID = sucursal?.GetSelectionEntityID();
 
                     // Only the range, branch and anuladas filters are set. Every other filter is
                     // null.
