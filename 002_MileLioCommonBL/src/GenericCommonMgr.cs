@@ -21,9 +21,9 @@ namespace MileLio.Common.BL
         public GenericCommonMgr(MileLioEntities context, Usuario callerUser, Empresa empresa, Sucursal sucursal)
             : base(context, callerUser, empresa, sucursal) { }
 
-        public T GetObjectByID<T>(long id, bool throwIfNotFound = false) where T : class, ISTEntity
+        public T GetObjectByID<T>(long id, bool incluirBorrados = false) where T : class, ISTEntity
         {
-            return FindByID(GetSet<T>(typeof(T).Name + "Set"), id, throwIfNotFound);
+            return FindByID(GetSet<T>((incluirBorrados ? "_" : "") + typeof(T).Name + "Set"), id, false);
         }
 
         public T GetEmptyObjectByID<T>(long id, bool throwIfNotFound, params Expression<Func<T, object>>[] includes) where T : class, ISTEntity

@@ -33,11 +33,11 @@ namespace MileLio.Common.BL
         }
 
         /// <summary>
-        /// Los talles no borrados. El modelo no marca talles internos, así que includeInternalTalles no cambia la lista.
+        /// Los talles no borrados; el talle interno (ID -1, el de los SKUs sin talle) sólo si se pide.
         /// </summary>
         public List<Talle> GetAllTalles(bool includeInternalTalles)
         {
-            return Context.EmptyTalleSet.OrderBy(x => x.IDTalle).ToList();
+            return Context.EmptyTalleSet.Where(x => includeInternalTalles || x.IDTalle != -1).OrderBy(x => x.IDTalle).ToList();
         }
 
         /// <summary>

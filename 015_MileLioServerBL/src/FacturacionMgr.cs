@@ -322,14 +322,14 @@ namespace MileLio.Server.BL
             var hijas = unidades.Where(x => x.IDUnidadGestionPadre == idPadre).ToList();
             if (!hijas.Any() && idPadre != null) hijas = unidades.Where(x => x.IDUnidadGestion == idPadre).ToList();
 
-            var lineas = Context.FacturaLineaSet
-                .Where(x => x.Factura.FechaDocumento >= desde && (idMoneda == null || x.Factura.IDMoneda == idMoneda))
-                .Select(x => new
+            var lineas = Context.EmptyFacturaSet
+                .Where(f => f.FechaDocumento >= desde && (idMoneda == null || f.IDMoneda == idMoneda))
+                .SelectMany(f => f.Lineas, (f, x) => new
                 {
                     IDUnidadGestion = x.SKUEmpresa.SKU.Producto.IDUnidadGestion,
                     x.Cantidad,
                     x.TotalLinea,
-                    EsDevolucion = x.Factura.TipoDocumento.EsDevolucion
+                    EsDevolucion = f.TipoDocumento.EsDevolucion
                 }).ToList();
 
             var result = new List<RptVentasPorAtributo>();

@@ -94,8 +94,15 @@ namespace MileLio.Server.BL
 
             try
             {
+                if (!GetTablasCustomUsuario().Contains(nombreTabla))
+                    throw new ArgumentException("Tabla no permitida", "nombreTabla");
+
                 using (SqlConnection con = CreateNewContext().GetSqlConnection())
                 {
+                    con.Open();
+                    var da = new SqlDataAdapter(StringUtils.FormatString("SELECT * FROM {0}", nombreTabla), con);
+                    new SqlCommandBuilder(da);
+                    da.Update(tabla);
                 }
                 
                 return;

@@ -329,7 +329,7 @@ namespace MileLio.Server.BL
                 DepositoID = mov.Ubicacion.IDDeposito,
                 DepositoNombre = mov.Ubicacion.Deposito.Nombre,
                 DepositoCodigo = mov.Ubicacion.Deposito.Codigo,
-                CodigoInternoSKU = mov.SKUEmpresa.CodigosBarras.First(x => x.EsInterno).CodigoBarras,
+                CodigoInternoSKU = mov.SKUEmpresa.CodigosBarras.FirstOrDefault(x => x.EsInterno).CodigoBarras,
 
                 TipoDocumentoNombre = (mov.Documento != null) ? mov.Documento.TipoDocumento.Nombre : null,
                 TipoDocumentoID = (mov.Documento != null) ? (long?)mov.Documento.IDTipoDocumento : null,

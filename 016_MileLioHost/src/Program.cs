@@ -116,8 +116,10 @@ namespace MileLio.Host
                 Console.WriteLine(System.Convert.ToString(result, CultureInfo.InvariantCulture));
                 return;
             }
+            // the items of a list of an interface (List<IGadget>) are known types, as a service declares them
+            Type[] knownTypes = (result as System.Collections.IEnumerable)?.Cast<object>().Where(x => x != null).Select(x => x.GetType()).Distinct().ToArray();
             using (var writer = XmlWriter.Create(Console.Out, new XmlWriterSettings { Indent = true, OmitXmlDeclaration = true }))
-                new DataContractSerializer(type).WriteObject(writer, result);
+                new DataContractSerializer(type, knownTypes ?? Type.EmptyTypes).WriteObject(writer, result);
             Console.WriteLine();
         }
     }

@@ -4,6 +4,7 @@
  */
 using System;
 using System.Collections.Generic;
+using System.Runtime.Serialization;
 using MileLio.Entities;
 
 namespace MileLio.Server.BL
@@ -22,6 +23,7 @@ namespace MileLio.Server.BL
     /// <summary>
     /// Gadget con la última cotización de cada moneda.
     /// </summary>
+    [DataContract]
     public class GadgetCotizaciones : IGadget
     {
         public const long IMPL_GADGET = 1;
@@ -33,7 +35,7 @@ namespace MileLio.Server.BL
 
         public long ImplGadget { get { return IMPL_GADGET; } }
         public string Nombre { get { return "Cotizaciones"; } }
-        public List<MonedaCotizacion> Cotizaciones { get; private set; }
+        [DataMember] public List<MonedaCotizacion> Cotizaciones { get; private set; }
     }
 
     #endregion

@@ -33,6 +33,25 @@ namespace MileLio.Tests.ServerBL
             Assert.Equal(78m, factura.MontoGravadoConSigno);
         }
 
+        // J07: ventas por unidad de gestión (tablero y gadget): cada línea cuenta en la factura a la que pertenece
+        [Fact]
+        public void GetResumenVentasPorUnidadGestion_suma_las_lineas_de_cada_factura_en_su_unidad()
+        {
+            Sql("INSERT INTO Tipo_Documento (ID_Tipo_Documento, Codigo, Nombre, Es_Devolucion) VALUES (1, 'FCF', 'e-Ticket', 0)");
+            Sql("INSERT INTO Unidad_Gestion (ID_Unidad_Gestion, Codigo, Nombre) VALUES (1, 'REM', 'Remeras')");
+            Sql("INSERT INTO Producto (ID_Producto, Codigo_Interno, Nombre, ID_Unidad_Gestion) VALUES (1, 'REM01', 'Remera', 1)");
+            Sql("INSERT INTO SKU (ID_SKU, ID_Producto) VALUES (1, 1)");
+            Sql("INSERT INTO SKU_Empresa (ID_SKU_Empresa, ID_SKU, ID_Empresa) VALUES (10, 1, 1)");
+            Sql("INSERT INTO Documento (ID_Documento, Fecha_Documento, ID_Tipo_Documento, ID_Empresa, ID_Moneda, ID_Sucursal_Emision, Serie_Interna, Numero_Interno) VALUES (40, '2026-03-05 10:00:00', 1, 1, 1, 1, 'A', 1)");
+            Sql("INSERT INTO Factura (ID_Documento, Total_Final_Iva_Incl) VALUES (40, 300)");
+            Sql("INSERT INTO Factura_Linea (ID_Factura_Linea, ID_Facura, ID_SKU_Empresa, Cantidad, Total_Linea) VALUES (1, 40, 10, 3, 300)");
+
+            var remeras = Assert.Single(Facade().GetResumenVentasPorUnidadGestion(new DateTime(2026, 3, 1), null, null));
+            Assert.Equal("Remeras", remeras.Atributo);
+            Assert.Equal(3m, remeras.Unidades);
+            Assert.Equal(300m, remeras.Importe);
+        }
+
         // J07: objetivos de venta de las sucursales (los pide el gadget de objetivos, GadgetServerFacade)
         [Fact]
         public void GetObjetivosSucursales_filtra_por_codigo_descripcion_y_sucursales_y_reparte_el_diario()

@@ -96,6 +96,20 @@ namespace MileLio.Tests.ServerBL
             Assert.Equal(3, facade.GetTipoMovimientoResolucionDeHold().IDTipoMovimientoStock);
         }
 
+        // J17: SaveTipoMovimientoStock lee el original del tipo (aunque esté borrado) con GetObjectByID(id, true);
+        // un tipo nuevo (ID 0) no tiene original. El guardado mismo lo lee de la base por defecto, no de la de la prueba.
+        [Fact]
+        public void El_tipo_de_movimiento_de_stock_original_de_uno_nuevo_no_existe_y_el_de_uno_borrado_si()
+        {
+            Sql("INSERT INTO Tipo_Movimiento_Stock (ID_Tipo_Movimiento_Stock, Codigo, Nombre, Borrado) VALUES (1, 'AJ', 'Ajuste', 1)");
+            using (var ctx = Ctx())
+            {
+                var mgr = new MileLio.Common.BL.GenericCommonMgr(ctx, null, null, null);
+                Assert.Null(mgr.GetObjectByID<TipoMovimientoStock>(0, true));
+                Assert.Equal("AJ", mgr.GetObjectByID<TipoMovimientoStock>(1, true).Codigo);
+            }
+        }
+
         // J08: variables de negocio
         [Fact]
         public void Las_variables_de_negocio_se_leen_por_nombre_la_mas_reciente_primero_y_se_borran_todas()

@@ -5,37 +5,40 @@
 using System;
 using System.Collections.Generic;
 using MileLio.Commons.Utils;
+using System.Runtime.Serialization;
 
 namespace MileLio.Entities
 {
     /// <summary>
     /// Pedido de mercadería de una sucursal a otra, armado antes de guardarlo.
     /// </summary>
+    [DataContract(IsReference = true)]
     public class PedidoSelectionData
     {
-        public long? IDSucursalOrigen { get; set; }
-        public long? IDSucursalDestino { get; set; }
-        public string SucursalOrigen { get; set; }
-        public string SucursalDestino { get; set; }
-        public string CodSucursalOrigen { get; set; }
-        public string CodSucursalDestino { get; set; }
-        public long IDTipoDocumento { get; set; }
-        public string TipoDocumentoNombre { get; set; }
-        public long? IDDepositoDestino { get; set; }
-        public long? IDDireccion { get; set; }
-        public long? IDCliente { get; set; }
-        public DateTime? FechaPedido { get; set; }
-        public DateTime FechaLimite { get; set; }
-        public EstadoPedido EstadoPedido { get; set; }
-        public IEnumerable<PedidoLineaSelectionData> Lineas { get; set; }
+        [DataMember] public long? IDSucursalOrigen { get; set; }
+        [DataMember] public long? IDSucursalDestino { get; set; }
+        [DataMember] public string SucursalOrigen { get; set; }
+        [DataMember] public string SucursalDestino { get; set; }
+        [DataMember] public string CodSucursalOrigen { get; set; }
+        [DataMember] public string CodSucursalDestino { get; set; }
+        [DataMember] public long IDTipoDocumento { get; set; }
+        [DataMember] public string TipoDocumentoNombre { get; set; }
+        [DataMember] public long? IDDepositoDestino { get; set; }
+        [DataMember] public long? IDDireccion { get; set; }
+        [DataMember] public long? IDCliente { get; set; }
+        [DataMember] public DateTime? FechaPedido { get; set; }
+        [DataMember] public DateTime FechaLimite { get; set; }
+        [DataMember] public EstadoPedido EstadoPedido { get; set; }
+        [DataMember] public IEnumerable<PedidoLineaSelectionData> Lineas { get; set; }
 
+        [DataContract(IsReference = true)]
         public class PedidoLineaSelectionData
         {
-            public PedidoSelectionData Pedido { get; set; }
-            public SKUEmpresaSelectionData SKUEmpresa { get; set; }
-            public long IDSKUEmpresa { get; set; }
-            public string CodigoSKU { get; set; }
-            public double Cantidad { get; set; }
+            [DataMember] public PedidoSelectionData Pedido { get; set; }
+            [DataMember] public SKUEmpresaSelectionData SKUEmpresa { get; set; }
+            [DataMember] public long IDSKUEmpresa { get; set; }
+            [DataMember] public string CodigoSKU { get; set; }
+            [DataMember] public double Cantidad { get; set; }
         }
     }
 }
