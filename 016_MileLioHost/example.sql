@@ -31,3 +31,5 @@ INSERT INTO "Producto" ("ID_Producto", "Codigo_Interno", "Nombre") VALUES (1, 'P
 INSERT INTO "Producto_Empresa" ("ID_Producto_Empresa", "ID_Producto", "ID_Empresa", "ID_Impuesto") VALUES (1, 1, 1, 1);
 INSERT INTO "SKU" ("ID_SKU", "ID_Producto") VALUES (1, 1), (2, 1);
 INSERT INTO "SKU_Empresa" ("ID_SKU_Empresa", "ID_SKU", "ID_Empresa", "ID_Producto_Empresa") VALUES (1, 1, 1, 1), (2, 2, 1, 1);
+-- A logically deleted branch (as server DeleteSucursal leaves it), for GetAllLogicDeletedObjects<Sucursal> and RecoverDeletedEntity.
+INSERT INTO "Sucursal" ("ID_Sucursal", "Codigo", "Nombre", "ID_Empresa", "Borrado") VALUES (2, 'SUC2', 'Sucursal norte', 1, 1);

@@ -81,16 +81,26 @@ namespace MileLio.Host
 
         public static object Run(object facade, string name, string[] args)
         {
-            MethodInfo method = facade.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance)
-                .Where(m => m.Name == name && !m.IsGenericMethodDefinition)
-                .FirstOrDefault(m => m.GetParameters().Length >= args.Length
-                    && m.GetParameters().Count(p => !p.IsOptional) <= args.Length);
-            if (method == null)
-                throw new BusinessException($"{facade.GetType().Name} no tiene el método {name} con {args.Length} argumentos");
-            ParameterInfo[] parameters = method.GetParameters();
-            object[] values = parameters.Select((p, i) => i < args.Length ? Convert(args[i], p.ParameterType) : p.DefaultValue).ToArray();
-            return method.Invoke(facade, values);
+            // Metodo<Entidad> runs a generic method with that type of MileLio.Entities
+            string[] parts = name.Split('<', '>');
+            Type[] typeArgs = parts.Length > 1 ? new[] { EntityType(parts[1], true) } : Type.EmptyTypes;
+            Exception error = null;
+            // the first overload whose arguments convert; text always converts to string, so string overloads go last
+            foreach (MethodInfo candidate in facade.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static | BindingFlags.FlattenHierarchy)
+                .Where(m => m.Name == parts[0] && m.GetGenericArguments().Length == typeArgs.Length && m.GetParameters().Length >= args.Length
+                    && m.GetParameters().Count(p => !p.IsOptional) <= args.Length)
+                .OrderBy(m => m.GetParameters().Count(p => p.ParameterType == typeof(string))))
+            {
+                MethodInfo method = typeArgs.Length > 0 ? candidate.MakeGenericMethod(typeArgs) : candidate;
+                object[] values;
+                try { values = method.GetParameters().Select((p, i) => i < args.Length ? Convert(args[i], p.ParameterType) : p.DefaultValue).ToArray(); }
+                catch (Exception ex) { error = ex; continue; }
+                return method.Invoke(facade, values);
+            }
+            throw error ?? new BusinessException($"{facade.GetType().Name} no tiene el método {name} con {args.Length} argumentos");
         }
+
+        static Type EntityType(string name, bool throwIfNotFound) => typeof(Sucursal).Assembly.GetType("MileLio.Entities." + name, throwIfNotFound);
 
         public static object Convert(string text, Type type)
         {
@@ -98,7 +108,14 @@ namespace MileLio.Host
             Type inner = Nullable.GetUnderlyingType(type) ?? type;
             if (text.StartsWith("@"))
                 using (var reader = XmlReader.Create(text.Substring(1)))
-                    return new DataContractSerializer(type).ReadObject(reader);
+                {
+                    // for an interface or base-type parameter the root element names the entity; inner ones come by i:type, as the service reads them
+                    reader.MoveToContent();
+                    Type root = EntityType(reader.LocalName, false);
+                    var knownTypes = typeof(Sucursal).Assembly.GetTypes()
+                        .Where(t => t.Namespace == "MileLio.Entities" && !t.ContainsGenericParameters && t.IsDefined(typeof(DataContractAttribute), false));
+                    return new DataContractSerializer(root != null && type.IsAssignableFrom(root) ? root : type, knownTypes).ReadObject(reader);
+                }
             if (inner == typeof(string)) return text;
             if (inner.IsEnum) return Enum.Parse(inner, text, true);
             if (inner == typeof(DateTime)) return DateTime.Parse(text, CultureInfo.InvariantCulture);
