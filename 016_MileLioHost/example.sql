@@ -23,6 +23,8 @@ UPDATE "POS" SET "ID_Caja_Acumula" = 1;
 INSERT INTO "Arqueo_Caja" ("ID_Arqueo_Caja", "Fecha", "Tipo_Arqueo", "ID_Caja") VALUES (1, date('now'), 0, 1);
 INSERT INTO "Tipo_Movimiento_Caja" ("ID_Tipo_Movimiento_Caja", "Codigo", "Nombre", "Signo") VALUES (1, 'VENTA', 'Venta', 0), (2, 'GASTO', 'Gasto', 1);
 INSERT INTO "Tipo_Movimiento_Stock" ("ID_Tipo_Movimiento_Stock", "Codigo", "Nombre", "Signo") VALUES (1, 'VTA', 'Venta', 1), (2, 'DEV', 'Devolucion', 0);
+-- Stock on hand to start with: 10 of each SKU (below) at the sales location, as entries (type 2, positive sign).
+INSERT INTO "Movimiento_Stock" ("ID_SKU_Empresa", "Cantidad", "ID_Deposito_Ubicacion", "ID_Tipo_Movimiento_Stock") VALUES (1, 10, 1, 2), (2, 10, 1, 2);
 INSERT INTO "Tipo_Medio_Pago" ("ID_Tipo_Medio_Pago", "Nombre", "Medio_Pago") VALUES (1, 'Efectivo', 0);
 INSERT INTO "Tipo_Documento" ("ID_Tipo_Documento", "Tipo", "Codigo", "Nombre", "Calcula_Impuestos", "Mueve_Stock", "Es_Contado", "ID_Tipo_Movimiento_Stock", "ID_Tipo_Movimiento_Stock1", "ID_Tipo_Movimiento_Caja", "Modo")
     VALUES (1, 0, 'FC', 'Factura Contado', 1, 1, 1, 1, 2, 1, 7);

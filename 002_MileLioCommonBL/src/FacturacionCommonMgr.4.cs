@@ -32,13 +32,15 @@ namespace MileLio.Common.BL
                 _sucursal = idCaja = -1;
             }
 
+            DateTime desde = fechaDesde.HasValue ? fechaDesde.Value : DateTimeUtil.GetMinDate();
+            DateTime hasta = fechaHasta.HasValue ? fechaHasta.Value : DateTimeUtil.GetMaxDate();
             var res = from movs in Context.VW_Movimientos_Caja
                       join c in Context.EmptyCajaSet on movs.ID_Caja equals c.IDCaja
                       where
                       (idCaja == -1 || movs.ID_Caja == idCaja) &&
                       (_ArqueoApertura == -1 || movs.ID_Arqueo_Apertura == _ArqueoApertura) &&
-                          (movs.Fecha_Hora >= (fechaDesde.HasValue ? fechaDesde.Value : DateTimeUtil.GetMinDate())) &&
-                          (movs.Fecha_Hora <= (fechaHasta.HasValue ? fechaHasta.Value : DateTimeUtil.GetMaxDate())) &&
+                          (movs.Fecha_Hora >= desde) &&
+                          (movs.Fecha_Hora <= hasta) &&
                           ((_tipoMovCaja == -1 || movs.ID_Tipo_Movimiento_Caja == _tipoMovCaja)) &&
                           ((_tipoMedioPago == -1 || movs.ID_Tipo_Medio_Pago == _tipoMedioPago)) &&
                            ((_moneda == -1 || movs.ID_Moneda == _moneda)) &&

@@ -79,10 +79,9 @@ namespace MileLio.Tests.BranchBL
             return new FacturaLinea() { IDSKUEmpresa = idSKUEmpresa, Cantidad = cantidad, PrecioUnitario = precioUnitario, PrecioUnitarioLista = precioUnitario, Impuesto = 22, IDImpuestoIVA = 1 };
         }
 
-        [Fact]
-        public void CreateFactura_de_contado_numera_calcula_totales_y_guarda_la_factura_con_sus_movimientos()
+        /// <summary>Una factura de contado (tipo 1) con sus líneas y un pago en efectivo por el total.</summary>
+        private Factura VentaDeContado(decimal total, params FacturaLinea[] lineas)
         {
-            BranchFacade facade = Facade();
             TipoDocumento tipoDoc;
             TipoMedioPago efectivo;
             using (var ctx = Context())
@@ -90,12 +89,20 @@ namespace MileLio.Tests.BranchBL
                 tipoDoc = ctx.EmptyTipoDocumentoSet.Single(x => x.IDTipoDocumento == 1);
                 efectivo = ctx.EmptyTipoMedioPagoSet.Single(x => x.IDTipoMedioPago == 1);
             }
+            var factura = new Factura() { IDTipoDocumento = 1, TipoDocumento = tipoDoc, IDMoneda = 1, IDEmpresa = 1, IDSucursal = 1, IDPOS = 1, IDVendedor = 1, IDCajero = 1, TotalFinalIVAIncl = total };
+            foreach (FacturaLinea linea in lineas)
+                factura.Lineas.Add(linea);
+            factura.MediosPago.Add(new FacturaMedioPago() { TipoMedioPago = efectivo, IDMoneda = 1, Monto = total, Descripcion = "Efectivo" });
+            return factura;
+        }
+
+        [Fact]
+        public void CreateFactura_de_contado_numera_calcula_totales_y_guarda_la_factura_con_sus_movimientos()
+        {
+            BranchFacade facade = Facade();
 
             // el total que muestra el punto de venta: 250 netos más 22 % de IVA
-            var factura = new Factura() { IDTipoDocumento = 1, TipoDocumento = tipoDoc, IDMoneda = 1, IDEmpresa = 1, IDSucursal = 1, IDPOS = 1, IDVendedor = 1, IDCajero = 1, TotalFinalIVAIncl = 305m };
-            factura.Lineas.Add(Linea(1, 2, 100m));
-            factura.Lineas.Add(Linea(2, 1, 50m));
-            factura.MediosPago.Add(new FacturaMedioPago() { TipoMedioPago = efectivo, IDMoneda = 1, Monto = 305m, Descripcion = "Efectivo" });
+            var factura = VentaDeContado(305m, Linea(1, 2, 100m), Linea(2, 1, 50m));
 
             var resultado = facade.CreateFactura(factura, null, null, 0, 0, new EntityID<Deposito>(1), null);
 
@@ -116,6 +123,21 @@ namespace MileLio.Tests.BranchBL
                 Assert.Equal(305m, movCaja.Sum(x => x.Monto));
                 Assert.Equal(2, ctx.EmptyMovimientoStockSet.Count(x => x.IDDocumento == emitida.IDDocumento));
             }
+        }
+
+        [Fact]
+        public void Una_venta_de_3_unidades_baja_en_3_el_stock_del_SKU_en_la_ubicacion_de_ventas()
+        {
+            using (var cn = new SQLiteConnection("Data Source=" + _db))
+            {
+                cn.Open();
+                // 10 en existencia: una entrada (Devolucion, signo positivo) en la ubicación del depósito de ventas
+                Exec(cn, "INSERT INTO Movimiento_Stock (ID_SKU_Empresa, Cantidad, ID_Deposito_Ubicacion, ID_Tipo_Movimiento_Stock) VALUES (1, 10, 1, 2)");
+            }
+            Facade().CreateFactura(VentaDeContado(366m, Linea(1, 3, 100m)), null, null, 0, 0, new EntityID<Deposito>(1), null);
+
+            using (var ctx = Context())
+                Assert.Equal(7d, ctx.EmptySKUEmpresaUbicacionSet.Single(x => x.IDSKUEmpresa == 1 && x.IDUbicacion == 1).Cantidad);
         }
 
         [Fact]

@@ -33,6 +33,27 @@ namespace MileLio.Tests.ServerBL
             Assert.Equal(78m, factura.MontoGravadoConSigno);
         }
 
+        // J07: resumen de ventas del día (gadget y back office), leído de la vista VW_VENTAS_POR_DOCUMENTO
+        [Fact]
+        public void GetResumenVentas_suma_las_ventas_del_dia_en_moneda_local_y_resta_las_devoluciones()
+        {
+            Sql("INSERT INTO Tipo_Documento (ID_Tipo_Documento, Codigo, Nombre, Es_Devolucion) VALUES (1, 'FC', 'Factura', 0), (2, 'NC', 'Devolucion', 1)");
+            Sql("INSERT INTO Documento (ID_Documento, Fecha_Documento, ID_Tipo_Documento, ID_Empresa, ID_Moneda, ID_Sucursal_Emision, Serie_Interna, Numero_Interno) VALUES " +
+                "(50, '2026-03-05 10:00:00', 1, 1, 1, 1, 'A', 1), (51, '2026-03-05 11:00:00', 1, 1, 2, 1, 'A', 2), (52, '2026-03-05 12:00:00', 2, 1, 1, 1, 'N', 1), " +
+                "(53, '2026-03-05 13:00:00', 1, 1, 1, 1, 'A', 3), (54, '2026-03-06 10:00:00', 1, 1, 1, 1, 'A', 4)");
+            // la factura en dólares (10, 8 netos) a 40; la 53 quedó suspendida; la 54 es de otro día
+            Sql("INSERT INTO Factura (ID_Documento, Total_Final_Iva_Incl, Total_Neto_Sin_IVA, Valor_Cotizacion, Suspendida) VALUES " +
+                "(50, 122, 100, 1, 0), (51, 10, 8, 40, 0), (52, 61, 50, 1, 0), (53, 1000, 800, 1, 1), (54, 500, 400, 1, 0)");
+            Sql("INSERT INTO Factura_Linea (ID_Factura_Linea, ID_Facura, ID_SKU_Empresa, Cantidad) VALUES (1, 50, 10, 2), (2, 51, 10, 1), (3, 52, 10, 1)");
+
+            var resumen = Assert.Single(Facade().GetResumenVentas(new DateTime(2026, 3, 5), new DateTime(2026, 3, 5), true));
+            Assert.Equal("Centro", resumen.SucursalNombre);
+            Assert.Equal(122m + 400m - 61m, resumen.Importe);
+            Assert.Equal(22m + 80m - 11m, resumen.TotalImpuesto);
+            Assert.Equal(2L, resumen.Unidades);
+            Assert.Equal(10m, Facade().GetResumenVentas(new DateTime(2026, 3, 5), new DateTime(2026, 3, 5), false).Single(x => x.MonedaID == 2).Importe);
+        }
+
         // J07: objetivos de venta de las sucursales (los pide el gadget de objetivos, GadgetServerFacade)
         [Fact]
         public void GetObjetivosSucursales_filtra_por_codigo_descripcion_y_sucursales_y_reparte_el_diario()

@@ -23,14 +23,14 @@ namespace MileLio.Entities
         [DataMember] public long ID_SKU_Empresa { get { return _iD_SKU_Empresa; } set { SetKey(ref _iD_SKU_Empresa, value, "ID_SKU_Empresa"); } }
         private string _val_Cat_PRD_ID_CAT_PROD;
         [DataMember] public string Val_Cat_PRD_ID_CAT_PROD { get { return _val_Cat_PRD_ID_CAT_PROD; } set { SetProperty(ref _val_Cat_PRD_ID_CAT_PROD, value, "Val_Cat_PRD_ID_CAT_PROD"); } }
-        private decimal _val_Cat_PRD_VALOR;
-        [DataMember] public decimal Val_Cat_PRD_VALOR { get { return _val_Cat_PRD_VALOR; } set { SetProperty(ref _val_Cat_PRD_VALOR, value, "Val_Cat_PRD_VALOR"); } }
+        private string _val_Cat_PRD_VALOR;
+        [DataMember] public string Val_Cat_PRD_VALOR { get { return _val_Cat_PRD_VALOR; } set { SetProperty(ref _val_Cat_PRD_VALOR, value, "Val_Cat_PRD_VALOR"); } }
         private string _val_Cat_SKU_ID_CAT_PROD;
         [DataMember] public string Val_Cat_SKU_ID_CAT_PROD { get { return _val_Cat_SKU_ID_CAT_PROD; } set { SetProperty(ref _val_Cat_SKU_ID_CAT_PROD, value, "Val_Cat_SKU_ID_CAT_PROD"); } }
         private string _val_Cat_SKU_ID_VAL_CAT;
         [DataMember] public string Val_Cat_SKU_ID_VAL_CAT { get { return _val_Cat_SKU_ID_VAL_CAT; } set { SetProperty(ref _val_Cat_SKU_ID_VAL_CAT, value, "Val_Cat_SKU_ID_VAL_CAT"); } }
-        private decimal _val_Cat_SKU_VALOR;
-        [DataMember] public decimal Val_Cat_SKU_VALOR { get { return _val_Cat_SKU_VALOR; } set { SetProperty(ref _val_Cat_SKU_VALOR, value, "Val_Cat_SKU_VALOR"); } }
+        private string _val_Cat_SKU_VALOR;
+        [DataMember] public string Val_Cat_SKU_VALOR { get { return _val_Cat_SKU_VALOR; } set { SetProperty(ref _val_Cat_SKU_VALOR, value, "Val_Cat_SKU_VALOR"); } }
 
         protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
         protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }

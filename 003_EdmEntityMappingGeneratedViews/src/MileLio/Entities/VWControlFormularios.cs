@@ -13,11 +13,11 @@ namespace MileLio.Entities
     [DataContract(IsReference = true)]
     public partial class VWControlFormularios : IObjectWithChangeTracker, INotifyPropertyChanged, ISTEntity
     {
-        public long ID { get { return _iDSucursal; } }
-        public static string StaticIDPropertyName { get { return "IDSucursal"; } }
-        public string IDPropertyName { get { return "IDSucursal"; } }
-        public static bool StaticHasOnePropertyID { get { return true; } }
-        public bool HasOnePropertyID { get { return true; } }
+        public long ID { get { throw new MileLio.Commons.Exceptions.ErrorDeProgramacionException("La entidad 'VWControlFormularios' tiene una clave compuesta, y por lo tanto no se puede llamar a la propiedad 'ID'"); } }
+        public static string StaticIDPropertyName { get { throw new MileLio.Commons.Exceptions.ErrorDeProgramacionException("La entidad 'VWControlFormularios' tiene una clave compuesta, y por lo tanto no se puede llamar a la propiedad 'ID'"); } }
+        public string IDPropertyName { get { return StaticIDPropertyName; } }
+        public static bool StaticHasOnePropertyID { get { return false; } }
+        public bool HasOnePropertyID { get { return false; } }
 
         private long _iDSucursal;
         [DataMember] public long IDSucursal { get { return _iDSucursal; } set { SetKey(ref _iDSucursal, value, "IDSucursal"); } }
@@ -28,13 +28,13 @@ namespace MileLio.Entities
         private long? _numeroInterno;
         [DataMember] public long? NumeroInterno { get { return _numeroInterno; } set { SetProperty(ref _numeroInterno, value, "NumeroInterno"); } }
         private string _seriePreImpresa;
-        [DataMember] public string SeriePreImpresa { get { return _seriePreImpresa; } set { SetProperty(ref _seriePreImpresa, value, "SeriePreImpresa"); } }
-        private int _numeroPreImpreso;
-        [DataMember] public int NumeroPreImpreso { get { return _numeroPreImpreso; } set { SetProperty(ref _numeroPreImpreso, value, "NumeroPreImpreso"); } }
+        [DataMember] public string SeriePreImpresa { get { return _seriePreImpresa; } set { SetKey(ref _seriePreImpresa, value, "SeriePreImpresa"); } }
+        private long _numeroPreImpreso;
+        [DataMember] public long NumeroPreImpreso { get { return _numeroPreImpreso; } set { SetKey(ref _numeroPreImpreso, value, "NumeroPreImpreso"); } }
         private long? _iD_Apertura_Caja;
         [DataMember] public long? ID_Apertura_Caja { get { return _iD_Apertura_Caja; } set { SetProperty(ref _iD_Apertura_Caja, value, "ID_Apertura_Caja"); } }
-        private long? _iDFormulario;
-        [DataMember] public long? IDFormulario { get { return _iDFormulario; } set { SetProperty(ref _iDFormulario, value, "IDFormulario"); } }
+        private long _iDFormulario;
+        [DataMember] public long IDFormulario { get { return _iDFormulario; } set { SetKey(ref _iDFormulario, value, "IDFormulario"); } }
 
         protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
         protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }

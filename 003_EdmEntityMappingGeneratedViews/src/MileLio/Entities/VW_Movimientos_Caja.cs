@@ -13,14 +13,14 @@ namespace MileLio.Entities
     [DataContract(IsReference = true)]
     public partial class VW_Movimientos_Caja : IObjectWithChangeTracker, INotifyPropertyChanged, ISTEntity
     {
-        public long ID { get { return _iD_Caja; } }
-        public static string StaticIDPropertyName { get { return "ID_Caja"; } }
-        public string IDPropertyName { get { return "ID_Caja"; } }
+        public long ID { get { return _iD_Movimiento_Caja; } }
+        public static string StaticIDPropertyName { get { return "ID_Movimiento_Caja"; } }
+        public string IDPropertyName { get { return "ID_Movimiento_Caja"; } }
         public static bool StaticHasOnePropertyID { get { return true; } }
         public bool HasOnePropertyID { get { return true; } }
 
         private long _iD_Caja;
-        [DataMember] public long ID_Caja { get { return _iD_Caja; } set { SetKey(ref _iD_Caja, value, "ID_Caja"); } }
+        [DataMember] public long ID_Caja { get { return _iD_Caja; } set { SetProperty(ref _iD_Caja, value, "ID_Caja"); } }
         private long? _iD_Tipo_Movimiento_Caja;
         [DataMember] public long? ID_Tipo_Movimiento_Caja { get { return _iD_Tipo_Movimiento_Caja; } set { SetProperty(ref _iD_Tipo_Movimiento_Caja, value, "ID_Tipo_Movimiento_Caja"); } }
         private string _descripcion;
@@ -53,8 +53,8 @@ namespace MileLio.Entities
         [DataMember] public string Moneda_Simbolo { get { return _moneda_Simbolo; } set { SetProperty(ref _moneda_Simbolo, value, "Moneda_Simbolo"); } }
         private string _tipo_Documento_Nombre;
         [DataMember] public string Tipo_Documento_Nombre { get { return _tipo_Documento_Nombre; } set { SetProperty(ref _tipo_Documento_Nombre, value, "Tipo_Documento_Nombre"); } }
-        private long? _iD_Movimiento_Caja;
-        [DataMember] public long? ID_Movimiento_Caja { get { return _iD_Movimiento_Caja; } set { SetProperty(ref _iD_Movimiento_Caja, value, "ID_Movimiento_Caja"); } }
+        private long _iD_Movimiento_Caja;
+        [DataMember] public long ID_Movimiento_Caja { get { return _iD_Movimiento_Caja; } set { SetKey(ref _iD_Movimiento_Caja, value, "ID_Movimiento_Caja"); } }
         private decimal? _cotizacion;
         [DataMember] public decimal? Cotizacion { get { return _cotizacion; } set { SetProperty(ref _cotizacion, value, "Cotizacion"); } }
         private string _serie_Pre_Imp;
