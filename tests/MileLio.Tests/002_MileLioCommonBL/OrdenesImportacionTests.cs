@@ -188,8 +188,9 @@ namespace MileLio.Tests.CommonBL
                     "(1, 1, 5, 'R-1', {0}, {0}, 1, {0}), (2, 1, 5, 'R-2', {0}, {0}, 1, {0})", Hoy);
             _db.Sql("INSERT INTO Orden_Entrega_Parcial_SKU (ID_Orden_Entrega_Parcial_SKU, Cant_Estimada, Cant_Entregada, ID_SKU_Empresa, ID_Orden_Entrega_Parcial, Usr_Creacion, Fecha_Creacion) VALUES " +
                     "(1, 3, 2, 1000, 1, 1, {0}), (2, 2, 2, 1000, 2, 1, {0}), (3, 3, 1, 2000, 2, 1, {0})", Hoy);
-            _db.Sql("INSERT INTO SKU_Empresa (ID_SKU_Empresa, ID_SKU, ID_Empresa, Usr_Creacion, Fecha_Creacion, Borrado) VALUES (1000, 1, 1, 1, {0}, 0), (2000, 2, 1, 1, {0}, 0)", Hoy);
-            _db.Sql("INSERT INTO ALL_SKU_INFO (ID_SKU_Empresa, ID_SKU, ID_Producto, ID_Producto_Empresa, ID_Empresa, Codigo_Interno, Borrado_SKU_EMPRESA, Borrado_Producto) VALUES (1000, 1, 1, 1, 1, 'A-1', 0, 0), (2000, 2, 2, 2, 1, 'B-2', 0, 0)");
+            _db.Sql("INSERT INTO SKU_Empresa (ID_SKU_Empresa, ID_SKU, ID_Empresa, ID_Producto_Empresa, Usr_Creacion, Fecha_Creacion, Borrado) VALUES (1000, 1, 1, 1, 1, {0}, 0), (2000, 2, 1, 2, 1, {0}, 0)", Hoy);
+            _db.Sql("INSERT INTO SKU (ID_SKU, ID_Producto) VALUES (1, 1), (2, 2)");
+            _db.Sql("INSERT INTO Producto (ID_Producto, Codigo_Interno) VALUES (1, 'A-1'), (2, 'B-2')");
             _db.Sql("INSERT INTO Codigo_Barra (ID_Codigo_Barra, Codigo_Barras, Es_Interno, ID_SKU_Empresa, Usr_Creacion, Fecha_Creacion) VALUES (1, '111', 1, 1000, 1, {0}), (2, '222', 0, 1000, 1, {0})", Hoy);
 
             using (MileLioEntities ctx = _db.Context())

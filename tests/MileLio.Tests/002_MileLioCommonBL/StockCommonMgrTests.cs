@@ -21,8 +21,10 @@ namespace MileLio.Tests.CommonBL
             _db.Sql("INSERT INTO Deposito (ID_Deposito, Codigo, Nombre, ID_Sucursal, Usr_Creacion, Fecha_Creacion, Borrado) VALUES (10, 'D1', 'Salón', 1, 1, {0}, 0), (20, 'D2', 'Otro', 1, 1, {0}, 0)", hoy);
             _db.Sql("INSERT INTO Deposito_Ubicacion (ID_Deposito_Ubicacion, ID_Deposito, Usr_Creacion, Fecha_Creacion, Borrado) VALUES (100, 10, 1, {0}, 0), (200, 20, 1, {0}, 0)", hoy);
             _db.Sql("INSERT INTO Tipo_Movimiento_Stock (ID_Tipo_Movimiento_Stock, Codigo, Nombre, Signo, Usr_Creacion, Fecha_Creacion, Borrado) VALUES (1, 'ENT', 'Entrada', 0, 1, {0}, 0), (2, 'SAL', 'Salida', 1, 1, {0}, 0)", hoy);
-            // Hoy hay 10 del SKU 1000 en el depósito 10 (y 5 en otro depósito); del SKU 2000 no queda nada.
-            _db.Sql("INSERT INTO SKU_Empresa_Ubicacion (ID_SKU_Empresa_Ubicacion, ID_Deposito_Ubicacion, Cantidad, ID_SKU_Empresa, Usr_Creacion, Fecha_Creacion) VALUES (1, 100, 10, 1000, 1, {0}), (2, 200, 5, 1000, 1, {0})", hoy);
+            // Hoy hay 10 del SKU 1000 en el depósito 10 (y 5 en otro depósito); del SKU 2000 no queda nada: el stock
+            // (SKU_Empresa_Ubicacion) es la suma con signo de los movimientos, estas entradas más los de abajo.
+            _db.Sql("INSERT INTO Movimiento_Stock (ID_Movimiento_Stock, Fecha, ID_SKU_Empresa, Cantidad, ID_Deposito_Ubicacion, ID_Tipo_Movimiento_Stock, Usr_Creacion, Fecha_Creacion) VALUES " +
+                    "(6, {0}, 1000, 4, 100, 1, 1, {0}), (7, {0}, 1000, 12, 200, 1, 1, {0}), (8, {0}, 2000, 2, 100, 1, 1, {0})", hoy.AddDays(-10));
             _db.Sql("INSERT INTO Movimiento_Stock (ID_Movimiento_Stock, Fecha, ID_SKU_Empresa, Cantidad, ID_Deposito_Ubicacion, ID_Tipo_Movimiento_Stock, Usr_Creacion, Fecha_Creacion) VALUES " +
                     "(1, {0}, 1000, 4, 100, 1, 1, {0}), " +   // antes de la fecha: no cuenta
                     "(2, {1}, 1000, 3, 100, 1, 1, {1}), " +   // entró 3 después
