@@ -137,7 +137,7 @@ namespace MileLio.Tests.CommonBL
         public void El_impreso_de_un_cierre_lista_los_movimientos_de_su_apertura()
         {
             _db.Sql("INSERT INTO Arqueo_Caja (ID_Arqueo_Caja, Fecha, Tipo_Arqueo, ID_Caja, ID_Apertura_Caja) VALUES (2, {0}, {1}, 1, 1)", Hoy.AddHours(2), (int)TipoArqueo.Cierre);
-            _db.Sql("INSERT INTO VW_Movimientos_Caja (ID_Caja, Descripcion, Fecha_Hora, Monto, ID_Moneda, ID_Arqueo_Apertura, ID_Movimiento_Caja) VALUES (1, 'Venta Contado', {0}, 10, 1, 1, 1)", Hoy.AddHours(1));
+            _db.Sql("INSERT INTO Movimiento_Caja (ID_Movimiento_Caja, ID_Caja, Descripcion, Fecha_Hora, Monto, ID_Moneda, ID_Arqueo_Apertura) VALUES (1, 1, 'Venta Contado', {0}, 10, 1, 1), (2, 1, 'Gasto', {0}, 5, 1, 1)", Hoy.AddHours(1));
             using (MileLioEntities ctx = _db.Context())
             {
                 var mgr = new FacturacionCommonMgr(ctx, null, _db.Empresa(ctx), _db.Sucursal(ctx));
@@ -146,6 +146,7 @@ namespace MileLio.Tests.CommonBL
 
                 Assert.True(datos.IsCierre);
                 Assert.Contains(datos.Movimientos, x => x.Descripcion == "Venta Contado" && x.Monto == 10);
+                Assert.Contains(datos.Movimientos, x => x.Descripcion == "Gasto" && x.Monto == 5);
             }
         }
     }
