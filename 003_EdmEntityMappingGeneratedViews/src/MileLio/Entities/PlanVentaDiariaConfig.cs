@@ -23,8 +23,8 @@ namespace MileLio.Entities
         [DataMember] public int Orden { get { return _orden; } set { SetKey(ref _orden, value, "Orden"); } }
         private long _iDCategoriaProducto;
         [DataMember] public long IDCategoriaProducto { get { return _iDCategoriaProducto; } set { SetKey(ref _iDCategoriaProducto, value, "IDCategoriaProducto"); } }
-        private Producto _categoria_Producto;
-        [DataMember] public Producto Categoria_Producto { get { return _categoria_Producto; } set { SetReference(ref _categoria_Producto, value, FixupCategoria_Producto, "Categoria_Producto"); } }
+        private CategoriaProducto _categoria_Producto;
+        [DataMember] public CategoriaProducto Categoria_Producto { get { return _categoria_Producto; } set { SetReference(ref _categoria_Producto, value, FixupCategoria_Producto, "Categoria_Producto"); } }
 
         protected virtual void OnPropertyChanged(String propertyName) { EntityFixupExtensions.MarkModified(ChangeTracker); _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
         protected virtual void OnNavigationPropertyChanged(String propertyName) { _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)); }
@@ -47,10 +47,10 @@ namespace MileLio.Entities
         public virtual List<UniqueConstraint> GetUniqueKeyProperties() { return null; }
         protected virtual void ClearNavigationProperties() { Categoria_Producto = null; }
         protected void SetReference<T>(ref T field, T value, Action<T> fixup, string propertyName) where T : class { if (ReferenceEquals(field, value)) return; var previousValue = ChangeTracker.ManualPropertySet ? null : field; field = value; if (!ChangeTracker.ManualPropertySet) { fixup(previousValue); OnNavigationPropertyChanged(propertyName); } }
-        private void FixupCategoria_Producto(Producto previousValue)
+        private void FixupCategoria_Producto(CategoriaProducto previousValue)
         {
             if (IsDeserializing) return;
-            if (Categoria_Producto != null) { if (IDCategoriaProducto != Categoria_Producto.IDProducto) IDCategoriaProducto = Categoria_Producto.IDProducto; }
+            if (Categoria_Producto != null) { if (IDCategoriaProducto != Categoria_Producto.IDCategoriaProducto) IDCategoriaProducto = Categoria_Producto.IDCategoriaProducto; }
             this.RecordReferenceChange("Categoria_Producto", previousValue, Categoria_Producto);
         }
     }
