@@ -91,7 +91,8 @@ namespace MileLio.Common.BL
 
         private ObjectQuery<T> GetSet<T>(string nombreSet) where T : class, ISTEntity
         {
-            PropertyInfo set = typeof(MileLioEntities).GetProperty(nombreSet);
+            // Los tipos derivados (Empleado, ClienteRetail, ClienteMayorista) nombran sus conjuntos sin "Set": "_EmptyEmpleado".
+            PropertyInfo set = typeof(MileLioEntities).GetProperty(nombreSet) ?? typeof(MileLioEntities).GetProperty(nombreSet.Substring(0, nombreSet.Length - 3));
             if (set == null)
                 throw new ErrorDeProgramacionException(StringUtils.FormatString("El contexto no tiene el conjunto {0}", nombreSet));
             return (ObjectQuery<T>)set.GetValue(Context, null);
