@@ -61,7 +61,7 @@ namespace MileLio.Common.BL
             var lineas = from l in emptyOrdenWebLineaSet
                          join o in emptyOrdenWebSet on l.IDOrdenWeb equals o.IDOrdenWeb
                          where !EstadosOrdenWebCerrada.Contains(o.Estado) && l.IDSucursalOrigen == idSucursal && l.IDRemito == null
-                               && (showReservado || l.Reservado != true)
+                               && (showReservado || !(l.Reservado ?? false))
                          select l;
             return ToNotificationData(lineas, productoMgr, true);
         }
@@ -79,7 +79,7 @@ namespace MileLio.Common.BL
                          join o in emptyOrdenWebSet on l.IDOrdenWeb equals o.IDOrdenWeb
                          where !EstadosOrdenWebCerrada.Contains(o.Estado) && o.IDSucursalRetiro == idSucursal && l.IDSucursalOrigen != idSucursal
                                && (l.IDRemito == null || l.Remito.tEstado != recepcionado)
-                               && (showReservado || l.Reservado != true)
+                               && (showReservado || !(l.Reservado ?? false))
                          select l;
             return ToNotificationData(lineas, productoMgr, false);
         }
