@@ -274,7 +274,7 @@ namespace MileLio.Server.BL
         #endregion
 
         /// <summary>
-        /// Comisiones de los vendedores en las facturas del período, por vendedor y tipo de empleado.
+        /// Comisiones de los vendedores en las facturas del período (de la empresa, si hay una; no las suspendidas), por vendedor y tipo de empleado.
         /// Con comisionesRecalculadas sólo las facturas cuyas comisiones fueron recalculadas.
         /// </summary>
         internal List<ComisionGeneradas> GetComisionesGeneradas(EntityID<Sucursal> sucursalID, DateTime? fechaDesde, DateTime? fechaHasta,
@@ -284,8 +284,10 @@ namespace MileLio.Server.BL
             DateTime hasta = fechaHasta.HasValue ? fechaHasta.Value.Date.AddDays(1) : DateTime.MaxValue;
             long? idSucursal = sucursalID.GetIDOrNull();
             long? idVendedor = usuarioVendedorID.GetIDOrNull();
+            long? idEmpresa = Empresa.IdOrNull();
 
-            var q = Context.FacturaSet.Where(x => x.IDVendedor != null && x.FechaDocumento >= desde && x.FechaDocumento < hasta
+            var q = Context.FacturaSet.Where(x => x.IDVendedor != null && x.FechaDocumento >= desde && x.FechaDocumento < hasta && !x.Suspendida
+                                               && (idEmpresa == null || x.IDEmpresa == idEmpresa)
                                                && (idSucursal == null || x.IDSucursal == idSucursal)
                                                && (idVendedor == null || x.IDVendedor == idVendedor)
                                                && (idTipoEmpleado == null || x.IDTipoEmpleadoVendedor == idTipoEmpleado));
@@ -311,19 +313,21 @@ namespace MileLio.Server.BL
 
         /// <summary>
         /// Ventas desde la fecha por cada unidad de gestión hija de la indicada (o por la propia unidad si no tiene hijas),
-        /// en la moneda dada (sólo los documentos en esa moneda). Las devoluciones restan.
+        /// en la moneda dada (sólo los documentos en esa moneda), de la empresa si hay una. Las devoluciones restan; las suspendidas no cuentan.
         /// </summary>
         internal List<RptVentasPorAtributo> GetResumenVentasPorUnidadGestion(DateTime fechaDesde, EntityID<UnidadGestion> idUnidadGestionPadre, Moneda moneda)
         {
             DateTime desde = fechaDesde.Date;
             long? idPadre = idUnidadGestionPadre.GetIDOrNull();
             long? idMoneda = moneda.IdOrNull();
+            long? idEmpresa = Empresa.IdOrNull();
             var unidades = Context.EmptyUnidadGestionSet.ToList();
             var hijas = unidades.Where(x => x.IDUnidadGestionPadre == idPadre).ToList();
             if (!hijas.Any() && idPadre != null) hijas = unidades.Where(x => x.IDUnidadGestion == idPadre).ToList();
 
             var lineas = Context.EmptyFacturaSet
-                .Where(f => f.FechaDocumento >= desde && (idMoneda == null || f.IDMoneda == idMoneda))
+                .Where(f => f.FechaDocumento >= desde && (idMoneda == null || f.IDMoneda == idMoneda) && !f.Suspendida
+                            && (idEmpresa == null || f.IDEmpresa == idEmpresa))
                 .SelectMany(f => f.Lineas, (f, x) => new
                 {
                     IDUnidadGestion = x.SKUEmpresa.SKU.Producto.IDUnidadGestion,

@@ -33,7 +33,8 @@ namespace MileLio.Tests.ServerBL
             Assert.Equal(78m, factura.MontoGravadoConSigno);
         }
 
-        // J07: ventas por unidad de gestión (tablero y gadget): cada línea cuenta en la factura a la que pertenece
+        // J07: ventas por unidad de gestión (tablero y gadget): cada línea cuenta en la factura a la que pertenece,
+        // sólo las de la empresa del facade y no las suspendidas
         [Fact]
         public void GetResumenVentasPorUnidadGestion_suma_las_lineas_de_cada_factura_en_su_unidad()
         {
@@ -42,14 +43,45 @@ namespace MileLio.Tests.ServerBL
             Sql("INSERT INTO Producto (ID_Producto, Codigo_Interno, Nombre, ID_Unidad_Gestion) VALUES (1, 'REM01', 'Remera', 1)");
             Sql("INSERT INTO SKU (ID_SKU, ID_Producto) VALUES (1, 1)");
             Sql("INSERT INTO SKU_Empresa (ID_SKU_Empresa, ID_SKU, ID_Empresa) VALUES (10, 1, 1)");
-            Sql("INSERT INTO Documento (ID_Documento, Fecha_Documento, ID_Tipo_Documento, ID_Empresa, ID_Moneda, ID_Sucursal_Emision, Serie_Interna, Numero_Interno) VALUES (40, '2026-03-05 10:00:00', 1, 1, 1, 1, 'A', 1)");
-            Sql("INSERT INTO Factura (ID_Documento, Total_Final_Iva_Incl) VALUES (40, 300)");
-            Sql("INSERT INTO Factura_Linea (ID_Factura_Linea, ID_Facura, ID_SKU_Empresa, Cantidad, Total_Linea) VALUES (1, 40, 10, 3, 300)");
+            OtraEmpresa();
+            // la 41 es de la otra empresa, la 42 quedó suspendida
+            Sql("INSERT INTO Documento (ID_Documento, Fecha_Documento, ID_Tipo_Documento, ID_Empresa, ID_Moneda, ID_Sucursal_Emision, Serie_Interna, Numero_Interno) VALUES " +
+                "(40, '2026-03-05 10:00:00', 1, 1, 1, 1, 'A', 1), (41, '2026-03-05 11:00:00', 1, 2, 1, 3, 'A', 1), (42, '2026-03-05 12:00:00', 1, 1, 1, 1, 'A', 2)");
+            Sql("INSERT INTO Factura (ID_Documento, Total_Final_Iva_Incl, Suspendida) VALUES (40, 300, 0), (41, 5000, 0), (42, 700, 1)");
+            Sql("INSERT INTO Factura_Linea (ID_Factura_Linea, ID_Facura, ID_SKU_Empresa, Cantidad, Total_Linea) VALUES (1, 40, 10, 3, 300), (2, 41, 10, 9, 5000), (3, 42, 10, 7, 700)");
 
             var remeras = Assert.Single(Facade().GetResumenVentasPorUnidadGestion(new DateTime(2026, 3, 1), null, null));
             Assert.Equal("Remeras", remeras.Atributo);
             Assert.Equal(3m, remeras.Unidades);
             Assert.Equal(300m, remeras.Importe);
+        }
+
+        private void OtraEmpresa()
+        {
+            Sql("INSERT INTO Empresa (ID_Empresa, Codigo, Nombre, ID_Grupo_Comercial, ID_Moneda_Local) VALUES (2, 'E2', 'Otra', 1, 1)");
+            Sql("INSERT INTO Sucursal (ID_Sucursal, Codigo, Nombre, ID_Empresa) VALUES (3, 'S3', 'Otra', 2)");
+        }
+
+        // J07: comisiones generadas por vendedor, sin sucursal: las facturas de la empresa del facade, no las suspendidas
+        [Fact]
+        public void GetComisionesGeneradas_suma_por_vendedor_las_facturas_de_la_empresa_no_suspendidas()
+        {
+            Sql("INSERT INTO Tipo_Documento (ID_Tipo_Documento, Codigo, Nombre, Es_Devolucion) VALUES (1, 'FCF', 'e-Ticket', 0)");
+            Sql("INSERT INTO Usuario (ID_Usuario, Nombre_Usuario) VALUES (2, 'ana'), (3, 'beto')");
+            OtraEmpresa();
+            // la 63 es de la otra empresa, la 64 quedó suspendida
+            Sql("INSERT INTO Documento (ID_Documento, Fecha_Documento, ID_Tipo_Documento, ID_Empresa, ID_Moneda, ID_Sucursal_Emision, Serie_Interna, Numero_Interno) VALUES " +
+                "(60, '2026-03-05 10:00:00', 1, 1, 1, 1, 'A', 1), (61, '2026-03-06 10:00:00', 1, 1, 1, 1, 'A', 2), (62, '2026-03-06 11:00:00', 1, 1, 1, 1, 'A', 3), " +
+                "(63, '2026-03-06 12:00:00', 1, 2, 1, 3, 'A', 1), (64, '2026-03-06 13:00:00', 1, 1, 1, 1, 'A', 4)");
+            Sql("INSERT INTO Factura (ID_Documento, Total_Final_Iva_Incl, ID_Usuario_Vendedor, Comision_Vendedor, Suspendida) VALUES " +
+                "(60, 100, 2, '10', 0), (61, 50, 2, '5', 0), (62, 200, 3, '20', 0), (63, 1000, 3, '100', 0), (64, 500, 2, '50', 1)");
+
+            var comisiones = Facade().GetComisionesGeneradas(null, new DateTime(2026, 3, 1), new DateTime(2026, 3, 31), null, null, false);
+
+            Assert.Equal(new[] { "ana", "beto" }, comisiones.Select(x => x.Vendedor));
+            Assert.Equal(new[] { 2, 1 }, comisiones.Select(x => x.CantidadFacturas));
+            Assert.Equal(new[] { 150m, 200m }, comisiones.Select(x => x.TotalVentas));
+            Assert.Equal(new[] { 15m, 20m }, comisiones.Select(x => x.Comision));
         }
 
         // J07: resumen de ventas del día (gadget y back office), leído de la vista VW_VENTAS_POR_DOCUMENTO
