@@ -298,9 +298,10 @@ namespace MileLio.Branch.BL
             {
                 using (MileLioEntities context = CreateNewContext())
                 {
-                    long chequeNumero = Convert.ToInt64(numeroCheeque);
+                    long chequeNumero;
+                    bool esNumerico = long.TryParse(numeroCheeque, out chequeNumero);
                     return context.ChequesRecibidosSet.Where(x => x.ChequeNumero == numeroCheeque && x.ChequeIDBanco == idBanco).Any() ||
-                           context.ChequeEmitidoSet.Where(x => x.Numero == chequeNumero && x.IDBanco == idBanco).Any();
+                           (esNumerico && context.ChequeEmitidoSet.Where(x => x.Numero == chequeNumero && x.IDBanco == idBanco).Any());
                 }
             }
             catch (Exception ex)
