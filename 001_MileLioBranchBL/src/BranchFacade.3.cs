@@ -132,7 +132,7 @@ namespace MileLio.Branch.BL
                 {
                     using (MileLioEntities context = this.CreateNewContext())
                     {
-                        return new FacturacionMgr(context, CallerUser, Sucursal, Pos).GetFacturasTemporales(soloDePosActual: true);
+                        return new FacturacionMgr(context, CallerUser, Sucursal, Pos).GetFacturasTemporales(soloDePosActual: soloDePosActual);
                     }
                 }
             }
