@@ -237,7 +237,7 @@ namespace MileLio.Branch.BL
             }
             catch (Exception ex)
             {
-                throw BLExceptionHandler.HandleException(ex, this.Pos);
+                throw BLExceptionHandler.HandleException(ex, pos);
             }
         }
 
@@ -451,7 +451,8 @@ namespace MileLio.Branch.BL
 
         public void ActualizarOrdenParcialTercerosID(long ordenParcialID, long idFactura, QueryHelper qHelper = null)
         {
-            using (MileLioEntities ctx = GetContext(qHelper))
+            MileLioEntities ctx = GetContext(qHelper);
+            try
             {
                 OrdenEntregaParcial ordenParcial = ctx.EmptyOrdenEntregaParcialSet.Where(x => x.IDOrdenEntregaParcial == ordenParcialID).FirstOrDefault();
 
@@ -460,6 +461,10 @@ namespace MileLio.Branch.BL
 
                 ordenParcial.IDFacturaCompraTerceros = idFactura;
                 ctx.SaveChanges();
+            }
+            finally
+            {
+                DisposeIfNeeded(qHelper, ctx);
             }
         }
 
