@@ -195,7 +195,7 @@ namespace MileLio.Branch.BL
             };
 
             // Booleano Tomar_precios_del_pedido
-            var tomarPreciosDePedido = new ConfiguracionCommonMgr(Context, CallerUser, Empresa, Sucursal).GetValorParametroInDatabase(Pos, ParametrosCodes.FACTURACION_REMITOS_TOMAR_PRECIOS_PEDIDO).GetBoolean();
+            var tomarPreciosDePedido = new ConfiguracionCommonMgr(Context, CallerUser, Empresa, Sucursal).GetValorParametroInDatabase(Pos, ParametrosCodes.FACTURACION_REMITOS_TOMAR_PRECIOS_PEDIDO)?.GetBoolean() ?? true;
 
             var monedaSelected = Context.EmptyMonedaSet.Single(x => x.IDMoneda == monedaID.ID);
             var listaPreciosSelected = listaPreciosID != null ? 
