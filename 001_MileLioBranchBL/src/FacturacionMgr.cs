@@ -94,7 +94,7 @@ namespace MileLio.Branch.BL
                     if (newMoneda == Empresa.IDMonedaLocal) newMoneda = (long) factura.IDMoneda;
                     mp.Cotizacion = mgrFacturacion.GetCotizacionMoneda(Sucursal.GetEntityID(), new EntityID<Moneda>(newMoneda), factura.FechaDocumento);
                 }
-                totalMP += Math.Round(new ProductoCommonMgr(Context, this.CallerUser, this.Empresa, this.Sucursal).ConvertPrecio(mp.Monto, new EntityID<Moneda> ((long) mp.IDMoneda), factura.GetReferenceEntityID<Factura, Entities.Moneda>(x => x.Moneda)),2);
+                totalMP += Math.Round(new ProductoCommonMgr(Context, this.CallerUser, this.Empresa, this.Sucursal).ConvertPrecio(mp.Monto, new EntityID<Moneda> ((long) (mp.IDMoneda ?? factura.IDMoneda)), factura.GetReferenceEntityID<Factura, Entities.Moneda>(x => x.Moneda)),2);
             }
             //Si al grabar la factura se modificó la cotizacion, los valores deben reflejar eso
             foreach (FacturaTerminoPago mp in factura.TerminosPago)
@@ -103,7 +103,8 @@ namespace MileLio.Branch.BL
                 {
                     long newMoneda = mp.IDMoneda;
                     if (newMoneda == Empresa.IDMonedaLocal) newMoneda = (long)factura.IDMoneda;
-                    mp.ValorCotizacion = mgrFacturacion.GetCotizacionMoneda(Sucursal.GetEntityID(), new EntityID<Moneda>(newMoneda), factura.FechaDocumento).Compra;
+                    MonedaCotizacion cotizTerm = mgrFacturacion.GetCotizacionMoneda(Sucursal.GetEntityID(), new EntityID<Moneda>(newMoneda), factura.FechaDocumento);
+                    mp.ValorCotizacion = cotizTerm != null ? cotizTerm.Compra : 1;
                 }
                 totalMP += Math.Round(new ProductoCommonMgr(Context, this.CallerUser, this.Empresa, this.Sucursal).ConvertPrecio(mp.Monto, new EntityID<Moneda>(mp.IDMoneda), factura.GetReferenceEntityID<Factura, Entities.Moneda>(x => x.Moneda)),2);
             }
@@ -398,7 +399,7 @@ namespace MileLio.Branch.BL
                         fvencAux.IDSucursalEmision = factura.IDSucursal;
                         decimal mtoTotPorMes = 0;
                         if (termPago.EsMensualidades)
-                            mtoTotPorMes = facturaAnuladaSel.Vencimientos.Where(x => x.FechaVencimiento.Month == venc.FechaVencimiento.Month).SumIfAny(x => x.ImportePendiente);
+                            mtoTotPorMes = facturaAnuladaSel.Vencimientos.Where(x => x.FechaVencimiento.Month == venc.FechaVencimiento.Month && x.FechaVencimiento.Year == venc.FechaVencimiento.Year).SumIfAny(x => x.ImportePendiente);
                         else
                             mtoTotPorMes = venc.ImportePendiente;
 
@@ -460,7 +461,7 @@ namespace MileLio.Branch.BL
                         if (termPago.DiasVencimientoFactura == -1)
                         {//Es a 30 dias fijos, hasta fin de mes
                             DateTime startOfMonth = new DateTime(factura.FechaDocumento.Year, factura.FechaDocumento.Month, 1);
-                            DateTime monthAhead = startOfMonth.AddMonths(1 + (vencs + 1));
+                            DateTime monthAhead = startOfMonth.AddMonths(1 + (ImporteEntrega > 0 ? vencs : vencs + 1));
                             //Último día del mes
                             fvenc.FechaVencimiento = monthAhead.AddDays(-1);
                         }
