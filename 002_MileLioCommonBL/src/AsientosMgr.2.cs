@@ -32,8 +32,8 @@ namespace MileLio.Common.BL
             var recibosEliminados = new List<ReciboXML>();
             foreach (var mov in movEliminaciones)
             {
-                // A Dato6 value that fails to deserialize is silently skipped, so that receipt
-                // gets no line. The debugger break only fires when a debugger is attached.
+                // A Dato6 value that fails to deserialize rethrows the error, so no receipt
+                // is left without a line. The debugger break only fires when a debugger is attached.
                 try
                 {
                     var rXML = ReciboXML.XmlDeserializeFromString(mov.Dato6);
@@ -52,6 +52,7 @@ namespace MileLio.Common.BL
                 catch
                 {
                     if (Debugger.IsAttached) Debugger.Break();
+                    throw;
                 }
             }
 
@@ -266,7 +267,7 @@ namespace MileLio.Common.BL
             lineaAC.Comentarios = comentarios;
             lineaAC.CodMoneda = monedaVta.Codigo;
             lineaAC.ImporteMO = valorImpuesto;
-            // ImporteML uses the full rate passed in, unlike GenerarLineaDescuento.
+            // ImporteML uses the full rate passed in, as GenerarLineaDescuento does.
             lineaAC.ImporteML = lineaAC.ImporteMO * ValorCotizacion;
             lineaAC.Cotizacion = ValorCotizacion;
 
@@ -285,10 +286,9 @@ namespace MileLio.Common.BL
             SetCuentaToAsientoLinea(lineaAC, sucursal, cuentaContable, confContEmpresa.NombreAuxiliarSucursales);
             lineaAC.CodMoneda = monedaVta.Codigo;
             lineaAC.ImporteMO = Math.Abs(TotalMontoDescuento);
-            // The local amount multiplies by the rate rounded to two decimals, while Cotizacion
-            // stores the unrounded rate. Example: 100 at a rate of 40.456 gives ImporteML 4046
-            // with Cotizacion 40.456.
-            lineaAC.ImporteML = lineaAC.ImporteMO * Math.Round(ValorCotizacion, 2);
+            // The local amount multiplies by the same unrounded rate that Cotizacion stores.
+            // Example: 100 at a rate of 40.456 gives ImporteML 4045.6 with Cotizacion 40.456.
+            lineaAC.ImporteML = lineaAC.ImporteMO * ValorCotizacion;
             lineaAC.Cotizacion = ValorCotizacion;
             lineaAC.Comentarios = comentarios;
             return lineaAC;
