@@ -90,7 +90,7 @@ namespace MileLio.Common.BL
                         Lineaiva.EsDebe = linea.EsDebe;
                         Lineaiva.ImporteMO = (linea.ImporteMO * (decimal)ImpuestoIvaLocal.Tasa / 100);
                         Lineaiva.ImporteML = (linea.ImporteML * (decimal)ImpuestoIvaLocal.Tasa / 100);
-                        linea.Cotizacion = linea.CalcularCotizacionImporteMLImporteMO;
+                        Lineaiva.Cotizacion = Lineaiva.CalcularCotizacionImporteMLImporteMO;
 
                         if (confIva == null)
                             throw new BusinessException(StringUtils.FormatString("No se definió la cuenta contable para el impuesto {0} y la moneda {1}", "IVA URUGUAY", valorArqueo.Moneda.Nombre), ExceptionType.BUSINESS);
