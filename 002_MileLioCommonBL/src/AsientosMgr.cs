@@ -52,14 +52,14 @@ namespace MileLio.Common.BL
             {
                 DateTime fechaDesde = fechaProcesar.GetDateFloorOrMinDate();
                 DateTime fechaHasta = fechaProcesar.GetDateCeilingOrMaxDate();
-                // Both comparisons are strict, so a closing is kept only when its opening's Fecha
-                // lies strictly between the two bounds computed above.
-                arqueosIds = arqueosIds.Where(x => x.AperturaCaja.Fecha > fechaDesde && x.AperturaCaja.Fecha < fechaHasta);
+                // The lower bound is inclusive and the upper bound strict, so a closing is kept
+                // when its opening's Fecha lies from the first bound up to before the second.
+                arqueosIds = arqueosIds.Where(x => x.AperturaCaja.Fecha >= fechaDesde && x.AperturaCaja.Fecha < fechaHasta);
             }
 
             // Entries are generated, logged and written in this order: by opening date, then by
             // branch name.
-            var cierresCaja = arqueosIds.OrderBy(x => new { x.AperturaCaja.Fecha, x.Caja.Sucursal.Nombre }).ToList();
+            var cierresCaja = arqueosIds.OrderBy(x => x.AperturaCaja.Fecha).ThenBy(x => x.Caja.Sucursal.Nombre).ToList();
 
             return GenerarAsientosPrivate(cierresCaja, idEmpresa.ID, outputDir, logFile, actualizarFechaPasajeContabilidad, fieldSeparator, incluirFiltaRotulos, maxDifRedondeoInternoAutomatico, null, eliminarAsientosVacios);
         }

@@ -110,6 +110,19 @@ namespace MileLio.Tests.CommonBL
             Assert.Contains(File.ReadAllLines(archivo), l => l.StartsWith("1301;ELIMINACION Recibo ") && l.Contains(";C5;"));
         }
 
+        [Fact]
+        public void Por_empresa_y_dia_se_pasa_el_cierre_cuya_apertura_es_a_las_cero_horas()
+        {
+            _db.Sql("UPDATE Arqueo_Caja SET Fecha = {0} WHERE ID_Arqueo_Caja = 1", Hoy);
+            Tuple<int, int, string> resultado;
+            using (MileLioEntities ctx = _db.Context())
+                resultado = new AsientosMgr(ctx, null, _db.Empresa(ctx), _db.Sucursal(ctx))
+                    .GenerarAsientos(new EntityID<Empresa>(1), Hoy, false, _dir, null, true, ';', true, 5, false);
+
+            Assert.Equal(1, resultado.Item1);
+            Assert.Equal(0, resultado.Item2);
+        }
+
         public override void Dispose()
         {
             base.Dispose();
