@@ -249,7 +249,7 @@ namespace MileLio.Common.BL
                         if (impConIVA == null)
                             throw new BusinessException(StringUtils.FormatString("No se definió la cuenta contable para el impuesto {0} y la moneda {1}", ImpuestoIvaLocal.Nombre, mov.Moneda.Nombre), ExceptionType.ConfigFaltante);
 
-                        cuentaOrdenWeb = impConIVA.CuentaContable;
+                        cuentaOrdenWeb = confContTipoDocVale.CuentaCobro;
                         SetCuentaToAsientoLinea(lineaImpVale, cierreCaja.Caja.Sucursal, impConIVA.CuentaContable, confContEmpresa.NombreAuxiliarSucursales);
 
                         break;
