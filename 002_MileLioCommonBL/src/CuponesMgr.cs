@@ -156,7 +156,7 @@ public partial class CuponesMgr : BLManager {
 		if (ImporteDescuento != null)
 			cuponPromo.ValorImporte = ImporteDescuento.GetDecimal();
 
-		cuponPromo.TextoCupon = confMgr.GetValorParametroInDatabase(Sucursal ?? (ISTEntity)Empresa, ParametrosCodes.CUPON_CAMBIO_MAIL_TEXTO_CUPON, true).GetString();
+		cuponPromo.TextoCupon = confMgr.GetValorParametroInDatabase(Sucursal ?? (ISTEntity)Empresa, ParametrosCodes.CUPON_CAMBIO_MAIL_TEXTO_CUPON, true)?.GetString();
 
 		cuponPromo.IDReporteLayout = ParamCupon.GetIDEntidad();
 		cuponPromo.MailEnviado = cliente.Email;
@@ -240,7 +240,10 @@ public partial class CuponesMgr : BLManager {
 
 	public void ModificarDescripcionCuponPromo(long idCuponPromo, string descripcion) {
 		var cuponPromo = Context.EmptyCUPON_PROMO.Where(x => x.IDCuponPromo == idCuponPromo).FirstOrDefault();
+		if (cuponPromo == null)
+			throw new EntityNotFoundException(typeof(CuponPromo), idCuponPromo);
 		cuponPromo.Descripcion = descripcion;
+		Context.ApplyChanges(cuponPromo);
 	}
 
 	public Tuple<CuponPromo, XtraReport> GetUltimoCupon(EntityID<Cliente> IDCliente, string MailCliente) {
@@ -264,6 +267,7 @@ public partial class CuponesMgr : BLManager {
 							(x.IDCliente == IDCliente.ID || x.MailEnviado.Equals(MailCliente))
 							&& x.IDReporteLayout == idReporte.Value
 						)
+						.OrderByDescending(x => x.IDCuponPromo)
 						.FirstOrDefault();
 		if (cuponPromo == null)
 			return null;
