@@ -142,7 +142,7 @@ namespace MileLio.Common.BL
                     IDSucursal = (long)row["ID_SUCURSAL_FACTURA"],
                     MonedaID = (long)row["ID_MONEDA"],
                     Unidades = (double)row["CANTIDAD"],
-                    CostoVenta = (decimal?)row["COSTO_SKU"],
+                    CostoVenta = row.IsNull("COSTO_SKU") ? (decimal?)null : (decimal)row["COSTO_SKU"],
                     Impuesto = (decimal)row["IMPUESTO"],
                     PrecioUnitario = (decimal)row["PRECIO_UNITARIO"],
                     EsSaldoVenta = (bool)row["ES_SALDO"],
