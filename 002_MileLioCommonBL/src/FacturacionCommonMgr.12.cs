@@ -223,7 +223,15 @@ namespace MileLio.Common.BL
                         {
                             // Each invoice goes through the same path as a live sale, so its reply
                             // is stored on the invoice again.
-                            string respuesta = ExecuteAfterFactura(fact, false, true);
+                            string respuesta;
+                            try
+                            {
+                                respuesta = ExecuteAfterFactura(fact, false, true);
+                            }
+                            catch (Exception)
+                            {
+                                respuesta = null;
+                            }
                             // A blank reply, or one containing "ERROR" in any letter case, counts
                             // as not reported, and the invoice's Referencia is collected.
                             if (string.IsNullOrWhiteSpace(respuesta) || respuesta.ToUpper().Contains("ERROR"))
