@@ -125,8 +125,8 @@ namespace MileLio.Common.BL
             //Tarjetas de fidelización
             foreach (var m in recibo.MediosPago)
             {
-                // Points are returned once for each payment mean that carries a loyalty card, and
-                // the card is found through the receipt's client.
+                // Points are returned once, for the first payment mean that carries a loyalty card,
+                // and the card is found through the receipt's client.
                 if (m.TarjetaFidIDFidelizacionCliente.HasValue)
                 {
                     var miTarjeta = Context.EmptyFidelizacionClienteSet.Include(x => x.TarjetaFidelizacion).Where(x => x.IDClienteRetail == recibo.IDCliente).FirstOrDefault();
@@ -134,6 +134,7 @@ namespace MileLio.Common.BL
                     // rate: a total of 500 at a rate of 10 gives back 50 points.
                     miTarjeta.Puntos += recibo.MontoTotal / miTarjeta.TarjetaFidelizacion.TasaConversionPuntosML;
                     Context.ApplyChanges<FidelizacionCliente>(miTarjeta);
+                    break;
                 }
             }
             #endregion
@@ -243,13 +244,13 @@ namespace MileLio.Common.BL
             foreach (ReciboVencimientoPago vencPago in recibo.VencimientosPagos.ToList())
             {
                 vencPago.StartTracking();
-                var miFacturaCompra = hFacturaCompra.Where(x => x.IDDocumento == vencPago.VencimientoCompra.IDFacturaCompra).FirstOrDefault();
-                var miFactura = hFactura.Where(x => x.IDDocumento == vencPago.Vencimiento.IDFactura).FirstOrDefault();
+                var miFacturaCompra = esReciboDeCompra ? hFacturaCompra.Where(x => x.IDDocumento == vencPago.VencimientoCompra.IDFacturaCompra).FirstOrDefault() : null;
+                var miFactura = esReciboDeCompra ? null : hFactura.Where(x => x.IDDocumento == vencPago.Vencimiento.IDFactura).FirstOrDefault();
                 // An instalment whose invoice was not loaded cannot be reversed, so the whole
                 // deletion stops.
                 if (miFactura==null && miFacturaCompra==null)
                 {
-                    throw new BusinessException(string.Format("No es posible eliminar un recibo que afecta facturas de otras sucursales conectado a la base local. Factura no encontrada Ref: {0}", vencPago.Vencimiento.IDFactura), ExceptionType.InvalidOperation);
+                    throw new BusinessException(string.Format("No es posible eliminar un recibo que afecta facturas de otras sucursales conectado a la base local. Factura no encontrada Ref: {0}", esReciboDeCompra ? vencPago.VencimientoCompra.IDFacturaCompra : vencPago.Vencimiento.IDFactura), ExceptionType.InvalidOperation);
                 }
                 if (miFacturaCompra != null)
                 {
