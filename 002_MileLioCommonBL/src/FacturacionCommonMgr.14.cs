@@ -336,7 +336,7 @@ namespace MileLio.Common.BL
                                 EsVencimiento = true,
                                 IDReciboDocumentoPago = y.IDReciboVencimientoPago,
                                 IDRecibo = y.IDRecibo,
-                                DocuemntoPagoID = y.VencimientoCompra.IDFacturaCompra,
+                                DocuemntoPagoID = (y.VencimientoCompra != null) ? y.VencimientoCompra.IDFacturaCompra : -1,
                                 SerieInterna = (y.VencimientoCompra != null && y.VencimientoCompra.FacturaCompra != null) ? y.VencimientoCompra.FacturaCompra.SerieInterna : string.Empty,
                                 NumeroInterno = (y.VencimientoCompra != null && y.VencimientoCompra.FacturaCompra != null) ? y.VencimientoCompra.FacturaCompra.NumeroInterno : Int64.MinValue,
                                 MontoPago = y.MontoPago,
@@ -344,9 +344,9 @@ namespace MileLio.Common.BL
                                 ValorCotizacion = y.ValorCotizacion,
                                 TipoDocumentoNombre = (y.VencimientoCompra != null && y.VencimientoCompra.FacturaCompra != null && y.VencimientoCompra.FacturaCompra.TipoDocumento != null) ? y.VencimientoCompra.FacturaCompra.TipoDocumento.Nombre : string.Empty,
                                 MontoTotal = y.VencimientoCompra != null ? y.VencimientoCompra.Monto : 0,
-                                MonedaSimbolo = (y.VencimientoCompra.FacturaCompra != null && y.VencimientoCompra.FacturaCompra.Moneda != null) ? y.VencimientoCompra.FacturaCompra.Moneda.Simbolo : null,
-                                Cuota = y.VencimientoCompra.Cuota,
-                                TotalCuotas = y.VencimientoCompra.TotalCuotas
+                                MonedaSimbolo = (y.VencimientoCompra != null && y.VencimientoCompra.FacturaCompra != null && y.VencimientoCompra.FacturaCompra.Moneda != null) ? y.VencimientoCompra.FacturaCompra.Moneda.Simbolo : null,
+                                Cuota = y.VencimientoCompra != null ? y.VencimientoCompra.Cuota : 0,
+                                TotalCuotas = y.VencimientoCompra != null ? y.VencimientoCompra.TotalCuotas : 0
                             };
                         }).ToList());
                     // Each receipt is added exactly once, after both of its payment lists are
