@@ -14,10 +14,10 @@ namespace MileLio.Common.BL
         {
             fCompra.StartTracking();
 
-            GuardarPreciosProveedorDeFactura(fCompra);
-
             Tuple<EntityID<ArqueoCaja>, DateTime> ac = GetAperturaCajaActual(pos);
             if (ac == null) throw new ErrorDeProgramacionException("La Caja está cerrada");
+
+            GuardarPreciosProveedorDeFactura(fCompra);
             fCompra.IDArqueoApertura = ac.Item1.ID;
 
             fCompra.Dato4 = "FACTURA_MANUAL";
@@ -33,7 +33,7 @@ namespace MileLio.Common.BL
                 if (chequeRecibido != null)
                 {
                     chequeRecibido.FechaDeposito = DateTime.Now;
-                    fCompra.Cheque_Recibido = new TrackableCollection<ChequeRecibido>() { chequeRecibido };//En estos casos se utiliza el cheque recibido, no se crea nuevo en facturacion manual
+                    fCompra.Cheque_Recibido.Add(chequeRecibido);//En estos casos se utiliza el cheque recibido, no se crea nuevo en facturacion manual
                 }
 
                 long nroCheque = Convert.ToInt64(mp.ChequeNumero);
@@ -77,6 +77,7 @@ namespace MileLio.Common.BL
                         IDProductoEmpresa = l.IDSKUProductoTMP,
                     };
                     Context.ApplyChanges(nuevo);
+                    preciosProveedorBD.Add(nuevo);
                 }
                 else
                 {
