@@ -49,6 +49,8 @@ namespace MileLio.Common.BL
 
             var carpetaLimpia = ObtenerCarpetaLimpiaDelContexto(carpeta.IDCarpetaImportacion);
 
+            if (carpetaLimpia == null) throw new BusinessException("Carpeta de importación no encontrada.", ExceptionType.ENTITY_NOT_FOUND);
+
             if (carpetaLimpia.Estado != "Cerrada") throw new BusinessException("Solo se pueden reabrir carpetas que estén cerradas.");
 
             carpetaLimpia.Estado = "Abierta";
@@ -80,6 +82,15 @@ namespace MileLio.Common.BL
             }
 
             if (carpetaParaCerrar.Estado == "Cerrada") throw new BusinessException("La carpeta ya está cerrada.");
+
+            if (carpetaParaCerrar.Cotizacion == null || carpetaParaCerrar.Cotizacion <= 0)
+                throw new BusinessException("La cotización debe ser mayor a 0 para cerrar la carpeta.");
+
+            if (carpetaParaCerrar.FechaConocimientoEmbarque == null)
+                throw new BusinessException("La fecha de conocimiento de embarque es obligatoria para cerrar la carpeta.");
+
+            if (string.IsNullOrWhiteSpace(carpetaParaCerrar.DUA))
+                throw new BusinessException("El DUA es obligatorio para cerrar la carpeta.");
 
             ValidarCarpetaTieneFacturas(carpetaParaCerrar);
 

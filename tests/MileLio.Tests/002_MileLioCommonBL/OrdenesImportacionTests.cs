@@ -344,6 +344,25 @@ namespace MileLio.Tests.CommonBL
             }
         }
 
+        [Fact]
+        public void Una_carpeta_abierta_sin_DUA_no_se_cierra()
+        {
+            _db.Sql("INSERT INTO Documento (ID_Documento, Fecha_Documento, ID_Tipo_Documento, ID_Empresa, ID_Moneda, ID_Sucursal_Emision, Serie_Interna, Numero_Interno, Usr_Creacion, Fecha_Creacion, Borrado) VALUES (500, {0}, 3, 1, 2, 1, 'A', 7, 1, {0}, 0)", Hoy);
+            _db.Sql("INSERT INTO C_Factura_Compra (ID_Documento, Total_Final_Iva_Incl, Total_Impuestos, Valor_Cotizacion, Cotizacion_USD) VALUES (500, 1000, 0, 40, 40)");
+            _db.Sql("INSERT INTO Carpeta_Importacion (ID_Carpeta_Importacion, Numero_Carpeta, DUA, Descripcion, Fecha_Apertura, Fecha_Conocimiento_Embarque, Estado, Cotizacion, LOG, Usr_Creacion, Fecha_Creacion) VALUES (1, 'C-1', NULL, 'Telas', {0}, {0}, 'Abierta', 40, '', 1, {0})", Hoy);
+            _db.Sql("INSERT INTO Carpeta_Importacion_Linea (ID_Carpeta_Importacion_Linea, ID_Carpeta_Importacion, ID_Factura_Compra, ID_Tipo_Gasto_Carpeta_Importacion, ID_Moneda, Monto_Estimado, Fecha_Pago_Estimado, Tipo_Documento_Carpeta_Importacion, Aplica_Para_Ratio_Nacionalizacion, Usr_Creacion, Fecha_Creacion) VALUES " +
+                    "(1, 1, 500, NULL, 2, NULL, NULL, 'FACTURA_IMPORTACION', 1, 1, {0})", Hoy);
+
+            using (MileLioEntities ctx = _db.Context())
+            {
+                var mgr = new FacturacionCommonMgr(ctx, Usuario(ctx), _db.Empresa(ctx), _db.Sucursal(ctx));
+                CarpetaImportacion carpeta = mgr.GetCarpetaImportacionIncludingLinesByID(1);
+
+                var ex = Assert.Throws<BusinessException>(() => mgr.CerrarCarpetaImportacion(carpeta));
+                Assert.Contains("DUA", ex.Message);
+            }
+        }
+
         #endregion
     }
 }
