@@ -110,7 +110,8 @@ namespace MileLio.Common.BL
             var itemCob = base.Context.EmptyReciboMedioPagoSet
                 .Where(x => x.Recibo.IDCliente == idCliente.ID
                     && x.ChequeFecha != null
-                    && x.ChequeFecha > DateTime.Today);
+                    && x.ChequeFecha > DateTime.Today
+                    && x.Recibo.IDEmpresa == this.Empresa.ID);
             var saldosRecibMedios = itemCob.Select(x => new
                                                             {
                                                                 x.Monto,
