@@ -119,6 +119,11 @@ namespace MileLio.Common.BL
                     FacturaCompra f = facturasDocPago.Where(x => x.IDDocumento == docPago.IDDocumentoPago).FirstOrDefault();
                     if (f != null)
                     {
+                        if (!f.ImportePendiente.HasValue && !f.TipoDocumento.EsContado)
+                        {
+                            //Inicializo el pendiente con el importe si es que no es un contado
+                            f.ImportePendiente = f.TotalFinalIvaIncl;
+                        }
                         decimal importe = docPago.MontoPago + docPago.ImporteDescuento;
                         if (Math.Abs(importe) > Math.Abs(f.ImportePendiente.Value)) //El pago es mayor al pendiente, entonces no lo considero
 							throw new BusinessException(StringUtils.FormatString(Messages.Recibos_ImporteMayorAlPendiente, f.SerieYNroInterno, importe, f.ImportePendiente), ExceptionType.UserRecoverable);
