@@ -44,7 +44,7 @@ namespace MileLio.Common.BL
 			)
 		{
 
-			List<FacturaSelectionData> facturas;
+			List<FacturaCompraSelectionData> facturas;
 
 			long idTipoDocumentoFacturaCompra = Registry.MPago.User.Tipo.BaseDatos.TipoDocumento.DocumentoFacturaCompraID;
 
@@ -213,9 +213,9 @@ ORDER BY F.FechaDocumento DESC
 
 											EmpresaNroRegistroImpositivo = f.GetString("EmpresaNroRegistroImpositivo"),
 
-											ExternalID1 = f.GetInt64N("ExternalID1"),
-											ExternalID2 = f.GetInt64N("ExternalID2"),
-											ExternalTotal = f.GetDecimalN("ExternalTotal"),
+											ExternalID1 = f.GetInt64N("FacturaExternalID1"),
+											ExternalID2 = f.GetInt64N("FacturaExternalID2"),
+											ExternalTotal = f.GetDecimalN("FacturaExternalTotal"),
 
 											TerminoPagoIDTerminoPago = f.GetInt64N("TerminoPagoIDTerminoPago"),
 											TerminoPagoTerminoPagoCodigo = f.GetString("TerminoPagoTerminoPagoCodigo"),
