@@ -262,7 +262,7 @@ namespace MileLio.Common.BL
                         // quota 1 of 1. An unloaded document gives NumeroInterno Int64.MinValue.
                         // MontoTotal is the pending amount for a paid receipt, the signed
                         // VAT-inclusive total for a Factura, and 0 otherwise. The symbol falls
-                        // back to the receipt's currency name.
+                        // back to the receipt's currency symbol.
                         return new ReciboSelectionData.ReciboDocumentoPagoSelectionData()
                         {
                             FechaDocumento = (y.DocumentoPago?.FechaDocumento),
@@ -278,7 +278,7 @@ namespace MileLio.Common.BL
                             TipoDocumentoNombre = y.DocumentoPago?.TipoDocumento?.Nombre,
                             MontoTotal = y.DocumentoPago is Recibo ? ((Recibo)y.DocumentoPago).MontoPendienteAsignar :
                                          y.DocumentoPago is Factura ? ((Factura)y.DocumentoPago).TotalFinalIVAIncConSigno : 0,
-                            MonedaSimbolo = (y.DocumentoPago != null && y.DocumentoPago.Moneda != null) ? y.DocumentoPago.Moneda.Simbolo : x.Moneda?.Nombre,
+                            MonedaSimbolo = (y.DocumentoPago != null && y.DocumentoPago.Moneda != null) ? y.DocumentoPago.Moneda.Simbolo : x.Moneda?.Simbolo,
                             Cuota = 1,
                             TotalCuotas = 1
                         };

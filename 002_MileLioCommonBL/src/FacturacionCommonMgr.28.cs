@@ -258,7 +258,7 @@ namespace MileLio.Common.BL
                     a.MontoTotal = y.DocumentoPago is Recibo ? ((Recibo)y.DocumentoPago).MontoPendienteAsignar
                         : y.DocumentoPago is Factura ? ((Factura)y.DocumentoPago).TotalFinalIVAIncConSigno
                         : decimal.Zero;
-                    a.MonedaSimbolo = y.DocumentoPago?.Moneda != null ? y.DocumentoPago.Moneda.Simbolo : x.Moneda?.Nombre;
+                    a.MonedaSimbolo = y.DocumentoPago?.Moneda != null ? y.DocumentoPago.Moneda.Simbolo : x.Moneda?.Simbolo;
                     // Plain documents print as installment 1 of 1; only due-date payments carry
                     // real installment numbers.
                     a.Cuota = 1;
