@@ -312,9 +312,8 @@ namespace MileLio.Common.BL
                 factura.DescuentoTotalPromoFinancierasSinIVA = Math.Round(factura.DescuentoTotalPromoFinancierasIVAInc / (1 + (calculaImpuestos ? (decimal)impuesto : 0) / 100), 2);
             }
 
-            // This is the points amount without IVA at the company rate, and it is 0 when that
-            // rate is 0.
-            decimal ivaDtoPuntos = (impuesto == 0) ? 0 : (factura.DescuentoTotalPuntosIVAInc ?? 0) / (1 + (decimal)impuesto / 100);
+            // This is the points amount without IVA at the company rate.
+            decimal ivaDtoPuntos = (factura.DescuentoTotalPuntosIVAInc ?? 0) / (1 + (decimal)impuesto / 100);
 
             // TotalNeto subtracts only invoice-level, financial and points discounts, because line
             // discounts are already out of subTotalsSinIVA. TotalDescuentosSinIVA sums the same
@@ -346,15 +345,15 @@ namespace MileLio.Common.BL
                         // thrown as a BusinessException.
                         if (factura.DescuentoTotalPorcentaje > 100 && factura.DescuentoTotalPorcentaje <= 102)
                         {
-                            Debugger.Break();
+                            if (Debugger.IsAttached) Debugger.Break();
                             factura.DescuentoTotalPorcentaje = 100;
                         }
                         if (factura.DescuentoTotalPorcentaje > 100)
                         {
-                            Debugger.Break();
+                            if (Debugger.IsAttached) Debugger.Break();
                             BusinessException bex = new BusinessException(StringUtils.FormatString("Error en calculo de descuentos: Descuento total = {0}", factura.DescuentoTotalPorcentaje), ExceptionType.BUSINESS);
                             ErrorReporter.ReportError(StringUtils.FormatString("Factura.DescuentoTotalPorcentaje > 100 en línea 868 FacturacionCommonMgr. Descuento{0} ", factura.DescuentoTotalPorcentaje) + bex.StackTrace,
-                                StringUtils.FormatString("Descuento > 100 en {0}", Sucursal.Nombre));
+                                StringUtils.FormatString("Descuento > 100 en {0}", Sucursal?.Nombre));
                             throw bex;
                         }
                     }
@@ -398,7 +397,7 @@ namespace MileLio.Common.BL
 
                 ConfiguracionCommonMgr cfgMgr = new ConfiguracionCommonMgr(Context, CallerUser, Empresa, Sucursal);
                 ParametroInst paramToAdd = cfgMgr.GetValorParametroInDatabase(entityForRedondeo, ParametrosCodes.REDONDEO_WHEN_ZERO, true);
-                decimal valorRedondeo = paramToAdd.GetDecimal();
+                decimal valorRedondeo = paramToAdd != null ? paramToAdd.GetDecimal() : 0;
                 factura.Redondeo += valorRedondeo;
                 factura.TotalFinalIVAIncl = Math.Round(factura.TotalFinalIVAIncl + valorRedondeo, 2);
             }

@@ -149,5 +149,30 @@ namespace MileLio.Tests.CommonBL
                 Assert.Equal(12.2m, factura.Recargo);
             }
         }
+
+        [Fact]
+        public void Con_tasa_de_impuesto_cero_el_pago_con_puntos_baja_el_neto_por_su_importe()
+        {
+            using (MileLioEntities ctx = _db.Context())
+            {
+                var mgr = new FacturacionCommonMgr(ctx, null, _db.Empresa(ctx), _db.Sucursal(ctx));
+                var factura = new Factura
+                {
+                    IDMoneda = 1,
+                    Moneda = new Moneda { IDMoneda = 1 },
+                    Empresa = new Empresa { IDEmpresa = 1, ImpuestoIVA = new Impuesto { Tasa = 0 } },
+                    TipoDocumento = new TipoDocumento { Nombre = "Factura Contado", CalculaImpuestos = true },
+                    Observaciones = "",
+                    DescuentoTotalPuntosIVAInc = 20,
+                };
+                factura.Lineas.Add(new FacturaLinea { Cantidad = 1, PrecioUnitario = 100, Impuesto = 0 });
+
+                mgr.CalculateFacturaTotals(factura, false);
+
+                Assert.Equal(80m, factura.TotalFinalIVAIncl);
+                Assert.Equal(80m, factura.TotalNeto);
+                Assert.Equal(20m, factura.TotalDescuentosSinIVA);
+            }
+        }
     }
 }
