@@ -153,7 +153,7 @@ namespace MileLio.Common.BL
       public void GenerarVencimientosFacturaCompra(FacturaCompra factura, EntityID<TerminoPago> IdTerminoPago)
       {
 
-         decimal? importeEntrega = 0M;
+         decimal? importeEntrega = null;
          factura.Vencimientos.Clear();
          TerminoPago terminoPago = Context.EmptyTerminoPagoSet.Where(tp => tp.IDTerminoPago == IdTerminoPago.ID).First();
          importeEntrega = (importeEntrega.HasValue ? importeEntrega : Math.Round((decimal)((factura.TotalFinalIvaIncl * (decimal)terminoPago.PtajePagoContado) / 100M), 0));

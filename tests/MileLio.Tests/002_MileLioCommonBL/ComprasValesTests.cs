@@ -220,5 +220,21 @@ namespace MileLio.Tests.CommonBL
                 Assert.Equal("GC2", codigos[63]);
             }
         }
+
+        [Fact]
+        public void Un_termino_con_porcentaje_contado_genera_la_entrega_y_reparte_el_resto_en_cuotas()
+        {
+            _db.Sql("INSERT INTO Termino_Pago (ID_Termino_Pago, Cant_Vencimientos, Dias_Vencimiento_Factura, Ptaje_Pago_Contado) VALUES (1, 2, 60, 20)");
+            using (MileLioEntities ctx = _db.Context())
+            {
+                var compra = new FacturaCompra { TotalFinalIvaIncl = 1000, FechaDocumento = Hoy };
+
+                Mgr(ctx).GenerarVencimientosFacturaCompra(compra, new EntityID<TerminoPago>(1));
+
+                // 20% de 1000 se paga el día de la factura; los 800 restantes en dos cuotas.
+                Assert.Equal(new[] { 200m, 400m, 400m }, compra.Vencimientos.OrderBy(x => x.Cuota).Select(x => x.Monto).ToArray());
+                Assert.Equal(Hoy, compra.Vencimientos.Single(x => x.Cuota == 1).FechaVencimiento);
+            }
+        }
     }
 }
