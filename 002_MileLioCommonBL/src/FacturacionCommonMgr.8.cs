@@ -152,11 +152,13 @@ namespace MileLio.Common.BL
 
             // Elimino los mov de caja asociados a los medios de pagos anteriores
             var movCaja = facturaBD.MovimientosCaja.Where(x => x.IDFacturaMedioPago.HasValue).ToList();
+            var batchesExtornados = new HashSet<string>();
             foreach (var m in movCaja)
             {
                 // Passing esModificacionCobranza lets non-manual movements be reversed and marks
                 // the negative entries as non-manual.
-                ExtornarMovimientoCaja(Pos, m.GetEntityID(), "Modificación de Cobranza", esModificacionCobranza: true);
+                if (m.BatchID.IsNullOrEmpty() || batchesExtornados.Add(m.BatchID))
+                    ExtornarMovimientoCaja(Pos, m.GetEntityID(), "Modificación de Cobranza", esModificacionCobranza: true);
                 // The link to the payment line is cleared so the line can be deleted afterwards.
                 m.IDFacturaMedioPago = null; //modifico para poder borrar luego la fmp.
                 m.FacturaMedioPago = null;
