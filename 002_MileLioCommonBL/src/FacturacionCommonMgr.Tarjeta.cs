@@ -93,7 +93,7 @@ namespace MileLio.Common.BL
                                                                   .Include(x => x.FacturaMedioPagoRecepcion.ChequeBanco)
                                                                   .Include(x => x.FacturaMedioPagoRecepcion.Moneda)
                                                                   .Where(x => x.IDFacturaCompra == null && x.IDMovimientoCaja == null && x.Dato4 == null).Where(t => (t.FacturaMedioPagoRecepcion != null && (t.FacturaMedioPagoRecepcion.Factura.POS.IDCajaAcumula == idCaja || idCaja == -1)
-                                                                        && (t.FacturaMedioPagoRecepcion.IDMoneda == idMoneda || idMoneda == -1) && t.FechaCreacion >= FechaDesde && (idCliente == -1 || t.FacturaMedioPagoRecepcion.Factura.IDCliente == idCliente))).ToList();
+                                                                        && (t.FacturaMedioPagoRecepcion.IDMoneda == idMoneda || idMoneda == -1) && t.FechaCreacion >= FechaDesde && t.FechaCreacion <= FechaHasta && (idCliente == -1 || t.FacturaMedioPagoRecepcion.Factura.IDCliente == idCliente))).ToList();
             List<ChequeRecibido> chequesRecibidosRecibo = Context.ChequesRecibidosSet
                                                                   .Include(x => x.ReciboMedioPagoRecepcion)
                                                                   .Include(x => x.ReciboMedioPagoRecepcion.Recibo)
@@ -105,7 +105,7 @@ namespace MileLio.Common.BL
                                                                   .Include(x => x.ReciboMedioPagoRecepcion.ChequeBanco)
                                                                   .Include(x => x.ReciboMedioPagoRecepcion.Moneda)
                                                                   .Where(x => x.IDFacturaCompra == null && x.IDMovimientoCaja == null && x.Dato4 == null).Where(t => (t.ReciboMedioPagoRecepcion != null && (t.ReciboMedioPagoRecepcion.Recibo.POS.IDCajaAcumula == idCaja || idCaja == -1)
-                                                                        && (t.ReciboMedioPagoRecepcion.IDMoneda == idMoneda || idMoneda == -1) && t.FechaCreacion >= FechaDesde && (idCliente == -1 || t.ReciboMedioPagoRecepcion.Recibo.IDCliente == idCliente))).ToList();
+                                                                        && (t.ReciboMedioPagoRecepcion.IDMoneda == idMoneda || idMoneda == -1) && t.FechaCreacion >= FechaDesde && t.FechaCreacion <= FechaHasta && (idCliente == -1 || t.ReciboMedioPagoRecepcion.Recibo.IDCliente == idCliente))).ToList();
 
             List<ConsultaMediosPagoData> recibidos = chequesRecibidosFactura.Select(fmp => new ConsultaMediosPagoData()
             {
@@ -123,7 +123,7 @@ namespace MileLio.Common.BL
                 VentaSinSigno = fmp.FacturaMedioPagoRecepcion.Monto,
                 Fecha = fmp.FacturaMedioPagoRecepcion.Factura.FechaDocumento,
                 IDMoneda = fmp.FacturaMedioPagoRecepcion.IDMoneda.Value,
-                ChequeVencimiento = fmp.ChequeFecha.Value,
+                ChequeVencimiento = fmp.ChequeFecha.GetValueOrDefault(),
                 ChequeNumero = fmp.ChequeNumero,
                 ChequeSerie = fmp.ChequeSerie,
                 ChequeTitular = fmp.ChequeTitular,
@@ -146,7 +146,7 @@ namespace MileLio.Common.BL
                                                                         VentaSinSigno = fmp.ReciboMedioPagoRecepcion.Monto,
                                                                         Fecha = fmp.ReciboMedioPagoRecepcion.Recibo.FechaDocumento,
                                                                         IDMoneda = fmp.ReciboMedioPagoRecepcion.IDMoneda.Value,
-                                                                        ChequeVencimiento = fmp.ChequeFecha.Value,
+                                                                        ChequeVencimiento = fmp.ChequeFecha.GetValueOrDefault(),
                                                                         ChequeNumero = fmp.ChequeNumero,
                                                                         ChequeSerie = fmp.ChequeSerie,
                                                                         ChequeTitular = fmp.ChequeTitular,
