@@ -46,9 +46,9 @@ namespace MileLio.Common.BL
                 && (DateTime.Now - new DateTime(2019, 6, 15)).TotalDays < 30)
             {
                 // For supplier payments, loads the movement type configured on the document type
-                // and rejects it when its sign is NEGATIVO.
+                // and rejects it when its sign is not NEGATIVO.
                 var tmc = Context.EmptyTipoMovimientoCajaSet.Where(x => x.IDTipoMovimientoCaja == tipoDoc.IDTipoMovimientoCaja).FirstOrDefault();
-                if (tmc != null && tmc.Signo == Signo.NEGATIVO)
+                if (tmc != null && tmc.Signo != Signo.NEGATIVO)
                     throw new BusinessException(StringUtils.FormatString("El Tipo de Documento {0} está mal configurado. Por favor vuelva a configurarlo ingresarndo un Tipo de Movimiento de caja NEGATIVO", tipoDoc.Nombre));
 
             }
@@ -101,7 +101,7 @@ namespace MileLio.Common.BL
                 if (!useIDAperturaFromMovimeinto)
                 {
                     // Item1 is the opening cash count whose ID is stored on the movement, and
-                    // Item2 is the date whose month is compared below. A null result means the
+                    // Item2 is the date whose month and year are compared below. A null result means the
                     // register is closed.
                     var cajaAbiertaActualTuple = GetAperturaCajaActual(pos);
                     if (cajaAbiertaActualTuple == null)
@@ -110,7 +110,7 @@ namespace MileLio.Common.BL
                     }
                     if (ChequearCajaAbieraSeaDeEsteMes)
                     {
-                        if (cajaAbiertaActualTuple.Item2.Month != DateTime.Today.Month)
+                        if (cajaAbiertaActualTuple.Item2.Month != DateTime.Today.Month || cajaAbiertaActualTuple.Item2.Year != DateTime.Today.Year)
                         {
                             throw new BusinessException(Commons.Properties.Messages.MovimientoCaja_CajaAbiertaMasUnMes);
                         }
