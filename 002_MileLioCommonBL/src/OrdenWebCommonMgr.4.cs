@@ -82,6 +82,11 @@ namespace MileLio.Common.BL
 
         public List<ConsultaStock> GetVWStockActualPorDepositoData(List<long> idsskus)
         {
+            if (idsskus.Count == 0)
+            {
+                return new List<ConsultaStock>();
+            }
+
             var strQuery = "SELECT ID_SKU_EMPRESA, ID_SUCURSAL, ID_DEPOSITO, Stock_Deposito, Stock_Transito, Stock_Reservado, Stock_En_Auditoria " +
                            "FROM VW_STOCK_ACTUAL_POR_DEPOSITO " +
                            "WHERE ID_SKU_Empresa IN (" + String.Join(",", idsskus) + ")";
@@ -144,6 +149,11 @@ namespace MileLio.Common.BL
 
         public List<ConsultaStock> GetVWStockActualAsignable(List<long> idsskus)
         {
+            if (idsskus.Count == 0)
+            {
+                return new List<ConsultaStock>();
+            }
+
             var strQuery = "SELECT ID_SKU_EMPRESA, ID_SUCURSAL, ID_DEPOSITO, Stock_Deposito, Stock_Transito, Stock_Reservado, Stock_En_Auditoria " +
                            "FROM VW_STOCK_ASIGNABLE_OMS " +
                            "WHERE ID_SKU_Empresa IN (" + String.Join(",", idsskus) + ")";
