@@ -63,7 +63,7 @@ namespace MileLio.Common.BL
                 ordenWeb.UsrModificacion = CallerUser.ID;
 
                 ctx.ApplyChanges(ordenWeb);
-                if (!string.IsNullOrWhiteSpace(baseUrl))
+                if (notifyEcommerce && !string.IsNullOrWhiteSpace(baseUrl))
                 {
                     //handle ecommerce order notification to update order status
                     string web = ordenWeb.Factura.WebOrigen;
