@@ -159,7 +159,6 @@ namespace MileLio.Common.BL
         )
         {
             
-            var impuestoValor = 22;
             Remito remito = new Remito();
             remito.Empresa = this.Empresa; 
             remito.FechaEstimadaArribo = DateTimeUtil.GetDateFloor(CommonFacade.FechaActual().AddDays(1));
@@ -202,7 +201,7 @@ namespace MileLio.Common.BL
                 (double) ordenWebLinea.Cantidad, 
                 totalPrecioLinea, 
                 totalPrecioLinea, 
-                impuestoValor
+                (decimal) skuEmpr.ProductoEmpresa.Impuesto.Tasa
             );
             var art = new Model.ArticuloRemito(remLinea, remitoArticulos);
             art.Ubicacion = idSucursalDestino.DepositoVentas.UbicacionDefault;
