@@ -55,6 +55,7 @@ namespace MileLio.Common.BL
                 posSelectionData.Descripcion = pos.Descripcion;
                 posSelectionData.Numero_Fiscal = pos.NumeroFiscal;
                 posSelectionData.Numero = pos.Numero;
+                posSelectionData.ID = pos.ID;
                 posSelectionData.ID_Sucursal = pos.IDSucursal;
 
                 result.Add(posSelectionData);
