@@ -164,7 +164,7 @@ namespace MileLio.Common.BL
                 var img = imagenesConVarianteDictionary
                     .GetValue(new Tuple<long, long>(x.IDProducto, x.IDColor.Value), null);
                 x.Thumbnail = img?.Thumbnail;
-                x.IDImagen = img?.IDImagen;
+                x.IDImagen = img?.IDImagen ?? x.IDImagen;
                 x.ImageURL = img?.ImagenURL;
             });
 
