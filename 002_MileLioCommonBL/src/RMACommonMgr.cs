@@ -45,7 +45,7 @@ namespace MileLio.Common.BL
             var data = new
             {
                 Desde = desde,
-                Hasta = hasta.GetValueOrDefault().AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999) //Queremos que sea hasta el mismo día hasta la hora 23:59:59.999.
+                Hasta = hasta?.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999) //Queremos que sea hasta el mismo día hasta la hora 23:59:59.999.
             };
             return await this.CallApiAndDeserialize<ApiResponseRMA<List<RmaResumenEstado>>>("/rma/resumen-estados", HttpMethod.Post, data);
         }
@@ -62,7 +62,7 @@ namespace MileLio.Common.BL
             {
                 EstadoId = estadoId,
                 Desde = desde,
-                Hasta = hasta.GetValueOrDefault().AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999) //Queremos que sea hasta el mismo día hasta la hora 23:59:59.999.
+                Hasta = hasta?.AddHours(23).AddMinutes(59).AddSeconds(59).AddMilliseconds(999) //Queremos que sea hasta el mismo día hasta la hora 23:59:59.999.
             };
             return await this.CallApiAndDeserialize<ApiResponseRMA<List<RMASelection>>>($"/rma/rmas", HttpMethod.Post, data);
         }
