@@ -40,6 +40,9 @@ namespace MileLio.Common.BL
                 listIDSucursal.Add(idSucursalStock.ID);
             else
             {
+                if (productoEmpresa == null)
+                    return null;
+
                 Empresa empresa = null;
                 //se revisa si la empresa es la misma para evitar hacer resultado queries
                 //en caso de Loguearse a una sucursal no guarda la empresa del usuario, dependemos de la del producto 
