@@ -35,9 +35,9 @@ namespace CommonsTests.Parser.Rules.Entities.Comercializables
                     Enlist = true,
                 };
 
-                long millisecondsBefore = DateTime.Now.Millisecond;
+                long millisecondsBefore = DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond;
                 List<EntitySKUOferta> resultado = global::Entities.EntityComprobantes.GetPromocionesSKUOfertas(builder.ConnectionString);
-                long millisecondsAfter = DateTime.Now.Millisecond;
+                long millisecondsAfter = DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond;
                 long resultMilliseconds = millisecondsAfter - millisecondsBefore;
 
                 Assert.IsTrue(resultMilliseconds < 1000);
