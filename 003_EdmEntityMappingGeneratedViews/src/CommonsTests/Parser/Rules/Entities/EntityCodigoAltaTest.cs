@@ -26,9 +26,9 @@ namespace CommonsTests.Parser.Rules.Entities
                     Enlist = true,
                 };
                 
-                long millisecondsBefore = DateTime.Now.Millisecond;
+                long millisecondsBefore = DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond;
                 List<EntityCodigoAlta> resultado = global::Entities.EntityComprobantes.GetPromocionesCodigosAltas(builder.ConnectionString);
-                long millisecondsAfter = DateTime.Now.Millisecond;
+                long millisecondsAfter = DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond;
                 long resultMilliseconds = millisecondsAfter - millisecondsBefore;
 
                 Assert.IsTrue(resultMilliseconds < 1000);
