@@ -54,9 +54,9 @@ namespace CommonsTests.Parser.Rules.Entities
                 decimal result = preParserTemp.BaseImponibleSinAlicuota(DateTime.Now);
                 Assert.IsTrue(result > 1);
 
-                long millisecondsBefore = DateTime.Now.Millisecond;
+                long millisecondsBefore = DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond;
                 Dictionary<long, Dictionary<string, decimal>> resultado = global::Entities.PromoBeneficios.GetSKUsBeneficios(builder.ConnectionString);
-                long millisecondsAfter = DateTime.Now.Millisecond;
+                long millisecondsAfter = DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond;
                 long resultMilliseconds = millisecondsAfter - millisecondsBefore;
 
                 Assert.IsTrue(resultMilliseconds < 5000);
