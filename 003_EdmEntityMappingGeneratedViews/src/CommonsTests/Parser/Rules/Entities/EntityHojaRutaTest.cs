@@ -26,9 +26,9 @@ namespace CommonsTests.Parser.Rules.Entities
                     Enlist = true,
                 };
 
-                long millisecondsBefore = DateTime.Now.Millisecond;
+                long millisecondsBefore = DateTime.UtcNow.Ticks / TimeSpan.TicksPerMillisecond;
                 List<EntityHojaRuta> resultado = global::Entities.EntityComprobantes.GetPromocionesHojasRutas(builder.ConnectionString);
-                long millisecondsAfter = DateTime.Now.Millisecond;
+                long millisecondsAfter = DateTime.UtcNow.Ticks / TimeSpan.TicksPerMillisecond;
                 long resultMilliseconds = millisecondsAfter - millisecondsBefore;
 
                 Assert.IsTrue(resultMilliseconds < 1000);
