@@ -50,9 +50,9 @@ namespace CommonsTests.Parser.Rules.Entities
                     StockDisponible = 1
                 };
 
-                long millisecondsBefore = DateTime.Now.Millisecond;
+                long millisecondsBefore = DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond;
                 List<EntityTipoRestriccion> resultado = global::Entities.PromoRestriccion.GetTiposRestricciones(builder.ConnectionString);
-                long millisecondsAfter = DateTime.Now.Millisecond;
+                long millisecondsAfter = DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond;
                 long resultMilliseconds = millisecondsAfter - millisecondsBefore;
 
                 Assert.IsTrue(resultMilliseconds < 1000);
