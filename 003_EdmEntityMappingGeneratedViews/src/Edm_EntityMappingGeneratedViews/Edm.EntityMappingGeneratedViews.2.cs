@@ -25,8 +25,8 @@ namespace Edm_EntityMappingGeneratedViews
                 "   T.IDDocumento AS [Remito.ID_Documento], \r\n            TREAT(T AS [MileLioModel" +
                 ".Remito]).tEstado AS Remito_Estado, \r\n            TREAT(T AS [MileLioModel.Remito" +
                 "]).Descripcion AS Remito_Descripcion, \r\n            TREAT(T AS [MileLioModel.Remi" +
-                "to]).ImporteAgencia AS [Remito.Importe_Agencia], \r\n            TREAT(T AS [IPoin" +
-                "tModel.Remito]).ImporteFlete AS [Remito.Importe_Flete], \r\n            TREAT(T AS" +
+                "to]).ImporteAgencia AS [Remito.Importe_Agencia], \r\n            TREAT(T AS [MileLio" +
+                "Model.Remito]).ImporteFlete AS [Remito.Importe_Flete], \r\n            TREAT(T AS" +
                 " [MileLioModel.Remito]).IDTransporte AS [Remito.ID_Transporte], \r\n            TRE" +
                 "AT(T AS [MileLioModel.Remito]).IDPedido AS [Remito.ID_Pedido], \r\n            TREA" +
                 "T(T AS [MileLioModel.Remito]).IDDepositoOrigen AS [Remito.ID_Deposito_Origen], \r\n" +
@@ -52,8 +52,8 @@ namespace Edm_EntityMappingGeneratedViews
                 "            TREAT(T AS [MileLioModel.Remito]).MailNotificaciones AS [Remito.Mail_" +
                 "Notificaciones], \r\n            TREAT(T AS [MileLioModel.Remito]).FechaEstimadaArr" +
                 "ibo AS [Remito.Fecha_Estimada_Arribo], \r\n            TREAT(T AS [MileLioModel.Rem" +
-                "ito]).CreadoEnDestino AS [Remito.Creado_En_Destino], \r\n            TREAT(T AS [I" +
-                "PointModel.Remito]).IDDireccionDestino AS [Remito.ID_Direccion_Destino], \r\n     " +
+                "ito]).CreadoEnDestino AS [Remito.Creado_En_Destino], \r\n            TREAT(T AS [MileLio" +
+                "Model.Remito]).IDDireccionDestino AS [Remito.ID_Direccion_Destino], \r\n     " +
                 "       TREAT(T AS [MileLioModel.Remito]).IDArqueoApertura AS [Remito.ID_ARQUEO_AP" +
                 "ERTURA], \r\n            TREAT(T AS [MileLioModel.Remito]).FechaEntregado AS [Remit" +
                 "o.FECHA_ENTREGADO], \r\n            TREAT(T AS [MileLioModel.Remito]).FechaRecibido" +
@@ -80,8 +80,8 @@ namespace Edm_EntityMappingGeneratedViews
                 "], \r\n            TREAT(T AS [MileLioModel.Recibo]).MontoPendienteAsignar AS [RECIBO" +
                 ".Monto_Pendiente_Asignar], \r\n            TREAT(T AS [MileLioModel.Recibo]).ImporteDe" +
                 "scuentoTotal AS [RECIBO.Importe_Descuento_Total], \r\n            TREAT(T AS [MileLioM" +
-                "odel.Recibo]).Observaciones AS RECIBO_Observaciones, \r\n            TREAT(T AS [IPoi" +
-                "ntModel.Recibo]).IDUsuarioCobrador AS [RECIBO.ID_Usuario_Cobrador], \r\n            TR" +
+                "odel.Recibo]).Observaciones AS RECIBO_Observaciones, \r\n            TREAT(T AS [MileLio" +
+                "Model.Recibo]).IDUsuarioCobrador AS [RECIBO.ID_Usuario_Cobrador], \r\n            TR" +
                 "EAT(T AS [MileLioModel.Recibo]).ActiveForReplication AS [RECIBO.ACTIVE_FOR_REPLICATION]" +
                 ", \r\n            TREAT(T AS [MileLioModel.Recibo]).IDSucursalRecibo AS [RECIBO.ID_Sucur" +
                 "sal_Recibo], \r\n            TREAT(T AS [MileLioModel.Recibo]).IDProveedor AS [RECIBO.ID" +
@@ -154,8 +154,8 @@ namespace Edm_EntityMappingGeneratedViews
                 "ompra]).ActiveForReplication AS [C_Factura_Compra.ACTIVE_FOR_REPLICATION], \r\n   " +
                 "         TREAT(T AS [MileLioModel.FacturaCompra]).RatioCostoPlaza AS [C_Factura_C" +
                 "ompra.RATIO_COSTO_PLAZA], \r\n            TREAT(T AS [MileLioModel.FacturaCompra]).");
-            builder.Append("ExternalID1 AS [C_Factura_Compra.External_ID_1], \r\n            TREAT(T AS [IPoin" +
-                    "tModel.FacturaCompra]).ExternalID2 AS [C_Factura_Compra.External_ID_2], \r\n      " +
+            builder.Append("ExternalID1 AS [C_Factura_Compra.External_ID_1], \r\n            TREAT(T AS [MileLio" +
+                    "Model.FacturaCompra]).ExternalID2 AS [C_Factura_Compra.External_ID_2], \r\n      " +
                     "      TREAT(T AS [MileLioModel.FacturaCompra]).ExternalTotal AS [C_Factura_Compra" +
                     ".External_Total], \r\n            True AS _from0\r\n        FROM MileLioEntities.Docu" +
                     "mentoSet AS T\r\n        WHERE T IS OF (ONLY [MileLioModel.FacturaCompra])\r\n    ) A" +

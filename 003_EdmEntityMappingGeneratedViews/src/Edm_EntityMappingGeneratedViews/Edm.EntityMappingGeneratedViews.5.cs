@@ -84,8 +84,8 @@ namespace Edm_EntityMappingGeneratedViews
         
         private System.Collections.Generic.KeyValuePair<string, string> GetView336()
         {
-            return new System.Collections.Generic.KeyValuePair<string, string>("MileLioEntities.ListaPrecioSucursalSet", "\r\n    SELECT VALUE -- Constructing ListaPrecioSucursalSet\r\n        [IP" +
-                    "ointModel.ListaPrecioSucursal](T1.ListaPrecioSucursal_IDListaPrecioSucursal, T1.L" +
+            return new System.Collections.Generic.KeyValuePair<string, string>("MileLioEntities.ListaPrecioSucursalSet", "\r\n    SELECT VALUE -- Constructing ListaPrecioSucursalSet\r\n        [MileLio" +
+                    "Model.ListaPrecioSucursal](T1.ListaPrecioSucursal_IDListaPrecioSucursal, T1.L" +
                     "istaPrecioSucursal_VigenciaDesde, T1.ListaPrecioSucursal_VigenciaHasta, T1.ListaPr" +
                     "ecioSucursal_IDListaPrecio, T1.ListaPrecioSucursal_IDSucursal, T1.ListaPrecioSucurs" +
                     "al_Ordenbusqueda, T1.ListaPrecioSucursal_UsrCreacion, T1.ListaPrecioSucursal_FechaC" +

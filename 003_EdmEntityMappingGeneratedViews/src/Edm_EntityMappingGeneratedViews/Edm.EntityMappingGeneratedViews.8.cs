@@ -167,8 +167,8 @@ namespace Edm_EntityMappingGeneratedViews
         private System.Collections.Generic.KeyValuePair<string,string> GetView555()
         {
             System.Text.StringBuilder builder = new System.Text.StringBuilder(2839);
-            builder.Append("\r\n    SELECT VALUE -- Constructing VW_LOG_ORDENES_ECOMMERCE_PANEL\r\n        [IPoi");
-            builder.Append("ntModel.Store.VW_LOG_ORDENES_ECOMMERCE_PANEL](T1.[VW_LOG_ORDENES_ECOMMERCE_PANEL");
+            builder.Append("\r\n    SELECT VALUE -- Constructing VW_LOG_ORDENES_ECOMMERCE_PANEL\r\n        [MileLio");
+            builder.Append("Model.Store.VW_LOG_ORDENES_ECOMMERCE_PANEL](T1.[VW_LOG_ORDENES_ECOMMERCE_PANEL");
             builder.Append(".INTERFAZ], T1.[VW_LOG_ORDENES_ECOMMERCE_PANEL.IdDocumento], T1.[VW_LOG_ORDENES_");
             builder.Append("ECOMMERCE_PANEL.IdOrden], T1.[VW_LOG_ORDENES_ECOMMERCE_PANEL.Sucursal], T1.[VW_L");
             builder.Append("OG_ORDENES_ECOMMERCE_PANEL.IDSucursal], T1.[VW_LOG_ORDENES_ECOMMERCE_PANEL.Serie");
@@ -209,8 +209,8 @@ namespace Edm_EntityMappingGeneratedViews
         private System.Collections.Generic.KeyValuePair<string,string> GetView556()
         {
             System.Text.StringBuilder builder = new System.Text.StringBuilder(2580);
-            builder.Append("\r\n    SELECT VALUE -- Constructing VWLogOrdenesEcommercePanelSet\r\n        [IPoin");
-            builder.Append("tModel.VWLogOrdenesEcommercePanel](T1.VWLogOrdenesEcommercePanel_INTERFAZ, T1.VW");
+            builder.Append("\r\n    SELECT VALUE -- Constructing VWLogOrdenesEcommercePanelSet\r\n        [MileLio");
+            builder.Append("Model.VWLogOrdenesEcommercePanel](T1.VWLogOrdenesEcommercePanel_INTERFAZ, T1.VW");
             builder.Append("LogOrdenesEcommercePanel_IdDocumento, T1.VWLogOrdenesEcommercePanel_IdOrden, T1.");
             builder.Append("VWLogOrdenesEcommercePanel_Sucursal, T1.VWLogOrdenesEcommercePanel_IDSucursal, T");
             builder.Append("1.VWLogOrdenesEcommercePanel_Serie, T1.VWLogOrdenesEcommercePanel_Numero, T1.VWL");

@@ -33,8 +33,8 @@ namespace Edm_EntityMappingGeneratedViews
             // argument list and the alias list. A store column may carry a different name from the
             // property it fills, because only the alias ties the two together. The constant column
             // _from0 is projected by the inner query but never passed to the constructor.
-            builder.Append("\r\n    SELECT VALUE -- Constructing VW_Movimientos_Caja\r\n        [IP" +
-                    "ointModel.VW_Movimientos_Caja](T1.[VW_Movimientos_Caja.ID_Caja], T1.[VW_Mo" +
+            builder.Append("\r\n    SELECT VALUE -- Constructing VW_Movimientos_Caja\r\n        [MileLio" +
+                    "Model.VW_Movimientos_Caja](T1.[VW_Movimientos_Caja.ID_Caja], T1.[VW_Mo" +
                     "vimientos_Caja.ID_Tipo_Movimiento_Caja], T1.[VW_Movimientos_Caja.Descripci" +
                     "on], T1.[VW_Movimientos_Caja.Fecha_Hora], T1.[VW_Movimientos_Caja.Monto], " +
                     "T1.[VW_Movimientos_Caja.ID_Tipo_Medio_Pago], T1.[VW_Movimientos_Caja.ID_Mon" +

@@ -8,8 +8,8 @@ namespace Edm_EntityMappingGeneratedViews
         private KeyValuePair<string, string> GetView354()
         {
             System.Text.StringBuilder builder = new System.Text.StringBuilder(2097);
-            builder.Append("\r\n    SELECT VALUE -- Constructing OrdenEntregaParcialSKUSet\r\n        [IPoi" +
-                    "ntModel.OrdenEntregaParcialSKU](T1.OrdenEntregaParcialSKU_IDOrdenEntregaParcial" +
+            builder.Append("\r\n    SELECT VALUE -- Constructing OrdenEntregaParcialSKUSet\r\n        [MileLio" +
+                    "Model.OrdenEntregaParcialSKU](T1.OrdenEntregaParcialSKU_IDOrdenEntregaParcial" +
                     "SKU, T1.OrdenEntregaParcialSKU_CantEstimada, T1.OrdenEntregaParcialSKU_CantEntre" +
                     "gada, T1.OrdenEntregaParcialSKU_IDSKUEmpresa, T1.OrdenEntregaParcialSKU_IDEntreg" +
                     "aParcial, T1.OrdenEntregaParcialSKU_IDFacturaTercerosLinea, T1.OrdenEntregaParci" +

@@ -63,8 +63,8 @@ namespace Edm_EntityMappingGeneratedViews
             queryBuilder.Append("ienteRetail_tSexo, T7.Empleado_NumeroEmpleado, T7.Empleado_EmpleadoHabilitado, T");
             queryBuilder.Append("7.Empleado_LimiteMesMonto, T7.Empleado_LimiteMesUnidades, T7.Empleado_MontoResta");
             queryBuilder.Append("nteMes, T7.Empleado_UnidadesRestantesMes, T7.Empleado_IDTipoEmpleado, T7.Emplead");
-            queryBuilder.Append("o_FechaInicioTrabajo, T7.Empleado_FechaUltimoCambioPuesto)\r\n            ELSE [IP");
-            queryBuilder.Append("ointModel.ClienteFinalRetail](T7.Cliente_IDCliente, T7.Cliente_Nombre, T7.Client");
+            queryBuilder.Append("o_FechaInicioTrabajo, T7.Empleado_FechaUltimoCambioPuesto)\r\n            ELSE [MileLio");
+            queryBuilder.Append("Model.ClienteFinalRetail](T7.Cliente_IDCliente, T7.Cliente_Nombre, T7.Client");
             queryBuilder.Append("e_Email, T7.Cliente_Notas, T7.Cliente_NumeroRegistroImpositivo, T7.Cliente_Empre");
             queryBuilder.Append("saCliente, T7.Cliente_Suspendido, T7.Cliente_Telefono1, T7.Cliente_Telefono2, T7");
             queryBuilder.Append(".Cliente_Fax, T7.Cliente_IDEmpresa, T7.Cliente_UsrCreacion, T7.Cliente_FechaCrea");
