@@ -9,8 +9,8 @@ namespace Edm_EntityMappingGeneratedViews
         private KeyValuePair<string, string> GetView280()
         {
             StringBuilder builder = new StringBuilder(2663);
-            builder.Append("\r\n    SELECT VALUE -- Constructing ConfiguracionCodBarrasItemSet\r\n        [IPoin");
-            builder.Append("tModel.ConfiguracionCodBarrasItem](T1.ConfiguracionCodBarrasItem_IDConfigCodBarr");
+            builder.Append("\r\n    SELECT VALUE -- Constructing ConfiguracionCodBarrasItemSet\r\n        [MileLi");
+            builder.Append("oModel.ConfiguracionCodBarrasItem](T1.ConfiguracionCodBarrasItem_IDConfigCodBarr");
             builder.Append("asItem, T1.ConfiguracionCodBarrasItem_IDConfigCodBarras, T1.ConfiguracionCodBarr");
             builder.Append("asItem_Posicion, T1.ConfiguracionCodBarrasItem_Digitos, T1.ConfiguracionCodBarra");
             builder.Append("sItem_tTipoItemCodigo, T1.ConfiguracionCodBarrasItem_IDCategoriaProducto, T1.Con");
