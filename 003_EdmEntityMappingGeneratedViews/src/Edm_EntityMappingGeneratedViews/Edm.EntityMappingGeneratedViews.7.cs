@@ -60,8 +60,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "3 AS RestriccionAccesoUsuario_Dato3, \r\n            T.Dato4 AS RestriccionAccesoU" +
                     "suario_Dato4, \r\n            T.Dato5 AS RestriccionAccesoUsuario_Dato5, \r\n       " +
                     "     T.Dato6 AS RestriccionAccesoUsuario_Dato6, \r\n            T.Row_Version AS R" +
-                    "estriccionAccesoUsuario_RowVersion, \r\n            True AS _from0\r\n        FROM I" +
-                    "PointModelStoreContainer.Restriccion_Acceso_Usuario AS T\r\n    ) AS T1");
+                    "estriccionAccesoUsuario_RowVersion, \r\n            True AS _from0\r\n        FROM MileLio" +
+                    "ModelStoreContainer.Restriccion_Acceso_Usuario AS T\r\n    ) AS T1");
             // The key is the model's entity container, MileLioEntities, followed by the set name,
             // and builder.ToString() turns the appended pieces into the query value.
             return new System.Collections.Generic.KeyValuePair<string, string>("MileLioEntities.RestriccionAccesoUsuarioSet", builder.ToString());
@@ -300,8 +300,8 @@ namespace Edm_EntityMappingGeneratedViews
             "garExhib_Dato1, \r\n            T.Dato2 AS SKUSucLugarExhib_Dato2, \r\n            T.Dato3 AS S" +
             "KUSucLugarExhib_Dato3, \r\n            T.Dato4 AS SKUSucLugarExhib_Dato4, \r\n            T.D" +
             "ato5 AS SKUSucLugarExhib_Dato5, \r\n            T.Dato6 AS SKUSucLugarExhib_Dato6, \r\n           " +
-            " T.Row_Version AS SKUSucLugarExhib_RowVersion, \r\n            True AS _from0\r\n        FROM I" +
-            "PointModelStoreContainer.SKU_Suc_Lugar_Exhib AS T\r\n    ) AS T1");
+            " T.Row_Version AS SKUSucLugarExhib_RowVersion, \r\n            True AS _from0\r\n        FROM MileLio" +
+            "ModelStoreContainer.SKU_Suc_Lugar_Exhib AS T\r\n    ) AS T1");
         }
         /// <summary>
         /// Maps branch-level SKU settings, built in two appended pieces like the company-level

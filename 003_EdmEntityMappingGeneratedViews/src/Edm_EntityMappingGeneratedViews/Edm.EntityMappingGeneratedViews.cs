@@ -157,8 +157,8 @@ namespace Edm_EntityMappingGeneratedViews
 		    builder.Append("erado.Dato2], \r\n            T.Dato3 AS [Credito_Generado.Dato3], \r\n            T");
 		    builder.Append(".Dato4 AS [Credito_Generado.Dato4], \r\n            T.Dato5 AS [Credito_Generado.D");
 		    builder.Append("ato5], \r\n            T.Dato6 AS [Credito_Generado.Dato6], \r\n            T.Borrad");
-		    builder.Append("o AS [Credito_Generado.Borrado], \r\n            True AS _from0\r\n        FROM IPoi");
-		    builder.Append("ntEntities.CreditoGeneradoSet AS T\r\n    ) AS T1");
+		    builder.Append("o AS [Credito_Generado.Borrado], \r\n            True AS _from0\r\n        FROM MileLio");
+		    builder.Append("Entities.CreditoGeneradoSet AS T\r\n    ) AS T1");
 		    
 		    return new KeyValuePair<string, string>("MileLioModelStoreContainer.Credito_Generado", builder.ToString());
 		}

@@ -58,8 +58,8 @@ namespace Edm_EntityMappingGeneratedViews {
                     "       T.Dato3 AS [Tarjeta_Fidelizacion.Dato3], \r\n            T.Dato4 AS [Tarjet" +
                     "a_Fidelizacion.Dato4], \r\n            T.Dato5 AS [Tarjeta_Fidelizacion.Dato5], \r\n" +
                     "            T.Dato6 AS [Tarjeta_Fidelizacion.Dato6], \r\n            T.Borrado AS " +
-                    "[Tarjeta_Fidelizacion.Borrado], \r\n            True AS _from0\r\n        FROM IPoin" +
-                    "tEntities.TarjetaFidelizacionSet AS T\r\n    ) AS T1");
+                    "[Tarjeta_Fidelizacion.Borrado], \r\n            True AS _from0\r\n        FROM MileLio" +
+                    "Entities.TarjetaFidelizacionSet AS T\r\n    ) AS T1");
             // The key pairs the store container with the set name. Entity Framework looks the view
             // up by this text, so it must match the store model exactly.
             return new System.Collections.Generic.KeyValuePair<string, string>("MileLioModelStoreContainer.Tarjeta_Fidelizacion", builder.ToString());
@@ -121,8 +121,8 @@ namespace Edm_EntityMappingGeneratedViews {
                     ".Dato2], \r\n            T.Dato3 AS [Tipo_Asunto_Cliente.Dato3], \r\n            T.Dato" +
                     "4 AS [Tipo_Asunto_Cliente.Dato4], \r\n            T.Dato5 AS [Tipo_Asunto_Cliente.Dato5]" +
                     ", \r\n            T.Dato6 AS [Tipo_Asunto_Cliente.Dato6], \r\n            T.Borrado" +
-                    " AS [Tipo_Asunto_Cliente.Borrado], \r\n            True AS _from0\r\n        FROM IPoi" +
-                    "ntEntities.TipoAsuntoClienteSet AS T\r\n    ) AS T1");
+                    " AS [Tipo_Asunto_Cliente.Borrado], \r\n            True AS _from0\r\n        FROM MileLio" +
+                    "Entities.TipoAsuntoClienteSet AS T\r\n    ) AS T1");
         }
         
         /// <summary>
@@ -230,8 +230,8 @@ namespace Edm_EntityMappingGeneratedViews {
                     "\n            T.IDTipoDocGeneracionVale AS [Tipo_Documento.ID_Tipo_Doc_Generacion" +
                     "_Vale], \r\n            T.tModoImpresion AS [Tipo_Documento.Modo_Impresion], \r\n   " +
                     "         T.tModo AS [Tipo_Documento.Modo], \r\n            T.tTipoDocDestino AS [T" +
-                    "ipo_Documento.Tipo_Doc_Destino], \r\n            True AS _from0\r\n        FROM IPoi" +
-                    "ntEntities.TipoDocumentoSet AS T\r\n    ) AS T1");
+                    "ipo_Documento.Tipo_Doc_Destino], \r\n            True AS _from0\r\n        FROM MileLio" +
+                    "Entities.TipoDocumentoSet AS T\r\n    ) AS T1");
             // Pairs the finished text with the Tipo_Documento key. ToString copies the builder's
             // contents into a new string, so the builder is no longer needed once the method
             // returns.

@@ -32,8 +32,8 @@ namespace Edm_EntityMappingGeneratedViews
                     " \r\n            T.Dato3 AS OrdenEntregaParcialSKU_Dato3, \r\n            T.Dato4 AS" +
                     " OrdenEntregaParcialSKU_Dato4, \r\n            T.Dato5 AS OrdenEntregaParcialSKU_Dato5," +
                     " \r\n            T.Dato6 AS OrdenEntregaParcialSKU_Dato6, \r\n            T.Row_Version AS" +
-                    " OrdenEntregaParcialSKU_RowVersion, \r\n            True AS _from0\r\n        FROM IPo" +
-                    "intModelStoreContainer.Orden_Entrega_Parcial_SKU AS T\r\n    ) AS T1");
+                    " OrdenEntregaParcialSKU_RowVersion, \r\n            True AS _from0\r\n        FROM MileLio" +
+                    "ModelStoreContainer.Orden_Entrega_Parcial_SKU AS T\r\n    ) AS T1");
             return new KeyValuePair<string, string>("MileLioEntities.OrdenEntregaParcialSKUSet", builder.ToString());
         }
         private KeyValuePair<string, string> GetView355()
@@ -232,8 +232,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "cturarEmpleados, \r\n            T.Numero_Fiscal AS POS_NumeroFiscal, \r\n            T.MEMOR" +
                     "IA_FISCAL_DISP AS POS_MemoriaFiscalDisponible, \r\n            T.Caja_Tipo_Supermercado " +
                     "AS POS_CajaTipoSupermercado, \r\n            T.CAE_POS_ID AS POS_CAEPosID, \r\n        " +
-                    "    T.CAEA_POS_ID AS POS_CAEAPosID, \r\n            T.ID_Deposito_Facturacion AS POS_IDDepositoFacturacion, \r\n            True AS _from0\r\n        FROM IP" +
-                    "ointModelStoreContainer.POS AS T\r\n    ) AS T1");
+                    "    T.CAEA_POS_ID AS POS_CAEAPosID, \r\n            T.ID_Deposito_Facturacion AS POS_IDDepositoFacturacion, \r\n            True AS _from0\r\n        FROM MileLio" +
+                    "ModelStoreContainer.POS AS T\r\n    ) AS T1");
             return new KeyValuePair<string, string>("MileLioEntities.POSSet", builder.ToString());
         }
         private KeyValuePair<string, string> GetView363()

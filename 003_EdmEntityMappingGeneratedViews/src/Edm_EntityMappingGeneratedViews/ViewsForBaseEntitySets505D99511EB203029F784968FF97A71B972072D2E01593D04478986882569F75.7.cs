@@ -169,8 +169,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "miento_Stock.Dato2], \r\n            T.Dato3 AS [Tipo_Movimiento_Stock.Dato3], \r\n            " +
                     "T.Dato4 AS [Tipo_Movimiento_Stock.Dato4], \r\n            T.Dato5 AS [Tipo_Movimiento_Stoc" +
                     "k.Dato5], \r\n            T.Dato6 AS [Tipo_Movimiento_Stock.Dato6], \r\n            T.Borr" +
-                    "ado AS [Tipo_Movimiento_Stock.Borrado], \r\n            True AS _from0\r\n        FROM IP" +
-                    "ointEntities.TipoMovimientoStockSet AS T\r\n    ) AS T1");
+                    "ado AS [Tipo_Movimiento_Stock.Borrado], \r\n            True AS _from0\r\n        FROM MileLio" +
+                    "Entities.TipoMovimientoStockSet AS T\r\n    ) AS T1");
             // Pairs the query with the Tipo_Movimiento_Stock store set. The key is a fixed string,
             // so it must be edited by hand if the set is renamed.
             return new System.Collections.Generic.KeyValuePair<string, string>("MileLioModelStoreContainer.Tipo_Movimiento_Stock", builder.ToString());
@@ -349,8 +349,8 @@ namespace Edm_EntityMappingGeneratedViews
                     "ato3], \r\n            T.Dato4 AS [Unidad_Gestion.Dato4], \r\n            T.Dato5 AS [Unida" +
                     "d_Gestion.Dato5], \r\n            T.Dato6 AS [Unidad_Gestion.Dato6], \r\n            T.Codigo" +
                     "ProducoAutomatico AS [Unidad_Gestion.Cod_Prod_Automatico], \r\n            T.IDImpuestoDefault" +
-                    " AS [Unidad_Gestion.ID_Impuesto_Default], \r\n            True AS _from0\r\n        FROM I" +
-                    "PointEntities.UnidadGestionSet AS T\r\n    ) AS T1");
+                    " AS [Unidad_Gestion.ID_Impuesto_Default], \r\n            True AS _from0\r\n        FROM MileLio" +
+                    "Entities.UnidadGestionSet AS T\r\n    ) AS T1");
             // Pairs the query with the Unidad_Gestion store set. As with every method here, the
             // string is rebuilt on each call and nothing is cached.
             return new System.Collections.Generic.KeyValuePair<string, string>("MileLioModelStoreContainer.Unidad_Gestion", builder.ToString());
