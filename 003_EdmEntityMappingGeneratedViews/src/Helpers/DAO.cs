@@ -57,7 +57,7 @@ namespace Helpers
 
         public DAO(string pConnectionString, int? pIntTimeOut, SqlTransaction pSqlTransaction, SqlTransactionDocument psqlTransaction)
         {
-            QueryTimeOut = QueryTimeOutDefecto;
+            QueryTimeOut = pIntTimeOut ?? QueryTimeOutDefecto;
 
 
             if (pConnectionString == null) throw new DAOException.NoExisteConnectionString("");
@@ -66,7 +66,7 @@ namespace Helpers
             if (psqlTransaction != null)
                 this.SQLTransaction = psqlTransaction;
             else
-                this.SQLTransaction = new SqlTransactionDocument(pConnectionString, pSqlTransaction?.Connection.ConnectionTimeout, pSqlTransaction);
+                this.SQLTransaction = new SqlTransactionDocument(pConnectionString, pIntTimeOut ?? pSqlTransaction?.Connection.ConnectionTimeout, pSqlTransaction);
 
 
             this.SQLTransaction.AgregarDao(this);
