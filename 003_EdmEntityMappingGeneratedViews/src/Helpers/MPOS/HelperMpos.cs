@@ -26,7 +26,8 @@ namespace Helpers.MPOS
 
         public string ByteHex(int valor)
         {
-            return ("00" + System.Array.ConvertAll<byte, string>(System.Text.Encoding.Unicode.GetBytes(valor.ToString()), ByteToAsciiHex)[0]).Substring(0, 2);
+            string hex = "00" + System.Array.ConvertAll<byte, string>(System.Text.Encoding.Unicode.GetBytes(valor.ToString()), ByteToAsciiHex)[0];
+            return hex.Substring(hex.Length - 2);
         }
 
 
