@@ -334,7 +334,9 @@ public class EFacturaDetalleSelectionData : EntitySelectionData, IComparable
 
     public int CompareTo(object obj)
     {
-        return (int)(((EFacturaSelectionData)obj).ID - ID);
+        EFacturaDetalleSelectionData other = (EFacturaDetalleSelectionData)obj;
+        int result = other.FECabId.CompareTo(FECabId);
+        return result != 0 ? result : other.DETNroLinDet - DETNroLinDet;
     }
 
 
