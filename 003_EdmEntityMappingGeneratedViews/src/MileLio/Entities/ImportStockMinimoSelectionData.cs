@@ -21,6 +21,6 @@ public abstract class ImportStockMinimoSelectionData : EntitySelectionData, ICom
 
     public int CompareTo(object obj)
     {
-        return (int)(((ImportStockMinimoSelectionData)obj).IdSkuSucursal - IdSkuSucursal);
+        return IdSkuSucursal.CompareTo(((ImportStockMinimoSelectionData)obj).IdSkuSucursal);
     }
 }
