@@ -16,7 +16,7 @@ namespace MileLio.Entities
 
         public int CompareTo(object obj)
         {
-            return (int)(((PaisSelectionData)obj).IdPais - IdPais);
+            return IdPais.CompareTo(((PaisSelectionData)obj).IdPais);
         }
 
         #endregion
