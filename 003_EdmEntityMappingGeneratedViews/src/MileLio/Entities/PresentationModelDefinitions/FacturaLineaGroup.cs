@@ -195,7 +195,7 @@ namespace MileLio.Entities.PresentationModelDefinitions
             {
                 StringBuilder textoTalle = new StringBuilder();
                 LineasInternas.ForEach(x => textoTalle.Append(x.Talle + " "));
-                return "Varios";
+                return LineasInternas.Count == 1 ? textoTalle.ToString().Trim() : "Varios";
             }
         }
 
@@ -253,7 +253,7 @@ namespace MileLio.Entities.PresentationModelDefinitions
             }
             set
             {
-                LineasInternas.First().DescuentoAutorizado = value;
+                LineasInternas.ForEach(x => x.DescuentoAutorizado = value);
             }
         }
 
