@@ -39,7 +39,7 @@ public class ResumenStockActualDeposito : IObjectWithChangeTracker, INotifyPrope
     /// Always throws, because no single property identifies a row; generic ISTEntity code must
     /// check HasOnePropertyID, which is always false here, before reading ID or IDPropertyName.
     /// </summary>
-    [DataMember]
+    [IgnoreDataMember]
     public long ID { get { throw new ErrorDeProgramacionException("La entidad 'ResumenStockActualDeposito' tiene una clave compuesta, y por lo tanto no se puede llamar a la propiedad 'ID'"); }}
     [DataMember]
     public static bool StaticHasOnePropertyID { get { return false; } }
@@ -622,8 +622,8 @@ public class ResumenStockActualDeposito : IObjectWithChangeTracker, INotifyPrope
     #endregion
     public override int GetHashCode()
     {
-        // The hash comes from object identity and not from the key values.
-        return base.GetHashCode();
+        // The hash comes from the key values, matching Equals.
+        return IDSKUEmpresa.GetHashCode() ^ ID_Sucursal.GetHashCode() ^ IDDeposito.GetHashCode();
     }
     #region IStEntity
     
@@ -643,9 +643,8 @@ public class ResumenStockActualDeposito : IObjectWithChangeTracker, INotifyPrope
         var t = o as ResumenStockActualDeposito;
         if (t == null)
             return false;
-        // Only IDSKUEmpresa and IDDeposito are compared, so two rows for the same SKU and
-        // warehouse are equal whatever their ID_Sucursal.
-        return this.IDSKUEmpresa == t.IDSKUEmpresa && this.IDDeposito == t.IDDeposito;
+        // All three key parts are compared: IDSKUEmpresa, ID_Sucursal and IDDeposito.
+        return this.IDSKUEmpresa == t.IDSKUEmpresa && this.ID_Sucursal == t.ID_Sucursal && this.IDDeposito == t.IDDeposito;
     }
     
     #endregion
