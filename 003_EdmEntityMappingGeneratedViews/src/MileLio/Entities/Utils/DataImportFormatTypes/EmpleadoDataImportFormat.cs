@@ -49,7 +49,7 @@ namespace MileLio.Entities.Utils.DataImportFormatTypes
                         NumeroEmpleado = numeroEmpleado.Value,
                         Nombre = nombre,
                         Apellido = apellido,
-                        IDTipoDocumentoIdentidad = tipoDocumentoIdentidad.Value,
+                        IDTipoDocumentoIdentidad = tipoDocumentoIdentidad.GetValueOrDefault(),
 
                         DocumentoIdentidad = documentoIdentidad,
                         User = new Usuario
