@@ -53,5 +53,12 @@ namespace MileLio.Tests.Entities
             Assert.Empty(carpeta.CarpetaImportacionLinea);
             Assert.Same(linea, carpeta.ChangeTracker.ObjectsRemovedFromCollectionProperties["CarpetaImportacionLinea"].Single());
         }
+
+        [Fact]
+        public void Una_fila_de_clave_compuesta_se_copia_por_el_serializador_con_su_clave()
+        {
+            Assert.Equal(7m, new VW_EFACTURA { FECabId = 7 }.Clone(true).FECabId);
+            Assert.Equal("7", new VWLogOrdenesEcommercePanel { IdOrden = "7" }.Clone(true).IdOrden);
+        }
     }
 }

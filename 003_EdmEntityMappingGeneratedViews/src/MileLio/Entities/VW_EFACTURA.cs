@@ -48,7 +48,7 @@ namespace MileLio.Entities
         /// test HasOnePropertyID, which is false, before touching ID or IDPropertyName, and read
         /// the key members instead.
         /// </summary>
-        [DataMember]
+        [IgnoreDataMember]
         public long ID
         {
             get { throw new MileLio.Commons.Exceptions.ErrorDeProgramacionException("La entidad 'VW_EFACTURA' tiene una clave compuesta, y por lo tanto no se puede llamar a la propiedad 'ID'"); }
