@@ -34,7 +34,7 @@ namespace MileLio.Entities
 		/// Always throws, so helpers that read ID, such as IsEntityEqual and IsNewEntity, cannot be
 		/// used with this entity; its key is the four guarded properties below.
 		/// </summary>
-		[DataMemberAttribute()]
+		[IgnoreDataMemberAttribute()]
 		public long ID { get { throw new ErrorDeProgramacionException("La entidad 'VW_EFACTURA_Detalle' tiene una clave compuesta, y por lo tanto no se puede llamar a la propiedad 'ID'"); } }
 
 		/// <summary>
