@@ -36,6 +36,7 @@ namespace MileLio.Commons.Interfaces
             try
             {
                 //se iniicia en proceso de lectura confirmaciones de pago de MP para ese external id
+                CobrarResult = null;
                 lecturaConfirmacionesDePago_BW = new BackgroundWorker();
                 lecturaConfirmacionesDePago_BW.WorkerSupportsCancellation = true;
                 lecturaConfirmacionesDePago_BW.WorkerReportsProgress = true;
@@ -300,6 +301,7 @@ namespace MileLio.Commons.Interfaces
                 i++;
                 Thread.Sleep(1500);     //en milisegundos, son 1.5 segundos
             }
+            EliminarOrden();
             e.Result = null;
             return;
         }
@@ -313,6 +315,15 @@ namespace MileLio.Commons.Interfaces
                     try
                     {
                         popupMensajeMercadoPago.DialogResult = false;
+                        try
+                        {
+                            EliminarOrden();
+                        }
+                        catch
+                        {
+                            //si da error entonces no hace nada
+                        }
+                        MessageHandler.ShowErrorMessage(null, e.Error.Message);
                     }
                     catch
                     {
