@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Media;
 using System.Threading;
 
@@ -95,7 +96,9 @@ namespace FingerReader
 
                 if (readResponse == 1)
                 {
-                    readResponse = DeviceManager.MXSaveFingerToFile(ref fingerBuf[0, 0], @"c:\test.bmp");
+                    string tempImage = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".bmp");
+                    readResponse = DeviceManager.MXSaveFingerToFile(ref fingerBuf[0, 0], tempImage);
+                    File.Delete(tempImage);
 
                     if (readResponse != 1) throw new FigerPrintDeviceException("Ocurrió un error al guardar la huella digital.");
 
