@@ -129,7 +129,7 @@ namespace MileLio.Commons.Utils
             if (waitCursor == null)
             {
                 if (msg.Length > 9000)
-                    msg = msg.Substring(0, 500);
+                    msg = msg.Substring(0, 9000);
                 
                 Window owner2 = null;
                 
