@@ -100,6 +100,8 @@ namespace MileLio.Commons.Utils
                     ConfigurationException myException = e as ConfigurationException;
                     
                     if (System.IO.File.Exists(myException.Filename)) {
+                        if (System.IO.File.Exists(myException.Filename + "OLD"))
+                            System.IO.File.Delete(myException.Filename + "OLD");
                         System.IO.File.Move(myException.Filename, myException.Filename + "OLD");
                     }                    
 
