@@ -557,7 +557,7 @@ namespace IO.Swagger.Model {
                     if (this.PrintCopies != null)
                     hash = hash * 59 + this.PrintCopies.GetHashCode();
                     if (this.TerminalsList != null)
-                    hash = hash * 59 + this.TerminalsList.GetHashCode();
+                    hash = hash * 59 + this.TerminalsList.Aggregate(17, (h, t) => h * 59 + (t == null ? 0 : t.GetHashCode()));
                     if (this.CardBrandProduct != null)
                     hash = hash * 59 + this.CardBrandProduct.GetHashCode();
                     // Uses the string hash, so two texts that Equals finds equal also hash alike.
