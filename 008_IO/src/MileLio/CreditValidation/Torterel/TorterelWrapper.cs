@@ -99,16 +99,20 @@ namespace MileLio.CreditValidation.Torterel
 
         private String RequestAccessToken()
         {
-            var client = new HttpClient();
-            client.DefaultRequestHeaders.Add("Authorization", "Basic " + Base64Token);
-            var response = client.GetAsync(RefreshTokenApiPath).Result;
-            if (response.IsSuccessStatusCode)
+            using (var client = new HttpClient())
             {
-                var responseBody = response.Content.ReadAsStringAsync().Result;
-                dynamic responseObject = JsonConvert.DeserializeObject(responseBody);
-                
-                BackupToken = responseObject.access_token;
-                return responseObject.access_token;
+                client.DefaultRequestHeaders.Add("Authorization", "Basic " + Base64Token);
+                using (var response = client.GetAsync(RefreshTokenApiPath).Result)
+                {
+                    if (response.IsSuccessStatusCode)
+                    {
+                        var responseBody = response.Content.ReadAsStringAsync().Result;
+                        dynamic responseObject = JsonConvert.DeserializeObject(responseBody);
+                        
+                        BackupToken = responseObject.access_token;
+                        return responseObject.access_token;
+                    }
+                }
             }
 
             return BackupToken;
@@ -332,6 +336,8 @@ namespace MileLio.CreditValidation.Torterel
                 if (secondsWaited >= 20 && confirmedReversalResponse.ReversalData.ReversalStatus != ReversalData.ReversalStatusEnum.REVERSED)
                 {
                     UndoOperation(null, confirmedReversalResponse);
+
+                    throw new BusinessException("Se demoro demasiado tiempo en aceptar la transacción");
                 }
 
                 System.Threading.Thread.Sleep(1000);
@@ -425,6 +431,8 @@ namespace MileLio.CreditValidation.Torterel
                     confirmedPaymentResponse.PaymentData.PaymentStatus != "PROCESSING_PAYMENT")
                 {
                     UndoOperation(confirmedPaymentResponse, null);
+
+                    throw new BusinessException("Se demoro demasiado tiempo en aceptar la transacción");
                 }
 
                 System.Threading.Thread.Sleep(1000);
