@@ -3,7 +3,7 @@
  * parses the merchant and till settings, picks sandbox or production endpoints and hands them to
  * _helper, which makes every remote call. DoQuery makes sure AuthTokens is valid, then charges or
  * refunds, prints the receipt and maps the reply to a CreditValidatorResult. Whether the operation
- * succeeds or fails, DoQuery then returns the terminal to its welcome screen. AuthTokens is the
+ * succeeds or fails once it has passed validation, DoQuery then returns the terminal to its welcome screen. AuthTokens is the
  * token state that every path shares.
  */
 using System;
@@ -87,10 +87,20 @@ namespace MileLio.CreditValidation.Clover
             System.IO.File.AppendAllText(folderName + "\\" + fileName, msg);
         }
         /// <summary>
+        /// Returns the value of the last ParametrosWrapper entry whose key matches, keeping its case.
+        /// </summary>
+        private string GetRawParameterValue(string key)
+        {
+            string value = null;
+            foreach (var entry in CreditConfig.ParametrosWrapper.Replace(" ", "").Split(new string[] { "|;|" }, StringSplitOptions.RemoveEmptyEntries))
+                if (entry.ToLower().StartsWith(key)) value = entry.Substring(key.Length);
+            return value;
+        }
+        /// <summary>
         /// Reads the credentials, device identifiers and environment from two configuration
         /// strings. ParametrosWrapper holds key=value entries separated by |;| and Caja holds
         /// entries separated by |. Both strings lose their spaces and are lower-cased before
-        /// matching, so keys are case-insensitive, and values are upper-cased afterwards.
+        /// matching, so keys are case-insensitive, and values other than AppSecret are upper-cased afterwards.
         /// </summary>
         private void LoadParameters()
         {
@@ -113,7 +123,7 @@ namespace MileLio.CreditValidation.Clover
             // Unknown keys are ignored, and a key that appears twice keeps its last value.
             foreach (var param in parameters)
                 if (param.StartsWith("appid=")) AppId = param.Replace("appid=", "").ToUpper();
-            else if (param.StartsWith("appsecret=")) AppSecret = param.Replace("appsecret=", "").ToUpper();
+            else if (param.StartsWith("appsecret=")) AppSecret = GetRawParameterValue("appsecret=");
             else if (param.StartsWith("merchantid=")) MerchantId = param.Replace("merchantid=", "").ToUpper();
             else if (param.StartsWith("ambiente="))
                 {
@@ -173,11 +183,12 @@ namespace MileLio.CreditValidation.Clover
         /// <summary>
         /// Runs a single payment or refund. Any Operacion other than Pago is treated as a refund of
         /// validatorParams.PaymentID. Both paths reauthorise, call the terminal, print the receipt
-        /// and then build the result. A failure while printing therefore surfaces as an exception
-        /// after the terminal call has already returned.
+        /// and then build the result. A failure while printing a payment receipt is logged, while one
+        /// printing a refund receipt surfaces as an exception after the terminal call has already returned.
         /// </summary>
         public override CreditValidatorResult DoQuery(CreditValidatorParams validatorParams, bool editable = false)
         {
+            bool operacionIniciada = false;
             try
             {
                 if (validatorParams.Operacion == CreditValidatorParams.TipoOperacion.Pago)
@@ -195,11 +206,19 @@ namespace MileLio.CreditValidation.Clover
                     // Kept in a field so the finally block can show the wait cursor on the same
                     // control. A MainControl that is not a FrameworkElement leaves it null.
                     MainWindow = validatorParams.MainControl as FrameworkElement;
+                    operacionIniciada = true;
                     using (WaitCursorHelper wait = new WaitCursorHelper(MainWindow))
                     {
                         ReauthorizeClover(wait);
                         var queryResponse = _helper.DoPayment(validatorParams, AuthTokens);
-                        _helper.DoPaymentPrintReceipt(AuthTokens, queryResponse.TransactionId);
+                        try
+                        {
+                            _helper.DoPaymentPrintReceipt(AuthTokens, queryResponse.TransactionId);
+                        }
+                        catch (Exception ex)
+                        {
+                            LogAction($"{DateTime.Now:yyyy-MM-dd HH:mm:ss} Error al imprimir comprobante de pago {queryResponse.TransactionId}: {ex}" + Environment.NewLine);
+                        }
                         return DoQueryResponse(validatorParams, queryResponse);
                     }
                 }
@@ -207,6 +226,7 @@ namespace MileLio.CreditValidation.Clover
                 {
 
                     MainWindow = validatorParams.MainControl as FrameworkElement;
+                    operacionIniciada = true;
                     using (WaitCursorHelper wait = new WaitCursorHelper(MainWindow))
                     {
                         ReauthorizeClover(wait);
@@ -227,12 +247,22 @@ namespace MileLio.CreditValidation.Clover
             finally
             {
                 // Cambiamos la pantalla despues de realizar la operacion
-                using (WaitCursorHelper wait = new WaitCursorHelper(MainWindow))
+                if (operacionIniciada)
                 {
-                    // Runs after both success and failure. Tokens are checked again first, so this
-                    // step can also end up requesting an authorisation code.
-                    ReauthorizeClover(wait);
-                    _helper.SendWelcomeScreen(AuthTokens);
+                    try
+                    {
+                        using (WaitCursorHelper wait = new WaitCursorHelper(MainWindow))
+                        {
+                            // Runs after both success and failure. Tokens are checked again first, so this
+                            // step can also end up requesting an authorisation code.
+                            ReauthorizeClover(wait);
+                            _helper.SendWelcomeScreen(AuthTokens);
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        LogAction($"{DateTime.Now:yyyy-MM-dd HH:mm:ss} Error al volver a la pantalla de bienvenida: {ex}" + Environment.NewLine);
+                    }
                 }
             }
 
