@@ -26,13 +26,13 @@ namespace MileLio.Tests.Impuestos
         }
 
         // Built as BranchFacade.GetInterfaceImpuesto builds it from the PERCEPCIONES_* parameters
-        static Percepcion CrearPercepcion(string url)
+        static Percepcion CrearPercepcion(string url, int timeOut = 10000)
         {
             var parametros = new InterfaceImpuestoParams
             {
                 CustomParams = new Dictionary<string, object>
                 {
-                    { "URL_WS", url }, { "USER_WS", "usuario" }, { "PASS_WS", "clave" }, { "TIME_OUT", 10000 },
+                    { "URL_WS", url }, { "USER_WS", "usuario" }, { "PASS_WS", "clave" }, { "TIME_OUT", timeOut },
                     { "COD_PROVINCIA", "901" }, { "ID_IMPUESTO", 7L }
                 }
             };
@@ -72,6 +72,23 @@ namespace MileLio.Tests.Impuestos
             var caido = CrearPercepcion("http://127.0.0.1:" + PuertoLibre() + "/RJConsPIBR/").GetImpuestoAmount();
             Assert.Equal(CodeResponsePercepcion.ERROR.ToString(), caido.Codigo);
             Assert.Contains("Percepciones", caido.ResultInfo);
+        }
+
+        [Fact]
+        public void Un_servicio_que_no_contesta_a_tiempo_da_sin_conexion()
+        {
+            // the connection is taken but never answered
+            var mudo = new TcpListener(IPAddress.Loopback, 0);
+            mudo.Start();
+            try
+            {
+                var resultado = CrearPercepcion("http://127.0.0.1:" + ((IPEndPoint)mudo.LocalEndpoint).Port + "/RJConsPIBR/", 1000).GetImpuestoAmount();
+                Assert.Equal(CodeResponsePercepcion.NO_CONNECTION.ToString(), resultado.Codigo);
+            }
+            finally
+            {
+                mudo.Stop();
+            }
         }
     }
 }

@@ -112,12 +112,18 @@ namespace MileLio.Commons.Interfaces {
                     return response.FirstOrDefault();
                 }
             } catch (TimeoutException ex) {
-                throw new Exception("Timeout al intentar obtener Percepciones: " + ex.Message);
+                throw new TimeoutException("Timeout al intentar obtener Percepciones: " + ex.Message, ex);
             } catch (CommunicationException ex) {
                 bool isConnected = ServiceUtils.CheckConnection(1000);
                 throw new Exception("Error de comunicación con el servicio de Percepciones: " + (isConnected ? ex.Message : "No hay conexión a Internet"));
             } catch (Exception ex) {
                 throw new Exception("Error inesperado al calcular Percepciones: " + ex.Message);
+            } finally {
+                if (client.State == CommunicationState.Faulted) {
+                    client.Abort();
+                } else {
+                    try { client.Close(); } catch { client.Abort(); }
+                }
             }
         }
 
