@@ -24,7 +24,7 @@ namespace FacturacionElectronica_Teldanex
                 throw new System.InvalidOperationException("Debe establecer los parámetros antes de acceder a la instancia de EFacturaTeldanex.");
 
             return new EFacturaTeldanex();
-        });
+        }, LazyThreadSafetyMode.PublicationOnly);
 
         public static EFacturaTeldanex Instancia => _instancia.Value;
 
@@ -110,7 +110,7 @@ namespace FacturacionElectronica_Teldanex
                 response = services.SolicitarDocumentoTeldanex(request);
 
                 var response_ = (salidaResultado[])response.Response;
-                var docYaExistente = response_.FirstOrDefault().mensaje.Equals("El id ingresado esta procesado correctamente o aun esta pendiente de procesar");
+                var docYaExistente = response_?.FirstOrDefault()?.mensaje == "El id ingresado esta procesado correctamente o aun esta pendiente de procesar";
 
                 if (response_?.FirstOrDefault()?.estado != 0 && !docYaExistente)
                     throw new Exception($"Error al grabar el documento: {response_?.FirstOrDefault()?.mensaje}");
@@ -179,7 +179,7 @@ namespace FacturacionElectronica_Teldanex
 
                     if (estado.Equals("NoAutorizado"))
                     {
-                        throw new Exception($"Documento no autorizado: {string.Join("| ", response_?.FirstOrDefault()?.R_General?.R_ErroresObservaciones.Select(x => x.R_Mensaje))}");
+                        throw new Exception($"Documento no autorizado: {string.Join("| ", response_?.FirstOrDefault()?.R_General?.R_ErroresObservaciones?.Select(x => x.R_Mensaje) ?? Enumerable.Empty<string>())}");
                     }
 
                     LoggerHelper.WriteInterfaceLog(_connectionString, new LogData
