@@ -121,7 +121,7 @@ namespace FacturacionElectronica_Teldanex.Utils
                 DescuentodelarticuloSpecified = true,
                 Descuentodelarticulo = Convert.ToDouble((factura.TipoDocumentoArgentinaLetra.Equals("B") ? linea.PrecioUnitarioImpuestoInc : linea.PrecioUnitario) * (descuento / 100m)) * linea.Cantidad,
                 Importeimpuesto1Specified = !factura.TipoDocumentoArgentinaLetra.Equals("B"),
-                Importeimpuesto1 = Convert.ToDouble((linea.PrecioUnitarioImpuestoInc - linea.PrecioUnitario) * (1 - (descuento / 100m))),
+                Importeimpuesto1 = Convert.ToDouble((linea.PrecioUnitarioImpuestoInc - linea.PrecioUnitario) * (1 - (descuento / 100m))) * linea.Cantidad,
                 ImporteMovimientoMonedaNacionalSpecified = true,
                 ImporteMovimientoMonedaNacional = Convert.ToDouble(linea.PrecioUnitarioImpuestoInc * (1 - (descuento / 100m))) * linea.Cantidad
             });
@@ -240,16 +240,16 @@ namespace FacturacionElectronica_Teldanex.Utils
         {
             foreach (var series in factura.LineasReales.GroupBy(x => x.CodigoImpuesto))
             {
-                var totalDescuento = series.Sum(linea =>
+                Func<IFacturaLinea, decimal> totalDescuento = linea =>
                 {
                     var descuento = linea.IsVale ? 0 : linea.DescuentoUsuarioYPromoReglas;
 
                     descuento = Factura.MultipicarDescuentos(Math.Round(descuento, 2), Convert.ToDecimal(factura.DescuentoTotalPorcentajeSinConsiderarVales));
 
                     return 1 - (descuento / 100);
-                });
-                var baseImponible = series.Sum(linea => linea.PrecioUnitario * Convert.ToDecimal(linea.Cantidad) * totalDescuento);
-                var importe = series.Sum(linea => (linea.PrecioUnitarioImpuestoInc - linea.PrecioUnitario) * Convert.ToDecimal(linea.Cantidad) * totalDescuento);
+                };
+                var baseImponible = series.Sum(linea => linea.PrecioUnitario * Convert.ToDecimal(linea.Cantidad) * totalDescuento(linea));
+                var importe = series.Sum(linea => (linea.PrecioUnitarioImpuestoInc - linea.PrecioUnitario) * Convert.ToDecimal(linea.Cantidad) * totalDescuento(linea));
                 iva.Add(new entradaTvntSolFactIpS
                 {
                     BaseImponible = Convert.ToDouble(baseImponible),
@@ -264,7 +264,12 @@ namespace FacturacionElectronica_Teldanex.Utils
                 double impuestoRecargo = recargoTuple.Item1;
                 double recargoSinImpuesto = recargoTuple.Item2;
 
-                var iv = iva.First(x => x.Identificadordelrequerimiento == Convert.ToInt32(impuestosTeldanex[_codigoImpuestoEmpresa]));
+                var iv = iva.FirstOrDefault(x => x.Identificadordelrequerimiento == Convert.ToInt32(impuestosTeldanex[_codigoImpuestoEmpresa]));
+                if (iv == null)
+                {
+                    iv = new entradaTvntSolFactIpS { Identificadordelrequerimiento = Convert.ToInt32(impuestosTeldanex[_codigoImpuestoEmpresa]) };
+                    iva.Add(iv);
+                }
                 iv.Importe += impuestoRecargo;
                 iv.BaseImponible += recargoSinImpuesto;
             }
@@ -274,7 +279,12 @@ namespace FacturacionElectronica_Teldanex.Utils
                 double impuestoRedondeo = redondeoTuple.Item1;
                 double redondeoSinImpuestos = redondeoTuple.Item2;
 
-                var iv = iva.First(x => x.Identificadordelrequerimiento == Convert.ToInt32(impuestosTeldanex[redondeoTuple.Item3]));
+                var iv = iva.FirstOrDefault(x => x.Identificadordelrequerimiento == Convert.ToInt32(impuestosTeldanex[redondeoTuple.Item3]));
+                if (iv == null)
+                {
+                    iv = new entradaTvntSolFactIpS { Identificadordelrequerimiento = Convert.ToInt32(impuestosTeldanex[redondeoTuple.Item3]) };
+                    iva.Add(iv);
+                }
                 iv.Importe += impuestoRedondeo;
                 iv.BaseImponible += redondeoSinImpuestos;
             }
