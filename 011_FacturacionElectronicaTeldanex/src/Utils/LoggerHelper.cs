@@ -44,7 +44,7 @@ namespace FacturacionElectronica_Teldanex.Utils
                         cmd.Parameters.AddWithValue("@Response", log.Response);
 
                         if (async)
-                            cmd.ExecuteNonQueryAsync();
+                            cmd.ExecuteNonQueryAsync().GetAwaiter().GetResult();
                         else
                             cmd.ExecuteNonQuery();
                     }
