@@ -45,6 +45,7 @@ namespace FacturacionElectronica_Teldanex.Utils
         {
             // The declared return type is object, but a successful call always returns a
             // ResponseServiceDTO, so callers must cast.
+            TClient proxy = null;
             try
             {
                 // Verifica si hay conexión
@@ -81,7 +82,7 @@ namespace FacturacionElectronica_Teldanex.Utils
                 };
 
                 // Instancia el cliente (Proxy) usando reflexión
-                var proxy = (TClient)Activator.CreateInstance(typeof(TClient), customBinding, endpointAddress);
+                proxy = (TClient)Activator.CreateInstance(typeof(TClient), customBinding, endpointAddress);
 
                 // ----------------------------------
                 // Agregamos nuestro Behavior ANTES
@@ -174,6 +175,20 @@ namespace FacturacionElectronica_Teldanex.Utils
                 // The original exception type is lost here; callers must inspect InnerException to
                 // recover it.
                 throw new Exception($"Error inesperado al invocar '{methodName}': {ex.GetType().Name} – {ex.Message}", ex);
+            }
+            finally
+            {
+                if (proxy != null)
+                {
+                    try
+                    {
+                        if (proxy.State == CommunicationState.Faulted) proxy.Abort(); else proxy.Close();
+                    }
+                    catch
+                    {
+                        proxy.Abort();
+                    }
+                }
             }
         }
     }
