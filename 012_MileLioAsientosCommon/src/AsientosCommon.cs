@@ -128,9 +128,9 @@ namespace MileLio.AsientosCommon
                         nroRegImpo = " /" + lin.NumRegImpositivo + "/";
                     linea =
                         lin.Cta + fieldSeparator +
-                        lin.Comentarios.Replace(Environment.NewLine," ") + fieldSeparator +
+                        LimpiarCampo(lin.Comentarios, fieldSeparator) + fieldSeparator +
                         (lin.EsDebe ? "D" : "C") + fieldSeparator +
-                        lin.NombreAuxiliar + fieldSeparator +
+                        LimpiarCampo(lin.NombreAuxiliar, fieldSeparator) + fieldSeparator +
                         lin.Auxiliar + fieldSeparator +
                         lin.CC + nroRegImpo + fieldSeparator +
                         lin.CodMoneda + fieldSeparator + 
@@ -149,6 +149,12 @@ namespace MileLio.AsientosCommon
             {
                 file.Close();
             }
+        }
+        private static string LimpiarCampo(string valor, char separador)
+        {
+            if (valor == null)
+                return valor;
+            return valor.Replace(Environment.NewLine, " ").Replace('\r', ' ').Replace('\n', ' ').Replace(separador, ' ');
         }
         public static AsientoContable ReadFromFileFile(string filename)
         {
@@ -185,6 +191,8 @@ namespace MileLio.AsientosCommon
                         {    //ignoro las lineas vacías. 
                             continue;
                         }
+                        if (vector.Count() < 9)
+                            throw new BusinessException(StringUtils.FormatString("La linea no tiene la cantidad de campos esperada: {0}", linea));
                         decimal importeMO = 0;
                         decimal ImporteML = 0;
                         decimal? cotizacion = null;
@@ -262,6 +270,7 @@ namespace MileLio.AsientosCommon
                     CC = g.Key.CC,
                     NumRegImpositivo=g.Key.NumRegImpositivo,
                     CodMoneda = g.Key.CodMoneda,
+                    Cotizacion = g.Key.Cotizacion,
                     ImporteML = g.Sum(x => x.ImporteML),
                     ImporteMO = g.Sum(x => x.ImporteMO)
                 })

@@ -49,6 +49,27 @@ namespace MileLio.Tests.AsientosCommon
         }
 
         [Fact]
+        public void Un_comentario_con_punto_y_coma_no_corre_los_campos_del_archivo()
+        {
+            var asiento = new AsientoContable(1, new DateTime(2024, 3, 5), "Centro");
+            asiento.Lineas.Add(Linea("1101", true, "UYU", 122m, 122m, "Venta; contado"));
+            string archivo = Path.GetTempFileName();
+            try
+            {
+                asiento.ExportToFile(archivo);
+                var leida = AsientoContable.ReadFromFileFile(archivo).Lineas.Single();
+
+                Assert.Equal("1101", leida.Cta);
+                Assert.Equal("UYU", leida.CodMoneda);
+                Assert.Equal(122m, leida.ImporteMO);
+            }
+            finally
+            {
+                File.Delete(archivo);
+            }
+        }
+
+        [Fact]
         public void Balancea_en_moneda_original_o_local_segun_las_monedas_de_las_lineas()
         {
             var unaMoneda = new AsientoContable(1, new DateTime(2024, 1, 1), "S");
