@@ -194,8 +194,8 @@ namespace MileLio.CommisionsEngine
                 throw new Exception("Error en el llamado a agregarDatosNodoArbol(). No se debe llamar con propiedades simples. Llamada: " + top);
             }
 
-            top.Properties.Sort();
-            top.Methods.Sort();
+            rellenable.Properties.Sort();
+            rellenable.Methods.Sort();
         }
 
       
@@ -204,7 +204,7 @@ namespace MileLio.CommisionsEngine
             // Use input string to calculate MD5 hash
             using (MD5 md5 = System.Security.Cryptography.MD5.Create())
             {
-                byte[] inputBytes = System.Text.Encoding.ASCII.GetBytes(input);
+                byte[] inputBytes = System.Text.Encoding.UTF8.GetBytes(input);
                 byte[] hashBytes = md5.ComputeHash(inputBytes);
 
                 // Convert the byte array to hexadecimal string
