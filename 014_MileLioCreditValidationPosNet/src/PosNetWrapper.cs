@@ -71,7 +71,7 @@ namespace MileLio.CreditValidation.PosNet
             {
                 var lastTranResp = GetLastTransactionProcedure();
 
-                while (lastTranResp.ResultCode == -1) lastTranResp = GetLastTransactionProcedure(); //Espero mientras se procesa la ultima transaccion
+                while (lastTranResp.ResultCode != -1) lastTranResp = GetLastTransactionProcedure(); //Espero mientras se procesa la ultima transaccion
 
                 response = ConfirmTransactionProcedure();
 
@@ -91,7 +91,7 @@ namespace MileLio.CreditValidation.PosNet
 
             if (batchCloseResponse.ResultCode != -1)//si falla el cierre del batch 
             {
-                RestAPI.DoBatchClose(batchCloseReq);
+                batchCloseResponse = RestAPI.DoBatchClose(batchCloseReq);
                 GetLastTransactionProcedure();
             }
 
@@ -459,9 +459,9 @@ namespace MileLio.CreditValidation.PosNet
                 if (count == 4) break;//Check max connection attempts 
 
 
-                response = GetLastTransactionProcedure();
                 //API must be called after 10 seconds after Get Last Transaction
                 Thread.Sleep(10000);
+                response = GetLastTransactionProcedure();
 
                 count++;
             }
