@@ -124,7 +124,7 @@ namespace MileLio.Server.BL
             foreach (var clienteSaldo in clienteSaldos)
             {
                 clientes.TryGetValue(clienteSaldo.Key, out EnvioCampaniaSelectionData crs);
-                if (crs != null)
+                if (crs != null && (cotizacionUSD != null || !clienteSaldo.Value.Any(x => x.IDMoneda == 3)))
                 {
                     clientes[clienteSaldo.Key].Deuda = clienteSaldo.Value.SumIfAny(x => x.Importe / (x.IDMoneda == 3 ? cotizacionUSD.Valor : 1));
                 }
