@@ -132,6 +132,7 @@ namespace MileLio.Server.BL
                         throw new BusinessException("Los siguientes códigos de producto no fueron encontrados: " + MileLio.Commons.Utils.StringUtils.Flatten(nonExistingProductos, ";"));
                     }
 
+                    if (!PIDByCI.Any()) return;
                     using (var con = context.GetSqlConnection())
                     {
                         con.Open();
@@ -151,7 +152,7 @@ namespace MileLio.Server.BL
                             dt.PrimaryKey = new System.Data.DataColumn[] { dt.Columns["Id_Producto"], dt.Columns["WEB"] };
                             foreach (var item in products)
                             {
-                                System.Data.DataRow row = dt.Rows.Find(new object[] { PIDByCI[item.CODIGO_INTERNO], item.WEB });
+                                System.Data.DataRow row = dt.Rows.Find(new object[] { PIDByCI[item.CODIGO_INTERNO], item.WEB ?? "" });
                                 if (row != null)
                                 {
                                     row["VAL_CAT_1"] = item.VAL_CAT_1 ?? row["VAL_CAT_1"];
@@ -185,7 +186,7 @@ namespace MileLio.Server.BL
                                 {
                                     System.Data.DataRow newRow = dt.NewRow();
                                     newRow["Id_Producto"] = PIDByCI[item.CODIGO_INTERNO];
-                                    newRow["WEB"] = item.WEB;
+                                    newRow["WEB"] = item.WEB ?? "";
                                     newRow["VAL_CAT_1"] = item.VAL_CAT_1 ?? "";
                                     newRow["VAL_CAT_2"] = item.VAL_CAT_2 ?? "";
                                     newRow["VAL_CAT_3"] = item.VAL_CAT_3 ?? "";
