@@ -368,7 +368,7 @@ namespace MileLio.Server.BL
                             {
                                 TimeSpan ts;
                                 TimeSpan.TryParse(row["Horario_Completo_Apertura"].ToString(), out ts);
-                                completeIni = new DateTime();
+                                completeIni = System.Data.SqlTypes.SqlDateTime.MinValue.Value;
                                 completeIni = completeIni.Date + ts; 
                             }
 
@@ -377,7 +377,7 @@ namespace MileLio.Server.BL
                             {
                                 TimeSpan ts;
                                 TimeSpan.TryParse(row["Horario_Completo_Cierre"].ToString(), out ts);
-                                completeFin = new DateTime();
+                                completeFin = System.Data.SqlTypes.SqlDateTime.MinValue.Value;
                                 completeFin = completeFin.Date + ts;
                             }
 
@@ -386,7 +386,7 @@ namespace MileLio.Server.BL
                             {
                                 TimeSpan ts;
                                 TimeSpan.TryParse(row["Horario_Parcial_Apertura"].ToString(), out ts);
-                                parcialIni = new DateTime();
+                                parcialIni = System.Data.SqlTypes.SqlDateTime.MinValue.Value;
                                 parcialIni = parcialIni.Date + ts;
                             }
 
@@ -395,7 +395,7 @@ namespace MileLio.Server.BL
                             {
                                 TimeSpan ts;
                                 TimeSpan.TryParse(row["Horario_Parcial_Cierre"].ToString(), out ts);
-                                parcialFin = new DateTime();
+                                parcialFin = System.Data.SqlTypes.SqlDateTime.MinValue.Value;
                                 parcialFin = parcialFin.Date + ts;
                             }
 
