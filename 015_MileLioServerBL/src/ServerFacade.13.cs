@@ -57,6 +57,11 @@ namespace MileLio.Server.BL
                         t_SQL_Command.Parameters.AddWithValue("@cat18", cat18);
                         t_SQL_Command.Parameters.AddWithValue("@cat19", cat19);
                         t_SQL_Command.Parameters.AddWithValue("@cat20", cat20);
+                        foreach (SqlParameter p in t_SQL_Command.Parameters)
+                        {
+                            if (p.ParameterName.StartsWith("@cat") && p.Value == null)
+                                p.Value = DBNull.Value;
+                        }
 
                         int rs = t_SQL_Command.ExecuteNonQuery();
                         conn.Close();
@@ -111,6 +116,11 @@ namespace MileLio.Server.BL
                         t_SQL_Command.Parameters.AddWithValue("@cat18", cat18);
                         t_SQL_Command.Parameters.AddWithValue("@cat19", cat19);
                         t_SQL_Command.Parameters.AddWithValue("@cat20", cat20);
+                        foreach (SqlParameter p in t_SQL_Command.Parameters)
+                        {
+                            if (p.ParameterName.StartsWith("@cat") && p.Value == null)
+                                p.Value = DBNull.Value;
+                        }
 
                         int rs = t_SQL_Command.ExecuteNonQuery();
                         conn.Close();
