@@ -784,6 +784,7 @@ namespace MileLio.Server.BL
                         {
                             ctx.ApplyChanges(comp);
                         }
+                        ctx.SaveChanges();
 
                         if (toDelete.Any())
                         {

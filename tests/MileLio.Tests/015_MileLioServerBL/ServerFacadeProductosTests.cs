@@ -147,5 +147,22 @@ namespace MileLio.Tests.ServerBL
                 Assert.Equal(1L, fijo.IDTipoEmpleado);
             }
         }
+
+        // SaveSKUEmpresa: un componente nuevo de la lista queda guardado
+        [Fact]
+        public void SaveSKUEmpresa_guarda_los_componentes_nuevos()
+        {
+            Sql("INSERT INTO Producto (ID_Producto, Codigo_Interno, Nombre) VALUES (1, 'KIT', 'Kit')");
+            Sql("INSERT INTO SKU (ID_SKU, ID_Producto) VALUES (1, 1), (2, 1)");
+            Sql("INSERT INTO SKU_Empresa (ID_SKU_Empresa, ID_SKU, ID_Empresa) VALUES (10, 1, 1), (11, 2, 1)");
+            SKUEmpresa skuEmp;
+            using (var ctx = Ctx())
+                skuEmp = ctx.EmptySKUEmpresaSet.Include(x => x.SKU.Valores).Include(x => x.Componentes).Single(x => x.IDSKUEmpresa == 10);
+
+            Facade().SaveSKUEmpresa(skuEmp, new List<SKUComponente> { new SKUComponente { IDCompuesto = 10, IDComponente = 11, Cantidad = 2 } });
+
+            using (var ctx = Ctx())
+                Assert.Equal(11L, Assert.Single(ctx.EmptySKUComponenteSet.Where(x => x.IDCompuesto == 10).ToList()).IDComponente);
+        }
     }
 }
