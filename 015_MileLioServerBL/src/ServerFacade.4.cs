@@ -354,7 +354,8 @@ namespace MileLio.Server.BL
                       .FirstOrDefault();
 
 
-                if (sku.SKU.Valores.Any(x => !skuChangeVCat.Valores.Contains(x)))
+                if (sku.SKU.Valores.Any(x => !skuChangeVCat.Valores.Contains(x))
+                    || skuChangeVCat.Valores.Any(x => !idvalores.Contains(x.IDValorCategoria)))
                 {
                     // The collection is cleared and rebuilt, so after saving the SKU holds exactly
                     // the values found in newVCatValues.

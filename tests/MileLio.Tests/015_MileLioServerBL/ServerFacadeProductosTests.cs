@@ -164,5 +164,25 @@ namespace MileLio.Tests.ServerBL
             using (var ctx = Ctx())
                 Assert.Equal(11L, Assert.Single(ctx.EmptySKUComponenteSet.Where(x => x.IDCompuesto == 10).ToList()).IDComponente);
         }
+
+        // SaveSKUEmpresa: un valor de categoría quitado del SKU deja de estar asignado
+        [Fact]
+        public void SaveSKUEmpresa_quita_del_SKU_el_valor_de_categoria_quitado()
+        {
+            Sql("INSERT INTO Producto (ID_Producto, Codigo_Interno, Nombre) VALUES (1, 'REM', 'Remera')");
+            Sql("INSERT INTO SKU (ID_SKU, ID_Producto) VALUES (1, 1)");
+            Sql("INSERT INTO SKU_Empresa (ID_SKU_Empresa, ID_SKU, ID_Empresa) VALUES (10, 1, 1)");
+            Sql("INSERT INTO Valor_Categoria (ID_Valor_Categoria, Codigo, Valor) VALUES (1, 'R', 'Rojo'), (2, 'L', 'Lino')");
+            Sql("INSERT INTO SKU_Valores_Asignados (ID_Valor_Categoria, ID_SKU) VALUES (1, 1), (2, 1)");
+            SKUEmpresa skuEmp;
+            using (var ctx = Ctx())
+                skuEmp = ctx.EmptySKUEmpresaSet.Include(x => x.SKU.Valores).Include(x => x.Componentes).Single(x => x.IDSKUEmpresa == 10);
+            skuEmp.SKU.Valores.Remove(skuEmp.SKU.Valores.Single(x => x.IDValorCategoria == 2));
+
+            Facade().SaveSKUEmpresa(skuEmp, new List<SKUComponente>());
+
+            using (var ctx = Ctx())
+                Assert.Equal(1L, Assert.Single(ctx.SKUSet.Include(x => x.Valores).Single(x => x.IDSKU == 1).Valores).IDValorCategoria);
+        }
     }
 }
