@@ -52,7 +52,7 @@ namespace MileLio.Server.BL
             try
             {
                 String nombreArchivoDocumentos = "REGINFO_CV_VENTAS_CBTE";
-                String nombreArchivoAlicuotas = "REGINFO_CV_VENTAS _ALICUOTAS";
+                String nombreArchivoAlicuotas = "REGINFO_CV_VENTAS_ALICUOTAS";
                 String nombreArchivoErrores = "REGINFO_ERRORES_INTERNOS";
 
                 // Only mappings whose external system is named this are loaded. They translate
@@ -329,10 +329,11 @@ namespace MileLio.Server.BL
                         var lineaImporteNetoGravadoNeto = (valeMontoTotal + (queryLineaAlicuota != null ? queryLineaAlicuota.TotalLineas : 0)).Value;
 
                         // The discount is applied first, then surcharge and rounding are added,
-                        // then the VAT is removed. For example, at a 21% rate with 121 in lines, a
+                        // then the amount is converted by the exchange rate and the VAT is removed.
+                        // For example, at a 21% rate and an exchange rate of 1 with 121 in lines, a
                         // 10% discount and no vouchers or surcharge: 121 × 0.9 = 108.9, and 108.9
                         // / 1.21 = 90.00.
-                        decimal lineaation_ImporteNetoGravado = Math.Round((lineaImporteNetoGravadoNeto * (decimal.One - (decimal)(doc.DescuentoTotalPorcentaje / 100)) + doc.Recargo + doc.Redondeo) / (decimal.One + alicuotaLocal / 100), 2);
+                        decimal lineaation_ImporteNetoGravado = Math.Round((lineaImporteNetoGravadoNeto * (decimal.One - (decimal)(doc.DescuentoTotalPorcentaje / 100)) + doc.Recargo + doc.Redondeo) * doc.ValorCotizacion / (decimal.One + alicuotaLocal / 100), 2);
                         // Tax is worked out from the rounded net, so with the figures above it is
                         // 90.00 × 0.21 = 18.90.
                         decimal lineaation_ImpuestoLiquidado = Math.Round((lineaation_ImporteNetoGravado) * (alicuotaLocal / 100), 2);
@@ -351,10 +352,10 @@ namespace MileLio.Server.BL
                             lineaAlicuotaExcento[2] = docValores[3];
 
                             // A zero-rate group yields a net of 0, because its amount is already
-                            // reported in document field 9. Otherwise the discount is applied and
-                            // the VAT removed. For example, 110.5 at 10.5% with no discount gives
-                            // 100.
-                            lineaAlicuotaExcento[3] = l.Impuesto == 0 ? (decimal?)0 : (l.TotalLineas * (decimal.One - (decimal)(doc.DescuentoTotalPorcentaje / 100))) / (decimal.One + l.Impuesto / 100);
+                            // reported in document field 9. Otherwise the amount is converted by the
+                            // exchange rate, the discount is applied and the VAT removed. For example,
+                            // 110.5 at 10.5% with no discount and an exchange rate of 1 gives 100.
+                            lineaAlicuotaExcento[3] = l.Impuesto == 0 ? (decimal?)0 : (l.TotalLineas * doc.ValorCotizacion * (decimal.One - (decimal)(doc.DescuentoTotalPorcentaje / 100))) / (decimal.One + l.Impuesto / 100);
                             lineaAlicuotaExcento[4] = ConvertCodAlicuotaAFIP(l.Impuesto);
                             lineaAlicuotaExcento[5] = (decimal)lineaAlicuotaExcento[3] * (l.Impuesto / 100);
 
@@ -398,10 +399,10 @@ namespace MileLio.Server.BL
                         alicuotasValores.Add(lineaAlicuota);
 
 
-                        // The rate rows' tax is compared with the invoice's stored TotalImpuestos.
-                        // A difference above 0.10 only adds a message to the log; the rows are
-                        // still exported.
-                        if (Math.Abs(alicuotasValores.Sum(x => (decimal)x[5]) - doc.TotalImpuestos) > 0.1M) logLineas.Add(StringUtils.FormatString("Error al validar Impuestos de Alícuotas. Documento {0}-{1} (Contiene {2} documentos) .TotalImpuestos: {3}, Suma de Alicuotas: {4}. Diferencia: {5} ", doc.SerieInterna, doc.NumeroInterno, 1, doc.TotalImpuestos, alicuotasValores.Sum(x => (decimal)x[5]), Math.Abs(alicuotasValores.Sum(x => (decimal)x[5]) - doc.TotalImpuestos)));
+                        // The rate rows' tax is compared with the invoice's stored TotalImpuestos,
+                        // converted by its exchange rate like the rows. A difference above 0.10 only
+                        // adds a message to the log; the rows are still exported.
+                        if (Math.Abs(alicuotasValores.Sum(x => (decimal)x[5]) - doc.TotalImpuestos * doc.ValorCotizacion) > 0.1M) logLineas.Add(StringUtils.FormatString("Error al validar Impuestos de Alícuotas. Documento {0}-{1} (Contiene {2} documentos) .TotalImpuestos: {3}, Suma de Alicuotas: {4}. Diferencia: {5} ", doc.SerieInterna, doc.NumeroInterno, 1, doc.TotalImpuestos * doc.ValorCotizacion, alicuotasValores.Sum(x => (decimal)x[5]), Math.Abs(alicuotasValores.Sum(x => (decimal)x[5]) - doc.TotalImpuestos * doc.ValorCotizacion)));
 
 
                         // Each row's net plus tax, added to the zero-rate amount in field 9,
