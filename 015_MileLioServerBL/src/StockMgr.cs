@@ -23,7 +23,11 @@ namespace MileLio.Server.BL
 
         public void SaveTipoMovimientoStock(TipoMovimientoStock e)
         {
-            var originalEntity = new GenericCommonMgr(CommonFacade.CreateEmptyContext(null), CallerUser, Empresa, Sucursal).GetObjectByID<TipoMovimientoStock>(e.ID, true);
+            TipoMovimientoStock originalEntity;
+            using (var originalContext = CommonFacade.CreateEmptyContext(null))
+            {
+                originalEntity = new GenericCommonMgr(originalContext, CallerUser, Empresa, Sucursal).GetObjectByID<TipoMovimientoStock>(e.ID, true);
+            }
 
             if (e.InternoSistema)
             {
@@ -415,7 +419,7 @@ namespace MileLio.Server.BL
             //luego hace la consulta para cada mes entre hoy y fechaHasta, y acumula
             fechaHasta = DateTimeUtil.GetDateCeiling(DateTimeUtil.GetFirstDayOfMonth(fechaHasta));
             var mesDesde = DateTimeUtil.GetDateFloor(DateTimeUtil.GetFirstDayOfMonth(DateTime.Now)).AddMonths(1);
-            for (var mesActual = mesDesde; mesActual < fechaHasta; mesActual = mesActual.AddMonths(1))
+            for (var mesActual = mesDesde; mesActual < fechaHasta && mesActual < mesDesde.AddMonths(12); mesActual = mesActual.AddMonths(1))
             {
                 consultaStock = stockMgr.GetConsultaStockSKUsEmpresa(skus, new List<long> { sucursal.ID }, true, false, mesActual, mesActual.AddMonths(1), true, false, false, null);
                 foreach (var cs in consultaStock)
