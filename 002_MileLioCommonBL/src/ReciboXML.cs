@@ -6,8 +6,8 @@ namespace MileLio.Common.BL
 {
     /// <summary>
     /// Copia de un recibo (cliente, moneda, serie, número y total) que se guarda serializada en XML en
-    /// Dato6 de sus movimientos de caja al eliminarlo (FacturacionCommonMgr.13) y que los asientos
-    /// contables leen de vuelta (AsientosMgr.2). Dos copias son iguales cuando son del mismo recibo y
+    /// Dato6 de sus movimientos de caja al eliminarlo (FacturacionCommonMgr.Recibos) y que los asientos
+    /// contables leen de vuelta (AsientosMgr.LineasDescuentoYVales). Dos copias son iguales cuando son del mismo recibo y
     /// del mismo lado (recibo o eliminación).
     /// </summary>
     public class ReciboXML

@@ -5,7 +5,7 @@ using MileLio.Entities;
 namespace MileLio.Common.BL
 {
     /// <summary>
-    /// Órdenes (GetOrdenesByFilter, en StockCommonMgr.6): los códigos de barras adicionales de sus SKUs.
+    /// Órdenes (GetOrdenesByFilter, en StockCommonMgr.BusquedaOrdenes): los códigos de barras adicionales de sus SKUs.
     /// </summary>
     public partial class StockCommonMgr
     {
