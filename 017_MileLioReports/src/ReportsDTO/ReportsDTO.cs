@@ -1,5 +1,5 @@
 /*
- * Filas de los reportes de ventas que arman los managers (FacturacionCommonMgr.9/.10/.11) y devuelven
+ * Filas de los reportes de ventas que arman los managers (FacturacionCommonMgr.ResumenVentas/.VentasPorArticulo/.VentasEmpleadosYTiposMedioPago) y devuelven
  * las fachadas (BranchFacade.GetResumenVentas, ServerFacade.GetResumenVentas).
  */
 using System;

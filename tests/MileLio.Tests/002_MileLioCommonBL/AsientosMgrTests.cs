@@ -98,7 +98,7 @@ namespace MileLio.Tests.CommonBL
             _db.Sql("INSERT INTO Cliente_Mayorista (ID_Cliente, Nro_Cliente_Contabilidad) VALUES (5, 'C5')");
             _db.Sql("INSERT INTO Cuenta_Contable (ID_Cuenta_Contable, Codigo, Nombre, ID_Empresa) VALUES (4, '1301', 'Deudores mayoristas', 1)");
             _db.Sql("INSERT INTO Conf_Contable_Empresa_Gen (ID_Conf_Contable_Empresa_Gen, ID_EMPRESA, TIPO_CUENTA, ID_MONEDA, ID_CUENTA_CONTABLE) VALUES (2, 1, {0}, 1, 4)", (int)TipoCuentaContableGeneral.DeudoresVariosMayorista);
-            // El extorno (FacturacionCommonMgr.13): sin documento, monto negado y el recibo en Dato6.
+            // El extorno (FacturacionCommonMgr.Recibos): sin documento, monto negado y el recibo en Dato6.
             _db.Sql("INSERT INTO Movimiento_Caja (ID_Movimiento_Caja, Descripcion, Fecha_Hora, Monto, ID_Caja, ID_Tipo_Movimiento_Caja, ID_Tipo_Medio_Pago, ID_Moneda, Cotizacion, ID_Arqueo_Apertura, Dato6) " +
                     "VALUES (2, '(Extorno) Recibo', {0}, -30, 1, 1, 1, 1, 1, 1, '<ReciboXML><IDCliente>5</IDCliente><IDMoneda>1</IDMoneda><SerieInterna>R</SerieInterna><NumeroInterno>7</NumeroInterno><MontoTotal>30</MontoTotal></ReciboXML>')", Hoy.AddHours(13));
 

@@ -11,7 +11,7 @@ using Xunit;
 namespace MileLio.Tests.CommonBL
 {
     /// <summary>
-    /// Facturas de compra y vales (FacturacionCommonMgr.22/.25): importes pasados a moneda local con la
+    /// Facturas de compra y vales (FacturacionCommonMgr.EliminacionFacturaCompraYVales/.CotizacionYVencimientosRecibo): importes pasados a moneda local con la
     /// cotización interbancaria, la baja de una factura de compra con sus extornos, y la creación de
     /// vales (a mano, por CSV) y su código de gift card.
     /// </summary>

@@ -10,7 +10,7 @@ using Xunit;
 namespace MileLio.Tests.CommonBL
 {
     /// <summary>
-    /// Recibos de cobranza (FacturacionCommonMgr.14/.23): la consulta de recibos con lo que paga cada
+    /// Recibos de cobranza (FacturacionCommonMgr.BusquedaRecibos/.BusquedaValesYDatosRecibo): la consulta de recibos con lo que paga cada
     /// uno (GetRecibosByFilter) y el recibo para imprimir con las facturas, cuotas y recibos que el
     /// cliente tiene pendientes (GetReciboForPrint). Cliente 10 con: factura 50 a crédito (100, pendientes
     /// 40), nota de crédito 51 (30, pendientes 30), factura 52 en dos cuotas de 100 (la 1 saldada), factura

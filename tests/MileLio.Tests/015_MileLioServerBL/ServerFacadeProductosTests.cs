@@ -9,7 +9,7 @@ using Xunit;
 namespace MileLio.Tests.ServerBL
 {
     /// <summary>
-    /// Catálogo (ServerFacade.productos / .ProductoMethods), cupones (ServerFacade.13) y empleados (ServerFacade.seguridad)
+    /// Catálogo (ServerFacade.productos / .ProductoMethods), cupones (ServerFacade.GuardadoCategoriasWebYCuponesPromo) y empleados (ServerFacade.seguridad)
     /// sobre la misma base y el mismo ServerFacade "para svc" que ServerFacadeTests.
     /// </summary>
     public partial class ServerFacadeTests

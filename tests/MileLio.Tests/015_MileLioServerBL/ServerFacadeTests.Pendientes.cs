@@ -13,7 +13,7 @@ using Xunit;
 namespace MileLio.Tests.ServerBL
 {
     /// <summary>
-    /// Pruebas de ServerFacade sobre los métodos de ServerFacade.3/.4/.5 (los últimos archivos de 015 en entrar).
+    /// Pruebas de ServerFacade sobre los métodos de ServerFacade.MaestrosDepositosYConciliacionTarjetas/.MediosPagoPedidosTallesYPermisos/.UsuariosListasPrecioPOSYPromocionesFinancieras (los últimos archivos de 015 en entrar).
     /// </summary>
     public partial class ServerFacadeTests
     {
