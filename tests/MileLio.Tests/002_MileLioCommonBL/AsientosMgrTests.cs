@@ -9,7 +9,7 @@ using Xunit;
 namespace MileLio.Tests.CommonBL
 {
     /// <summary>
-    /// Asientos contables de un cierre de caja (J35): AsientosMgr.GenerarAsientos escribe el asiento del
+    /// Asientos contables de un cierre de caja: AsientosMgr.GenerarAsientos escribe el asiento del
     /// cierre 2 de la caja 1 (apertura 1 con 100 en efectivo, un ingreso manual de 50) como CSV con las
     /// cuentas de la configuración contable de la empresa, y marca el cierre como pasado a contabilidad.
     /// </summary>

@@ -7,7 +7,7 @@ using Xunit;
 namespace MileLio.Tests.CommonBL
 {
     /// <summary>
-    /// Totales de una factura (FacturacionCommonMgr.CalculateFacturaTotals, J01): descuentos de línea
+    /// Totales de una factura (FacturacionCommonMgr.CalculateFacturaTotals): descuentos de línea
     /// y de factura, impuestos, redondeo del efectivo y vales cobrados como medio de pago.
     /// </summary>
     [Collection("CommonBL")]

@@ -9,7 +9,7 @@ using Xunit;
 namespace MileLio.Tests.CommonBL
 {
     /// <summary>
-    /// Movimientos de caja (J03): FacturacionCommonMgr.CreateMovimientoCaja los ata a la apertura
+    /// Movimientos de caja: FacturacionCommonMgr.CreateMovimientoCaja los ata a la apertura
     /// abierta de la caja del POS (GetAperturaCajaActual) y les pone la cotización; el impreso del arqueo
     /// (CreateCierreCajaDataForPrintArqueo) de la apertura de la caja 1 con efectivo y cheques.
     /// </summary>

@@ -6,7 +6,7 @@ using Xunit;
 namespace MileLio.Tests.FingerReader
 {
     /// <summary>
-    /// Fingerprint capture and matching (J44) through FingerPrintReader against the MXOTDLL stand-in
+    /// Fingerprint capture and matching through FingerPrintReader against the MXOTDLL stand-in
     /// (stubs/MXOTDLL): the sensor image comes from the file named by MXOTDLL_SENSOR.
     /// </summary>
     public class FingerPrintReaderTests

@@ -9,7 +9,7 @@ namespace MileLio.Tests.ServerBL
 {
     public partial class ServerFacadeTests
     {
-        // J24: facturas del libro de IVA (GenerarSubDiarioIVAReport pide las de la sucursal, no anuladas, en el rango)
+        // Facturas del libro de IVA (GenerarSubDiarioIVAReport pide las de la sucursal, no anuladas, en el rango)
         [Fact]
         public void GetFacturas_filtra_por_sucursal_anuladas_y_fechas_y_trae_sus_lineas()
         {
@@ -33,7 +33,7 @@ namespace MileLio.Tests.ServerBL
             Assert.Equal(78m, factura.MontoGravadoConSigno);
         }
 
-        // J07: ventas por unidad de gestión (tablero y gadget): cada línea cuenta en la factura a la que pertenece,
+        // Ventas por unidad de gestión (tablero y gadget): cada línea cuenta en la factura a la que pertenece,
         // sólo las de la empresa del facade y no las suspendidas
         [Fact]
         public void GetResumenVentasPorUnidadGestion_suma_las_lineas_de_cada_factura_en_su_unidad()
@@ -62,7 +62,7 @@ namespace MileLio.Tests.ServerBL
             Sql("INSERT INTO Sucursal (ID_Sucursal, Codigo, Nombre, ID_Empresa) VALUES (3, 'S3', 'Otra', 2)");
         }
 
-        // J07: comisiones generadas por vendedor, sin sucursal: las facturas de la empresa del facade, no las suspendidas
+        // Comisiones generadas por vendedor, sin sucursal: las facturas de la empresa del facade, no las suspendidas
         [Fact]
         public void GetComisionesGeneradas_suma_por_vendedor_las_facturas_de_la_empresa_no_suspendidas()
         {
@@ -84,7 +84,7 @@ namespace MileLio.Tests.ServerBL
             Assert.Equal(new[] { 15m, 20m }, comisiones.Select(x => x.Comision));
         }
 
-        // J07: resumen de ventas del día (gadget y back office), leído de la vista VW_VENTAS_POR_DOCUMENTO
+        // Resumen de ventas del día (gadget y back office), leído de la vista VW_VENTAS_POR_DOCUMENTO
         [Fact]
         public void GetResumenVentas_suma_las_ventas_del_dia_en_moneda_local_y_resta_las_devoluciones()
         {
@@ -105,7 +105,7 @@ namespace MileLio.Tests.ServerBL
             Assert.Equal(10m, Facade().GetResumenVentas(new DateTime(2026, 3, 5), new DateTime(2026, 3, 5), false).Single(x => x.MonedaID == 2).Importe);
         }
 
-        // J07: objetivos de venta de las sucursales (los pide el gadget de objetivos, GadgetServerFacade)
+        // Objetivos de venta de las sucursales (los pide el gadget de objetivos, GadgetServerFacade)
         [Fact]
         public void GetObjetivosSucursales_filtra_por_codigo_descripcion_y_sucursales_y_reparte_el_diario()
         {

@@ -14,7 +14,7 @@ namespace MileLio.Tests.ServerBL
     /// </summary>
     public partial class ServerFacadeTests
     {
-        // J12: alta de un producto con talles
+        // Alta de un producto con talles
         [Fact]
         public void SaveProducto_crea_el_SKUEmpresa_de_cada_talle_con_su_codigo_interno_y_rechaza_un_codigo_largo()
         {
@@ -50,7 +50,7 @@ namespace MileLio.Tests.ServerBL
             }
         }
 
-        // J17: transferencia entre ubicaciones
+        // Transferencia entre ubicaciones
         [Fact]
         public void TransferirStockEntreUbicaciones_saca_del_origen_y_pone_en_el_destino_solo_con_un_tipo_de_salida()
         {
@@ -74,7 +74,7 @@ namespace MileLio.Tests.ServerBL
             }
         }
 
-        // J10: medios de pago habilitados por sucursal o por grupo de sucursales
+        // Medios de pago habilitados por sucursal o por grupo de sucursales
         [Fact]
         public void SaveSucursalTiposMedioPago_habilita_el_tipo_en_la_sucursal_o_en_las_del_grupo_dado()
         {
@@ -103,7 +103,7 @@ namespace MileLio.Tests.ServerBL
             }
         }
 
-        // J09: cupones de promoción
+        // Cupones de promoción
         [Fact]
         public void Los_cupones_por_monto_se_generan_con_codigos_distintos_y_se_cancelan_y_reactivan()
         {
@@ -123,7 +123,7 @@ namespace MileLio.Tests.ServerBL
             Assert.Null(reactivado.FechaUso);
         }
 
-        // J28: empleados y sus límites de compra
+        // Empleados y sus límites de compra
         [Fact]
         public void SaveEmpleado_lo_asigna_a_la_sucursal_y_no_repite_el_numero_y_los_limites_se_actualizan()
         {

@@ -17,7 +17,7 @@ namespace MileLio.Tests.ServerBL
     /// </summary>
     public partial class ServerFacadeTests
     {
-        // J27: cotizaciones
+        // Cotizaciones
         [Fact]
         public void SaveMonedaCotizacion_del_mismo_dia_reemplaza_y_GetLastCotizaciones_trae_la_ultima_primero()
         {
@@ -35,7 +35,7 @@ namespace MileLio.Tests.ServerBL
             Assert.Throws<BusinessException>(() => facade.SaveMonedaCotizacion(dolar, DateTime.Today, 0m, 42m, sucursal, null));
         }
 
-        // J12: talles del catálogo
+        // Talles del catálogo
         [Fact]
         public void SaveTalle_rechaza_un_codigo_repetido()
         {
@@ -46,7 +46,7 @@ namespace MileLio.Tests.ServerBL
                 Assert.Single(ctx.EmptyTalleSet.ToList());
         }
 
-        // J15: listas de precios
+        // Listas de precios
         [Fact]
         public void SaveListaPrecios_guarda_la_lista_con_sus_precios_y_la_que_hereda_de_ella()
         {
@@ -64,7 +64,7 @@ namespace MileLio.Tests.ServerBL
                 Assert.Equal(100m, ctx.PrecioSKUSet.Single(x => x.IDListaPrecio == leida.IDListaPrecio).Precio);
         }
 
-        // J19: niveles de stock por sucursal
+        // Niveles de stock por sucursal
         [Fact]
         public void SaveConfiguracionNivelStock_crea_y_luego_actualiza_el_SKU_de_la_sucursal()
         {
@@ -79,7 +79,7 @@ namespace MileLio.Tests.ServerBL
             }
         }
 
-        // J10: promociones financieras
+        // Promociones financieras
         [Fact]
         public void CreatePromocionesFinancieras_crea_una_por_plan_con_sus_dias_y_SaveSucursalPromociones_la_habilita_con_su_plan()
         {
@@ -105,7 +105,7 @@ namespace MileLio.Tests.ServerBL
             }
         }
 
-        // J28: permisos de seguridad
+        // Permisos de seguridad
         [Fact]
         public void Los_permisos_se_guardan_y_la_sucursal_hereda_los_de_su_empresa()
         {
@@ -132,7 +132,7 @@ namespace MileLio.Tests.ServerBL
                 Assert.Single(ctx.PermisoSeguridadSet.ToList());
         }
 
-        // J07: gadgets del tablero
+        // Gadgets del tablero
         [Fact]
         public void SaveUserGadget_queda_para_el_usuario_y_el_gadget_de_cotizaciones_trae_la_ultima_de_cada_moneda()
         {
@@ -148,7 +148,7 @@ namespace MileLio.Tests.ServerBL
             Assert.Equal(41m, Assert.Single(cotizaciones.Cotizaciones).Venta);
         }
 
-        // J20: depósitos y su estructura
+        // Depósitos y su estructura
         [Fact]
         public void NewPasillo_arma_estanterias_y_estantes_y_SaveDeposito_le_crea_la_ubicacion_por_defecto()
         {
@@ -168,7 +168,7 @@ namespace MileLio.Tests.ServerBL
             Assert.Throws<BusinessException>(() => facade.SaveDeposito(new Deposito { Codigo = "D1", Nombre = "Otro", IDSucursal = 1 }));
         }
 
-        // J14: configuración de códigos de barras por unidad de gestión
+        // Configuración de códigos de barras por unidad de gestión
         [Fact]
         public void GetOrCreateConfiguracionCodBarras_da_una_nueva_sin_guardar_y_despues_la_guardada()
         {
@@ -186,7 +186,7 @@ namespace MileLio.Tests.ServerBL
             Assert.Equal(1, guardada.IDUnidadGestion);
         }
 
-        // J30: simulación de facturas
+        // Simulación de facturas
         [Fact]
         public void CreateSimulacionFactura_numera_en_la_serie_del_tipo_de_simulacion()
         {
@@ -208,7 +208,7 @@ namespace MileLio.Tests.ServerBL
             Assert.Equal(new long[] { 1, 2 }, simuladas.Select(x => x.NumeroInterno).ToArray());
         }
 
-        // J22: vales
+        // Vales
         [Fact]
         public void GetVales_filtra_los_no_utilizados_y_UpdateVale_guarda_el_uso()
         {
@@ -228,7 +228,7 @@ namespace MileLio.Tests.ServerBL
             Assert.Equal(2, facade.GetVales(null, sucursal, true, null, null, null, null, null, null, null, null).Count);
         }
 
-        // J21: cabezal de la factura de compra
+        // Cabezal de la factura de compra
         [Fact]
         public void GetDatosCabezalFacturaCompra_trae_numero_y_proveedor_o_null_si_no_existe()
         {
@@ -245,7 +245,7 @@ namespace MileLio.Tests.ServerBL
             Assert.Null(facade.GetDatosCabezalFacturaCompra(new EntityID<FacturaCompra>(31)));
         }
 
-        // J18: pedidos entre sucursales
+        // Pedidos entre sucursales
         [Fact]
         public void SavePedidos_numera_el_pedido_con_el_numerador_de_la_sucursal_y_AceptarPedidos_lo_acepta()
         {
@@ -278,7 +278,7 @@ namespace MileLio.Tests.ServerBL
                 Assert.Equal(EstadoPedido.Aceptada, ctx.EmptyPedidoSet.Single().EstadoPedido);
         }
 
-        // J11: conciliación de cupones de tarjeta
+        // Conciliación de cupones de tarjeta
         [Fact]
         public void LeerArchivosConciliacion_importa_cada_archivo_una_sola_vez_y_EliminarArchivoConciliacion_lo_quita()
         {
@@ -324,7 +324,7 @@ namespace MileLio.Tests.ServerBL
             }
         }
 
-        // J04: puntos de venta y su menú de documentos
+        // Puntos de venta y su menú de documentos
         [Fact]
         public void SavePOS_y_SavePOSTiposDocumento_guardan_el_punto_de_venta_y_su_menu()
         {

@@ -44,7 +44,7 @@ namespace MileLio.Tests.ServerBL
             return new MileLioEntities(_db.Conexion);
         }
 
-        // J27: datos maestros
+        // Datos maestros
         [Fact]
         public void SaveMoneda_guarda_el_codigo_sin_espacios_puntos_ni_guiones()
         {
@@ -53,7 +53,7 @@ namespace MileLio.Tests.ServerBL
                 Assert.Equal("ARS", ctx.EmptyMonedaSet.Single(x => x.Nombre == "Peso argentino").Codigo);
         }
 
-        // J13: categorías y valores
+        // Categorías y valores
         [Fact]
         public void AddValorToCategoria_respeta_digitos_numericos_y_codigos_no_repetidos()
         {
@@ -76,7 +76,7 @@ namespace MileLio.Tests.ServerBL
             }
         }
 
-        // J24: registro de ventas (REGINFO) para la AFIP; sus consultas agrupadas piden APPLY, que SQLite no tiene,
+        // Registro de ventas (REGINFO) para la AFIP; sus consultas agrupadas piden APPLY, que SQLite no tiene,
         // así que aquí sólo se sigue la regla previa: sin empresa no hay registro
         [Fact]
         public void GenerateVentasMinoristasReport_exige_una_empresa()
@@ -85,7 +85,7 @@ namespace MileLio.Tests.ServerBL
             Assert.Throws<BusinessException>(() => sinEmpresa.GenerateVentasMinoristasReport(new DateTime(2026, 1, 1), new DateTime(2026, 1, 31), System.IO.Path.GetTempPath()));
         }
 
-        // J17: tipos de movimiento de stock
+        // Tipos de movimiento de stock
         [Fact]
         public void Los_tipos_de_movimiento_manual_excluyen_los_internos_y_los_que_requieren_documento()
         {
@@ -96,7 +96,7 @@ namespace MileLio.Tests.ServerBL
             Assert.Equal(3, facade.GetTipoMovimientoResolucionDeHold().IDTipoMovimientoStock);
         }
 
-        // J17: SaveTipoMovimientoStock lee el original del tipo (aunque esté borrado) con GetObjectByID(id, true);
+        // SaveTipoMovimientoStock lee el original del tipo (aunque esté borrado) con GetObjectByID(id, true);
         // un tipo nuevo (ID 0) no tiene original. El guardado mismo lo lee de la base por defecto, no de la de la prueba.
         [Fact]
         public void El_tipo_de_movimiento_de_stock_original_de_uno_nuevo_no_existe_y_el_de_uno_borrado_si()
@@ -110,7 +110,7 @@ namespace MileLio.Tests.ServerBL
             }
         }
 
-        // J08: variables de negocio
+        // Variables de negocio
         [Fact]
         public void Las_variables_de_negocio_se_leen_por_nombre_la_mas_reciente_primero_y_se_borran_todas()
         {
@@ -130,7 +130,7 @@ namespace MileLio.Tests.ServerBL
             Assert.Single(facade.GetValoresVariablesNegocio("OTRA", null));
         }
 
-        // J29: control de descuentos
+        // Control de descuentos
         [Fact]
         public void AuditarControlDescuento_saca_la_factura_de_las_pendientes_de_auditar()
         {
@@ -149,7 +149,7 @@ namespace MileLio.Tests.ServerBL
             Assert.Equal(1, Assert.Single(facade.GetDocumentosForControlDescuentos(sucursal, dia, dia, false, true, false, false)).IDUsuarioAuditoria);
         }
 
-        // J27: día de reseteo de los límites de compra de empleados (valor de configuración de la base)
+        // Día de reseteo de los límites de compra de empleados (valor de configuración de la base)
         [Fact]
         public void SetDiaReseteoLimitesCompraEmpleados_lo_deja_para_GetDiaReseteoLimitesCompraEmpleados()
         {
