@@ -2,7 +2,7 @@ namespace MileLio.Commons.Utils
 {
     /// <summary>
     /// Tipo de lista de precios (ListaPrecio.tTipoLista): la mayorista lleva precios sin IVA.
-    /// Lo usa solo ServirPedidoPorProductoItem; vive con él hasta que MileLio.Commons (006) lo tenga.
+    /// Lo usa solo ServirPedidoPorProductoItem.
     /// </summary>
     public enum TipoListaPrecios
     {
