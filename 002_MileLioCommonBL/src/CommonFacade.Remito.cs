@@ -66,7 +66,7 @@ namespace MileLio.Common.BL
                     SKUEmpresa sku = skus.FirstOrDefault(x => x.IDSKUEmpresa == linea.IDSKUEmpresa);
                     if (sku == null) throw new EntityNotFoundException(typeof(SKUEmpresa), linea.IDSKUEmpresa);
                     decimal precio = productoMgr.GetPrecioSKUEmpresaForFacturacion(sku.IDSKUEmpresa, null, Empresa.Moneda, null, origen);
-                    remito.Lineas.Add(stockMgr.CreateRemitoLinea(idSucursalOrigen, sku, remito, (double)linea.Cantidad.GetValueOrDefault(), precio, precio));
+                    remito.Lineas.Add(stockMgr.CreateRemitoLinea(idSucursalOrigen, sku, remito, linea.Cantidad.GetValueOrDefault(), precio, precio));
                 }
 
                 if (confirmar)

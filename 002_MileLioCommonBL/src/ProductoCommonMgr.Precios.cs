@@ -33,8 +33,8 @@ namespace MileLio.Common.BL
             MonedaCotizacion cotOrigen = facMgr.GetCotizacionMoneda(sucursal, monedaOrigen, fechaCotizacion);
             MonedaCotizacion cotDestino = facMgr.GetCotizacionMoneda(sucursal, monedaDestino, fechaCotizacion);
 
-            decimal enMonedaLocal = cotOrigen == null ? precio : precio * (decimal)(usarCotizacionCompra ? cotOrigen.Compra : cotOrigen.Venta);
-            return cotDestino == null ? enMonedaLocal : enMonedaLocal / (decimal)(usarCotizacionCompra ? cotDestino.Compra : cotDestino.Venta);
+            decimal enMonedaLocal = cotOrigen == null ? precio : precio * (usarCotizacionCompra ? cotOrigen.Compra : cotOrigen.Venta);
+            return cotDestino == null ? enMonedaLocal : enMonedaLocal / (usarCotizacionCompra ? cotDestino.Compra : cotDestino.Venta);
         }
 
         /// <summary>
@@ -52,8 +52,8 @@ namespace MileLio.Common.BL
             CotizacionInterbancaria cotOrigen = facMgr.GetCotizacionInterbancaria(monedaOrigen, fechaCotizacion, true);
             CotizacionInterbancaria cotDestino = facMgr.GetCotizacionInterbancaria(monedaDestino, fechaCotizacion, true);
 
-            decimal enMonedaLocal = cotOrigen == null ? precio : precio * (decimal)cotOrigen.Valor;
-            return cotDestino == null ? enMonedaLocal : enMonedaLocal / (decimal)cotDestino.Valor;
+            decimal enMonedaLocal = cotOrigen == null ? precio : precio * cotOrigen.Valor;
+            return cotDestino == null ? enMonedaLocal : enMonedaLocal / cotDestino.Valor;
         }
 
         #endregion

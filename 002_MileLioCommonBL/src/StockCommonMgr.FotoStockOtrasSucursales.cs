@@ -33,7 +33,7 @@ namespace MileLio.Common.BL
             var resultado = new Dictionary<Tuple<long, long>, ConsultaStock>();
             Func<long, Deposito, ConsultaStock> fila = (idSku, deposito) =>
             {
-                var clave = Tuple.Create(idSku, porDeposito ? deposito.IDDeposito : (long)deposito.IDSucursal);
+                var clave = Tuple.Create(idSku, porDeposito ? deposito.IDDeposito : deposito.IDSucursal);
                 ConsultaStock cs;
                 if (!resultado.TryGetValue(clave, out cs))
                 {
@@ -54,7 +54,7 @@ namespace MileLio.Common.BL
                 .GroupBy(x => new { x.IDSKUEmpresa, x.Ubicacion.IDDeposito })
                 .Select(g => new { g.Key.IDSKUEmpresa, g.Key.IDDeposito, Cantidad = g.Sum(x => x.Cantidad) }).ToList();
             foreach (var f in fisico)
-                fila((long)f.IDSKUEmpresa, depositos.First(x => x.IDDeposito == f.IDDeposito)).CantDeposito += Convert.ToDouble(f.Cantidad);
+                fila(f.IDSKUEmpresa, depositos.First(x => x.IDDeposito == f.IDDeposito)).CantDeposito += Convert.ToDouble(f.Cantidad);
 
             if (calcularReservados)
             {
@@ -63,7 +63,7 @@ namespace MileLio.Common.BL
                     .GroupBy(x => new { x.IDSKUEmpresa, x.IDDeposito })
                     .Select(g => new { g.Key.IDSKUEmpresa, g.Key.IDDeposito, Cantidad = g.Sum(x => x.Cantidad) }).ToList();
                 foreach (var r in reservas)
-                    fila((long)r.IDSKUEmpresa, depositos.First(x => x.IDDeposito == r.IDDeposito)).CantReservada += Convert.ToDouble(r.Cantidad);
+                    fila(r.IDSKUEmpresa, depositos.First(x => x.IDDeposito == r.IDDeposito)).CantReservada += Convert.ToDouble(r.Cantidad);
             }
 
             if (calcularEnTransito)
@@ -79,8 +79,8 @@ namespace MileLio.Common.BL
                 {
                     Deposito destino = depositos.FirstOrDefault(x => x.IDDeposito == l.IDDepositoDestino);
                     Deposito origen = depositos.FirstOrDefault(x => x.IDDeposito == l.IDDepositoOrigen);
-                    if (destino != null) fila((long)l.IDSKUEmpresa, destino).CantEnTransitoRecibir += Convert.ToDouble(l.Cantidad);
-                    if (origen != null) fila((long)l.IDSKUEmpresa, origen).CantEnTransitoEnviada += Convert.ToDouble(l.Cantidad);
+                    if (destino != null) fila(l.IDSKUEmpresa, destino).CantEnTransitoRecibir += Convert.ToDouble(l.Cantidad);
+                    if (origen != null) fila(l.IDSKUEmpresa, origen).CantEnTransitoEnviada += Convert.ToDouble(l.Cantidad);
                 }
             }
 
@@ -97,8 +97,8 @@ namespace MileLio.Common.BL
                 {
                     Deposito destino = l.IDSucursalDestino == null ? null : depositoDeSucursal((long)l.IDSucursalDestino);
                     Deposito origen = l.IDSucursalOrigen == null ? null : depositoDeSucursal((long)l.IDSucursalOrigen);
-                    if (destino != null) fila((long)l.IDSKUEmpresa, destino).CantPedida += Convert.ToDouble(l.Cantidad);
-                    if (origen != null) fila((long)l.IDSKUEmpresa, origen).CantARemitir += Convert.ToDouble(l.Cantidad);
+                    if (destino != null) fila(l.IDSKUEmpresa, destino).CantPedida += Convert.ToDouble(l.Cantidad);
+                    if (origen != null) fila(l.IDSKUEmpresa, origen).CantARemitir += Convert.ToDouble(l.Cantidad);
                 }
             }
 

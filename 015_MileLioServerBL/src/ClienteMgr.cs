@@ -42,7 +42,7 @@ namespace MileLio.Server.BL
                 TarjetaFidelizacion = x.TarjetaFidelizacion.Nombre
             }).ToList();
 
-            return new Tuple<List<FidelizacionClienteSelectionData>, decimal>(list, list.Sum(x => (decimal)x.Puntos));
+            return new Tuple<List<FidelizacionClienteSelectionData>, decimal>(list, list.Sum(x => x.Puntos));
         }
     }
 }

@@ -123,7 +123,7 @@ namespace MileLio.Server.BL
                 Cantidad = g.Sum(x => (decimal)x.Cantidad),
                 CantidadConDescuentoUsuario = g.Where(x => x.Descuento > 0).Sum(x => (decimal)x.Cantidad),
                 CantidadConDescuentoPromos = g.Where(x => x.DescuentoPromoReglas > 0).Sum(x => (decimal)x.Cantidad),
-                TotalVendido = g.Sum(x => (decimal)x.TotalLinea)
+                TotalVendido = g.Sum(x => x.TotalLinea)
             }).OrderByDescending(x => x.Cantidad).ToList();
         }
 

@@ -305,7 +305,7 @@ namespace MileLio.Server.BL
                     IDTipoEmpleado = g.Key.IDTipoEmpleadoVendedor,
                     IDSucursal = g.Key.IDSucursal,
                     CantidadFacturas = g.Count(),
-                    TotalVentas = g.Sum(x => (decimal)x.TotalFinalIVAIncl),
+                    TotalVentas = g.Sum(x => x.TotalFinalIVAIncl),
                     Comision = g.Sum(x => Convert.ToDecimal((object)x.ComisionVendedor, CultureInfo.InvariantCulture))
                 })
                 .OrderBy(x => x.Vendedor).ToList();
@@ -347,7 +347,7 @@ namespace MileLio.Server.BL
                     Codigo = ug.Codigo,
                     Atributo = ug.Nombre,
                     Unidades = deUG.Sum(x => (decimal)x.Cantidad * (x.EsDevolucion ? -1 : 1)),
-                    Importe = deUG.Sum(x => (decimal)x.TotalLinea * (x.EsDevolucion ? -1 : 1)),
+                    Importe = deUG.Sum(x => x.TotalLinea * (x.EsDevolucion ? -1 : 1)),
                     MonedaSimbolo = moneda == null ? null : moneda.Simbolo
                 });
             }

@@ -108,7 +108,7 @@ namespace MileLio.Tests.BranchBL
 
             Factura emitida = resultado.Item2;
             Assert.Equal("A", emitida.SerieInterna);
-            Assert.Equal(42L, (long)emitida.NumeroInterno);
+            Assert.Equal(42L, emitida.NumeroInterno);
             Assert.Equal(305m, emitida.TotalFinalIVAIncl);
             Assert.Equal(55m, emitida.TotalImpuestos);
             Assert.Equal(0m, resultado.Item1.VueltoEfectivoEnMonedaFactura);
