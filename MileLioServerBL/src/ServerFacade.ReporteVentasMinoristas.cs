@@ -333,14 +333,14 @@ namespace MileLio.Server.BL
                         // For example, at a 21% rate and an exchange rate of 1 with 121 in lines, a
                         // 10% discount and no vouchers or surcharge: 121 × 0.9 = 108.9, and 108.9
                         // / 1.21 = 90.00.
-                        decimal lineaation_ImporteNetoGravado = Math.Round((lineaImporteNetoGravadoNeto * (decimal.One - (decimal)(doc.DescuentoTotalPorcentaje / 100)) + doc.Recargo + doc.Redondeo) * doc.ValorCotizacion / (decimal.One + alicuotaLocal / 100), 2);
+                        decimal lineaAlicuotaImporteNetoGravado = Math.Round((lineaImporteNetoGravadoNeto * (decimal.One - (decimal)(doc.DescuentoTotalPorcentaje / 100)) + doc.Recargo + doc.Redondeo) * doc.ValorCotizacion / (decimal.One + alicuotaLocal / 100), 2);
                         // Tax is worked out from the rounded net, so with the figures above it is
                         // 90.00 × 0.21 = 18.90.
-                        decimal lineaation_ImpuestoLiquidado = Math.Round((lineaation_ImporteNetoGravado) * (alicuotaLocal / 100), 2);
+                        decimal lineaAlicuotaImpuestoLiquidado = Math.Round((lineaAlicuotaImporteNetoGravado) * (alicuotaLocal / 100), 2);
 
-                        lineaAlicuota[3] = lineaation_ImporteNetoGravado;
+                        lineaAlicuota[3] = lineaAlicuotaImporteNetoGravado;
                         lineaAlicuota[4] = ConvertCodAlicuotaAFIP(alicuotaLocal);
-                        lineaAlicuota[5] = lineaation_ImpuestoLiquidado;
+                        lineaAlicuota[5] = lineaAlicuotaImpuestoLiquidado;
 
                         // Each rate other than the company's own gets its own row. These rows keep
                         // their unrounded net and tax, unlike the main row.
@@ -385,7 +385,7 @@ namespace MileLio.Server.BL
                         // main row and turns "C" unless it is already "E".
                         if (!docValores[19].Equals("E"))
                         {
-                            decimal impuestoLiquidado = lineaation_ImpuestoLiquidado;
+                            decimal impuestoLiquidado = lineaAlicuotaImpuestoLiquidado;
                             if (impuestoLiquidado < 0.01M)
                             {
                                 docValores[19] = "C"; // Asegurarnos de que ninguna alícuota tenga impuestos liquidados menores a 1 centavo, en caso de tenerlos, setear operacion como C y la alicuota a 0 (exento)
