@@ -686,7 +686,8 @@ namespace MileLio.CreditValidation.PosNet
         private void AddExtCurrency(string extcurrency, string extipoint)
         {
             CurrencyMapping.Add(extcurrency, extipoint);
-            ExternalCurrencyMapping.Add(extipoint, extcurrency);
+            if (!ExternalCurrencyMapping.ContainsKey(extipoint))
+                ExternalCurrencyMapping.Add(extipoint, extcurrency);
 
         }
 
@@ -694,7 +695,8 @@ namespace MileLio.CreditValidation.PosNet
         {
             if (!CardMapping.ContainsKey(extcard))
                 CardMapping.Add(extcard, ipointcard);
-            ExternalCardMapping.Add(ipointcard, extcard);
+            if (!ExternalCardMapping.ContainsKey(ipointcard))
+                ExternalCardMapping.Add(ipointcard, extcard);
 
         }
         
