@@ -160,7 +160,7 @@ namespace FacturacionElectronica_Teldanex.Utils
                     }
                     else
                     {
-                        AgregarModificacion(ref lineas, Convert.ToInt32(impuestosTeldanex[v.CodigoImpuesto]), Convert.ToDouble(v.PrecioUnitarioImpuestoInc) * Math.Sign(v.Cantidad), Convert.ToDouble(v.TotalImpuesto), v.CodigoSKU, factura);
+                        AgregarModificacion(ref lineas, Convert.ToInt32(impuestosTeldanex[v.CodigoImpuesto]), Convert.ToDouble(v.PrecioUnitarioImpuestoInc) * v.Cantidad, Convert.ToDouble(v.TotalImpuesto), v.CodigoSKU, factura);
                     }
                 }
                 catch (Exception e)
