@@ -26,6 +26,7 @@ namespace MileLio.Commons.Interfaces
         public string picture_url { get; set; }
 
         string CobrarResult = null;
+        string referenciaOrden = null;
 
         static BackgroundWorker lecturaConfirmacionesDePago_BW = null;
 
@@ -37,6 +38,8 @@ namespace MileLio.Commons.Interfaces
             {
                 //se iniicia en proceso de lectura confirmaciones de pago de MP para ese external id
                 CobrarResult = null;
+                //cada orden lleva su propia referencia, así la lectura de confirmaciones no toma el pago de una orden anterior
+                referenciaOrden = StringUtils.FormatString("{0}-{1}", external_reference, DateTime.Now.Ticks);
                 lecturaConfirmacionesDePago_BW = new BackgroundWorker();
                 lecturaConfirmacionesDePago_BW.WorkerSupportsCancellation = true;
                 lecturaConfirmacionesDePago_BW.WorkerReportsProgress = true;
@@ -83,7 +86,7 @@ namespace MileLio.Commons.Interfaces
                 {
                     user_id = user_id,
                     external_id = external_id,
-                    external_reference = external_reference,
+                    external_reference = referenciaOrden,
                     items = new List<ItemMercadoPago>() {
                                    new ItemMercadoPago
                                    {
@@ -139,7 +142,7 @@ namespace MileLio.Commons.Interfaces
             try
             {
                 ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
-                HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(string.Format("https://api.mercadopago.com/merchant_orders?external_reference={0}&access_token={1}", external_reference, token));
+                HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(string.Format("https://api.mercadopago.com/merchant_orders?external_reference={0}&access_token={1}", referenciaOrden, token));
                 httpWebRequest.ContentType = "application/json";
                 httpWebRequest.Method = "GET";
 
