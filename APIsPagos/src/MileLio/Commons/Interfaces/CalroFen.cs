@@ -370,7 +370,9 @@ namespace MileLio.Commons.Interfaces
                 {
                     try
                     {
+                        LogData(StringUtils.FormatString("Error al obtener el estado del pago: {0}", e.Error.Message));
                         this.popupMensajeGalrator.DialogResult = false;
+                        MessageHandler.ShowErrorMessage(null, StringUtils.FormatString("Error al obtener el estado del pago: {0}", e.Error.Message), null, null);
                     }
                     catch
                     {
