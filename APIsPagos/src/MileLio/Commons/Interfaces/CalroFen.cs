@@ -43,6 +43,7 @@ namespace MileLio.Commons.Interfaces
         {
             try
             {
+                CobrarResult = null;
                 LogData(StringUtils.FormatString("Inicio de Pago CalroFen QR- Numero de Documento {0}, Monto {1}, Moneda cod MileLio {2}", NumeroDocumento, amount, mileLioMonedaCod));
                 //Obtener Token
                 LogData("Inicio de obtención de token");
