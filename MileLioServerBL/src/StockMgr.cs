@@ -412,7 +412,7 @@ namespace MileLio.Server.BL
                     SKUEmpresa = cs.SKUEmpresaData,
                     StockActual = cs.CantDeposito
                 };
-                retornoItem.Disponible.Add(0, new DisponibleCant(cs.CantARemitir + cs.CantEnTransitoRecibir, cs.CantARemitir, cs.CantDisponibleTeorica));
+                retornoItem.Disponible.Add(0, new DisponibleCant(cs.CantPedida + cs.CantEnTransitoRecibir, cs.CantARemitir, cs.CantDisponibleTeorica));
                 dicRetorno.Add(cs.IDSkuEmpresa, retornoItem);
             }
 
