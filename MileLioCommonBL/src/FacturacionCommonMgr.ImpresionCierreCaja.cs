@@ -191,11 +191,12 @@ namespace MileLio.Common.BL
 						});
 					}
 					controlFormularios.Add(control);
+				}
 
-					// Because this block is inside the per-form loop, the VAT rate and the
-					// summaries are rebuilt from the same queries for each form. They stay empty
-					// when no form passed the filters above.
-					double tasaIVA = Context.EmptyImpuestoSet.Where(x => x.IDImpuesto == this.Empresa.IDImpuestoIVA).Select(x => x.Tasa).First();
+					// The VAT rate and the summaries are built once, from all the opening's
+					// invoices, whether or not any form passed the filters above. A company
+					// without a VAT tax gets a rate of 0.
+					double tasaIVA = Context.EmptyImpuestoSet.Where(x => x.IDImpuesto == this.Empresa.IDImpuestoIVA).Select(x => x.Tasa).FirstOrDefault();
 					//Resumenes de IVA y Venta
 					var facturas = Context.EmptyFacturaSet.Where(x => x.IDArqueoApertura == arqueo.IDAperturaCaja && !x.Suspendida)
 						.Select(x => new { x.TotalImpuestos, x.TotalFinalIVAIncl, x.IDMoneda, x.TipoDocumento.EsDevolucion, x.TipoDocumento.EsContado }).ToList();
@@ -235,7 +236,6 @@ namespace MileLio.Common.BL
 						VentaGravada = x.Sum(y => (y.TotalFinalIVAIncl - y.TotalImpuestos) * (y.EsDevolucion ? -1 : 1)),
 						IVA = x.Sum(y => y.TotalImpuestos * (y.EsDevolucion ? -1 : 1))
 					}).ToList();
-				}
 
 				//Resumen de recibos (total cobrado)
 				var recibos = Context.EmptyReciboSet.Where(x => x.IDArqueoApertura == arqueo.IDAperturaCaja).Select(x => new { x.MontoTotal, x.IDMoneda }).ToList();

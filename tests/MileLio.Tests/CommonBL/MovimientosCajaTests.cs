@@ -149,5 +149,27 @@ namespace MileLio.Tests.CommonBL
                 Assert.Contains(datos.Movimientos, x => x.Descripcion == "Gasto" && x.Monto == 5);
             }
         }
+
+        [Fact]
+        public void El_impreso_de_un_cierre_sin_formularios_preimpresos_resume_igual_sus_ventas()
+        {
+            _db.Sql("INSERT INTO Impuesto (ID_Impuesto, Nombre, Tasa) VALUES (1, 'IVA', 22)");
+            _db.Sql("UPDATE Empresa SET ID_ImpuestoIVA = 1");
+            _db.Sql("INSERT INTO Arqueo_Caja (ID_Arqueo_Caja, Fecha, Tipo_Arqueo, ID_Caja, ID_Apertura_Caja) VALUES (2, {0}, {1}, 1, 1)", Hoy.AddHours(2), (int)TipoArqueo.Cierre);
+            _db.Sql("INSERT INTO Tipo_Documento (ID_Tipo_Documento, Tipo, Nombre, Es_Contado, Es_Devolucion) VALUES (1, {0}, 'Factura Contado', 1, 0)", (int)TipoDoc.VENTA);
+            _db.Sql("INSERT INTO Documento (ID_Documento, Fecha_Documento, ID_Tipo_Documento, ID_Empresa, ID_Moneda, ID_Sucursal_Emision, Serie_Interna, Numero_Interno, Borrado) VALUES (50, {0}, 1, 1, 1, 1, 'A', 50, 0)", Hoy.AddHours(1));
+            _db.Sql("INSERT INTO Factura (ID_Documento, Total_Final_Iva_Incl, Total_Impuestos, ID_ARQUEO_APERTURA) VALUES (50, 122, 22, 1)");
+            using (MileLioEntities ctx = _db.Context())
+            {
+                var mgr = new FacturacionCommonMgr(ctx, null, _db.Empresa(ctx), _db.Sucursal(ctx));
+
+                var datos = mgr.CreateCierreCajaDataForPrintArqueo(new EntityID<ArqueoCaja>(2));
+
+                // La venta no tiene formulario preimpreso: el control de formularios queda vacío, los resúmenes no.
+                Assert.Empty(datos.ControlFormulatrios);
+                Assert.Equal(100m, Assert.Single(datos.ResumenVentaContado).VentaGravada);
+                Assert.Equal(22m, Assert.Single(datos.ResumenIVA).IVA);
+            }
+        }
     }
 }
