@@ -183,11 +183,11 @@ namespace MileLio.Common.BL
             var dirClientes = Context.EmptyClienteMayoristaSet.Include(x => x.DatosEmpresa).Include(X => X.DatosEmpresa.Direcciones).Include(x => x.DatosEmpresa.Direcciones[0].Direccion).Where(x => idsClientes.Contains(x.IDCliente)).ToDictionary(x => x.IDCliente, x => x.DatosEmpresa.Direcciones[0].Direccion);
 
             // Every receipt carries an opening cash session id. It is mapped to a closing id via
-            // the APERTURA rows whose IDAperturaCaja points at it.
+            // the CIERRE rows whose IDAperturaCaja points at it.
             var idsAperturas = resultado.Select(x => x.IDArqueoApertura).Distinct().ToList();
             // The dictionary key is IDAperturaCaja and the value's IDCierre is that row's own
             // IDArqueoCaja. ToDictionary requires one such row per opening id.
-            var arqueos = Context.EmptyArqueoCajaSet.Where(x => x.tTipoArqueo == (int)TipoArqueo.Inicial && idsAperturas.Contains(x.IDAperturaCaja.Value)).Select(x => new { IDApertura = x.IDAperturaCaja, IDCierre = x.IDArqueoCaja }).ToDictionary(x => x.IDApertura);
+            var arqueos = Context.EmptyArqueoCajaSet.Where(x => x.tTipoArqueo == (int)TipoArqueo.Cierre && idsAperturas.Contains(x.IDAperturaCaja.Value)).Select(x => new { IDApertura = x.IDAperturaCaja, IDCierre = x.IDArqueoCaja }).ToDictionary(x => x.IDApertura);
 
             // Gathers the distinct credit-card payment plan ids used by the receipts' payment
             // methods, then loads those plans with their card.

@@ -60,6 +60,20 @@ namespace MileLio.Tests.CommonBL
         }
 
         [Fact]
+        public void El_recibo_de_una_caja_ya_cerrada_trae_el_arqueo_de_cierre()
+        {
+            _db.Sql("INSERT INTO Arqueo_Caja (ID_Arqueo_Caja, Fecha, Tipo_Arqueo, ID_Caja, ID_Apertura_Caja) VALUES (1, {0}, {1}, 1, NULL), (2, {2}, {3}, 1, 1)",
+                Hoy, (int)TipoArqueo.Inicial, Hoy.AddHours(8), (int)TipoArqueo.Cierre);
+            using (MileLioEntities ctx = _db.Context())
+            {
+                ReciboSelectionData recibo = Mgr(ctx).GetRecibosByFilter(new List<long> { 60 }, false).Single();
+
+                Assert.Equal(1L, recibo.IDArqueoApertura);
+                Assert.Equal(2L, recibo.IDArqueoCierre);
+            }
+        }
+
+        [Fact]
         public void Los_filtros_de_recibos_eligen_por_factura_pagada_o_por_importe_sin_asignar()
         {
             using (MileLioEntities ctx = _db.Context())
