@@ -11,7 +11,7 @@ namespace MileLio.Common.BL
 {
     public partial class OrdenWebCommonMgr : BLManager
     {
-        public async void UpdateStatus(EntityID<OrdenWeb> IDOrden,
+        public async System.Threading.Tasks.Task UpdateStatus(EntityID<OrdenWeb> IDOrden,
                                        OrdenWebEstado status,
                                        EntityID<Sucursal> pickupBranch,
                                        string baseUrl)
