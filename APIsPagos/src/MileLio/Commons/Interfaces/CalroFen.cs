@@ -371,9 +371,10 @@ namespace MileLio.Commons.Interfaces
                 {
                     try
                     {
-                        LogData(StringUtils.FormatString("Error al obtener el estado del pago: {0}", e.Error.Message));
+                        string mensajeError = StringUtils.FormatString("Error al obtener el estado del pago: {0}", e.Error.Message);
+                        LogData(mensajeError);
                         this.popupMensajeGalrator.DialogResult = false;
-                        MessageHandler.ShowErrorMessage(null, StringUtils.FormatString("Error al obtener el estado del pago: {0}", e.Error.Message), null, null);
+                        MessageHandler.ShowErrorMessage(null, mensajeError, null, null);
                     }
                     catch
                     {
